@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using Pervasive.Data.SqlClient;
+using kahelp;
+using BtLib;
+using BribeniaLock;
+
+
+namespace OBROVIK
+{
+    /// <summary>
+    /// Declares no members, so instances carry no state or behaviour.
+    /// </summary>
+    public class clsStammdatenAend
+    {
+    }
+}

@@ -1,0 +1,27 @@
+namespace MaskeEFTPepper
+{
+    /// <summary>
+    /// Values count up from PowerUp = 0, so Closed is 3 and NotOK is 5.
+    /// </summary>
+    public enum EftStateMachine
+    {
+        PowerUp = 0,
+        CloseRecoveryN,
+        OpenRecoveryN,
+        Closed,
+        OpenendOK,
+        NotOK
+    }
+
+    public delegate void PepperEventHandlerDelegate(PepperEventArgs args);
+
+    public enum UtilityOpCode
+    {
+        abort = 0,
+        eject,
+        commit,
+        ticketreprint,
+        summeryReport,
+        diagnosis
+    }
+}
