@@ -119,7 +119,7 @@ namespace ReportDRABELIO
         {
             // Upper-casing keeps the report cache keys consistent between calls that differ only
             // in case.
-            ReportName = ReportName.ToUpper();
+            ReportName = ReportName.ToUpper().Replace('\\', Path.DirectorySeparatorChar);
 
             bPrintJobInWork = true;
 

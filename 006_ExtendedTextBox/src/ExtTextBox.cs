@@ -16,7 +16,8 @@ namespace ExtendedTextBox
 			Decimal,
 			AlphaNumeric,
 			No_Validation,
-			Numeric
+			Numeric,
+			I = Integer
 		}
 
 		private enmInputType mInputType;

@@ -25,7 +25,7 @@ namespace kahelp
                 {
                     // Each table may be added only once; Dictionary.Add throws on a second entry
                     // for the same key.
-                    _BtrvRec = new Dictionary<Table, BtLib.Record>();
+                    _BtrvRec = new BtrvRecDictionary();
                     _BtrvFiller = new Dictionary<Table, string>();
 
                     _ddf = new BtLib.Ddf(sDataPath);

@@ -14,7 +14,6 @@ namespace kahelp
     {
         #region Prevails
 
-        BtLib.Record _recKapr; //Protokoll
         #endregion
 
         //*************************************************************************************

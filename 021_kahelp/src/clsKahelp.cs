@@ -130,8 +130,8 @@ namespace kahelp
 
         public kalog.clsKalog log;
 
-        private Dictionary<Table, BtLib.Record> _BtrvRec;
-        public Dictionary<Table, BtLib.Record> BtrvRec 
+        private BtrvRecDictionary _BtrvRec;
+        public BtrvRecDictionary BtrvRec 
         {
             get
             {

@@ -30,7 +30,20 @@ namespace kalock
             Gutscheine, InterneKonten, Karten, Kassabuch, KassabuchKonten, KassabuchBuchung,
             Lager, Lieferanten, Reservierung, Tischgruppen, Zahlungsarten, Zimmer, ZimmerTisch,
             AuswArbeitszeitauswertung, AuswTagesabschluss, Wareneingangsbuch, Lagerumbuchungen, KARZ, Tischplan, Tisch,
-            Protokoll }
+            Protokoll,
+            // Namen, unter denen die Programme dieselben Tabellen sperren
+            kafa = Firmenstamm, KAFASQL = Firmenstamm, Keine = Firmenstamm, kapsuebsq = Firmenstamm, KASTEUERSQL = Steuertabelle,
+            kaar = Artikel, Artikeldatei = Artikel, OBROVIK = Artikel, arInf4 = Artikel, T_ARTIKEL = Artikel, MyAlpha = Artikel, ARAR = Artikel, kawparsql = Artikel,
+            CA_Transaktion = ArtikelSchankzuordnung, None_Spezial = ArtikelGruppen, Kunden = ArtikelPreisebenenBez,
+            kawg = Warengruppen, LORVORO = Bediener, BdSQl = Bediener,
+            kacgsql = Chipgruppen, kacd = Chipdetails, SqlCard = Chipdetails, CANTEENCD_CDET_X = Chipdetails,
+            kaga = Gaestekartei, GA = Gaestekartei, Kagatmp = Gaestekartei, gasqlke = Gaestekartei, kagastba = Gaestekartei, KAGASQLANREDEN = GaestekarteiAnreden,
+            PSZ = Gutscheine, OBVARO = Karten, obvaro = Karten, dalnenor = Lieferanten, katgsql = Tischgruppen,
+            kazasql = Zahlungsarten, KAZASQLSCHLUESSEL = Zahlungsarten,
+            KAZISQL = Zimmer, kazisql = Zimmer, Zimmerdaten = Zimmer, KAZTSQL = ZimmerTisch, kaztsql = ZimmerTisch,
+            KAZESTA = AuswArbeitszeitauswertung,
+            ARWA = Wareneingangsbuch, Rechnung = Wareneingangsbuch, kawpsql = Wareneingangsbuch, kawzsql = Wareneingangsbuch,
+            karz = KARZ, tischplan = Tischplan, Plaene = Tischplan, TISCH = Tisch, kapr = Protokoll, kapr_Protokoll = Protokoll }
 
         private enumTabellen _LockTab;
         private clsKalog.enumTabellen _LogTab;
@@ -112,7 +125,8 @@ namespace kalock
         /// <summary>
         /// gibt an, ob die Lock- bzw. Delete-Nachricht angezeigt werden soll
         /// </summary>
-        public enum enumShowMessage { NoMessage, Lock, Delete };
+        public enum enumShowMessage { NoMessage, Lock, Delete,
+            JA = Lock, Ja = Lock, Yes = Lock, on = Lock, Show = Lock, ShowAndExit = Lock, Kurztext = Lock, Langtext = Lock };
 
         private DialogResult result;
 

@@ -22,7 +22,11 @@ namespace kalog
             Artikel,
             ArtikelSchankzuordnung,
             ArtikelGruppen,
+            ArtikelMixAndMatch,
+            ArtikelPreisebenenBez,
             ArtikelKALK,
+            ArtikelRezepturen,
+            ArtikelStornoGruende,
             Warengruppen,
             Warenhauptgruppen,
             Bediener,
@@ -30,6 +34,7 @@ namespace kalog
             Chipgruppen,
             Chipdetails,
             Gaestekartei,
+            Gutscheine,
             InterneKonten,
             Karten,
             Kassabuch,
@@ -58,14 +63,46 @@ namespace kalog
             LagerkorrBestandAbspeichern,
             Bestellvorschlag,
             KARZ,
-            Protokoll
+            Protokoll,
+            // Namen, unter denen die Programme dieselben Tabellen protokollieren
+            kafasql = Firmenstamm, KAFASQL = Firmenstamm, KAFA = Firmenstamm, iFirmenstamm = Firmenstamm,
+            Arbeitsstation = EinstellungenArbeitsplatz, fap = EinstellungenArbeitsplatz,
+            CreateTable = CheckDB, WAM1501 = CheckDB,
+            OBROVIK = Artikel, obrovik = Artikel, ARTIKEL_I = Artikel, Artikelstamm = Artikel, Artikelpreise = Artikel, KAART = Artikel,
+            WarenGrp = Warengruppen, kawgsql = Warengruppen, WgHaupt = Warenhauptgruppen,
+            LORVORO = Bediener, BDSQL = Bediener,
+            kacgsql = Chipgruppen, CANTEENCD_CDET_X = Chipdetails,
+            GA = Gaestekartei, KAGASQL = Gaestekartei, kagasql = Gaestekartei, KAGASQLANREDEN = Gaestekartei, Kagatmp = Gaestekartei, gasqlke = Gaestekartei, kagastba = Gaestekartei,
+            kagssql = Gutscheine, kags = Gutscheine,
+            OBVARO = Karten, obvaro = Karten, KA = Karten, FORMOBVAROFARBEN = Karten,
+            kalasql = Lager, dalnenor = Lieferanten, DALNENOR = Lieferanten,
+            katgsql = Tischgruppen, KAZASQL = Zahlungsarten, kazasql = Zahlungsarten,
+            KAZESTA = AuswArbeitszeitauswertung,
+            KAHELP = kahelp, Kahelp = kahelp,
+            tischplan = Tischplan, Plaene = Tischplan, AllgTischplanLog = Tischplan,
+            SQLWarenEingang = Wareneingangsbuch, WESQL = Wareneingangsbuch, kawzsql = Wareneingangsbuch,
+            zenlavio = Protokoll, zenlaviofilter = Protokoll, PROT_SQL = Protokoll, ausproto = Protokoll,
+            // Protokolle ohne eigene Tabelle
+            Unbekannt, get_unbekannt = Unbekannt, anywhere = Unbekannt, allgemein = Unbekannt, diverses = Unbekannt,
+            None = Unbekannt, none = Unbekannt, OHNE = Unbekannt, ohneTab = Unbekannt, None_Spezial = Unbekannt,
+            Fehler, ErrorFile = Fehler, ifsqlfehler = Fehler, Meldung, Messages = Meldung, EXTERN_VCLMESSAGE = Meldung,
+            Btrieve, BT_H = Btrieve, Bak, OldLog, KATLOGALL, KALOG_EXE, Kainf, PAD_AR, UPASTICHWORTE, _SERVER, De,
+            FSQLEA, Kunden, Kunde = Kunden, Krechnung, Rechnung, Beleg, bonulohn, kapsuebsq, KAPR_BI1_REV1, T00_GENERAL,
+            kaBDda, T_KAWEBASQL, AufAu, DataTable_01, KAERFASSUNG, TeldaNia, WE_Statistik, kartenstatistik,
+            AnwGen, MAIN_X, hauserprg
         };
 
         public enum enumLogModus : int
         {
             Standard,
             Messagebox,
-            MessageboxAntwort
+            MessageboxAntwort,
+            // Es wird nichts geschrieben
+            NotEnabled, nichts = NotEnabled, write_no_to_log = NotEnabled,
+            // Namen der Programme für eine normale Protokollzeile
+            Std = Standard, Immer = Standard, Fehler = Standard, NOSQL = Standard, Programmverlauf = Standard, trace = Standard,
+            print = Standard, MitUser = Standard, Information = Standard, Meldung = Standard, DESKTOP = Standard,
+            logMeldungOffen = Standard, suppressDialogs = Standard
         };
 
         private string sMyWSNR = string.Empty;
@@ -315,6 +352,11 @@ namespace kalog
             }
         }
 
+        public void Logfiles_write(enumTabellen LogTab, string Logtext)
+        {
+            _Logfiles_write(LogTab, true, Logtext, enumLogModus.Standard, 0, string.Empty);
+        }
+
         public void Logfiles_write(enumTabellen LogTab, string Logtext, enumLogModus modus)
         {
             _Logfiles_write(LogTab, true, Logtext, modus, 0, string.Empty);
@@ -337,6 +379,8 @@ namespace kalog
         /// </summary>
         private void _Logfiles_write(enumTabellen LogTab, bool TabelleEinstellen, string Logtext, enumLogModus modus, uint Timeout, string KassendatumYYMMDD)
         {
+            if (modus == enumLogModus.NotEnabled) return;
+
             if (TabelleEinstellen)
                 Tabelle_einstellen(LogTab);
 
@@ -416,6 +460,11 @@ namespace kalog
             }
         }
 
+        public DialogResult Show_MessageBox(enumTabellen LogTab, string MessageText)
+        {
+            return _Show_MessageBox(LogTab, MessageText, MessageBoxButtons.OK, 0, 0, false);
+        }
+
         public DialogResult Show_MessageBox(enumTabellen LogTab, string MessageText, MessageBoxButtons buttons)
         {
             return _Show_MessageBox(LogTab, MessageText, buttons, 0, 0, false);
@@ -471,6 +520,11 @@ namespace kalog
             return result;
         }
 
+        public DialogResult Show_MessageBox_Exception(enumTabellen LogTab, System.Exception ex)
+        {
+            return _Show_MessageBox_Exception(LogTab, ex, MessageBoxButtons.OK, 0);
+        }
+
         public DialogResult Show_MessageBox_Exception(enumTabellen LogTab, System.Exception ex, MessageBoxButtons buttons)
         {
             return _Show_MessageBox_Exception(LogTab, ex, buttons, 0);
@@ -496,6 +550,11 @@ namespace kalog
             return result;
         }
 
+        public DialogResult Show_MessageBox_PSQLException(enumTabellen LogTab, PsqlException pex)
+        {
+            return _Show_MessageBox_PSQLException(LogTab, pex, MessageBoxButtons.OK, 0);
+        }
+
         public DialogResult Show_MessageBox_PSQLException(enumTabellen LogTab, PsqlException pex, MessageBoxButtons buttons)
         {
             return _Show_MessageBox_PSQLException(LogTab, pex, buttons, 0);
@@ -519,6 +578,11 @@ namespace kalog
                 result = clsMessageBoxEx.Show(sMessageText, "", buttons, Timeout);
             _Logfiles_write(LogTab, false, result.ToString(), clsKalog.enumLogModus.MessageboxAntwort, Timeout, string.Empty);
             return result;
+        }
+
+        public DialogResult Show_MessageBox_BtrieveException(enumTabellen LogTab, BtLib.Exception bex)
+        {
+            return _Show_MessageBox_BtrieveException(LogTab, bex, MessageBoxButtons.OK, 0);
         }
 
         public DialogResult Show_MessageBox_BtrieveException(enumTabellen LogTab, BtLib.Exception bex, MessageBoxButtons buttons)

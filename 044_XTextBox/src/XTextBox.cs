@@ -16,7 +16,25 @@ namespace XTextBox
             Alphabets,
             Alphanumeric,
             Numeric,
-            NoValidation            
+            NoValidation,
+            // Names the forms' Designer code uses, each joined to its mode: right-aligned number fields are Numeric,
+            AnOrdnen = Numeric, AppendIfCursorAtEnd = Numeric, AtPosition = Numeric, EinfuegenModus = Numeric,
+            Einfügemodus = Numeric, EntityInsert = Numeric, ForceAll = Numeric, INS = Numeric,
+            INSERT = Numeric, Immer_ein = Numeric, Insert = Numeric, InsertMode = Numeric,
+            InsertWriteIfEmpty = Numeric, Inside = Numeric, IntegerInsert = Numeric, NeverInsert = Numeric,
+            Overstrike = Numeric, Overwite = Numeric, Overwrite = Numeric, REPLACE = Numeric,
+            Replace = Numeric, ReplaceOff = Numeric, Smart = Numeric, Standard = Numeric,
+            Textüberschreibend = Numeric, Traditionell = Numeric, Ueberschreiben = Numeric,
+            Umschalten = Numeric, alwaysAppend = Numeric, bStandard = Numeric, c_InsertCursorFree = Numeric,
+            einfuegen = Numeric, einfuegen_vor_Cursorposition = Numeric, enuInsert = Numeric,
+            enumInsertMode_frei = Numeric, insert = Numeric, isOverWrite = Numeric, modeNumeric = Numeric,
+            overwrite = Numeric, ovr = Numeric, pfeilrechts_und_loeschen = Numeric, smOverwrite = Numeric,
+            toggle = Numeric, vbInsertDefault = Numeric, xtb_Ueberschreiben = Numeric,
+            ÜBERSCHREIBEN = Numeric, ÜberSchreiben = Numeric, Überschreiben = Numeric,
+            Überschreiben_nach_Verändung = Numeric,
+            // text fields without alignment (code letters, button lists) are Alphanumeric.
+            ErsetzeInhalt = Alphanumeric, Text = Alphanumeric, WithInsert = Alphanumeric,
+            overwriteMode = Alphanumeric, overwrite_mode = Alphanumeric
         }
 
         // M/V:

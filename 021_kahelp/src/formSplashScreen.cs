@@ -1,0 +1,91 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace kahelp
+{
+    /// <summary>
+    /// Wartefenster, das auf einem eigenen Thread läuft (siehe SplashScreenShow in clsKahelp)
+    /// </summary>
+    public class formSplashScreen : Form
+    {
+        private delegate void SplashShowCloseDelegate();
+        private bool CloseSplashScreenFlag = false;
+        protected Label label1;
+
+        /// <summary>
+        /// Deckt das Fenster des Aufrufers ab
+        /// </summary>
+        public formSplashScreen(Point location, Size size) : this("Bitte warten ...")
+        {
+            StartPosition = FormStartPosition.Manual;
+            Location = location;
+            Size = size;
+        }
+
+        /// <summary>
+        /// Kleines Fenster in der Bildschirmmitte mit Statustext
+        /// </summary>
+        public formSplashScreen(string StatusText)
+        {
+            FormBorderStyle = FormBorderStyle.None;
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterScreen;
+            Size = new Size(400, 120);
+            label1 = new Label();
+            label1.Dock = DockStyle.Fill;
+            label1.TextAlign = ContentAlignment.MiddleCenter;
+            label1.Font = new Font(Font.FontFamily, 14F);
+            label1.Text = StatusText;
+            Controls.Add(label1);
+            FormClosing += new FormClosingEventHandler(formSplashScreen_FormClosing);
+        }
+
+        /// <summary>
+        /// Zeigt den SplashScreen an und blockiert den aufrufenden Thread, bis er geschlossen wird
+        /// </summary>
+        public void ShowSplashScreen()
+        {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new SplashShowCloseDelegate(ShowSplashScreen));
+                return;
+            }
+            this.Show();
+            System.Windows.Forms.Application.Run(this);
+        }
+
+        /// <summary>
+        /// Schliesst den SplashScreen, auch von einem anderen Thread aus
+        /// </summary>
+        public void CloseSplashScreen()
+        {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new SplashShowCloseDelegate(CloseSplashScreen));
+                return;
+            }
+            CloseSplashScreenFlag = true;
+            Close();
+        }
+
+        private void formSplashScreen_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Nur CloseSplashScreen darf das Fenster schliessen
+            if (!CloseSplashScreenFlag) e.Cancel = true;
+        }
+    }
+
+    /// <summary>
+    /// Kleines Wartefenster an einer festen Bildschirmposition
+    /// </summary>
+    public class formSplashScreen2 : formSplashScreen
+    {
+        public formSplashScreen2(Point location) : base("Bitte warten ...")
+        {
+            StartPosition = FormStartPosition.Manual;
+            Location = location;
+            Size = new Size(250, 60);
+        }
+    }
+}
