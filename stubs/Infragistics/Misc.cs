@@ -1,0 +1,130 @@
+// Stand-in für Infragistics.Win.Misc (Label, Buttons, GroupBox, Panel, Popup).
+// Nicht der Code des Herstellers: aus den Aufrufern dieses Projekts geschrieben.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.Misc
+{
+    public enum GroupBoxBorderStyle { Default, None, Rectangular, RectangularSolid, RectangularInset, RectangularDouble, RectangularDoubleSolid, Rounded, RoundedSolid, Rounded4, Rounded4Solid, HeaderLine, HeaderDoubleSolid, UltraFlat }
+    public enum GroupBoxViewStyle { Default, Standard, XP, Office2003, Office2007, Office2010, Visio2007, Excel, VisualStudio2005 }
+    public enum SplitButtonDisplayStyle { Default, DropDown, DropDownButtonOnly, DropDownButtonOnRight, DropDownList, PopupButtonOnly, DropDownButton }
+
+    public class UltraLabel : Label
+    {
+        private readonly AppearanceHolder appearance;
+        public UltraLabel() { appearance = new AppearanceHolder(this); }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
+        public UIElementBorderStyle BorderStyleOuter { get; set; }
+        public new UIElementBorderStyle BorderStyle
+        {
+            get { return borderStyle; }
+            set { borderStyle = value; base.BorderStyle = value == UIElementBorderStyle.None || value == UIElementBorderStyle.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+        private UIElementBorderStyle borderStyle;
+        public DefaultableBoolean UseOsThemes { get; set; }
+        public bool WrapText { get; set; }
+        public UIElementBorderStyle BorderStyleInner { get; set; }
+    }
+
+    public class UltraButtonBase : Button
+    {
+        private readonly AppearanceHolder appearance;
+        public UltraButtonBase() { appearance = new AppearanceHolder(this); }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
+        public UIElementButtonStyle ButtonStyle { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+        public bool WrapText { get; set; }
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public Color ImageTransparentColor { get; set; }
+        public Size ImageSize { get { return ImageList != null ? ImageList.ImageSize : Size.Empty; } set { } }
+    }
+
+    public class UltraButton : UltraButtonBase { }
+
+    /// <summary>Knopf, der beim Drücken das Steuerelement seines PopupItemProvider aufklappt.</summary>
+    public class UltraDropDownButton : UltraButtonBase
+    {
+        private ToolStripDropDown popup;
+        public event EventHandler ClosedUp;
+        public event EventHandler DroppingDown;
+        public UltraPopupControlContainer PopupItemProvider { get; set; }
+        public SplitButtonDisplayStyle Style { get; set; }
+        public DefaultableBoolean RightAlignPopup { get; set; }
+        public bool IsDroppedDown { get { return popup != null && popup.Visible; } }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            DropDown();
+        }
+
+        public void DropDown()
+        {
+            if (PopupItemProvider == null || PopupItemProvider.PopupControl == null || IsDroppedDown) return;
+            if (DroppingDown != null) DroppingDown(this, EventArgs.Empty);
+            Control inhalt = PopupItemProvider.PopupControl;
+            popup = new ToolStripDropDown { Padding = Padding.Empty };
+            ToolStripControlHost host = new ToolStripControlHost(inhalt) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false, Size = inhalt.Size };
+            inhalt.Visible = true;
+            popup.Items.Add(host);
+            popup.Closed += delegate
+            {
+                host.Control.Parent = null;
+                if (ClosedUp != null) ClosedUp(this, EventArgs.Empty);
+            };
+            popup.Show(this, new Point(RightAlignPopup == DefaultableBoolean.True ? Width - inhalt.Width : 0, Height));
+            PopupItemProvider.OnOpened();
+        }
+
+        public void CloseUp()
+        {
+            if (IsDroppedDown) popup.Close();
+        }
+    }
+
+    /// <summary>Hält das Steuerelement, das ein UltraDropDownButton aufklappt.</summary>
+    public class UltraPopupControlContainer : Component
+    {
+        public UltraPopupControlContainer() { }
+        public UltraPopupControlContainer(IContainer container) { if (container != null) container.Add(this); }
+        public Control PopupControl { get; set; }
+        public event EventHandler Opened;
+        internal void OnOpened() { if (Opened != null) Opened(this, EventArgs.Empty); }
+    }
+
+    public class UltraGroupBox : GroupBox
+    {
+        private readonly AppearanceHolder appearance;
+        public UltraGroupBox() { appearance = new AppearanceHolder(this); }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
+        public Appearance HeaderAppearance { get; set; }
+        public Appearance ContentAreaAppearance { get; set; }
+        public GroupBoxViewStyle ViewStyle { get; set; }
+        public GroupBoxBorderStyle BorderStyle { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+    }
+
+    /// <summary>Panel; die Kinder liegen im ClientArea, hier das Panel selbst.</summary>
+    public class UltraPanel : Panel
+    {
+        private readonly AppearanceHolder appearance;
+        public UltraPanel() { appearance = new AppearanceHolder(this); }
+        public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
+        public Control ClientArea { get { return this; } }
+        public new UIElementBorderStyle BorderStyle
+        {
+            get { return borderStyle; }
+            set { borderStyle = value; base.BorderStyle = value == UIElementBorderStyle.None || value == UIElementBorderStyle.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+        private UIElementBorderStyle borderStyle;
+    }
+
+    public class UltraDesktopAlert : Component
+    {
+        public UltraDesktopAlert() { }
+        public UltraDesktopAlert(IContainer container) { if (container != null) container.Add(this); }
+        public Appearance TextAppearance { get; set; }
+    }
+}
