@@ -11,7 +11,6 @@ namespace KACDSQL
     using System.Drawing;
     using System.Windows.Forms;
     using Pervasive.Data.SqlClient;
-    using XTextBox;
 
     /// <summary>
     /// Dialog that deletes chip details for a range of chip numbers. It skips or retries locked

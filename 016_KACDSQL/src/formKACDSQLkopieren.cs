@@ -131,7 +131,7 @@ namespace KACDSQL
           {
             formKACDSQL.help.BtrvRec[kahelp.clsKahelp.Table.ecSqlCardBuchungen]["cdarnr"] = i64ChipCopy;
 
-            formKACDSQL.help.BtrvRec[kahelp.clsKahelp.Table.ecSqlCardBuchungen].Write(BtLib.Operation.Insert);
+            iResult = formKACDSQL.help.BtrvRec[kahelp.clsKahelp.Table.ecSqlCardBuchungen].Write(BtLib.Operation.Insert);
           }
 
           // Copies the source's booking lines 1 to 5. A line number the source lacks fails the

@@ -1019,7 +1019,7 @@ namespace kahelp
             // The working directory is the data path without its last backslash segment. For
             // example "C:\kasse\daten" gives "C:\kasse". A path with no backslash makes
             // LastIndexOf return -1, and Substring then throws.
-            sWorkingDirectory=DataPath.Substring(0,DataPath.LastIndexOf("\\"));
+            sWorkingDirectory=DataPath.Substring(0,DataPath.LastIndexOfAny(new char[] { '\\', '/' }));
 
             kalock = new kalock.clsKalock(sMyWSNR, sPRSTART, sWorkingDirectory, _recKalock, _recKalockEX, _recKafa, _recKafaP);
 
@@ -1364,8 +1364,11 @@ namespace kahelp
 
         private void StartSplashThread()
         {
+            // Das Fenster entsteht vor dem Thread, damit ein schnelles SplashScreenClose es findet
+            if (splash != null) return;
+            splash = new formSplashScreen(splashLocation, splashSize);
             //the splash screen thread is a background worker
-            splashthread = new Thread(new ThreadStart(SplashScreenShow));
+            splashthread = new Thread(new ThreadStart(splash.ShowSplashScreen));
             // As a background thread, it cannot keep the process alive if the splash is never
             // closed.
             splashthread.IsBackground = true;

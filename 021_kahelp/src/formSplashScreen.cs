@@ -52,7 +52,13 @@ namespace kahelp
                 return;
             }
             this.Show();
-            System.Windows.Forms.Application.Run(this);
+            // Eigene Nachrichtenschleife des Wartefensters, bis CloseSplashScreen die Marke setzt
+            while (!CloseSplashScreenFlag)
+            {
+                System.Windows.Forms.Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            Close();
         }
 
         /// <summary>
@@ -60,13 +66,8 @@ namespace kahelp
         /// </summary>
         public void CloseSplashScreen()
         {
-            if (this.InvokeRequired)
-            {
-                this.BeginInvoke(new SplashShowCloseDelegate(CloseSplashScreen));
-                return;
-            }
+            // Die Schleife in ShowSplashScreen schliesst das Fenster auf seinem eigenen Thread
             CloseSplashScreenFlag = true;
-            Close();
         }
 
         private void formSplashScreen_FormClosing(object sender, FormClosingEventArgs e)

@@ -138,8 +138,10 @@ namespace Infragistics.Win.UltraWinForm
         public UltraWinToolbars.FormDisplayStyle FormDisplayStyle { get; set; }
     }
 
-    public class UltraFormManager : Component
+    public class UltraFormManager : Component, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public UltraFormManager() { FormStyleSettings = new FormStyleSettings(); }
         public UltraFormManager(IContainer container) : this() { if (container != null) container.Add(this); }
         public Form Form { get; set; }
@@ -198,8 +200,10 @@ namespace Infragistics.Win.UltraWinSchedule
     }
 
     /// <summary>Monatsansicht auf einem MonthCalendar; der aktive Tag ist das gewählte Datum.</summary>
-    public class UltraMonthViewSingle : MonthCalendar
+    public class UltraMonthViewSingle : MonthCalendar, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public UltraMonthViewSingle() { MaxSelectionCount = 1; CalendarInfo = new CalendarInfo(this); }
         public CalendarInfo CalendarInfo { get; private set; }
         public UltraCalendarLook CalendarLook { get; set; }

@@ -195,8 +195,10 @@ namespace Infragistics.Win.UltraWinListView
     public class SelectedItemsCollection : List<UltraListViewItem> { }
 
     /// <summary>Liste auf einem ListView: Einträge mit Unterwerten, Aktivieren und Häkchen.</summary>
-    public class UltraListView : UserControl
+    public class UltraListView : UserControl, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         internal readonly ListView ListView;
         private readonly AppearanceHolder appearance;
         private UltraListViewStyle view;
@@ -467,8 +469,10 @@ namespace Infragistics.Win.UltraWinTree
         public IEnumerator GetEnumerator() { return nodes.GetEnumerator(); }
     }
 
-    public class UltraTree : TreeView
+    public class UltraTree : TreeView, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         private readonly AppearanceHolder appearance;
         public event AfterNodeSelectEventHandler AfterSelect;
         public UltraTree() { appearance = new AppearanceHolder(this); HideSelection = false; }

@@ -55,8 +55,10 @@ namespace Infragistics.Win.UltraWinMaskedEdit
 namespace Infragistics.Win.UltraWinEditors
 {
 
-    public class UltraCheckEditor : CheckBox
+    public class UltraCheckEditor : CheckBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         private readonly AppearanceHolder appearance;
         public UltraCheckEditor() { appearance = new AppearanceHolder(this); }
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
@@ -77,8 +79,10 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>Auswahlliste mit ValueListItems: Value ist der DataValue des gewählten Eintrags.</summary>
-    public class UltraComboEditor : ComboBox
+    public class UltraComboEditor : ComboBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         private readonly AppearanceHolder appearance;
         private readonly ValueListItemsCollection items;
         private DropDownStyle dropDownStyle;
@@ -150,8 +154,10 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>Datumsfeld; Value ist null, wenn Nullable und kein Datum gesetzt ist.</summary>
-    public class UltraDateTimeEditor : DateTimePicker
+    public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         private readonly AppearanceHolder appearance;
         private bool leer;
         private string maskInput;
@@ -216,8 +222,10 @@ namespace Infragistics.Win.UltraWinEditors
         public void SelectAll() { }
     }
 
-    public class UltraTextEditor : TextBox
+    public class UltraTextEditor : TextBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         private readonly AppearanceHolder appearance;
         public UltraTextEditor() { appearance = new AppearanceHolder(this); }
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
@@ -268,8 +276,10 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>Optionsgruppe: je Eintrag ein RadioButton.</summary>
-    public class UltraOptionSet : Panel
+    public class UltraOptionSet : Panel, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         private readonly AppearanceHolder appearance;
         private readonly ArrayList liste = new ArrayList();
         private readonly ValueListItemsCollection items;
@@ -333,8 +343,10 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>Farbwahl: zeigt die Farbe und öffnet beim Klick den Farbdialog.</summary>
-    public class UltraColorPicker : Button
+    public class UltraColorPicker : Button, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         private Color color = Color.Empty;
         public event EventHandler ColorChanged;
         public Appearance Appearance { get; set; }

@@ -94,8 +94,10 @@ namespace Infragistics.Win.Misc
         internal void OnOpened() { if (Opened != null) Opened(this, EventArgs.Empty); }
     }
 
-    public class UltraGroupBox : GroupBox
+    public class UltraGroupBox : GroupBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         private readonly AppearanceHolder appearance;
         public UltraGroupBox() { appearance = new AppearanceHolder(this); }
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
@@ -121,8 +123,10 @@ namespace Infragistics.Win.Misc
         private UIElementBorderStyle borderStyle;
     }
 
-    public class UltraDesktopAlert : Component
+    public class UltraDesktopAlert : Component, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public UltraDesktopAlert() { }
         public UltraDesktopAlert(IContainer container) { if (container != null) container.Add(this); }
         public Appearance TextAppearance { get; set; }
