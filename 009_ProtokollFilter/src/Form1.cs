@@ -33,7 +33,7 @@ namespace ProtokollFilter
             InitializeComponent();
 
             //Eintraege aus INI lesen
-            param = new clsReadParam("param.ini");
+            param = new clsReadParam("PARAM.INI");
 
             //Datenbankverbindung herstellen
             _con = new PsqlConnection();
@@ -72,7 +72,7 @@ namespace ProtokollFilter
                 char[] cTrennzeichen = { '|' };
 
                 //DATEI EXISTIERT?
-                if (!File.Exists(Environment.CurrentDirectory + "\\" + sFile))
+                if (!File.Exists(Path.Combine(Environment.CurrentDirectory, sFile)))
                 {
                     MessageBox.Show("Datei nicht vorhanden: " + sFile);
                     return;
