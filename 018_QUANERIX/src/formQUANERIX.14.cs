@@ -4,11 +4,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Collections.Generic;
 using XTextBox;
-using BtMethoden;
 using Pervasive.Data.SqlClient;
-using BtLog;
-using BtSicherheit;
-using BtBelege;
 
 namespace QUANERIX
 {

@@ -7,6 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using Pervasive.Data.SqlClient;
 using BtLib;
+using Exception = System.Exception;
 using QUANERIX.Properties;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

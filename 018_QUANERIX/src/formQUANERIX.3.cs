@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using BtLib;
+using Exception = System.Exception;
 namespace QUANERIX
 {
     public partial class formQUANERIX : Form

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 
 using kalock;
 using kalog;
-using Kassenspezifisch;
 using BtLib;
 
 namespace QUANERIX

@@ -8,8 +8,6 @@ using Infragistics.Win.UltraWinGrid;
 using Pervasive.Data.SqlClient;
 using Infragistics.Win.UltraWinListView;
 using BtLib;
-using KaLog;
-using KaETCommon.Klassen;
 using XTextBox;
 
 namespace QUANERIX

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
-using BtMainTypes;
 
 namespace QUANERIX
 {

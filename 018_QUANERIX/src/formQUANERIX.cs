@@ -53,6 +53,8 @@ namespace QUANERIX
         /// unusable for the rest of the process.
         /// </summary>
         public static kahelp.clsKahelp help = new kahelp.clsKahelp();
+        public static string sDecSep = System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+        public static string sGroupSep = System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator;
         /// <summary>
         /// This is the only flag here with an initializer of true. Every other bool field starts as
         /// false by default, so the form is constructed with this flag already set.

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Drawing;
-using ObdaLin.Registry;
 using Infragistics.Win.UltraWinGrid;
 using XTextBox;
 using kahelp;

@@ -8,14 +8,11 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 using kahelp;
-using kahelp.ira;
-using OBDALIN.Start;
 using Pervasive.Data.SqlClient;
 using BtLib;
 
 using System.Security.Principal;
 using XTextBox;
-using kaLog;
 namespace OBDALIN
 {
     public partial class formOBDALIN : Form

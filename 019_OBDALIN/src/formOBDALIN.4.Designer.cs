@@ -5,7 +5,6 @@ namespace OBDALIN {
     using System.Drawing;
     using System.Text;
     using System.Windows.Forms;
-    using BtLib_net;
     using Infragistics.Win.UltraWinEditors;
     using XTextBox;
     using System.Data;

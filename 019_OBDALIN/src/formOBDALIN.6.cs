@@ -10,6 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTree;
+using Infragistics.Win.UltraWinTabControl;
 using System.Drawing;
 using System.Drawing.Printing;
 
@@ -353,7 +354,7 @@ namespace OBDALIN
                         // skipped.
                         if (oJagArrayForm[i][iListFormIndex[j], k].ToString() != string.Empty)
                         {
-                            if (!File.Exists(help.WorkingDirectory + "\\WS" + sWSNR + "\\" + oJagArrayForm[i][iListFormIndex[j], k]))
+                            if (!File.Exists((help.WorkingDirectory + "\\WS" + sWSNR + "\\" + oJagArrayForm[i][iListFormIndex[j], k]).Replace('\\', Path.DirectorySeparatorChar)))
                             {
                                 //Datei nicht vorhanden -> prüfen
                                 if (retValFormDateien == 0)
@@ -367,9 +368,9 @@ namespace OBDALIN
                                 {
                                     if (retValFormDateien == 2)
                                     {
-                                        if (File.Exists(help.WorkingDirectory + "\\WS\\" + oJagArrayForm[i][iListFormIndex[j], k]))
+                                        if (File.Exists((help.WorkingDirectory + "\\WS\\" + oJagArrayForm[i][iListFormIndex[j], k]).Replace('\\', Path.DirectorySeparatorChar)))
                                         {
-                                            File.Copy(help.WorkingDirectory + "\\WS\\" + oJagArrayForm[i][iListFormIndex[j], k], help.WorkingDirectory + "\\WS" + sWSNR + "\\" + oJagArrayForm[i][iListFormIndex[j], k]);
+                                            File.Copy((help.WorkingDirectory + "\\WS\\" + oJagArrayForm[i][iListFormIndex[j], k]).Replace('\\', Path.DirectorySeparatorChar), (help.WorkingDirectory + "\\WS" + sWSNR + "\\" + oJagArrayForm[i][iListFormIndex[j], k]).Replace('\\', Path.DirectorySeparatorChar));
                                             // After a successful copy the entry stays in place, so
                                             // the clearing below is skipped.
                                             continue;
@@ -501,8 +502,8 @@ namespace OBDALIN
                     // The station folder must exist before mode 2 copies files into it.
                     if (retValFormDateien == 2)
                     {
-                        if (!Directory.Exists(help.WorkingDirectory + "\\WS" + sWSNR))
-                            Directory.CreateDirectory(help.WorkingDirectory + "\\WS" + sWSNR);
+                        if (!Directory.Exists((help.WorkingDirectory + "\\WS" + sWSNR).Replace('\\', Path.DirectorySeparatorChar)))
+                            Directory.CreateDirectory((help.WorkingDirectory + "\\WS" + sWSNR).Replace('\\', Path.DirectorySeparatorChar));
                     }
 
                     if (retValFormDateien == 3)
@@ -1485,7 +1486,7 @@ namespace OBDALIN
                         if (retval == 0)
                             help.BtrvRec[kahelp.clsKahelp.Table.FAPX].Write(BtLib.Operation.Update);
                         else
-                            help.BtrvRec[kahelp.clsKahelp.Table.FAPX].Write(BtLib.Operation.Write);
+                            help.BtrvRec[kahelp.clsKahelp.Table.FAPX].Write(BtLib.Operation.Insert);
                     }
                 }
 
@@ -1602,7 +1603,7 @@ namespace OBDALIN
                         if (retval == 0)
                             help.BtrvRec[kahelp.clsKahelp.Table.FAPR].Write(BtLib.Operation.Update);
                         else
-                            help.BtrvRec[kahelp.clsKahelp.Table.FAPR].Write(BtLib.Operation.Write);
+                            help.BtrvRec[kahelp.clsKahelp.Table.FAPR].Write(BtLib.Operation.Insert);
                     }
                 }
 
@@ -1709,7 +1710,7 @@ namespace OBDALIN
                         if (retval == 0)
                             help.BtrvRec[kahelp.clsKahelp.Table.FAPBS].Write(BtLib.Operation.Update);
                         else
-                            help.BtrvRec[kahelp.clsKahelp.Table.FAPBS].Write(BtLib.Operation.Write);
+                            help.BtrvRec[kahelp.clsKahelp.Table.FAPBS].Write(BtLib.Operation.Insert);
                     }
                 }
 
@@ -1757,7 +1758,7 @@ namespace OBDALIN
                         if (retval == 0)
                             help.BtrvRec[kahelp.clsKahelp.Table.FAPCOM].Write(BtLib.Operation.Update);
                         else
-                            help.BtrvRec[kahelp.clsKahelp.Table.FAPCOM].Write(BtLib.Operation.Write);
+                            help.BtrvRec[kahelp.clsKahelp.Table.FAPCOM].Write(BtLib.Operation.Insert);
                     }
                 }
 

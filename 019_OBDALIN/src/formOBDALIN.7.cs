@@ -8,8 +8,6 @@ using System.Data.OleDb;
 using BtLib;
 using kahelp;
 using XTextBox;
-using KALOG;
-using KALOCK;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Pervasive.Data.SqlClient;

@@ -9,11 +9,7 @@ namespace OBDALIN {
     using Infragistics.Win.UltraWinListView;
     using Infragistics.Win.UltraWinTree;
     using Infragistics.Win.FormattedLinkLabel;
-    using kaBase;
     using BtLib;
-    using kaLog;
-    using kaLock;
-    using XTextBoX;
     using Appearance = Infragistics.Win.Appearance;
 
     public partial class formOBDALIN : Form {

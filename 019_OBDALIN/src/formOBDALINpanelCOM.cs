@@ -7,7 +7,6 @@ namespace OBDALIN
     using Infragistics.Win.UltraWinEditors;
     using System.ComponentModel;
     using Infragistics.Win.Misc;
-    using XTextBox;
 
     /// <summary>
     /// Summary description for formOBDALINpanelCOM.

@@ -192,7 +192,7 @@ namespace OBDALIN
             {
                 string sDatei = formOBDALIN.help.WorkingDirectory + "\\WS\\DCT\\BonRg.dct";
 
-                if (!File.Exists(sDatei))
+                if (!File.Exists(sDatei.Replace('\\', Path.DirectorySeparatorChar)))
                 {
                         formOBDALIN.help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.Fehler,
                             "Datei existiert nicht: " + sDatei,
@@ -300,7 +300,7 @@ namespace OBDALIN
         {
             openFileDialogForm.InitialDirectory = formOBDALIN.help.WorkingDirectory + "\\WS" + formOBDALIN.sWSNR;
 
-            if (!Directory.Exists(openFileDialogForm.InitialDirectory))
+            if (!Directory.Exists(openFileDialogForm.InitialDirectory.Replace('\\', Path.DirectorySeparatorChar)))
             {
                     formOBDALIN.help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.Fehler,
                         "Pfad nicht vorhanden: " + openFileDialogForm.InitialDirectory,

@@ -3,7 +3,6 @@ namespace OBDALIN
     using Infragistics.Win.Misc;
     using System;
     using System.Windows.Forms;
-    using XTextBox;
     using System.Collections.Generic;
 
     /// <summary>

@@ -1373,6 +1373,8 @@ namespace kahelp
             // closed.
             splashthread.IsBackground = true;
             splashthread.Start();
+            // Erst weiter, wenn das Fenster steht: Mono zählt die offenen Fenster sonst, während der Thread eins anlegt
+            splash.Angezeigt.WaitOne(5000);
         }
         
         private void SplashScreenShow()

@@ -11,6 +11,8 @@ namespace kahelp
     {
         private delegate void SplashShowCloseDelegate();
         private bool CloseSplashScreenFlag = false;
+        /// <summary>Gesetzt, sobald das Fenster auf seinem Thread steht</summary>
+        internal readonly System.Threading.ManualResetEvent Angezeigt = new System.Threading.ManualResetEvent(false);
         protected Label label1;
 
         /// <summary>
@@ -52,6 +54,7 @@ namespace kahelp
                 return;
             }
             this.Show();
+            Angezeigt.Set();
             // Eigene Nachrichtenschleife des Wartefensters, bis CloseSplashScreen die Marke setzt
             while (!CloseSplashScreenFlag)
             {

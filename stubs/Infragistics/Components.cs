@@ -193,9 +193,9 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         public UltraCalendarLook() { }
         public UltraCalendarLook(IContainer container) { if (container != null) container.Add(this); }
-        public Appearance ActiveDayAppearance { get; set; }
-        public Appearance DayAppearance { get; set; }
-        public Appearance DayHeaderHotTrackingAppearance { get; set; }
+        public Appearance ActiveDayAppearance { get; set; } = new Appearance();
+        public Appearance DayAppearance { get; set; } = new Appearance();
+        public Appearance DayHeaderHotTrackingAppearance { get; set; } = new Appearance();
         public string SettingsKey { get; set; }
     }
 

@@ -17,7 +17,7 @@ namespace Infragistics.Win.UltraWinScrollBar
     {
         public ScrollBarViewStyle ViewStyle { get; set; }
         public DefaultableBoolean ShowMinMaxButtons { get; set; }
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
     }
 }
 
@@ -184,9 +184,9 @@ namespace Infragistics.Win.UltraWinListView
     {
         internal UltraListView owner;
         private SelectionType selectionType;
-        public Appearance ActiveAppearance { get; set; }
-        public Appearance SelectedAppearance { get; set; }
-        public Appearance Appearance { get; set; }
+        public Appearance ActiveAppearance { get; set; } = new Appearance();
+        public Appearance SelectedAppearance { get; set; } = new Appearance();
+        public Appearance Appearance { get; set; } = new Appearance();
         public DefaultableBoolean AllowEdit { get; set; }
         public bool HideSelection { get; set; }
         public SelectionType SelectionType { get { return selectionType; } set { selectionType = value; if (owner != null) owner.ListView.MultiSelect = value == SelectionType.Extended; } }
@@ -318,9 +318,9 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public string Key { get; set; }
         public int Index { get { return owner == null ? -1 : owner.Tabs.IndexOf(this); } }
-        public Appearance Appearance { get; set; }
-        public Appearance ActiveAppearance { get; set; }
-        public Appearance SelectedAppearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance ActiveAppearance { get; set; } = new Appearance();
+        public Appearance SelectedAppearance { get; set; } = new Appearance();
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
         public string Text { get { return text; } set { text = value; if (tabPage != null) tabPage.Text = value; } }
@@ -375,10 +375,10 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public override UltraTabsCollection Tabs { get { return tabs; } }
         public UltraTabSharedControlsPage SharedControlsPage { get; set; }
-        public Appearance Appearance { get; set; }
-        public Appearance ClientAreaAppearance { get; set; }
-        public Appearance TabHeaderAreaAppearance { get; set; }
-        public Appearance SelectedTabAppearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance ClientAreaAppearance { get; set; } = new Appearance();
+        public Appearance TabHeaderAreaAppearance { get; set; } = new Appearance();
+        public Appearance SelectedTabAppearance { get; set; } = new Appearance();
         public UltraTabControlStyle Style { get; set; }
         public UltraWinTabs.TabLayoutStyle TabLayoutStyle { get { return layoutStyle; } set { layoutStyle = value; Multiline = value.ToString().StartsWith("MultiRow"); } }
         private UltraWinTabs.TabLayoutStyle layoutStyle;
@@ -514,7 +514,7 @@ namespace Infragistics.Win.UltraWinProgressBar
         public new ProgressBarStyle Style { get { return style; } set { style = value; base.Style = value == ProgressBarStyle.Continuous ? System.Windows.Forms.ProgressBarStyle.Continuous : System.Windows.Forms.ProgressBarStyle.Blocks; } }
         public bool TextVisible { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public new int Value { get { return base.Value; } set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); } }
         public new void PerformStep() { Value = base.Value + Step; }
     }

@@ -62,7 +62,7 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly AppearanceHolder appearance;
         public UltraCheckEditor() { appearance = new AppearanceHolder(this); }
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
-        public Appearance CheckedAppearance { get; set; }
+        public Appearance CheckedAppearance { get; set; } = new Appearance();
         public GlyphInfoBase GlyphInfo { get; set; }
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
         public EmbeddableElementDisplayStyle Style { get; set; }
@@ -98,8 +98,8 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
-        public Appearance ItemAppearance { get; set; }
-        public Appearance ButtonAppearance { get; set; }
+        public Appearance ItemAppearance { get; set; } = new Appearance();
+        public Appearance ButtonAppearance { get; set; } = new Appearance();
         public new ValueListItemsCollection Items { get { return items; } }
         public ValueList ValueList { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
@@ -170,7 +170,7 @@ namespace Infragistics.Win.UltraWinEditors
         public string NullText { get; set; }
         public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
         public DropDownListAlignment DropDownCalendarAlignment { get; set; }
-        public Appearance ButtonAppearance { get; set; }
+        public Appearance ButtonAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
         public int SelectionLength { get; set; }
         public char PromptChar { get; set; }
@@ -293,7 +293,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
-        public Appearance ItemAppearance { get; set; }
+        public Appearance ItemAppearance { get; set; } = new Appearance();
         public ValueListItemsCollection Items { get { return items; } }
         public new UIElementBorderStyle BorderStyle { get; set; }
         public int ItemSpacingVertical { get; set; }
@@ -349,7 +349,7 @@ namespace Infragistics.Win.UltraWinEditors
         void ISupportInitialize.EndInit() { }
         private Color color = Color.Empty;
         public event EventHandler ColorChanged;
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public DefaultableBoolean UseOsThemes { get; set; }
 
         public Color Color
@@ -377,7 +377,7 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraPictureBox : PictureBox
     {
         public UIElementBorderStyle BorderStyle { get; set; }
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public Color BorderShadowColor { get; set; }
     }
 }

@@ -158,11 +158,11 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance ActiveRowAppearance { get { return activeRow ?? (ActiveRowAppearance = new Appearance()); } set { activeRow = Bind(value); } }
         public Appearance RowAlternateAppearance { get { return rowAlternate ?? (RowAlternateAppearance = new Appearance()); } set { rowAlternate = Bind(value); } }
         public Appearance HeaderAppearance { get { return header ?? (HeaderAppearance = new Appearance()); } set { header = Bind(value); } }
-        public Appearance SelectedRowAppearance { get; set; }
-        public Appearance RowSelectorAppearance { get; set; }
-        public Appearance RowAppearance { get; set; }
-        public Appearance CellAppearance { get; set; }
-        public Appearance CardAreaAppearance { get; set; }
+        public Appearance SelectedRowAppearance { get; set; } = new Appearance();
+        public Appearance RowSelectorAppearance { get; set; } = new Appearance();
+        public Appearance RowAppearance { get; set; } = new Appearance();
+        public Appearance CellAppearance { get; set; } = new Appearance();
+        public Appearance CardAreaAppearance { get; set; } = new Appearance();
         public AllowAddNew AllowAddNew { get; set; }
         public AllowColMoving AllowColMoving { get; set; }
         public AllowColSwapping AllowColSwapping { get; set; }
@@ -224,7 +224,7 @@ namespace Infragistics.Win.UltraWinGrid
         public BandsCollection Bands { get; private set; }
         public UltraGridOverride Override { get; private set; }
         public Appearance Appearance { get { return appearance; } set { if (value == null) return; appearance.BackColor = value.BackColor; appearance.ForeColor = value.ForeColor; } }
-        public Appearance CaptionAppearance { get; set; }
+        public Appearance CaptionAppearance { get; set; } = new Appearance();
         public UltraWinScrollBar.ScrollBarLook ScrollBarLook { get; set; }
         public GroupByBox GroupByBox { get; private set; }
         public ValueListsCollection ValueLists { get; private set; }
@@ -451,7 +451,7 @@ namespace Infragistics.Win.UltraWinGrid
         private string caption;
         internal ColumnHeader(UltraGridColumn column) { this.column = column; Appearance = new Appearance(); }
         public string Caption { get { return caption ?? column.Key; } set { caption = value; column.Anwenden(); } }
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public int VisiblePosition { get { return column.Spalte != null ? column.Spalte.DisplayIndex : column.Index; } set { if (column.Spalte != null && value >= 0 && value < column.Spalte.DataGridView.Columns.Count) column.Spalte.DisplayIndex = value; } }
     }
 
@@ -728,7 +728,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public void SetValue(object value, bool undo) { Value = value; }
         public bool Activate() { if (row.grid != null) row.grid.ActiveCell = this; return true; }
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
     }
 
     public class CellsCollection : IEnumerable
@@ -794,7 +794,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
         public bool Expanded { get; set; }
         public Activation Activation { get; set; }
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
 
         public bool Selected
         {

@@ -101,8 +101,8 @@ namespace Infragistics.Win.Misc
         private readonly AppearanceHolder appearance;
         public UltraGroupBox() { appearance = new AppearanceHolder(this); }
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
-        public Appearance HeaderAppearance { get; set; }
-        public Appearance ContentAreaAppearance { get; set; }
+        public Appearance HeaderAppearance { get; set; } = new Appearance();
+        public Appearance ContentAreaAppearance { get; set; } = new Appearance();
         public GroupBoxViewStyle ViewStyle { get; set; }
         public GroupBoxBorderStyle BorderStyle { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
@@ -129,6 +129,6 @@ namespace Infragistics.Win.Misc
         void ISupportInitialize.EndInit() { }
         public UltraDesktopAlert() { }
         public UltraDesktopAlert(IContainer container) { if (container != null) container.Add(this); }
-        public Appearance TextAppearance { get; set; }
+        public Appearance TextAppearance { get; set; } = new Appearance();
     }
 }

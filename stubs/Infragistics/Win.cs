@@ -180,7 +180,7 @@ namespace Infragistics.Win
         private string displayText;
         public object DataValue { get; set; }
         public string DisplayText { get { return displayText ?? (DataValue == null ? "" : DataValue.ToString()); } set { displayText = value; } }
-        public Appearance Appearance { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
         public object Tag { get; set; }
         public int Index { get; internal set; }
         public override string ToString() { return DisplayText; }
