@@ -10,7 +10,6 @@ using Pervasive.Data.SqlClient;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;
 using System.Net.Mail;
-using mytools;
 
 namespace OBROVIK
 {

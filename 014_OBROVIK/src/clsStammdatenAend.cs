@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Pervasive.Data.SqlClient;
 using kahelp;
 using BtLib;
-using BribeniaLock;
 
 
 namespace OBROVIK

@@ -247,7 +247,6 @@ namespace OBROVIK
             }
         }
 
-        public static int iColumnCount;
         private void ulvDetails_Initialize()
         {
             if (ulvDetails == null)
@@ -705,7 +704,6 @@ namespace OBROVIK
             }
         }
 
-        public static bool bRefresh;
         private void artikeländerungsprogrammToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int iActiveRow = ultraGrid1.ActiveRow != null ? ultraGrid1.ActiveRow.Index : 0;

@@ -185,12 +185,12 @@ namespace OBROVIK
 		{
 			iListColFilters.Clear();
 
-			ColumnEnumerator columns = ultraGrid1.DisplayLayout.Bands[0].Columns.GetEnumerator();
+			System.Collections.IEnumerator columns = ultraGrid1.DisplayLayout.Bands[0].Columns.GetEnumerator();
 			try
 			{
 				while (columns.MoveNext())
 				{
-					UltraGridColumn col = columns.Current;
+					UltraGridColumn col = (UltraGridColumn)columns.Current;
 					if (col.Key.StartsWith("Karte_"))
 						continue;
 					if (ultraGrid1.Rows.ColumnFilters[col.Index].FilterConditions.Count > 0)

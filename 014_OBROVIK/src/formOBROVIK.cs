@@ -1,4 +1,5 @@
 using System;
+using Exception = System.Exception;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Text;
@@ -114,7 +115,7 @@ namespace OBROVIK
 
         private bool bUlvCheckStateChanged;
 
-        public enum AufrufAus { StartProg, Wareneingangsbuch, Stueckzahl, Boniersystem };
+        public enum AufrufAus { StartProg, Wareneingangsbuch, Stueckzahl, Boniersystem, KAWE = Wareneingangsbuch };
         public AufrufAus _AufrufAus;
 
         public int iArtikelNr;
@@ -275,7 +276,7 @@ namespace OBROVIK
             ultraGridKarten_Initialize();
             iListColFilters = new List<int>();
             bKartenFilterLoeschen = true;
-            sFileInventurPC = "C:\\mfserver\\MobileInventur.txt";
+            sFileInventurPC = "C:\\mfserver\\MobileInventur.txt".Replace('\\', System.IO.Path.DirectorySeparatorChar);
             sFileInventurPocket = "\\Application\\MobileInventur\\MobileInventur.txt";
             _clsStammdatenAend = new clsStammdatenAend();
             sListSortBlaettern = new List<string>();

@@ -1,4 +1,6 @@
 using System;
+using HAlign = Infragistics.Win.HAlign;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;

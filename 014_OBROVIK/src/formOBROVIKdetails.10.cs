@@ -1,17 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using obroVik.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using obroVik.Windows.Forms.Additions;
-using obroVikui;
 using Pervasive.Data.SqlClient;
-using BtrApi;
 using System.Drawing.Printing;
 using System.Drawing;
-using Excel;
-using obroVik.KAARhelp;
-using LicenceService;
 using System.Reflection.Emit;
 using Stimulsoft.Report;
 

@@ -61,8 +61,8 @@ namespace OBROVIK
             this.xtbKorrIstBestOffen_19.AcceptMinus = true;
             this.xtbKorrIstBestOffen_19.AcceptSpaces = false;
             this.xtbKorrIstBestOffen_19.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestOffen_19.DigitsDecimal = ((uint)(3u));
-            this.xtbKorrIstBestOffen_19.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestOffen_19.DigitsDecimal = 3;
+            this.xtbKorrIstBestOffen_19.DigitsPredecimal = 4;
             this.xtbKorrIstBestOffen_19.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestOffen_19.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestOffen_19.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbKorrIstBestOffen_19.ForeColor = System.Drawing.Color.FromArgb(53, 79, 112);
@@ -88,8 +88,8 @@ namespace OBROVIK
             this.xtbKorrIstBestOffen_18.AcceptMinus = true;
             this.xtbKorrIstBestOffen_18.AcceptSpaces = false;
             this.xtbKorrIstBestOffen_18.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestOffen_18.DigitsDecimal = ((uint)(3u));
-            this.xtbKorrIstBestOffen_18.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestOffen_18.DigitsDecimal = 3;
+            this.xtbKorrIstBestOffen_18.DigitsPredecimal = 4;
             this.xtbKorrIstBestOffen_18.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestOffen_18.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestOffen_18.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbKorrIstBestOffen_18.ForeColor = System.Drawing.Color.FromArgb(53, 79, 112);
@@ -115,8 +115,8 @@ namespace OBROVIK
             this.xtbKorrIstBestOffen_17.AcceptMinus = true;
             this.xtbKorrIstBestOffen_17.AcceptSpaces = false;
             this.xtbKorrIstBestOffen_17.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestOffen_17.DigitsDecimal = ((uint)(3u));
-            this.xtbKorrIstBestOffen_17.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestOffen_17.DigitsDecimal = 3;
+            this.xtbKorrIstBestOffen_17.DigitsPredecimal = 4;
             this.xtbKorrIstBestOffen_17.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestOffen_17.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestOffen_17.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbKorrIstBestOffen_17.ForeColor = System.Drawing.Color.FromArgb(53, 79, 112);
@@ -142,8 +142,8 @@ namespace OBROVIK
             this.xtbKorrIstBestOffen_16.AcceptMinus = true;
             this.xtbKorrIstBestOffen_16.AcceptSpaces = false;
             this.xtbKorrIstBestOffen_16.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestOffen_16.DigitsDecimal = ((uint)(3u));
-            this.xtbKorrIstBestOffen_16.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestOffen_16.DigitsDecimal = 3;
+            this.xtbKorrIstBestOffen_16.DigitsPredecimal = 4;
             this.xtbKorrIstBestOffen_16.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestOffen_16.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestOffen_16.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbKorrIstBestOffen_16.ForeColor = System.Drawing.Color.FromArgb(53, 79, 112);
@@ -169,8 +169,8 @@ namespace OBROVIK
             this.xtbKorrIstBestOffen_15.AcceptMinus = true;
             this.xtbKorrIstBestOffen_15.AcceptSpaces = false;
             this.xtbKorrIstBestOffen_15.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestOffen_15.DigitsDecimal = ((uint)(3u));
-            this.xtbKorrIstBestOffen_15.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestOffen_15.DigitsDecimal = 3;
+            this.xtbKorrIstBestOffen_15.DigitsPredecimal = 4;
             this.xtbKorrIstBestOffen_15.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestOffen_15.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestOffen_15.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbKorrIstBestOffen_15.ForeColor = System.Drawing.Color.FromArgb(53, 79, 112);
@@ -196,8 +196,8 @@ namespace OBROVIK
             this.xtbKorrIstBestOffen_14.AcceptMinus = true;
             this.xtbKorrIstBestOffen_14.AcceptSpaces = false;
             this.xtbKorrIstBestOffen_14.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestOffen_14.DigitsDecimal = ((uint)(3u));
-            this.xtbKorrIstBestOffen_14.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestOffen_14.DigitsDecimal = 3;
+            this.xtbKorrIstBestOffen_14.DigitsPredecimal = 4;
             this.xtbKorrIstBestOffen_14.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestOffen_14.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestOffen_14.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbKorrIstBestOffen_14.ForeColor = System.Drawing.Color.FromArgb(53, 79, 112);
@@ -223,8 +223,8 @@ namespace OBROVIK
             this.xtbKorrIstBestOffen_13.AcceptMinus = true;
             this.xtbKorrIstBestOffen_13.AcceptSpaces = false;
             this.xtbKorrIstBestOffen_13.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestOffen_13.DigitsDecimal = ((uint)(3u));
-            this.xtbKorrIstBestOffen_13.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestOffen_13.DigitsDecimal = 3;
+            this.xtbKorrIstBestOffen_13.DigitsPredecimal = 4;
             this.xtbKorrIstBestOffen_13.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestOffen_13.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestOffen_13.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbKorrIstBestOffen_13.ForeColor = System.Drawing.Color.FromArgb(53, 79, 112);
@@ -250,8 +250,8 @@ namespace OBROVIK
             this.xtbKorrIstBestOffen_12.AcceptMinus = true;
             this.xtbKorrIstBestOffen_12.AcceptSpaces = false;
             this.xtbKorrIstBestOffen_12.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestOffen_12.DigitsDecimal = ((uint)(3u));
-            this.xtbKorrIstBestOffen_12.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestOffen_12.DigitsDecimal = 3;
+            this.xtbKorrIstBestOffen_12.DigitsPredecimal = 4;
             this.xtbKorrIstBestOffen_12.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestOffen_12.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestOffen_12.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbKorrIstBestOffen_12.ForeColor = System.Drawing.Color.FromArgb(53, 79, 112);
@@ -277,8 +277,8 @@ namespace OBROVIK
             this.xtbKorrIstBestOffen_11.AcceptMinus = true;
             this.xtbKorrIstBestOffen_11.AcceptSpaces = false;
             this.xtbKorrIstBestOffen_11.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestOffen_11.DigitsDecimal = ((uint)(3u));
-            this.xtbKorrIstBestOffen_11.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestOffen_11.DigitsDecimal = 3;
+            this.xtbKorrIstBestOffen_11.DigitsPredecimal = 4;
             this.xtbKorrIstBestOffen_11.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestOffen_11.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestOffen_11.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbKorrIstBestOffen_11.ForeColor = System.Drawing.Color.FromArgb(53, 79, 112);
@@ -304,8 +304,8 @@ namespace OBROVIK
             this.xtbKorrIstBestOffen_10.AcceptMinus = true;
             this.xtbKorrIstBestOffen_10.AcceptSpaces = false;
             this.xtbKorrIstBestOffen_10.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestOffen_10.DigitsDecimal = ((uint)(3u));
-            this.xtbKorrIstBestOffen_10.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestOffen_10.DigitsDecimal = 3;
+            this.xtbKorrIstBestOffen_10.DigitsPredecimal = 4;
             this.xtbKorrIstBestOffen_10.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestOffen_10.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestOffen_10.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbKorrIstBestOffen_10.ForeColor = System.Drawing.Color.FromArgb(53, 79, 112);
@@ -331,8 +331,8 @@ namespace OBROVIK
             this.xtbKorrIstBestGeb_19.AcceptMinus = false;
             this.xtbKorrIstBestGeb_19.AcceptSpaces = false;
             this.xtbKorrIstBestGeb_19.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestGeb_19.DigitsDecimal = ((uint)(0u));
-            this.xtbKorrIstBestGeb_19.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestGeb_19.DigitsDecimal = 0;
+            this.xtbKorrIstBestGeb_19.DigitsPredecimal = 4;
             this.xtbKorrIstBestGeb_19.Enabled = false;
             this.xtbKorrIstBestGeb_19.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestGeb_19.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestGeb_19.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -359,8 +359,8 @@ namespace OBROVIK
             this.xtbKorrIstBestGeb_18.AcceptMinus = false;
             this.xtbKorrIstBestGeb_18.AcceptSpaces = false;
             this.xtbKorrIstBestGeb_18.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestGeb_18.DigitsDecimal = ((uint)(0u));
-            this.xtbKorrIstBestGeb_18.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestGeb_18.DigitsDecimal = 0;
+            this.xtbKorrIstBestGeb_18.DigitsPredecimal = 4;
             this.xtbKorrIstBestGeb_18.Enabled = false;
             this.xtbKorrIstBestGeb_18.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestGeb_18.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestGeb_18.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -387,8 +387,8 @@ namespace OBROVIK
             this.xtbKorrIstBestGeb_17.AcceptMinus = false;
             this.xtbKorrIstBestGeb_17.AcceptSpaces = false;
             this.xtbKorrIstBestGeb_17.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestGeb_17.DigitsDecimal = ((uint)(0u));
-            this.xtbKorrIstBestGeb_17.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestGeb_17.DigitsDecimal = 0;
+            this.xtbKorrIstBestGeb_17.DigitsPredecimal = 4;
             this.xtbKorrIstBestGeb_17.Enabled = false;
             this.xtbKorrIstBestGeb_17.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestGeb_17.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestGeb_17.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -415,8 +415,8 @@ namespace OBROVIK
             this.xtbKorrIstBestGeb_16.AcceptMinus = false;
             this.xtbKorrIstBestGeb_16.AcceptSpaces = false;
             this.xtbKorrIstBestGeb_16.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestGeb_16.DigitsDecimal = ((uint)(0u));
-            this.xtbKorrIstBestGeb_16.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestGeb_16.DigitsDecimal = 0;
+            this.xtbKorrIstBestGeb_16.DigitsPredecimal = 4;
             this.xtbKorrIstBestGeb_16.Enabled = false;
             this.xtbKorrIstBestGeb_16.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestGeb_16.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestGeb_16.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -443,8 +443,8 @@ namespace OBROVIK
             this.xtbKorrIstBestGeb_15.AcceptMinus = false;
             this.xtbKorrIstBestGeb_15.AcceptSpaces = false;
             this.xtbKorrIstBestGeb_15.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestGeb_15.DigitsDecimal = ((uint)(0u));
-            this.xtbKorrIstBestGeb_15.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestGeb_15.DigitsDecimal = 0;
+            this.xtbKorrIstBestGeb_15.DigitsPredecimal = 4;
             this.xtbKorrIstBestGeb_15.Enabled = false;
             this.xtbKorrIstBestGeb_15.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestGeb_15.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestGeb_15.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -471,8 +471,8 @@ namespace OBROVIK
             this.xtbKorrIstBestGeb_14.AcceptMinus = false;
             this.xtbKorrIstBestGeb_14.AcceptSpaces = false;
             this.xtbKorrIstBestGeb_14.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestGeb_14.DigitsDecimal = ((uint)(0u));
-            this.xtbKorrIstBestGeb_14.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestGeb_14.DigitsDecimal = 0;
+            this.xtbKorrIstBestGeb_14.DigitsPredecimal = 4;
             this.xtbKorrIstBestGeb_14.Enabled = false;
             this.xtbKorrIstBestGeb_14.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestGeb_14.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestGeb_14.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -499,8 +499,8 @@ namespace OBROVIK
             this.xtbKorrIstBestGeb_13.AcceptMinus = false;
             this.xtbKorrIstBestGeb_13.AcceptSpaces = false;
             this.xtbKorrIstBestGeb_13.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestGeb_13.DigitsDecimal = ((uint)(0u));
-            this.xtbKorrIstBestGeb_13.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestGeb_13.DigitsDecimal = 0;
+            this.xtbKorrIstBestGeb_13.DigitsPredecimal = 4;
             this.xtbKorrIstBestGeb_13.Enabled = false;
             this.xtbKorrIstBestGeb_13.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestGeb_13.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestGeb_13.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -527,8 +527,8 @@ namespace OBROVIK
             this.xtbKorrIstBestGeb_12.AcceptMinus = false;
             this.xtbKorrIstBestGeb_12.AcceptSpaces = false;
             this.xtbKorrIstBestGeb_12.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestGeb_12.DigitsDecimal = ((uint)(0u));
-            this.xtbKorrIstBestGeb_12.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestGeb_12.DigitsDecimal = 0;
+            this.xtbKorrIstBestGeb_12.DigitsPredecimal = 4;
             this.xtbKorrIstBestGeb_12.Enabled = false;
             this.xtbKorrIstBestGeb_12.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestGeb_12.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestGeb_12.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -555,8 +555,8 @@ namespace OBROVIK
             this.xtbKorrIstBestGeb_11.AcceptMinus = false;
             this.xtbKorrIstBestGeb_11.AcceptSpaces = false;
             this.xtbKorrIstBestGeb_11.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestGeb_11.DigitsDecimal = ((uint)(0u));
-            this.xtbKorrIstBestGeb_11.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestGeb_11.DigitsDecimal = 0;
+            this.xtbKorrIstBestGeb_11.DigitsPredecimal = 4;
             this.xtbKorrIstBestGeb_11.Enabled = false;
             this.xtbKorrIstBestGeb_11.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestGeb_11.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestGeb_11.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -583,8 +583,8 @@ namespace OBROVIK
             this.xtbKorrIstBestGeb_10.AcceptMinus = false;
             this.xtbKorrIstBestGeb_10.AcceptSpaces = false;
             this.xtbKorrIstBestGeb_10.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestGeb_10.DigitsDecimal = ((uint)(0u));
-            this.xtbKorrIstBestGeb_10.DigitsPredecimal = ((uint)(4u));
+            this.xtbKorrIstBestGeb_10.DigitsDecimal = 0;
+            this.xtbKorrIstBestGeb_10.DigitsPredecimal = 4;
             this.xtbKorrIstBestGeb_10.Enabled = false;
             this.xtbKorrIstBestGeb_10.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestGeb_10.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestGeb_10.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -611,8 +611,8 @@ namespace OBROVIK
             this.xtbKorrIstBestEinh_19.AcceptMinus = false;
             this.xtbKorrIstBestEinh_19.AcceptSpaces = false;
             this.xtbKorrIstBestEinh_19.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestEinh_19.DigitsDecimal = ((uint)(3u));
-            this.xtbKorrIstBestEinh_19.DigitsPredecimal = ((uint)(6u));
+            this.xtbKorrIstBestEinh_19.DigitsDecimal = 3;
+            this.xtbKorrIstBestEinh_19.DigitsPredecimal = 6;
             this.xtbKorrIstBestEinh_19.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestEinh_19.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestEinh_19.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbKorrIstBestEinh_19.ForeColor = System.Drawing.Color.FromArgb(53, 79, 112);
@@ -638,8 +638,8 @@ namespace OBROVIK
             this.xtbKorrIstBestEinh_18.AcceptMinus = false;
             this.xtbKorrIstBestEinh_18.AcceptSpaces = false;
             this.xtbKorrIstBestEinh_18.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestEinh_18.DigitsDecimal = ((uint)(3u));
-            this.xtbKorrIstBestEinh_18.DigitsPredecimal = ((uint)(6u));
+            this.xtbKorrIstBestEinh_18.DigitsDecimal = 3;
+            this.xtbKorrIstBestEinh_18.DigitsPredecimal = 6;
             this.xtbKorrIstBestEinh_18.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestEinh_18.ErlaubteSonderzeichen")));
             this.xtbKorrIstBestEinh_18.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbKorrIstBestEinh_18.ForeColor = System.Drawing.Color.FromArgb(53, 79, 112);
@@ -665,8 +665,8 @@ namespace OBROVIK
             this.xtbKorrIstBestEinh_17.AcceptMinus = false;
             this.xtbKorrIstBestEinh_17.AcceptSpaces = false;
             this.xtbKorrIstBestEinh_17.BackColor = System.Drawing.SystemColors.Window;
-            this.xtbKorrIstBestEinh_17.DigitsDecimal = ((uint)(3u));
-            this.xtbKorrIstBestEinh_17.DigitsPredecimal = ((uint)(6u));
+            this.xtbKorrIstBestEinh_17.DigitsDecimal = 3;
+            this.xtbKorrIstBestEinh_17.DigitsPredecimal = 6;
             this.xtbKorrIstBestEinh_17.ErlaubteSonderzeichen = ((System.Collections.Generic.List<char>)(resources.GetObject("xtbKorrIstBestEinh_17.ErlaubteSonderzeichen")));
         }
         #endregion

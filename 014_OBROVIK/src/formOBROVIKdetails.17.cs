@@ -10,7 +10,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using System.Security.Cryptography;
 using System.Net.Mail;
-using KAAR.Classes;
 using Pervasive.Data.SqlClient;
 using Stimulsoft.Report;
 using BtLib;
@@ -114,7 +113,7 @@ namespace OBROVIK
 			this.xtbGleichMenge_1.MouseUp += new MouseEventHandler(this.textBox_MouseUp);
 			appearanceBase13.BackColor = Color.Transparent;
 			appearanceBase13.ForeColor = Color.FromArgb(53, 79, 112);
-			((ControlBase)this.ultraLabel53).Appearance = appearanceBase13;
+			this.ultraLabel53.Appearance = appearanceBase13;
 			this.ultraLabel53.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.ultraLabel53.Location = new Point(22, 22);
 			this.ultraLabel53.Name = "ultraLabel53";
@@ -187,7 +186,7 @@ namespace OBROVIK
 			this.ultraTabPageControlPauschalen.Size = new Size(982, 477);
 			appearanceBase14.BackColor = Color.Transparent;
 			appearanceBase14.ForeColor = Color.FromArgb(53, 79, 112);
-			((ControlBase)this.ultraLabel59).Appearance = appearanceBase14;
+			this.ultraLabel59.Appearance = appearanceBase14;
 			this.ultraLabel59.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.ultraLabel59.Location = new Point(516, 56);
 			this.ultraLabel59.Name = "ultraLabel59";
@@ -203,7 +202,7 @@ namespace OBROVIK
 			this.btnPauschProzBerechnen.Click += new EventHandler(this.btnPauschProzBerechnen_Click);
 			appearanceBase15.BackColor = Color.Transparent;
 			appearanceBase15.ForeColor = Color.FromArgb(53, 79, 112);
-			((ControlBase)this.ultraLabel50).Appearance = appearanceBase15;
+			this.ultraLabel50.Appearance = appearanceBase15;
 			this.ultraLabel50.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.ultraLabel50.Location = new Point(315, 22);
 			this.ultraLabel50.Name = "ultraLabel50";
@@ -213,7 +212,7 @@ namespace OBROVIK
 			appearanceBase16.BackColor = Color.Transparent;
 			appearanceBase16.ForeColor = Color.FromArgb(53, 79, 112);
 			appearanceBase16.TextHAlignAsString = "Center";
-			((ControlBase)this.ultraLabel46).Appearance = appearanceBase16;
+			this.ultraLabel46.Appearance = appearanceBase16;
 			this.ultraLabel46.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			this.ultraLabel46.Location = new Point(250, 22);
 			this.ultraLabel46.Name = "ultraLabel46";
@@ -461,7 +460,7 @@ namespace OBROVIK
 			this.xtbPauschBetrag_0.Leave += new EventHandler(this.textBox_Leave);
 			this.xtbPauschBetrag_0.MouseUp += new MouseEventHandler(this.textBox_MouseUp);
 			appearanceBase17.ForeColor = Color.FromArgb(53, 79, 112);
-			((TextEditorControlBase)this.ucePauschWG_9).Appearance = appearanceBase17;
+			this.ucePauschWG_9.Appearance = appearanceBase17;
 			this.ucePauschWG_9.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
 			this.ucePauschWG_9.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
 			this.ucePauschWG_9.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -473,7 +472,7 @@ namespace OBROVIK
 			this.ucePauschWG_9.Size = new Size(210, 24);
 			this.ucePauschWG_9.TabIndex = 31;
 			appearanceBase19.ForeColor = Color.FromArgb(53, 79, 112);
-			((TextEditorControlBase)this.ucePauschWG_8).Appearance = appearanceBase19;
+			this.ucePauschWG_8.Appearance = appearanceBase19;
 			this.ucePauschWG_8.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
 			this.ucePauschWG_8.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
 			this.ucePauschWG_8.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -485,7 +484,7 @@ namespace OBROVIK
 			this.ucePauschWG_8.Size = new Size(210, 24);
 			this.ucePauschWG_8.TabIndex = 28;
 			appearanceBase21.ForeColor = Color.FromArgb(53, 79, 112);
-			((TextEditorControlBase)this.ucePauschWG_7).Appearance = appearanceBase21;
+			this.ucePauschWG_7.Appearance = appearanceBase21;
 			this.ucePauschWG_7.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
 			this.ucePauschWG_7.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
 			this.ucePauschWG_7.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -497,7 +496,7 @@ namespace OBROVIK
 			this.ucePauschWG_7.Size = new Size(210, 24);
 			this.ucePauschWG_7.TabIndex = 25;
 			appearanceBase23.ForeColor = Color.FromArgb(53, 79, 112);
-			((TextEditorControlBase)this.ucePauschWG_6).Appearance = appearanceBase23;
+			this.ucePauschWG_6.Appearance = appearanceBase23;
 			this.ucePauschWG_6.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
 			this.ucePauschWG_6.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
 			this.ucePauschWG_6.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -509,7 +508,7 @@ namespace OBROVIK
 			this.ucePauschWG_6.Size = new Size(210, 24);
 			this.ucePauschWG_6.TabIndex = 22;
 			appearanceBase25.ForeColor = Color.FromArgb(53, 79, 112);
-			((TextEditorControlBase)this.ucePauschWG_5).Appearance = appearanceBase25;
+			this.ucePauschWG_5.Appearance = appearanceBase25;
 			this.ucePauschWG_5.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
 			this.ucePauschWG_5.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
 			this.ucePauschWG_5.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -521,7 +520,7 @@ namespace OBROVIK
 			this.ucePauschWG_5.Size = new Size(210, 24);
 			this.ucePauschWG_5.TabIndex = 19;
 			appearanceBase27.ForeColor = Color.FromArgb(53, 79, 112);
-			((TextEditorControlBase)this.ucePauschWG_4).Appearance = appearanceBase27;
+			this.ucePauschWG_4.Appearance = appearanceBase27;
 			this.ucePauschWG_4.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
 			this.ucePauschWG_4.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
 			this.ucePauschWG_4.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -533,7 +532,7 @@ namespace OBROVIK
 			this.ucePauschWG_4.Size = new Size(210, 24);
 			this.ucePauschWG_4.TabIndex = 16;
 			appearanceBase29.ForeColor = Color.FromArgb(53, 79, 112);
-			((TextEditorControlBase)this.ucePauschWG_3).Appearance = appearanceBase29;
+			this.ucePauschWG_3.Appearance = appearanceBase29;
 			this.ucePauschWG_3.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
 			this.ucePauschWG_3.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
 			this.ucePauschWG_3.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -545,7 +544,7 @@ namespace OBROVIK
 			this.ucePauschWG_3.Size = new Size(210, 24);
 			this.ucePauschWG_3.TabIndex = 13;
 			appearanceBase31.ForeColor = Color.FromArgb(53, 79, 112);
-			((TextEditorControlBase)this.ucePauschWG_2).Appearance = appearanceBase31;
+			this.ucePauschWG_2.Appearance = appearanceBase31;
 			this.ucePauschWG_2.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
 			this.ucePauschWG_2.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
 			this.ucePauschWG_2.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -557,7 +556,7 @@ namespace OBROVIK
 			this.ucePauschWG_2.Size = new Size(210, 24);
 			this.ucePauschWG_2.TabIndex = 10;
 			appearanceBase33.ForeColor = Color.FromArgb(53, 79, 112);
-			((TextEditorControlBase)this.ucePauschWG_1).Appearance = appearanceBase33;
+			this.ucePauschWG_1.Appearance = appearanceBase33;
 			this.ucePauschWG_1.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
 			this.ucePauschWG_1.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
 			this.ucePauschWG_1.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -569,7 +568,7 @@ namespace OBROVIK
 			this.ucePauschWG_1.Size = new Size(210, 24);
 			this.ucePauschWG_1.TabIndex = 7;
 			appearanceBase35.ForeColor = Color.FromArgb(53, 79, 112);
-			((TextEditorControlBase)this.ucePauschWG_0).Appearance = appearanceBase35;
+			this.ucePauschWG_0.Appearance = appearanceBase35;
 			this.ucePauschWG_0.DisplayStyle = EmbeddableElementDisplayStyle.Office2007;
 			this.ucePauschWG_0.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
 			this.ucePauschWG_0.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);

@@ -1,4 +1,5 @@
 using System;
+using Resources = OBROVIK.Properties.Resources;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinScrollBar;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinMaskedEdit;
-using KaDBlib;
 
 using System.Drawing.Drawing2D;
 
@@ -20,19 +19,11 @@ using System.Net.NetworkInformation;
 
 using Pervasive.Data.SqlClient;
 
-using KaAdmin;
 using OBROVIK;
-using BtAsciiLib;
 
-using xUltraControlRasLib;
-using BtSprache;
-using xStringLib;
-using NetAccess;
 using System.Runtime;
 
 using Infragistics.Win;
-using BtLockLib;
-using LogFileLib;
 
 
 using Infragistics.Documents.Excel;

@@ -1,4 +1,7 @@
 using System;
+using ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
+using Exception = System.Exception;
 using BtLib;
 using Infragistics.Win.UltraWinGrid;
 using System.Windows.Forms;

@@ -12,7 +12,6 @@ namespace OBROVIK
 	using System.Drawing;
 	using System.Windows.Forms;
 	using Microsoft.Win32;
-	using KAAR_Konstanten;
 	using System.Data.SqlClient;
 
 	partial class formOBROVIKdetails

@@ -8,12 +8,8 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using OBROVIK;
-using kapSF;
-using kaActGV;
 using BtLib;
-using PervasiveMethods;
 using kahelp;
-using kaMdi;
 using XTextBox;
 
 

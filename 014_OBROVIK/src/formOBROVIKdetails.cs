@@ -20,7 +20,6 @@ using Stimulsoft.Report.Print;
 
 using System.Windows.Forms.VisualStyles;
 
-using DalnelixBasicTextLibrary.Win.Developers;
 
 
 namespace OBROVIK

@@ -1,4 +1,8 @@
 using System;
+using DefaultableBoolean = Infragistics.Win.DefaultableBoolean;
+using Resources = OBROVIK.Properties.Resources;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
+using Exception = System.Exception;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -12,7 +16,6 @@ using Stimulsoft.Report;
 using OBROVIK.Properties;
 using System.IO;
 using System.Threading;
-using kahelp.Properties;
 
 namespace OBROVIK
 {

@@ -74,7 +74,7 @@ namespace kahelp
         {
             Artikel, ArtikelSchankzuordnungen, ArtikelMixAndMatch, ArtikelRezepturen, ArtikelStornoGruende,
             Warengruppen, Warenhauptgruppen, Karten, Bediener, Gaestekartei, Lieferanten,
-            VKAlpha, SelectCash, MovaMobil, Reinbold, Seegelken,
+            VKAlpha = Artikel, SelectCash = ArtikelSchankzuordnungen, MovaMobil = ArtikelMixAndMatch, Reinbold = ArtikelRezepturen, Seegelken = ArtikelStornoGruende,
             LORVORO = Bediener
         }
 

@@ -547,7 +547,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn Column { get; private set; }
         public FilterComparisionOperator ComparisionOperator { get; set; }
         public object CompareValue { get; set; }
-        public override string ToString() { return ComparisionOperator + " " + CompareValue; }
+        // Anzeigetext wie "[Spalte] Operator 'Wert'": die Aufrufer entfernen Klammern und Hochkommas
+        public override string ToString() { return "[" + (Column == null ? string.Empty : Column.Key) + "] " + ComparisionOperator + " '" + CompareValue + "'"; }
 
         /// <summary>Prüft einen Zellwert: Textvergleiche ohne Groß-/Kleinschreibung, sonst als Zahl, Datum oder Text.</summary>
         internal bool Erfuellt(object wert)

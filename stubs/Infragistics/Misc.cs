@@ -48,7 +48,7 @@ namespace Infragistics.Win.Misc
     {
         private ToolStripDropDown popup;
         public event EventHandler ClosedUp;
-        public event EventHandler DroppingDown;
+        public event System.ComponentModel.CancelEventHandler DroppingDown;
         public UltraPopupControlContainer PopupItemProvider { get; set; }
         public SplitButtonDisplayStyle Style { get; set; }
         public DefaultableBoolean RightAlignPopup { get; set; }
@@ -63,7 +63,7 @@ namespace Infragistics.Win.Misc
         public void DropDown()
         {
             if (PopupItemProvider == null || PopupItemProvider.PopupControl == null || IsDroppedDown) return;
-            if (DroppingDown != null) DroppingDown(this, EventArgs.Empty);
+            if (DroppingDown != null) { System.ComponentModel.CancelEventArgs abbruch = new System.ComponentModel.CancelEventArgs(); DroppingDown(this, abbruch); if (abbruch.Cancel) return; }
             Control inhalt = PopupItemProvider.PopupControl;
             popup = new ToolStripDropDown { Padding = Padding.Empty };
             ToolStripControlHost host = new ToolStripControlHost(inhalt) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false, Size = inhalt.Size };

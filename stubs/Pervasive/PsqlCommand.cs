@@ -124,7 +124,7 @@ namespace Pervasive.Data.SqlClient
                 for (int i = 0; i < befehle.Count - 1; i++)
                     using (befehle[i]) befehle[i].ExecuteNonQuery();
                 if (befehle.Count == 0) return null;
-                return new PsqlDataReader(befehle[befehle.Count - 1].ExecuteReader(behavior & ~CommandBehavior.CloseConnection), behavior == CommandBehavior.CloseConnection ? _con : null);
+                return new PsqlDataReader(befehle[befehle.Count - 1].ExecuteReader(behavior & ~CommandBehavior.CloseConnection), behavior == CommandBehavior.CloseConnection ? _con : null, CommandText);
             }
             catch (SqliteException ex)
             {

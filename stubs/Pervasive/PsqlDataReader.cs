@@ -14,10 +14,21 @@ namespace Pervasive.Data.SqlClient
         private readonly SqliteDataReader _r;
         private readonly PsqlConnection _schliessen;
 
-        internal PsqlDataReader(SqliteDataReader r, PsqlConnection schliessen)
+        // Spalten, die die Abfrage als CAST(... AS BIT) AS Name liefert: Pervasive gibt sie als Boolean
+        private readonly System.Collections.Generic.HashSet<string> _bit = new System.Collections.Generic.HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+        internal PsqlDataReader(SqliteDataReader r, PsqlConnection schliessen, string sql = null)
         {
             _r = r;
             _schliessen = schliessen;
+            if (sql != null)
+                foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sql, @"CAST\s*\((?:[^()]|\([^()]*\))*?\s+AS\s+BIT\s*\)\s+AS\s+'?(\w+)'?", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                    _bit.Add(m.Groups[1].Value);
+        }
+
+        private bool IstBit(int i)
+        {
+            return _bit.Count > 0 && _bit.Contains(_r.GetName(i));
         }
 
         private bool IstInteger(int i)
@@ -39,12 +50,13 @@ namespace Pervasive.Data.SqlClient
                 v = DBNull.Value;
             }
             if (v is long && IstInteger(ordinal)) return (int)(long)v;
+            if (IstBit(ordinal) && !(v is DBNull)) return Convert.ToInt64(v) != 0;
             return v;
         }
 
         public override Type GetFieldType(int ordinal)
         {
-            return IstInteger(ordinal) ? typeof(int) : _r.GetFieldType(ordinal);
+            return IstBit(ordinal) ? typeof(bool) : IstInteger(ordinal) ? typeof(int) : _r.GetFieldType(ordinal);
         }
 
         public override int GetValues(object[] values)

@@ -54,6 +54,7 @@ namespace Pervasive.Data.SqlClient
             }
 
             s = TopNachLimit(s);
+            s = UnterabfrageAlias(s);
             int n = 0;
             s = AusserhalbLiterale(s, t => Regex.Replace(t, @"\?", m2 => "@p" + (++n)));
             aus.Add(s);
@@ -186,6 +187,35 @@ namespace Pervasive.Data.SqlClient
         }
 
         // SELECT TOP n ... wird zu SELECT ... LIMIT n, am Ende der Abfrage oder ihrer Unterabfrage.
+        // Pervasive benennt eine Unterabfrage in der Auswahlliste ohne eigenen Alias nach dem Alias
+        // ihrer Spalte: ", (SELECT x AS Preis_1 FROM t WHERE ...)," liefert die Spalte Preis_1.
+        private static string UnterabfrageAlias(string s)
+        {
+            List<KeyValuePair<int, string>> einfuegen = new List<KeyValuePair<int, string>>();
+            for (int start = s.IndexOf("(SELECT ", StringComparison.OrdinalIgnoreCase); start >= 0; start = s.IndexOf("(SELECT ", start + 1, StringComparison.OrdinalIgnoreCase))
+            {
+                if (InLiteral(s, start)) continue;
+                string davor = s.Substring(0, start).TrimEnd();
+                if (!davor.EndsWith(",") && !Regex.IsMatch(davor, @"\b(SELECT|DISTINCT)$", I)) continue;
+                int tiefe = 0, ende = -1;
+                for (int i = start; i < s.Length && ende < 0; i++)
+                {
+                    if (s[i] == '\'') { i = s.IndexOf('\'', i + 1); if (i < 0) break; continue; }
+                    if (s[i] == '(') tiefe++;
+                    if (s[i] == ')' && --tiefe == 0) ende = i;
+                }
+                if (ende < 0) continue;
+                string danach = s.Substring(ende + 1).TrimStart();
+                if (!danach.StartsWith(",") && !Regex.IsMatch(danach, @"^FROM\b", I)) continue;
+                Match m = Regex.Match(s.Substring(start + 8, ende - start - 8), @"^(?:[^()]|\([^()]*\))*?\s+AS\s+('?)(\w+)\1\s+FROM\b", I);
+                if (!m.Success) continue;
+                einfuegen.Add(new KeyValuePair<int, string>(ende + 1, " AS " + m.Groups[2].Value));
+            }
+            foreach (KeyValuePair<int, string> e in einfuegen.OrderByDescending(x => x.Key))
+                s = s.Insert(e.Key, e.Value);
+            return s;
+        }
+
         private static string TopNachLimit(string s)
         {
             while (true)

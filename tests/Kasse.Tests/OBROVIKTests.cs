@@ -1,0 +1,631 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using kahelp;
+using OBROVIK;
+using Xunit;
+
+namespace Kasse.Tests
+{
+    /// <summary>
+    /// Artikelstamm (OBROVIK), so bedient, wie clsSqlHandler ihn öffnet: modal, mit seinen
+    /// Dialogen und Meldungen, auf Daten einer frischen Datenbank
+    /// </summary>
+    public class OBROVIKTests : IDisposable
+    {
+        // Tabelle -> Spalten|Schlüssel key0 (die Spalten, die der Artikelstamm liest und schreibt)
+        private static readonly Dictionary<string, string> Schema = new Dictionary<string, string>
+        {
+            { "dalnenor", "lisqlnr INTEGER, lisqlbem CHAR(250), lisqldrnetto DOUBLE, lisqlemail CHAR(50), lisqlfax CHAR(50), lisqlimportpfeiffer CHAR(50), lisqlkunr INTEGER, lisqlminbest CHAR(50), lisqlname CHAR(50), lisqlname2 CHAR(50), lisqlort CHAR(50), lisqlrgtext CHAR(50), lisqlstr CHAR(50), lisqltel CHAR(50), lisqlzastandard CHAR(50), lisqlziel CHAR(50)|lisqlnr" },
+            { "kaarbxsql", "arbxbenr INTEGER, arbxnr INTEGER, arbxrestmenge DOUBLE, arbxrestmengeverw INTEGER, arbxsperrebistagesab INTEGER, arbxzeilennr INTEGER, arbxrestmenge_menge DOUBLE, arbxsperretag CHAR(50)|arbxnr, arbxbenr, arbxzeilennr" },
+            { "kafawaesql", "fawaekey CHAR(5), fawaekleinsteszm1 DOUBLE|fawaekey" },
+            { "kafastsql", "fastkey CHAR(4), fastmwpr1 DOUBLE, fastmwpr2 DOUBLE, fastmwpr3 DOUBLE, fastmwpr4 DOUBLE|fastkey" },
+            { "kafaxsql", "faxzeilennr INTEGER, faxrabattgruppe DOUBLE|faxzeilennr" },
+            { "zenlavio", "prguid CHAR(40), prdatum INTEGER|" },
+            { "kaprbosql", "prboguid CHAR(40), prboarnr INTEGER|" },
+            { "kaargrsql", "argrnr INTEGER, argrbez CHAR(50), argrnrbis INTEGER, argrnrvon INTEGER, argrvk INTEGER|argrnr" },
+            { "kaarlasql", "arlanr INTEGER, arlalagernr INTEGER, arlabestaltinkle DOUBLE, arlabestinkle DOUBLE, arladiffinkle DOUBLE, arlaeinheitengebinde INTEGER, arlagerbestandadd INTEGER, arlagernr INTEGER, arlagernrerlaubtews CHAR(50), arlaistdatum INTEGER, arlaistinkle DOUBLE, arlaminddiinkle DOUBLE, arlaminddoinkle DOUBLE, arlamindfrinkle DOUBLE, arlamindinkle DOUBLE, arlamindmiinkle DOUBLE, arlamindmoinkle DOUBLE, arlamindsainkle DOUBLE, arlamindsoinkle DOUBLE, arlasolldiinkle DOUBLE, arlasolldoinkle DOUBLE, arlasollfrinkle DOUBLE, arlasollinkle DOUBLE, arlasollmiinkle DOUBLE, arlasollmoinkle DOUBLE, arlasollsainkle DOUBLE, arlasollsoinkle DOUBLE|arlanr, arlalagernr" },
+            { "kaarprbzsql", "arprbzarnrbis INTEGER, arprbzarnrvon INTEGER, arprbzbez CHAR(50), arprbzfilnr INTEGER, arprbzprebene INTEGER|arprbzfilnr, arprbzprebene, arprbzarnrvon" },
+            { "kaarprsql", "arprnr INTEGER, arprpreisebene INTEGER, arprfilnr INTEGER, arprebeneumschalt INTEGER, arprebeneumschbon INTEGER, arprebeneumschebene INTEGER, arprebeneumschverb INTEGER, arpreis0erl INTEGER, arpreis0rech INTEGER, arpreis1 DOUBLE, arpreis2 DOUBLE, arpreis3 DOUBLE, arpreis4 DOUBLE, arpreis5 DOUBLE, arpreis6 DOUBLE, arpreis7 DOUBLE, arpreis8 DOUBLE, arpreis9 DOUBLE, arpreisabzugprebene INTEGER, arpreisnachbon INTEGER, arproduktinfo CHAR(250), arprpreis DOUBLE, arprpreisbetrag DOUBLE, arprpreisneu INTEGER, arprpreisprozent DOUBLE|arprnr, arprfilnr, arprpreisebene" },
+            { "kaarrzsql", "arrzbez CHAR(50), arrzrezeptnr INTEGER|arrzrezeptnr" },
+            { "kaarrzzusql", "arrzzuarnr INTEGER, arrzzurezeptarnr INTEGER, arrzzurezepteinheit CHAR(50), arrzzurezeptlanr INTEGER, arrzzurezeptmenge DOUBLE, arrzzurezeptnr INTEGER, arrzzuzeilennr INTEGER|arrzzuarnr, arrzzurezeptnr, arrzzuzeilennr" },
+            { "kaarsgsql", "arsgnr INTEGER, arsgbez CHAR(30)|arsgnr" },
+            { "kaarxsql", "arxnr INTEGER, arxzeilennr INTEGER, arxrezeptarnr INTEGER, arxrezeptmenge DOUBLE, arxrezepteinheit CHAR(50), arxrezeptlanr INTEGER, arxbeilarnr INTEGER, arxbeilgr INTEGER, arxbeilgruppe CHAR(50), arxbeilgruppeanzmax INTEGER, arxbeilgruppeanzmin INTEGER, arxbonterminal INTEGER, arxdatb INTEGER, arxdatv INTEGER, arxdiv CHAR(50), arxexporttofil INTEGER, arxfolgearnr INTEGER, arxfolgeart CHAR(50), arxfolgemenge DOUBLE, arxfolgeschank INTEGER, arxgleicharnr INTEGER, arxgleichmenge DOUBLE, arxliarnr INTEGER, arxliekp DOUBLE, arxlinr INTEGER, arxnacharnr INTEGER, arxpauprozent DOUBLE, arxpauwgnr INTEGER, arxprnr INTEGER, arxrabattgruppe INTEGER, arxuhrzb INTEGER, arxuhrzv INTEGER, arxvorarnr INTEGER, arxwgnr INTEGER, arxwotag INTEGER, arxzapfhahn INTEGER|arxnr, arxzeilennr" },
+            { "kabesql", "besqlnr INTEGER, besqlbez CHAR(30)|besqlnr" },
+            { "kakakusql", "kakukurz CHAR(4), kakuindex INTEGER, kakuindexug INTEGER, kakubeil CHAR(4), kakubez CHAR(20), kakugesperrt INTEGER, kakukurzbez CHAR(4), kakupreisanzeigenppc INTEGER, kakuzeile2 INTEGER|kakukurz, kakuindex" },
+            { "kalasql", "lasqlnr INTEGER, lasqlbez CHAR(30)|lasqlnr" },
+            { "kawgsql", "wgnr INTEGER, wgaufschlagartikel INTEGER, wgbez CHAR(30), wgexportmarketing CHAR(50), wghauptgruppe INTEGER, wgkonto CHAR(20), wgmwkz INTEGER, wgnichtanzeigen INTEGER, wgrabattartikel INTEGER, wgsammelbegriff CHAR(30)|wgnr" },
+            { "obrovik", "arnr INTEGER, arbez CHAR(50), arkua2 CHAR(50), arnra2 CHAR(50), arean_a CHAR(20), arean_b CHAR(20), arean_c CHAR(20), arean_d CHAR(20), arean_e CHAR(20), arku_a CHAR(50), arku_b CHAR(50), arku_c CHAR(50), arku_d CHAR(50), arku_e CHAR(50), arku_f CHAR(50), arku_g CHAR(50), arku_h CHAR(50), arku_i CHAR(50), arku_j CHAR(50), arku_k CHAR(50), arku_l CHAR(50), arku_m CHAR(50), arku_n CHAR(50), arsortkzinv CHAR(50), arbeilage INTEGER, arbezlang CHAR(50), arean_f CHAR(50), arean_g CHAR(50), arean_h CHAR(50), arean_i CHAR(50), arean_j CHAR(50), arean_k CHAR(50), arean_l CHAR(50), arean_m CHAR(50), arean_n CHAR(50), arean_o CHAR(50), arean_p CHAR(50), arean_q CHAR(50), arean_r CHAR(50), arean_s CHAR(50), arean_t CHAR(50), areinheit CHAR(50), areinheitoffen CHAR(50), areinkauf INTEGER, arinaktiv INTEGER, arinhalt INTEGER, arinvgesamtgew DOUBLE, arinvgrammverw INTEGER, arinvleergew DOUBLE, arkalkekp DOUBLE, arletztlief CHAR(50), arme CHAR(50), arneutral INTEGER, arneutral2 INTEGER, arrestmenge DOUBLE, arrestmengeverwenden INTEGER, arsperrebistagesab INTEGER, arvorschalttaste INTEGER, arwearnr INTEGER, ar_gs_pruefen INTEGER, ar_gs_vk_incert INTEGER, arbetraggegeben INTEGER, arbezaenderbar INTEGER, arbon CHAR(50), arbonanschankkredit INTEGER, arbonsort CHAR(50), arbusbon INTEGER, arcolor INTEGER, areanprintcode CHAR(50), areanpruefziffer INTEGER, areinheitschwund CHAR(50), arekpreisinventur DOUBLE, arekvkardispvanzeig INTEGER, aretikettedrucken INTEGER, arexportmarketing INTEGER, arinvanzeinheiten DOUBLE, arkalkekpbetrag DOUBLE, arkalkekpprozent DOUBLE, arkdispgangabrufen INTEGER, arkdispvip INTEGER, arkeabr INTEGER, arkredit INTEGER, arku_a_sort INTEGER, arku_a_zeilenumbruch INTEGER, arku_b_sort INTEGER, arku_b_zeilenumbruch INTEGER, arku_c_sort INTEGER, arku_c_zeilenumbruch INTEGER, arku_d_sort INTEGER, arku_d_zeilenumbruch INTEGER, arku_e_sort INTEGER, arku_e_zeilenumbruch INTEGER, arku_f_sort INTEGER, arku_f_zeilenumbruch INTEGER, arku_g_sort INTEGER, arku_g_zeilenumbruch INTEGER, arku_h_sort INTEGER, arku_h_zeilenumbruch INTEGER, arku_i_sort INTEGER, arku_i_zeilenumbruch INTEGER, arku_j_sort INTEGER, arku_j_zeilenumbruch INTEGER, arku_k_sort INTEGER, arku_k_zeilenumbruch INTEGER, arku_l_sort INTEGER, arku_l_zeilenumbruch INTEGER, arku_m_sort INTEGER, arku_m_zeilenumbruch INTEGER, arku_n_sort INTEGER, arku_n_zeilenumbruch INTEGER, arlagerbestandadd INTEGER, arlagernr CHAR(50), arlagernrerlaubtews CHAR(50), armengealspreis INTEGER, armengenach INTEGER, armenuebestellung INTEGER, arminus INTEGER, arnuraufrufbeilagen INTEGER, arprebeneumschalt INTEGER, arprebeneumschbon INTEGER, arprebeneumschebene CHAR(50), arprebeneumschverb INTEGER, arpreis0erl INTEGER, arpreis0rech INTEGER, arpreisabzugprebene INTEGER, arpreisnachbon INTEGER, arproduktinfo CHAR(50), arrabattfaehig INTEGER, arrestmenge_menge DOUBLE, arrezeptleerstandard INTEGER, arrezeptnrverwenden INTEGER, arscanner CHAR(50), arschwund DOUBLE, arsckreditvariante CHAR(50), arscti INTEGER, arsperrbest INTEGER, arsperretag CHAR(50), arsperreuhrzb INTEGER, arsperreuhrzv INTEGER, arwaageartikel INTEGER, arwaagetara CHAR(50), arzeile2 CHAR(50), arzeile3 CHAR(50)|arnr" },
+            { "obrovikfilter", "filterid INTEGER, filtername CHAR(50), colsort CHAR(100), colname CHAR(50), coloperator CHAR(500), cologicaloperator CHAR(10), colvalue CHAR(500), colhidden CHAR(5), details CHAR(500), kartenfilter BIT, filialen CHAR(500), reportname CHAR(50), standard INTEGER, standard_ws CHAR(50)|filterid, colname" },
+            { "obvaro", "kakurz CHAR(4), kabez CHAR(20), kagesperrt INTEGER, kalagerkarte INTEGER, katigr INTEGER, kazeile2 INTEGER|kakurz" },
+            { "obvarofarben", "id INTEGER, beilagen CHAR(50), karten CHAR(50), untergruppe_0 INTEGER, untergruppe_1 INTEGER, untergruppe_2 INTEGER, untergruppe_3 INTEGER, untergruppe_4 INTEGER, untergruppe_5 INTEGER, untergruppe_6 INTEGER, untergruppe_7 INTEGER, untergruppe_8 INTEGER, untergruppe_9 INTEGER, untergruppe_a INTEGER, untergruppe_b INTEGER, untergruppe_c INTEGER, untergruppe_d INTEGER, untergruppe_e INTEGER, untergruppe_f INTEGER, untergruppe_g INTEGER, untergruppe_h INTEGER, untergruppe_i INTEGER, untergruppe_j INTEGER, untergruppe_k INTEGER, untergruppe_l INTEGER, untergruppe_m INTEGER, untergruppe_n INTEGER, untergruppe_o INTEGER, untergruppe_p INTEGER, untergruppe_q INTEGER, untergruppe_r INTEGER, untergruppe_s INTEGER, untergruppe_space INTEGER, untergruppe_t INTEGER, untergruppe_u INTEGER, untergruppe_v INTEGER, untergruppe_w INTEGER, untergruppe_x INTEGER, untergruppe_y INTEGER, untergruppe_z INTEGER|id" },        };
+
+        private readonly Kassenumgebung umgebung = new Kassenumgebung();
+        private readonly Form parent = new Form();
+        private clsKahelp help;
+
+        public OBROVIKTests()
+        {
+            foreach (KeyValuePair<string, string> t in Schema)
+            {
+                string[] teile = t.Value.Split('|');
+                Sql("DROP TABLE IF EXISTS " + t.Key);
+                Sql("CREATE TABLE " + t.Key + " (" + teile[0] + ", filler CHAR(10))");
+                if (teile[1] != string.Empty) Sql("CREATE UNIQUE INDEX key0 ON " + t.Key + " (" + teile[1] + ")");
+            }
+            foreach (string s in new[] { "faname CHAR(30)", "fainveintragen INTEGER", "famoduletiketten INTEGER", "famobileinv INTEGER", "fabetriebsverwaltung INTEGER", "faartouchprobetrieb INTEGER",
+                "fabetriebsverwarbx INTEGER", "fabetriebsart INTEGER", "fafilverwexportarwg INTEGER", "faautoean INTEGER", "faautoeanarnrv INTEGER", "faautoeanarnrb INTEGER", "faautoeanpraefix INTEGER",
+                "fainveingabechef INTEGER", "fawebestandaendern INTEGER", "faletzteaendarsgdate INTEGER", "faletzteaendarsgtime INTEGER" })
+                Sql("ALTER TABLE kafasql ADD " + s);
+            foreach (string s in new[] { "fapbenr INTEGER", "fapausgabea4 INTEGER", "fapsb INTEGER", "faprezeptnr INTEGER" })
+                Sql("ALTER TABLE kafapsql ADD " + s);
+            Sql("UPDATE kafasql SET faname = 'Gasthof', fainveintragen = 0, famobileinv = 0, fabetriebsverwaltung = 0, fabetriebsart = 0");
+            Sql("UPDATE kafapsql SET fapbenr = 0, fapausgabea4 = 1, fapsb = 0, faprezeptnr = 0");
+            Sql("INSERT INTO kafawaesql (fawaekey, fawaekleinsteszm1, filler) VALUES ('FAWAE', 0.05, '')");
+            Sql("INSERT INTO kafastsql (fastkey, fastmwpr1, fastmwpr2, fastmwpr3, fastmwpr4, filler) VALUES ('FAST', 10, 20, 13, 0, '')");
+            Sql("INSERT INTO kawgsql (wgnr, wgbez, wgmwkz, filler) VALUES (1, 'Getränke', '1', '')");
+            Sql("INSERT INTO kalasql (lasqlnr, lasqlbez, filler) VALUES (1, 'Keller', '')");
+            Sql("INSERT INTO obvarofarben (id, filler) VALUES (1, '')");
+            foreach (string sSpalte in Schema["obvarofarben"].Split('|')[0].Split(','))
+                if (sSpalte.Trim().StartsWith("untergruppe")) Sql("UPDATE obvarofarben SET " + sSpalte.Trim().Split(' ')[0] + " = 0");
+            Artikel(10, "Bier", 1, 3.5);
+            Artikel(11, "Wein", 1, 4.2);
+            Artikel(20, "Fass Bier", 0, 0);
+            Sql("UPDATE obrovik SET areinkauf = 1, arean_a = '4000000000020' WHERE arnr = 20");
+            Directory.CreateDirectory(Path.Combine(umgebung.Verzeichnis, "Reports"));
+            Directory.CreateDirectory(Path.Combine(umgebung.Verzeichnis, "C:", "mfserver"));
+            formOBROVIK.bStandardModus = true;
+            // Die Detailauswahl ist statisch und gehört der ersten Artikelliste des Prozesses
+            formOBROVIK.ulvDetails = null;
+        }
+
+        public void Dispose()
+        {
+            parent.Dispose();
+            umgebung.Dispose();
+        }
+
+        private void Artikel(int Nr, string Bez, int WG, double Preis)
+        {
+            Sql("INSERT INTO obrovik (arnr, arbez, arme, areinheit, areinheitoffen, areinheitschwund, arinhalt, areinkauf, arinaktiv, filler) VALUES (?, ?, 'Glas', 'ST', 'ST', 'ST', 1, 0, 0, '')", Nr, Bez);
+            Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr, filler) VALUES (?, 1, ?, '')", Nr, WG);
+            if (Preis > 0) Sql("INSERT INTO kaarprsql (arprnr, arprfilnr, arprpreisebene, arprpreis, filler) VALUES (?, 0, 1, ?, '')", Nr, Preis);
+        }
+
+        private object Sql(string sSQL, params object[] werte)
+        {
+            return umgebung.Sql(umgebung.con, sSQL, werte);
+        }
+
+        private static T Feld<T>(object o, string sName)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(sName, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+                if (fi != null) return (T)fi.GetValue(o);
+            }
+            throw new ArgumentException(sName);
+        }
+
+        private static void Klick(Form f, string sButton)
+        {
+            Button b = Feld<Button>(f, sButton);
+            f.BeginInvoke(new Action(b.PerformClick));
+        }
+
+        private static string Texte(Control c)
+        {
+            FieldInfo fi = c.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            string s = c.Text + (fi == null ? string.Empty : (string)fi.GetValue(c));
+            foreach (Control cc in c.Controls) s += "|" + Texte(cc);
+            return s;
+        }
+
+        /// <summary>
+        /// Eine Meldung von kalog mit dem Text: sie wird mit der Antwort geschlossen
+        /// </summary>
+        private static Func<Form, bool> Meldung(string sText, DialogResult Antwort)
+        {
+            return f =>
+            {
+                if (f.GetType().Namespace == "OBROVIK" || !Texte(f).Contains(sText)) return false;
+                foreach (Control c in f.Controls)
+                    if (c is Button && (((Button)c).DialogResult == Antwort || c.Text == Antwort.ToString()))
+                    {
+                        f.BeginInvoke(new Action(((Button)c).PerformClick));
+                        return true;
+                    }
+                return false;
+            };
+        }
+
+        /// <summary>
+        /// Öffnet die Artikelliste wie clsSqlHandler und gibt jedem Schritt das jeweils oberste
+        /// Fenster, bis der Schritt es bedient hat (true). Bleibt ein Schritt offen, schlägt der Test fehl
+        /// </summary>
+        private formOBROVIK Bedienen(params Func<Form, bool>[] Schritte)
+        {
+            help = umgebung.Kahelp("001");
+            // Kein Startbild-Thread im Test: ein leeres Startbild mit beendetem Thread
+            System.Threading.Thread fertig = new System.Threading.Thread(() => { });
+            fertig.Start();
+            fertig.Join();
+            help.GetType().GetField("splash", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(help, new formSplashScreen(string.Empty));
+            help.GetType().GetField("splashthread", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(help, fertig);
+            formOBROVIK frm = new formOBROVIK(umgebung.con, umgebung.Verzeichnis + "\\psql\\", umgebung.PRSTART, help, "001", parent, true);
+            int i = 0;
+            Exception fehler = null;
+            Stopwatch uhr = Stopwatch.StartNew();
+            Timer timer = new Timer() { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form oben = null;
+                foreach (Form f in Application.OpenForms)
+                    if (f.Visible && !f.GetType().Name.StartsWith("formSplashScreen")) oben = f;
+                if (oben == null) return;
+                try
+                {
+                    if (uhr.ElapsedMilliseconds > 20000)
+                        throw new TimeoutException("Schritt " + i + ": " + oben.GetType().Name + " " + Texte(oben));
+                    if (i < Schritte.Length && Schritte[i](oben)) { i++; uhr.Restart(); }
+                }
+                catch (Exception ex)
+                {
+                    fehler = fehler ?? ex;
+                    i = Schritte.Length + 1;
+                    oben.Close();
+                }
+            };
+            timer.Start();
+            try { frm.form_show(formOBROVIK.AufrufAus.StartProg, 0, 0, string.Empty); }
+            finally { timer.Dispose(); frm.Dispose(); }
+            if (fehler != null) throw new Exception(fehler.Message, fehler);
+            Assert.Equal(Schritte.Length, i);
+            return frm;
+        }
+
+        [Fact]
+        public void ListeMitFilterUndEanSuche()
+        {
+            Sql("UPDATE obrovik SET arinaktiv = 1 WHERE arnr = 11");
+            formOBROVIK liste = null;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    liste = (formOBROVIK)f;
+                    // Inaktive Artikel blendet der Standardfilter aus
+                    Assert.Equal(3, liste.ultraGrid1.Rows.Count);
+                    Assert.Equal(2, liste.ultraGrid1.Rows.FilteredInRowCount);
+                    Feld<XTextBox.XTextBox>(f, "xtbEAN").Text = "4000000000020";
+                    Klick(f, "btnEAN");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != liste || Feld<XTextBox.XTextBox>(f, "xtbEAN").Text != string.Empty) return false;
+                    Assert.Equal(20, Convert.ToInt32(liste.ultraGrid1.ActiveRow.Cells["Nr"].Value));
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+        }
+
+        [Fact]
+        public void ArtikelBearbeitenUndSpeichern()
+        {
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez, filler) VALUES (1, 'Filiale', '')");
+            formOBROVIK liste = null;
+            Form details = null;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    liste = (formOBROVIK)f;
+                    liste.ultraGrid1.Rows[1].Activate();
+                    Klick(f, "btnBearbeiten");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKdetails)) return false;
+                    details = f;
+                    Assert.Equal("Wein", Feld<TextBox>(f, "tbBezeichnung").Text);
+                    Feld<TextBox>(f, "tbBezeichnung").Text = "Rotwein";
+                    Feld<XTextBox.XTextBox>(f, "xtbPreis_1").Text = 4.8.ToString("0.00");
+                    Feld<XTextBox.XTextBox>(f, "xtbPreis_2").Text = 5.1.ToString("0.00");
+                    Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ucbBeilage").Checked = true;
+                    Klick(f, "btnSpeichern");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != details || !formOBROVIK.bRefresh) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != liste || Convert.ToString(liste.ultraGrid1.Rows[1].Cells["Bezeichnung"].Value) != "Rotwein") return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal("Rotwein", Sql("SELECT RTRIM(arbez) FROM obrovik WHERE arnr = 11"));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT arbeilage FROM obrovik WHERE arnr = 11")));
+            Assert.Equal(4.8, Convert.ToDouble(Sql("SELECT arprpreis FROM kaarprsql WHERE arprnr = 11 AND arprpreisebene = 1")), 3);
+            Assert.Equal(5.1, Convert.ToDouble(Sql("SELECT arprpreis FROM kaarprsql WHERE arprnr = 11 AND arprpreisebene = 2")), 3);
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT arxwgnr FROM kaarxsql WHERE arxnr = 11 AND arxzeilennr = 1")));
+            // Beim Schließen bekommt die andere Filiale die Prüfdatei der Artikel
+            Assert.True(File.Exists(Path.Combine(umgebung.Verzeichnis, "wrar01.chk")));
+        }
+
+        [Fact]
+        public void NeuerArtikelMitPruefungDerEingaben()
+        {
+            formOBROVIK liste = null;
+            Form details = null;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    liste = (formOBROVIK)f;
+                    Klick(f, "btnNeu");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKneu_kopieren)) return false;
+                    Feld<XTextBox.XTextBox>(f, "xtbArtNr").Text = "30";
+                    Klick(f, "btnOK");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKdetails)) return false;
+                    details = f;
+                    Assert.Equal("30", Feld<XTextBox.XTextBox>(f, "xtbArtikelNr").Text);
+                    // Ohne Bezeichnung wird nicht gespeichert, eine Nummer außerhalb des Bereichs gemeldet
+                    Klick(f, "btnSpeichern");
+                    Feld<XTextBox.XTextBox>(f, "xtbArtikelNr").Text = "99999999";
+                    Feld<TextBox>(f, "tbBezeichnung").Text = "Saft";
+                    Klick(f, "btnSpeichern");
+                    return true;
+                },
+                Meldung("Artikelnummer von 1 bis", DialogResult.OK),
+                f =>
+                {
+                    if (f != details) return false;
+                    Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM obrovik WHERE arbez = ''")));
+                    Feld<XTextBox.XTextBox>(f, "xtbArtikelNr").Text = "30";
+                    Klick(f, "btnSpeichern");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != details || f.Text != "Artikel - Bearbeiten") return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != liste || liste.ultraGrid1.Rows.Count != 4) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal("Saft", Sql("SELECT RTRIM(arbez) FROM obrovik WHERE arnr = 30"));
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM obrovik WHERE arnr = 99999999")));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarxsql WHERE arxnr = 30 AND arxzeilennr = 1")));
+        }
+
+        [Fact]
+        public void LoeschenNurOhneBuchungInDenLetztenZweiMonaten()
+        {
+            // Kassendatum 12.03.2005: Bier wurde am 01.03.2005 boniert, Wein im Jahr davor
+            Sql("INSERT INTO zenlavio (prguid, prdatum, filler) VALUES ('a', 50301, '')");
+            Sql("INSERT INTO kaprbosql (prboguid, prboarnr, filler) VALUES ('a', 10, '')");
+            Sql("INSERT INTO zenlavio (prguid, prdatum, filler) VALUES ('b', 40301, '')");
+            Sql("INSERT INTO kaprbosql (prboguid, prboarnr, filler) VALUES ('b', 11, '')");
+            formOBROVIK liste = null;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    liste = (formOBROVIK)f;
+                    liste.ultraGrid1.Rows[0].Activate();
+                    Klick(f, "btnLoeschen");
+                    return true;
+                },
+                Meldung("bereits boniert und kann nicht gelöscht werden", DialogResult.OK),
+                f =>
+                {
+                    if (f != liste) return false;
+                    liste.ultraGrid1.Rows[1].Activate();
+                    Klick(f, "btnLoeschen");
+                    return true;
+                },
+                Meldung("\"11: Wein\" löschen?", DialogResult.Yes),
+                f =>
+                {
+                    if (f != liste || liste.ultraGrid1.Rows.Count != 2) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM obrovik WHERE arnr = 10")));
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM obrovik WHERE arnr = 11")));
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarprsql WHERE arprnr = 11")));
+        }
+
+        [Fact]
+        public void IstbestandEintragen()
+        {
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlaistdatum, arlabestinkle, arlaistinkle, arladiffinkle, arlaeinheitengebinde, filler) VALUES (20, 1, 50301, 10, 10, 0, 0, '')");
+            formOBROVIK.bStandardModus = false;
+            formOBROVIK liste = null;
+            Form details = null;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIKinventurLager)) return false;
+                    f.BeginInvoke(new Action(((Button)f.Controls["btnOK"]).PerformClick));
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    liste = (formOBROVIK)f;
+                    // Nur Einkaufsartikel des gewählten Lagers
+                    Assert.Equal(1, liste.ultraGrid1.Rows.Count);
+                    liste.ultraGrid1.Rows[0].Activate();
+                    Klick(f, "btnBearbeiten");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKdetails)) return false;
+                    details = f;
+                    Feld<XTextBox.XTextBox>(f, "xtbKorrIstBestEinh_1").Text = "7";
+                    Klick(f, "btnSpeichern");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != details || !formOBROVIK.bRefresh) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != liste) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal(7d, Convert.ToDouble(Sql("SELECT arlaistinkle FROM kaarlasql WHERE arlanr = 20 AND arlalagernr = 1")), 3);
+            Assert.Equal(-3d, Convert.ToDouble(Sql("SELECT arladiffinkle FROM kaarlasql WHERE arlanr = 20 AND arlalagernr = 1")), 3);
+        }
+
+        [Fact]
+        public void MobileInventurVomGeraetEinlesen()
+        {
+            Sql("UPDATE kafasql SET famobileinv = 1");
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlaistdatum, arlabestinkle, arlaistinkle, arladiffinkle, arlaeinheitengebinde, filler) VALUES (20, 1, 50301, 10, 0, 0, 0, '')");
+            // Das Gerät ist ein Ordner (RAPI-Stand-in): dort liegt die Zähldatei des Pocket PC
+            string sGeraet = Path.Combine(umgebung.Verzeichnis, "device", "Application", "MobileInventur");
+            Directory.CreateDirectory(sGeraet);
+            File.WriteAllText(Path.Combine(sGeraet, "MobileInventur.txt"), "00020 01 000000007000\r\n");
+            formOBROVIK.bStandardModus = false;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIKinventurLager)) return false;
+                    f.BeginInvoke(new Action(((Button)f.Controls["btnOK"]).PerformClick));
+                    return true;
+                },
+                Meldung("Istbestand laut Pocket PC importieren?", DialogResult.Yes),
+                Meldung("Import abgeschlossen", DialogResult.OK),
+                f =>
+                {
+                    if (!(f is formOBROVIKdetails)) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal(7d, Convert.ToDouble(Sql("SELECT arlaistinkle FROM kaarlasql WHERE arlanr = 20 AND arlalagernr = 1")), 3);
+            Assert.False(File.Exists(Path.Combine(sGeraet, "MobileInventur.txt")));
+            Assert.False(File.Exists(Path.Combine(umgebung.Verzeichnis, "C:", "mfserver", "MobileInventur.txt")));
+        }
+
+        [Fact]
+        public void ArtikelAufNummernbereichKopieren()
+        {
+            formOBROVIK liste = null;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    liste = (formOBROVIK)f;
+                    liste.ultraGrid1.Rows[0].Activate();
+                    Klick(f, "btnKopieren");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKneu_kopieren)) return false;
+                    Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ucbArtikelBis").Checked = true;
+                    Feld<XTextBox.XTextBox>(f, "xtbArtNr").Text = "40";
+                    Feld<XTextBox.XTextBox>(f, "xtbArtNrBis").Text = "42";
+                    Klick(f, "btnKopierenSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != liste || liste.ultraGrid1.Rows.Count != 6) return false;
+                    Assert.Equal(40, Convert.ToInt32(liste.ultraGrid1.ActiveRow.Cells["Nr"].Value));
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal(3L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM obrovik WHERE arnr BETWEEN 40 AND 42 AND arbez = 'Bier'")));
+            Assert.Equal(3.5, Convert.ToDouble(Sql("SELECT arprpreis FROM kaarprsql WHERE arprnr = 41 AND arprpreisebene = 1")), 3);
+        }
+
+        [Fact]
+        public void StornogruendePflegen()
+        {
+            Sql("INSERT INTO kaarsgsql (arsgnr, arsgbez, filler) VALUES (1, 'Falsch boniert', '')");
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    ToolStripMenuItem menu = Feld<ToolStripMenuItem>(f, "stornogruendeToolStripMenuItem");
+                    f.BeginInvoke(new Action(menu.PerformClick));
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKstornoGruende)) return false;
+                    System.Data.DataTable tbl = Feld<System.Data.DataTable>(f, "tbl");
+                    Assert.Equal(1, tbl.Rows.Count);
+                    tbl.Rows.Add(2, "Gast storniert", "");
+                    Klick(f, "btnSpeichern");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKstornoGruende) || !((formOBROVIKstornoGruende)f).bRefreshKafa) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal("Gast storniert", Sql("SELECT RTRIM(arsgbez) FROM kaarsgsql WHERE arsgnr = 2"));
+            Assert.Equal(Convert.ToInt64(DateTime.Now.ToString("yyMMdd")), Convert.ToInt64(Sql("SELECT faletzteaendarsgdate FROM kafasql WHERE fakey = 'FA'")));
+        }
+
+        [Fact]
+        public void ArtikelgruppeAnlegen()
+        {
+            Form gruppen = null;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    ToolStripMenuItem menu = Feld<ToolStripMenuItem>(f, "artikelgruppenToolStripMenuItem");
+                    f.BeginInvoke(new Action(menu.PerformClick));
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKgruppen)) return false;
+                    gruppen = f;
+                    Klick(f, "btnNeu");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != gruppen || Feld<Button>(f, "btnNeu").Text != "Speichern") return false;
+                    Feld<XTextBox.XTextBox>(f, "xtbNr").Text = "1";
+                    Feld<TextBox>(f, "tbBezeichnung").Text = "Getränke";
+                    Feld<XTextBox.XTextBox>(f, "xtbNrVon").Text = "10";
+                    Feld<XTextBox.XTextBox>(f, "xtbNrBis").Text = "19";
+                    Klick(f, "btnNeu");
+                    return true;
+                },
+                f =>
+                {
+                    // Die Artikelliste hat sich beim Öffnen der Gruppen ausgeblendet und endet mit ihnen
+                    if (f != gruppen || Feld<Button>(f, "btnNeu").Text != "Neu") return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal(19L, Convert.ToInt64(Sql("SELECT argrnrbis FROM kaargrsql WHERE argrnr = 1")));
+        }
+
+        [Fact]
+        public void AenderungsprogrammWarengruppe()
+        {
+            Sql("INSERT INTO kawgsql (wgnr, wgbez, wgmwkz, filler) VALUES (2, 'Speisen', '2', '')");
+            Form programm = null;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    ToolStripMenuItem menu = Feld<ToolStripMenuItem>(f, "artikeländerungsprogrammToolStripMenuItem");
+                    f.BeginInvoke(new Action(menu.PerformClick));
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKartaendprog)) return false;
+                    programm = f;
+                    Feld<TextBox>(f, "tbArtikel").Text = "10-11";
+                    Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ucbWarengruppe").Checked = true;
+                    Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uceWG1").Value = 2;
+                    Klick(f, "btnStarten");
+                    return true;
+                },
+                Meldung("Vorgang beginnen", DialogResult.OK),
+                Meldung("Änderung erfolgreich!", DialogResult.OK),
+                f =>
+                {
+                    if (f != programm) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT arxwgnr FROM kaarxsql WHERE arxnr = 10 AND arxzeilennr = 1")));
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT arxwgnr FROM kaarxsql WHERE arxnr = 11 AND arxzeilennr = 1")));
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT arxwgnr FROM kaarxsql WHERE arxnr = 20 AND arxzeilennr = 1")));
+        }
+
+        [Fact]
+        public void AusgabeArtikellisteAmBildschirm()
+        {
+            Sql("UPDATE obrovik SET arinaktiv = 1 WHERE arnr = 11");
+            File.WriteAllText(Path.Combine(umgebung.Verzeichnis, "Reports", "DA4_Artikel.drabelio"),
+                "<Report Name=\"Artikel\"><Page Name=\"Page1\"><DataBand Name=\"DataBand1\" /></Page>" +
+                "<DataSource Name=\"obrovik\"><Column Name=\"Nr\" Type=\"System.Int32\" /><Column Name=\"Bezeichnung\" Type=\"System.String\" /></DataSource></Report>");
+            formOBROVIK liste = null;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    liste = (formOBROVIK)f;
+                    Klick(f, "btnAusgabe");
+                    return true;
+                },
+                f =>
+                {
+                    // Die Liste enthält die gefilterten Artikel, nicht den inaktiven
+                    if (f.GetType() != typeof(Form) || !Texte(f).Contains("Fass Bier")) return false;
+                    Assert.DoesNotContain("Wein", Texte(f));
+                    f.BeginInvoke(new Action(f.Close));
+                    return true;
+                },
+                f =>
+                {
+                    if (f != liste) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+        }
+    }
+}
