@@ -69,7 +69,7 @@ namespace KAGSSQL
 			tbl = new DataTable ();
 
 			sDataPath = DataPath;
-			sReportPath = sDataPath.Remove (sDataPath.ToUpper ().LastIndexOf ("PSQL")) + "Reports\\";
+			sReportPath = sDataPath.Remove (sDataPath.ToUpper ().LastIndexOf ("PSQL")) + "Reports" + Path.DirectorySeparatorChar;
 			sPRSTART = PRSTART;
 
 			help = kahelp;

@@ -14,6 +14,7 @@ using kahelp;
 using kalog;
 using kalock;
 using XTextBox;
+using Table = kahelp.clsKahelp.Table;
 
 namespace KAGASQL
 {

@@ -6,7 +6,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using Pervasive.Data.SqlClient;
 using kahelp;
-using ordercard;
+using Ordercard;
 
 namespace KAGASQL
 {

@@ -102,7 +102,7 @@ namespace KAGASQL
             string sAnrede;
             string sTitel;
             // This is a relative path, so it resolves against the process working directory.
-            string sPath = "Reports\\DA4_GaestekarteiDetails.drabelio";
+            string sPath = "Reports" + System.IO.Path.DirectorySeparatorChar + "DA4_GaestekarteiDetails.drabelio";
 
             if (!System.IO.File.Exists(sPath))
             {

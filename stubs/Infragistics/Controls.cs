@@ -150,7 +150,7 @@ namespace Infragistics.Win.UltraWinListView
             return item;
         }
 
-        public UltraListViewItem Add(string key, string text) { return Add(new UltraListViewItem(text) { Key = key }); }
+        public UltraListViewItem Add(string key, object value) { return Add(new UltraListViewItem(value) { Key = key }); }
         public void AddRange(UltraListViewItem[] items) { owner.ListView.BeginUpdate(); foreach (UltraListViewItem i in items) Add(i); owner.ListView.EndUpdate(); }
         public void Clear() { liste.Clear(); owner.ListView.Items.Clear(); }
         public void Remove(UltraListViewItem item) { liste.Remove(item); if (item.eintrag != null) item.eintrag.Remove(); }
