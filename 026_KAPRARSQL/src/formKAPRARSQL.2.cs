@@ -26,8 +26,6 @@ public partial class formKAPRARSQL : Form
 {
   #region CLASS-LEVEL DECLARATIONS
 
-    private UltraGrid ultraGridArtikel;
-    private UltraGrid ultraGridKarten;
   #endregion
   /*************************************************
    * Zusatzmasken

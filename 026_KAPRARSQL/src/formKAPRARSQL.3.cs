@@ -8,7 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinListView;
 using System.Data.Odbc;
-using Unify.KAEditor;
 using BtLib;
 using kahelp;
 using kalog;

@@ -489,7 +489,7 @@ namespace KAPRARSQL
                             sFileName += "ArtikelstatistikVK_StatistikExcel.drabelio";
                         else
                             sFileName += "Artikelstatistik.drabelio";
-                if (!File.Exists(sFileName))
+                if (!File.Exists(sFileName.Replace('\\', Path.DirectorySeparatorChar)))
                 {
                     help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.zenlavio, "Datei nicht vorhanden: " + sFileName, MessageBoxButtons.OK);
                     return;
@@ -499,7 +499,7 @@ namespace KAPRARSQL
                     // Swaps the 4-character "DBO_" prefix after the last backslash for "DA4_" to
                     // find the A4 twin of the same template.
                     sFileNameA4 = sFileName.Substring(0, sFileName.LastIndexOf(@"\") + 1) + "DA4_" + sFileName.Substring(sFileName.LastIndexOf(@"\") + 5);
-                    if (!File.Exists(sFileNameA4))
+                    if (!File.Exists(sFileNameA4.Replace('\\', Path.DirectorySeparatorChar)))
                     {
                         help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.zenlavio, "Datei nicht vorhanden: " + sFileNameA4, MessageBoxButtons.OK);
                         return;

@@ -5,7 +5,6 @@ using System.Xml.Linq;
 
 using System.Data.SqlClient;
 
-using kahelp.Properties;
 
 
 namespace ZENLAVIO

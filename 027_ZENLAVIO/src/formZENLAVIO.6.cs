@@ -9,6 +9,7 @@ using Pervasive.Data.SqlClient;
 using BtLib;
 
 
+using Exception = System.Exception;
 namespace ZENLAVIO
 {
     public partial class formZENLAVIO : Form

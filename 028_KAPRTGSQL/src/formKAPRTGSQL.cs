@@ -574,7 +574,7 @@ namespace KAPRTGSQL
                         if(bAusgabe_A4) sFileName += "DA4_Ausw";
                         else sFileName += "DBO_Ausw";
                         sFileName = sFileName + "Tischgruppenstatistik" + ".drabelio";
-                        if (!File.Exists(sFileName))
+                        if (!File.Exists(sFileName.Replace('\\', Path.DirectorySeparatorChar)))
                         {
                             help.log.Show_MessageBox(clsKalog.enumTabellen.kaBDda, "Datei nicht vorhanden: " + sFileName, System.Windows.Forms.MessageBoxButtons.OK);
                         }

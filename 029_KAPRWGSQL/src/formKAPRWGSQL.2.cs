@@ -14,6 +14,7 @@ using Stimulsoft.Report;
 using Stimulsoft.Report.Export;
 using XTextBox;
 
+using Exception = System.Exception;
 namespace KAPRWGSQL
 {
     public partial class formKAPRWGSQL : Form

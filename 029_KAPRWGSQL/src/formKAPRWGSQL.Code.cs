@@ -372,7 +372,7 @@ namespace KAPRWGSQL {
                     if (bAusgabe_A4) sFileName += "DA4_Ausw"; else sFileName += "DBO_Ausw";
                     if (rbProBedienerEineSeite.Checked) sFileName += "WarengruppenstatistikProBediener.drabelio";
                     else sFileName += "Warengruppenstatistik.drabelio";
-                    if (!File.Exists(sFileName)) {
+                    if (!File.Exists(sFileName.Replace('\\', Path.DirectorySeparatorChar))) {
                         help.log.Show_MessageBox((kalog.clsKalog.enumTabellen)34, "Datei nicht vorhanden: " + sFileName, MessageBoxButtons.OK);
                         return;
                     }
@@ -380,7 +380,7 @@ namespace KAPRWGSQL {
                         // Derives the A4 template from the same name by replacing the
                         // four-character prefix with DA4_.
                         sFileNameA4 = sFileName.Substring(0, sFileName.LastIndexOf("\\") + 1) + "DA4_" + sFileName.Substring(sFileName.LastIndexOf("\\") + 5);
-                        if (!File.Exists(sFileNameA4)) {
+                        if (!File.Exists(sFileNameA4.Replace('\\', Path.DirectorySeparatorChar))) {
                             help.log.Show_MessageBox((kalog.clsKalog.enumTabellen)34, "Datei nicht vorhanden: " + sFileNameA4, MessageBoxButtons.OK);
                             return;
                         }

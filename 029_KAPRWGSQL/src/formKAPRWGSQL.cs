@@ -17,6 +17,7 @@ using System.Collections.Generic;
 using Infragistics.Win.Misc;
 using kalog;
 
+using Exception = System.Exception;
 namespace KAPRWGSQL
 {
     public partial class formKAPRWGSQL : Form
