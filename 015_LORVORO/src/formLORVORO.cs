@@ -649,7 +649,7 @@ namespace LORVORO
                 // sizes Values below. filtername and colsort are expected to be equal on every row
                 // of a preset.
                 sSQL = "SELECT filtername, colsort, COUNT (filterid) FROM " + help.DB_NameEX_BD + "lorvorofilter " +
-                    "WHERE filterid = " + filterID +
+                    "WHERE filterid = " + filterID + " " +
                     "GROUP BY filtername, colsort";
                 cmd.CommandText = sSQL;
                 cmd.Parameters.Clear();
@@ -1508,7 +1508,7 @@ namespace LORVORO
                 if (bAusgabe_A4) sReportName = sReportName + "DA4_Bediener.drabelio";
                 else sReportName = sReportName + "DBO_Bediener.drabelio";
 
-                if (!File.Exists(sReportName))
+                if (!File.Exists(sReportName.Replace('\\', Path.DirectorySeparatorChar)))
                 {
                     help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.LORVORO, "Datei nicht vorhanden: " + sReportName, MessageBoxButtons.OK);
                     Ausgabe_Status_Reset();

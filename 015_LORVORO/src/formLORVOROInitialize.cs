@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Pervasive.Data.SqlClient;
 using Infragistics.Win;
+using Appearance = Infragistics.Win.Appearance;
 using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinScrollBar;
 using Infragistics.Win.Misc;

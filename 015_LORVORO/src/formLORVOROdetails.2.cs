@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Pervasive.Data.SqlClient;
-using DBKernel;
 using XTextBox;
-using KABDSBase;
 using Infragistics.Win.UltraWinEditors;
 namespace LORVORO
 {

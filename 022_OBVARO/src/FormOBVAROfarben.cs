@@ -1,6 +1,5 @@
 using kahelp;
 using kalog;
-using btnet;
 using Pervasive.Data.SqlClient;
 using System.Data;
 using System;

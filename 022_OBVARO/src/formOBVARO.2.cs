@@ -4,7 +4,6 @@ namespace OBVARO {
   using System.Data.Common;
   using System.Windows.Forms;
   using Pervasive.Data.SqlClient;
-  using Btrieve;
   using kahelp;
   using kalog;
   using kalock;

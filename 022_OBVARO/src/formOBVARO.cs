@@ -1,4 +1,5 @@
 using System;
+using Exception = System.Exception;
 using System.Windows.Forms;
 using System.IO;
 using System.Data.Common;
@@ -309,7 +310,7 @@ namespace OBVARO
                 }
 
                 // A missing template ends the run and resets the progress display.
-                if (File.Exists(sDatei) == false)
+                if (File.Exists(sDatei.Replace('\\', Path.DirectorySeparatorChar)) == false)
                 {
                     help.log.Show_MessageBox(clsKalog.enumTabellen.OBVARO, "Datei nicht vorhanden: " + sDatei, MessageBoxButtons.OK);
                     Ausgabe_Status_Reset();

@@ -805,6 +805,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public bool HasParent() { return ParentRow != null; }
         public bool HasChild() { return ChildBands.Cast<UltraGridChildBand>().Any(b => b.Rows.Count > 0); }
+        public bool HasPrevSibling() { return ZeileDgv != null ? Index > 0 : ParentRow != null && kindIndex > 0; }
         public bool HasNextSibling() { return ZeileDgv != null ? Index < grid.Rows.Count - 1 : ParentRow != null && kindIndex < ParentRow.ChildBands[0].Rows.Count - 1; }
         public void Activate() { if (grid != null && ZeileDgv != null) grid.ActiveRow = this; }
         public void ExpandAll() { Expanded = true; }
@@ -876,7 +877,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridRow ParentRow { get; private set; }
 
-        internal UltraGridBand Band { get { return band ?? (grid.DisplayLayout.Bands.Count > 0 ? grid.DisplayLayout.Bands[0] : null); } }
+        public UltraGridBand Band { get { return band ?? (grid.DisplayLayout.Bands.Count > 0 ? grid.DisplayLayout.Bands[0] : null); } }
         public int Count { get { return feste != null ? feste.Count : grid.DgvZeilen.Count - (grid.AllowUserToAddRows ? 1 : 0); } }
         public int VisibleRowCount { get { return this.Count(r => !r.HiddenResolved); } }
         public int FilteredInRowCount { get { return VisibleRowCount; } }

@@ -1,6 +1,7 @@
 // Stand-in für Pervasive.Data.SqlClient (PsqlDataReader): nicht der Code des Herstellers.
 // Liest über Mono.Data.Sqlite und gibt die .NET-Typen der Pervasive-Spalten zurück (INTEGER als Int32).
 using System;
+using System.Text.RegularExpressions;
 using System.Collections;
 using System.Data;
 using System.Data.Common;
@@ -49,7 +50,8 @@ namespace Pervasive.Data.SqlClient
                 // Ein Nulldatum (0 oder leer) gibt es in SQLite nicht als Datum: wie ein fehlender Wert.
                 v = DBNull.Value;
             }
-            if (v is long && IstInteger(ordinal)) return (int)(long)v;
+            // COUNT liefert bei Pervasive INTEGER, auch als Unterabfrage ohne Alias
+            if (v is long && (IstInteger(ordinal) || Regex.IsMatch(_r.GetName(ordinal), @"^\(?(SELECT\s+)?COUNT\s*\(", RegexOptions.IgnoreCase))) return (int)(long)v;
             if (IstBit(ordinal) && !(v is DBNull)) return Convert.ToInt64(v) != 0;
             return v;
         }
