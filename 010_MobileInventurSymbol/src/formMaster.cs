@@ -23,7 +23,8 @@ namespace MobileInventurSymbol
 
         bool bInitialize;
         
-        private static string sPfad = "\\Application\\MobileInventur\\";
+        // Das Gerät ist hier ein Ordner: RAPI_DEVICE, sonst "device" im Arbeitsverzeichnis (wie der RAPI-Stand-in am PC)
+        private static string sPfad = Path.Combine(string.IsNullOrEmpty(Environment.GetEnvironmentVariable("RAPI_DEVICE")) ? "device" : Environment.GetEnvironmentVariable("RAPI_DEVICE"), "Application/MobileInventur/");
         public static string sFileArtikelProv = sPfad + "MobileInventurArtikel";
         public static string sFileLager = sPfad + "MobileInventurLager.txt";
         public static string sFileInventur = sPfad + "MobileInventur.txt";
@@ -89,14 +90,14 @@ namespace MobileInventurSymbol
                 // while the application exits.
                 bInitialize = false;
                 MessageBox.Show("Auf dem mobilen Gerät existiert bereits eine Datei '" + sFileInventur + "'. Bitte zuerst verarbeiten!");
-                Application.Exit();
+                Close();
             }
 
             else if (!File.Exists(sFileLager))
             {
                 bInitialize = false;
                 MessageBox.Show("Datei nicht vorhanden: " + sFileLager);
-                Application.Exit();
+                Close();
             }
 
             // Lager einlesen
@@ -127,7 +128,7 @@ namespace MobileInventurSymbol
                     catch { }
                     bInitialize = false;
                     MessageBox.Show(e1.Message);
-                    Application.Exit();
+                    Close();
                     return;
                 }
 
@@ -137,7 +138,7 @@ namespace MobileInventurSymbol
                 {
                     bInitialize = false;
                     MessageBox.Show("Kein Eintrag in " + "MobileInventurLager.txt");
-                    Application.Exit();
+                    Close();
                     return;
                 }
 
@@ -197,7 +198,7 @@ namespace MobileInventurSymbol
 
 
         /// <summary>
-        /// This runs on every focus change, but bInitialize lets the database open and the import
+        /// This runs when the form is shown (a desktop form gets no GotFocus), and bInitialize lets the database open and the import
         /// run only once, after a successful formMaster_Load.
         /// </summary>
         private void formMaster_GotFocus(object sender, System.EventArgs e)
@@ -476,18 +477,18 @@ namespace MobileInventurSymbol
                         cmd.Parameters.Add("EinhProGeb", SqlDbType.Int).Value = Int32.Parse(sZeile.Substring(54, 5), CultureInfo.InvariantCulture);
                         for (int k = 0; k < 20; k++)
                         {
-                            // Twenty EAN fields of 13 digits sit 14 characters apart, starting at
-                            // offset 60, so the last one starts at 326. Parsing as Int64 strips
-                            // leading zeros, so "0000012345678" is stored as "12345678". A blank
-                            // field fails to parse.
+                            // The PC writes five EAN fields of 13 digits, 14 characters apart,
+                            // starting at offset 60, so the last one starts at 116; EAN_6 to EAN_20
+                            // stay empty. Parsing as Int64 strips leading zeros, so "0000012345678"
+                            // is stored as "12345678". A blank field fails to parse.
                             cmd.Parameters.Add("EAN_" + (k + 1).ToString(), SqlDbType.NVarChar).Value =
-                                Int64.Parse(sZeile.Substring(60 + 14 * k, 13), CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
+                                k >= 5 ? string.Empty : Int64.Parse(sZeile.Substring(60 + 14 * k, 13), CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
                         }
-                        // Any digit other than 0 at offset 340 marks the article as counted in
+                        // Any digit other than 0 at offset 130 marks the article as counted in
                         // grams.
-                        cmd.Parameters.Add("IstBestGramm", SqlDbType.Bit).Value = Int32.Parse(sZeile.Substring(340, 1), CultureInfo.InvariantCulture) != 0;
-                        cmd.Parameters.Add("Leergewicht", SqlDbType.Float).Value = Double.Parse(sZeile.Substring(342, 9).Insert(6, "."), CultureInfo.InvariantCulture);
-                        cmd.Parameters.Add("Gesamtgewicht", SqlDbType.Float).Value = Double.Parse(sZeile.Substring(352, 9).Insert(6, "."), CultureInfo.InvariantCulture);
+                        cmd.Parameters.Add("IstBestGramm", SqlDbType.Bit).Value = Int32.Parse(sZeile.Substring(130, 1), CultureInfo.InvariantCulture) != 0;
+                        cmd.Parameters.Add("Leergewicht", SqlDbType.Float).Value = Double.Parse(sZeile.Substring(132, 9).Insert(6, "."), CultureInfo.InvariantCulture);
+                        cmd.Parameters.Add("Gesamtgewicht", SqlDbType.Float).Value = Double.Parse(sZeile.Substring(142, 9).Insert(6, "."), CultureInfo.InvariantCulture);
                         cmd.Parameters.Add("Karte", SqlDbType.NVarChar).Value = sZeile.Substring(152, 4).Trim();
                         cmd.ExecuteNonQuery();
 
@@ -611,6 +612,10 @@ namespace MobileInventurSymbol
         /// </summary>
         private void formMaster_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
+            // Start abgebrochen: die Datenbank ist nicht geöffnet, es gibt nichts zu exportieren
+            if (!btnOK.Enabled)
+                return;
+
             // offene Inventur?
             try
             {
@@ -820,7 +825,7 @@ namespace MobileInventurSymbol
             this.Name = "formMaster";
             this.Text = "X3000 Mobile Inventur";
             this.Load += new System.EventHandler(this.formMaster_Load);
-            this.GotFocus += new System.EventHandler(this.formMaster_GotFocus);
+            this.Shown += new System.EventHandler(this.formMaster_GotFocus);
             this.Closing += new System.ComponentModel.CancelEventHandler(this.formMaster_Closing);
             this.ResumeLayout(false);
 

@@ -245,12 +245,12 @@ namespace KAWEBASQL
 					// MobileInventurArtikelNN.txt it finds; this way it sends only the lagers of
 					// this run. MobileInventurLager.txt does not match the prefix and is
 					// overwritten instead.
-					string[] arrFileName = Directory.GetFiles(@"C:\mfserver");
+					string[] arrFileName = Directory.GetFiles(@"C:\mfserver".Replace('\\', Path.DirectorySeparatorChar));
 					string sLCFileName;
 					for(int x=0;x<arrFileName.Length;x++)
 					{
 						sLCFileName = arrFileName[x];
-						if(sLCFileName.Substring(sLCFileName.LastIndexOf(@"\")+1).ToLower().StartsWith("mobileinventurartikel")
+						if(sLCFileName.Substring(sLCFileName.LastIndexOf(Path.DirectorySeparatorChar)+1).ToLower().StartsWith("mobileinventurartikel")
 							&& sLCFileName.ToLower().EndsWith(".txt"))
 						{
 							File.Delete(sLCFileName);
@@ -351,13 +351,13 @@ namespace KAWEBASQL
 							// written once, when the last kept lager is reached.
 							if(x == arrLager.Count-1)
 							{
-								StreamWriter sWriter = new StreamWriter(@"C:\mfserver\MobileInventurLager.txt", false, System.Text.Encoding.GetEncoding(1252));
+								StreamWriter sWriter = new StreamWriter(@"C:\mfserver\MobileInventurLager.txt".Replace('\\', Path.DirectorySeparatorChar), false, System.Text.Encoding.GetEncoding(1252));
 								sWriter.Write(sLagerKorrekturen);
 								sWriter.Close();
 							}
 							// One file per lager, e.g. lager 5 gives MobileInventurArtikel05.txt,
 							// written in code page 1252.
-							StreamWriter sw = new StreamWriter(@"C:\mfserver\MobileInventurArtikel"+arrLager[x].ToString().PadLeft(2, '0')+".txt", false, System.Text.Encoding.GetEncoding(1252));
+							StreamWriter sw = new StreamWriter((@"C:\mfserver\MobileInventurArtikel"+arrLager[x].ToString().PadLeft(2, '0')+".txt").Replace('\\', Path.DirectorySeparatorChar), false, System.Text.Encoding.GetEncoding(1252));
 							// The LEFT JOIN keeps purchase articles that have no record for this
 							// lager. Their arlaeinheitengebinde is then NULL, and
 							// DBNull.ToString() yields "", which is padded to "00000".
@@ -553,7 +553,7 @@ namespace KAWEBASQL
 				string sLCWinConPath, sLCPd412ConPath, sLCFileName, sLCDevFileName;
 				string sLCWinLagerFileName, sLCDevLagerFileName, sLCWinInformationFileName, sLCDevInformationFileName;
 				sLCPd412ConPath = @"\Application\MobileInventur\";
-				sLCWinConPath = @"c:\mfserver\";
+				sLCWinConPath = @"C:\mfserver\".Replace('\\', Path.DirectorySeparatorChar);
 				sLCWinLagerFileName = sLCWinConPath + "MobileInventurArtikel";
 				sLCDevLagerFileName = sLCPd412ConPath + "MobileInventurArtikel";
 				sLCWinInformationFileName = sLCWinConPath + "MobileInventurLager.txt";

@@ -11,7 +11,6 @@ using Pervasive.Data.SqlClient;
 using kahelp;
 using kalog;
 using kalock;
-using XTextControls;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Print;

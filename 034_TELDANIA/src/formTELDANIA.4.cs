@@ -265,7 +265,6 @@ namespace TELDANIA
                 help.BtrvRec[clsKahelp.Table.KAPreisUmlageneu].IndexNumber = KAPreisUmlNeu_Index;
             }
         }
-        public static string sDecSep;
 
         private void btnRgUebersicht_Click(object sender, EventArgs e)
         {

@@ -7,7 +7,6 @@ namespace TELDANIA
 {
     public partial class formTELDANIA
     {
-        public static string sGroupSep;
 
         private void btnZeileLoeschen_Click(object sender, EventArgs e)
         {

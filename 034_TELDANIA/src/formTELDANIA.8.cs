@@ -6,6 +6,7 @@ using System.IO;
 using System.IO.Ports;
 
 using BtLib;
+using Exception = System.Exception;
 using kahelp;
 using kalock;
 using kalog;
@@ -39,7 +40,7 @@ namespace TELDANIA
            Boolean EtikettenDrucken)
     {
       // Ausgabe
-      if (Modus != (int)help.Ausgabe.Etiketten || EtikettenFirstRow)
+      if (Modus != (int)clsKahelp.Ausgabe.Etiketten || EtikettenFirstRow)
       {
         // Templates are looked up per workstation, e.g. sMyWSNR "3" gives WorkingDirectory\WS3\
         // followed by the template name. The path is reset only for receipts and the first label
@@ -49,7 +50,7 @@ namespace TELDANIA
       }
 
       // Belege
-      if (Modus == (int)help.Ausgabe.Beleg_Ausgang)
+      if (Modus == (int)clsKahelp.Ausgabe.Beleg_Ausgang)
       {
         lblAusgabe.Text = "Erstelle Beleg...";
         Application.DoEvents();
@@ -63,7 +64,7 @@ namespace TELDANIA
         if (rbAusgabeF1.Checked) sDrucker = sListReports[1];
         else sDrucker = sListReports[3];
       }
-      if (Modus == (int)help.Ausgabe.Beleg_Eingang)
+      if (Modus == (int)clsKahelp.Ausgabe.Beleg_Eingang)
       {
         lblAusgabe.Text = "Erstelle Beleg...";
         Application.DoEvents();
@@ -74,7 +75,7 @@ namespace TELDANIA
         if (rbAusgabeF1.Checked) sDrucker = sListReports[5];
         else sDrucker = sListReports[7];
       }
-      if (Modus == (int)help.Ausgabe.Beleg_Umbuchung)
+      if (Modus == (int)clsKahelp.Ausgabe.Beleg_Umbuchung)
       {
         lblAusgabe.Text = "Erstelle Beleg...";
         Application.DoEvents();
@@ -83,7 +84,7 @@ namespace TELDANIA
         sFileName += "A4-UMBU1.DRABELIO";
       }
       // Etiketten
-      if (Modus == (int)help.Ausgabe.Etiketten && EtikettenFirstRow)
+      if (Modus == (int)clsKahelp.Ausgabe.Etiketten && EtikettenFirstRow)
       {
         lblAusgabe.Text = "Drucke Etiketten...";
         Application.DoEvents();
@@ -93,13 +94,13 @@ namespace TELDANIA
       }
 
       // Checked before loading so a missing template gives a message instead of a load exception.
-      if ((Modus != (int)help.Ausgabe.Etiketten || EtikettenFirstRow) && !File.Exists(sFileName))
+      if ((Modus != (int)clsKahelp.Ausgabe.Etiketten || EtikettenFirstRow) && !File.Exists(sFileName))
       {
         help.log.Show_MessageBox(clsKalog.enumTabellen.AufAu, "Datei nicht vorhanden: " + sFileName, MessageBoxButtons.OK);
         return false;
       }
 
-      if (Modus != (int)help.Ausgabe.Etiketten || EtikettenFirstRow)
+      if (Modus != (int)clsKahelp.Ausgabe.Etiketten || EtikettenFirstRow)
       {
         rpt = new Stimulsoft.Report.StiReport();
         rpt.Load(sFileName);
@@ -148,12 +149,12 @@ namespace TELDANIA
         tblAusgabe.Columns.Add("Brutto", typeof(double));
       }
 
-      if (Modus != (int)help.Ausgabe.Etiketten || !EtikettenDrucken)
+      if (Modus != (int)clsKahelp.Ausgabe.Etiketten || !EtikettenDrucken)
       {
         Int32 i_End;
         // Relies on every receipt mode having a smaller value than Etiketten. Receipts ignore
         // RowIndex and take all grid rows; labels take only the row at RowIndex.
-        if (Modus < (int)help.Ausgabe.Etiketten)
+        if (Modus < (int)clsKahelp.Ausgabe.Etiketten)
         {
           i_End = ultraGrid1.Rows.Count;
           RowIndex = 0;
@@ -179,7 +180,7 @@ namespace TELDANIA
 
           // Labels repeat the row Anzahl times, so Anzahl 0 adds no label for that row. Receipts
           // add each row once.
-          for (int j = 0; j < (Modus == (int)help.Ausgabe.Etiketten ? Anzahl : 1); j++)
+          for (int j = 0; j < (Modus == (int)clsKahelp.Ausgabe.Etiketten ? Anzahl : 1); j++)
           {
             // Values must stay in the same order as the columns added above. xtbRgNr must hold a
             // whole number, and the article must be in dictArtikel with at least one supplier
@@ -206,8 +207,8 @@ namespace TELDANIA
 
                                     iBelegBetriebNr,
 
-                                    Modus == (int)help.Ausgabe.Beleg_Umbuchung ? Convert.ToInt32(uceLagerUmbuVon.Value) : 0,
-                                    Modus == (int)help.Ausgabe.Beleg_Umbuchung ? Convert.ToInt32(uceLagerUmbuAuf.Value) : 0,
+                                    Modus == (int)clsKahelp.Ausgabe.Beleg_Umbuchung ? Convert.ToInt32(uceLagerUmbuVon.Value) : 0,
+                                    Modus == (int)clsKahelp.Ausgabe.Beleg_Umbuchung ? Convert.ToInt32(uceLagerUmbuAuf.Value) : 0,
 
                                     dictArtikel[iArtikelNr].ArtikelNr,
                                     row.Cells["ArtikelBez"].Value,
@@ -231,7 +232,7 @@ namespace TELDANIA
 
         // A label call that does not print stops here, leaving the rows collected so far for the
         // printing call.
-        if (Modus == (int)help.Ausgabe.Etiketten && !EtikettenDrucken) return true;
+        if (Modus == (int)clsKahelp.Ausgabe.Etiketten && !EtikettenDrucken) return true;
       }
 
       try
@@ -240,7 +241,7 @@ namespace TELDANIA
 
         rpt.Render(false);
 
-        if (Modus < (int)help.Ausgabe.Etiketten)
+        if (Modus < (int)clsKahelp.Ausgabe.Etiketten)
         {
           // The button caption is the switch between preview and printing, so changing the text
           // "Bildschirm" changes the behaviour.
@@ -271,7 +272,7 @@ namespace TELDANIA
         }
 
         // Labels go straight to the printer taken from sListReports, without a dialog.
-        if (Modus == (int)help.Ausgabe.Etiketten)
+        if (Modus == (int)clsKahelp.Ausgabe.Etiketten)
         {
           System.Drawing.Printing.PrinterSettings ps = new System.Drawing.Printing.PrinterSettings();
           ps.PrinterName = sDrucker;
@@ -551,7 +552,7 @@ namespace TELDANIA
       // the net amount.
       if (iArtikelNr > 0)
       {
-        if (sender == xtbGebinde || sender == xtbEinheiten) Berechne_Steuer_Einzelpreis_GesamtBrutto(bEditRow ? enumSteuer_EP_GP_berechnen_Modus.Nur_Steuer_EP_GP_berechnen : enumSteuer_EP_GP_berechnen_Modus.Alles_berechnen);
+        if (sender == xtbGebinde || sender == xtbEinheiten) Berechne_Steuer_Einzelpreis_GesamtBrutto(bEditRow ? enumSteuer_EP_GP_berechnen_Modus.Menge_mal_abweichender_EP : enumSteuer_EP_GP_berechnen_Modus.Menge_mal_EKP_Lief);
 
         if (sender == xtbRabattProz || sender == xtbGesamtNetto || sender == xtbSteuerProz) Berechne_Steuer_Einzelpreis_GesamtBrutto(enumSteuer_EP_GP_berechnen_Modus.Nur_Steuer_EP_GP_anhand_von_Netto_berechnen);
       }

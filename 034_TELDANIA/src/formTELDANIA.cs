@@ -510,8 +510,6 @@ namespace TELDANIA
         private UltraComboEditor uceLagerUmbuVon;
 
         // Anpassungen Kassensoftware 10.1
-        public static string sDecSep;
-        public static string sGroupSep;
 
         #endregion Windows.Form.components
 

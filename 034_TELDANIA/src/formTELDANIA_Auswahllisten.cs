@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using Infragistics.Win.UltraWinGrid;
 using Pervasive.Data.SqlClient;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 namespace TELDANIA
 {

@@ -81,6 +81,7 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>Auswahlliste mit ValueListItems: Value ist der DataValue des gewählten Eintrags.</summary>
     public class UltraComboEditor : ComboBox, ISupportInitialize
     {
+        public new void DropDown() { Focus(); DroppedDown = true; }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
         private readonly AppearanceHolder appearance;
@@ -156,6 +157,7 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>Datumsfeld; Value ist null, wenn Nullable und kein Datum gesetzt ist.</summary>
     public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
     {
+        public new void DropDown() { Focus(); }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
         private readonly AppearanceHolder appearance;
@@ -386,6 +388,11 @@ namespace Infragistics.Win.UltraWinEditors.UltraWinCalc
 {
     public class UltraCalculatorDropDown : ComboBox
     {
+        public event System.ComponentModel.CancelEventHandler BeforeDropDown;
+        public event EventHandler AfterCloseUp;
+        public new void DropDown() { Focus(); DroppedDown = true; }
+        protected override void OnDropDown(EventArgs e) { if (BeforeDropDown != null) BeforeDropDown(this, new System.ComponentModel.CancelEventArgs()); base.OnDropDown(e); }
+        protected override void OnDropDownClosed(EventArgs e) { base.OnDropDownClosed(e); if (AfterCloseUp != null) AfterCloseUp(this, EventArgs.Empty); }
         public object Value { get { return Text; } set { Text = Convert.ToString(value); } }
         public string DecimalSymbol { get; set; }
         public string GroupSymbol { get; set; }

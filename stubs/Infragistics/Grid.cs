@@ -396,8 +396,11 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow AddNew()
         {
             if (grid == null || grid.BindingView == null) return null;
-            DataRowView neu = grid.BindingView.AddNew();
-            neu.EndEdit();
+            // Über die Tabelle: unter Mono zeigt DataView.AddNew die Zeile sonst zweimal
+            DataRow zeile = grid.BindingView.Table.NewRow();
+            grid.BindingView.Table.Rows.Add(zeile);
+            object neu = null;
+            foreach (DataRowView v in grid.BindingView) if (v.Row == zeile) neu = v;
             int i = grid.Rows.Count - 1;
             for (int j = 0; j < grid.Rows.Count; j++) if (grid.Rows[j].ListObject == neu) i = j;
             UltraGridRow r = grid.Rows[i];

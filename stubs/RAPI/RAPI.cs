@@ -8,11 +8,11 @@ using System.IO;
 
 namespace OpenNETCF.Desktop.Communication
 {
-    public class RAPI : IDisposable
+    public class RAPI
     {
         private bool bVerbunden;
 
-        public static string Geraeteordner
+        private static string Geraeteordner
         {
             get
             {
@@ -80,11 +80,6 @@ namespace OpenNETCF.Desktop.Communication
         {
             VerbindungPruefen();
             File.Delete(Geraetepfad(sGeraetedatei));
-        }
-
-        public void Dispose()
-        {
-            Disconnect();
         }
     }
 }

@@ -1,0 +1,347 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using kahelp;
+using TELDANIA;
+using Xunit;
+
+namespace Kasse.Tests
+{
+    /// <summary>
+    /// Bestellung, Wareneingang und Umbuchung (TELDANIA), so bedient, wie clsSqlHandler das
+    /// Formular öffnet: modal, in beiden Modi, auf Daten einer frischen Datenbank
+    /// </summary>
+    public class TELDANIATests : IDisposable
+    {
+        // Tabelle -> Spalten|Schlüssel (die Spalten, die der Wareneingang liest und schreibt)
+        private static readonly Dictionary<string, string> Schema = new Dictionary<string, string>
+        {
+            { "dalnenor", "lisqlnr INTEGER, lisqlname CHAR(50), lisqlname2 CHAR(50), lisqlstr CHAR(50), lisqlort CHAR(50), lisqltel CHAR(50), lisqlfax CHAR(50), lisqlemail CHAR(50), lisqlkunr INTEGER, lisqlziel CHAR(10), lisqldrnetto INTEGER, lisqlimportpfeiffer INTEGER, lisqlzastandard CHAR(4), lisqlrgtext CHAR(50)|lisqlnr" },
+            { "obrovik", "arnr INTEGER, arbez CHAR(50), arbezlang CHAR(50), arean_a CHAR(20), arean_b CHAR(20), arean_c CHAR(20), arean_d CHAR(20), arean_e CHAR(20), arean_f CHAR(20), arean_g CHAR(20), arean_h CHAR(20), arean_i CHAR(20), arean_j CHAR(20), arean_k CHAR(20), arean_l CHAR(20), arean_m CHAR(20), arean_n CHAR(20), arean_o CHAR(20), arean_p CHAR(20), arean_q CHAR(20), arean_r CHAR(20), arean_s CHAR(20), arean_t CHAR(20), areinheit CHAR(10), areinheitoffen CHAR(10), arinhalt DOUBLE, arme CHAR(10), areinkauf INTEGER, arinaktiv INTEGER, arwearnr INTEGER, aretikettedrucken INTEGER, areanprintcode CHAR(20)|arnr" },
+            { "kaarxsql", "arxnr INTEGER, arxzeilennr INTEGER, arxwgnr INTEGER, arxlinr INTEGER, arxliarnr CHAR(50), arxliekp DOUBLE|arxnr, arxzeilennr" },
+            { "kaarlasql", "arlanr INTEGER, arlalagernr INTEGER, arlabestinkle DOUBLE, arlamindinkle DOUBLE, arlasollinkle DOUBLE, arlaeinheitengebinde INTEGER|arlanr, arlalagernr" },
+            { "kaarprsql", "arprnr INTEGER, arprpreisebene INTEGER, arprfilnr INTEGER, arprpreis DOUBLE|arprnr, arprfilnr, arprpreisebene" },
+            { "kawgsql", "wgnr INTEGER, wgbez CHAR(30), wgmwkz INTEGER|wgnr" },
+            { "kafastsql", "fastkey CHAR(4), fastmwpr1 DOUBLE, fastmwpr2 DOUBLE|fastkey" },
+            { "kalasql", "lasqlnr INTEGER, lasqlbez CHAR(30)|lasqlnr" },
+            { "kabesql", "besqlnr INTEGER, besqlbez CHAR(30)|besqlnr" },
+            { "kazasql", "zakurz CHAR(4), zabez CHAR(30)|zakurz" },
+            { "kalksql", "lkdatum CHAR(6), lksortierung INTEGER, lkekarnr INTEGER, lksort INTEGER, lkart1 INTEGER, lkekarnr1 INTEGER, lkdatum1 CHAR(6), lksort1 INTEGER, lklagernrnum2 INTEGER, lkekarnr2 INTEGER, lkdatum2 CHAR(6), lksort2 INTEGER, " +
+                "lkekarnr3 INTEGER, lklagernrnum3 INTEGER, lkdatum3 CHAR(6), lksortierung3 INTEGER, lksort3 INTEGER, lkwsnr INTEGER, lkbediener INTEGER, lkbdname CHAR(30), lklagernrx CHAR(2), lkumvon CHAR(6), lkumbis CHAR(6), lkgrund CHAR(50), " +
+                "lkinterneskonto INTEGER, lkuhrz CHAR(6), lkpassw INTEGER, lkekarbez CHAR(50), lkekbetragnetto DOUBLE, lkvkarnr INTEGER, lkvkarbez CHAR(50), lkvkmenge DOUBLE, lkwebeleg INTEGER, lkdatensatznichtverw INTEGER, lkekeinheit CHAR(10), " +
+                "lkekinhalt DOUBLE, lktextgebinde CHAR(30), lkekeinhprogebinde INTEGER, lkekme CHAR(10), lkeinheitoffen CHAR(10), lkbestandaltgebinde DOUBLE, lkbestandaltganze DOUBLE, lkbestandaltoffen DOUBLE, lkbestandaltinkle DOUBLE, " +
+                "lkbestveraendgeb DOUBLE, lkbestveraendganze DOUBLE, lkbestveraendoffen DOUBLE, lkbestveraendinkle DOUBLE, lkbestandneugebinde DOUBLE, lkbestandneuganze DOUBLE, lkbestandneuoffen DOUBLE, lkbestandneuinkle DOUBLE, " +
+                "lkbestandaltinanteil DOUBLE, lkbestveraendinant DOUBLE, lkbestandneuinanteil DOUBLE|lkdatum, lksortierung, lkekarnr, lksort" },
+            { "kafalwsql", "falwkey CHAR(4), falwimportls CHAR(100)|falwkey" },
+            { "kawzsql", "wzbenr INTEGER, wzdatum CHAR(6), wzart CHAR(1), wzbelegnr INTEGER, wzbenr1 INTEGER, wzdatum1 CHAR(6), wzlinr INTEGER, wzliname CHAR(50), wzrenr CHAR(20), wztext CHAR(250), wzzart CHAR(4), wzfaelligkeitsdatum CHAR(6), wzzahlungsdatum CHAR(6), wznetto DOUBLE, wzsteuer DOUBLE, wzbrutto DOUBLE, wzbezahlt INTEGER, wzkassendatum CHAR(6), wzlaumbuvonbetr INTEGER, wzlaumbuaufbetr INTEGER, wzlanrx CHAR(2), wzwsnr INTEGER, wzumgebuchtaufbetr INTEGER, wzbereitsgedruckt INTEGER, wzguid CHAR(40), wzumbuinternvonlager CHAR(2), wzumbuinternauflager CHAR(2)|wzbenr, wzdatum, wzart, wzbelegnr" },
+            { "kawpsql", "wpbenr INTEGER, wpdatum CHAR(6), wpart CHAR(1), wpbelegnr INTEGER, wparnr INTEGER, wpbenr1 INTEGER, wpart1 CHAR(1), wparnr1 INTEGER, wpdatum1 CHAR(6), wplinr INTEGER, wpmengeinant DOUBLE, wpnetto DOUBLE, wpmwpr DOUBLE, wpsteuer DOUBLE, wpuebernommen INTEGER, wpetikettegedruckt INTEGER, wpsort INTEGER, wparbez CHAR(50)|wpbenr, wpdatum, wpart, wpbelegnr, wparnr, wpsort" },
+        };
+
+        private readonly Kassenumgebung umgebung = new Kassenumgebung();
+        private readonly Form parent = new Form();
+        private clsKahelp help;
+
+        public TELDANIATests()
+        {
+            foreach (KeyValuePair<string, string> t in Schema)
+            {
+                string[] teile = t.Value.Split('|');
+                Sql("DROP TABLE IF EXISTS " + t.Key);
+                Sql("CREATE TABLE " + t.Key + " (" + teile[0] + ", filler CHAR(10))");
+                Sql("CREATE UNIQUE INDEX key0 ON " + t.Key + " (" + teile[1] + ")");
+            }
+            // Lagerhistorie: Schlüssel 1 nach Buchungsart, 2 nach Lager, 3 nach Artikel und Lager
+            Sql("CREATE INDEX key1 ON kalksql (lkart1, lkekarnr1, lkdatum1, lksort1)");
+            Sql("CREATE INDEX key2 ON kalksql (lklagernrnum2, lkekarnr2, lkdatum2, lksort2)");
+            Sql("CREATE UNIQUE INDEX key3 ON kalksql (lkekarnr3, lklagernrnum3, lkdatum3, lksortierung3, lksort3)");
+            foreach (string s in new[] { "fawelagerauswahl INTEGER", "fabetriebsart INTEGER", "famoduletiketten INTEGER", "fawebestandaendern INTEGER" })
+                Sql("ALTER TABLE kafasql ADD " + s);
+            Sql("UPDATE kafasql SET fawelagerauswahl = 0, fabetriebsart = 0, famoduletiketten = 0, fawebestandaendern = 0");
+            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname, lisqlziel, lisqldrnetto, lisqlimportpfeiffer, lisqlzastandard, lisqlrgtext, filler) VALUES (1, 'Brauerei', '14', 0, 0, 'BA', '', '')");
+            Sql("INSERT INTO kafalwsql (falwkey, falwimportls, filler) VALUES ('FALW', ?, '')", umgebung.Verzeichnis + "\\lieferscheine\\");
+            Sql("INSERT INTO kazasql (zakurz, zabez, filler) VALUES ('BA', 'Bar', '')");
+            Sql("INSERT INTO obrovik (arnr, arbez, arbezlang, areinheit, areinheitoffen, arinhalt, arme, areinkauf, arinaktiv, arwearnr, aretikettedrucken, areanprintcode, arean_a, filler) VALUES (10, 'Bier', '', 'ST', 'ST', 1, 'Kiste', 1, 0, 0, 0, '', '4000000000010', '')");
+            Sql("INSERT INTO kaarprsql (arprnr, arprpreisebene, arprfilnr, arprpreis, filler) VALUES (10, 1, 0, 4.5, '')");
+            Sql("INSERT INTO kawgsql (wgnr, wgbez, wgmwkz, filler) VALUES (1, 'Getränke', 1, '')");
+            Sql("INSERT INTO kafastsql (fastkey, fastmwpr1, fastmwpr2, filler) VALUES ('FAST', 20, 10, '')");
+            Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr, arxlinr, arxliarnr, arxliekp, filler) VALUES (10, 1, 1, 1, 'B-10', 2.5, '')");
+            Directory.CreateDirectory(Path.Combine(umgebung.Verzeichnis, "Reports"));
+        }
+
+        public void Dispose()
+        {
+            parent.Dispose();
+            umgebung.Dispose();
+        }
+
+        private object Sql(string sSQL, params object[] werte)
+        {
+            return umgebung.Sql(umgebung.con, sSQL, werte);
+        }
+
+        private static T Feld<T>(object o, string sName)
+        {
+            return (T)o.GetType().GetField(sName, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        private static void Klick(Form f, string sButton)
+        {
+            Button b = Feld<Button>(f, sButton);
+            f.BeginInvoke(new Action(b.PerformClick));
+        }
+
+        private static string Texte(Control c)
+        {
+            FieldInfo fi = c.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            string s = c.Text + (fi == null ? string.Empty : (string)fi.GetValue(c));
+            foreach (Control cc in c.Controls) s += "|" + Texte(cc);
+            return s;
+        }
+
+        /// <summary>
+        /// Eine Meldung von kalog mit dem Text: sie wird mit der Antwort geschlossen
+        /// </summary>
+        private static Func<Form, bool> Meldung(string sText, DialogResult Antwort)
+        {
+            return f =>
+            {
+                if (f.GetType().Namespace == "TELDANIA" || !Texte(f).Contains(sText)) return false;
+                foreach (Control c in f.Controls)
+                    if (c is Button && (((Button)c).DialogResult == Antwort || c.Text == Antwort.ToString()))
+                    {
+                        f.BeginInvoke(new Action(((Button)c).PerformClick));
+                        return true;
+                    }
+                return false;
+            };
+        }
+
+        /// <summary>
+        /// Öffnet den Wareneingang wie clsSqlHandler und gibt jedem Schritt das jeweils oberste
+        /// Fenster, bis der Schritt es bedient hat (true). Bleibt ein Schritt offen, schlägt der Test fehl
+        /// </summary>
+        private void Bedienen(bool Wareneingang, params Func<Form, bool>[] Schritte)
+        {
+            help = umgebung.Kahelp("001");
+            formTELDANIA frm = new formTELDANIA(umgebung.con, umgebung.Verzeichnis + "\\psql\\", umgebung.PRSTART, umgebung.Verzeichnis + "\\filverw\\", help, "001", parent, null);
+            int i = 0;
+            Exception fehler = null;
+            Stopwatch uhr = Stopwatch.StartNew();
+            Timer timer = new Timer() { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form oben = null;
+                foreach (Form f in Application.OpenForms)
+                    if (f.Visible && !f.GetType().Name.StartsWith("formSplashScreen")) oben = f;
+                if (oben == null) return;
+                // Nach einem Fehler wird jede Rückfrage bejaht, bis das Formular zu ist
+                if (fehler != null) { if (!(oben is formTELDANIA)) oben.DialogResult = DialogResult.Yes; return; }
+                try
+                {
+                    if (uhr.ElapsedMilliseconds > 20000)
+                        throw new TimeoutException("Schritt " + i + ": " + oben.GetType().Name + " " + Texte(oben));
+                    if (i < Schritte.Length && Schritte[i](oben)) { i++; uhr.Restart(); }
+                }
+                catch (Exception ex)
+                {
+                    fehler = fehler ?? ex;
+                    i = Schritte.Length + 1;
+                    frm.BeginInvoke(new Action(frm.Close));
+                }
+            };
+            timer.Start();
+            try { frm.form_show(Wareneingang, 1); }
+            finally { timer.Dispose(); frm.Dispose(); }
+            if (fehler != null) throw new Exception(fehler.Message, fehler);
+            Assert.Equal(Schritte.Length, i);
+        }
+
+        /// <summary>
+        /// Lieferant per Nummer wählen, Beleg beginnen, einen Artikel mit Menge eintragen
+        /// </summary>
+        private static Func<Form, bool>[] Erfassen(string sMenge)
+        {
+            return new Func<Form, bool>[]
+            {
+                f =>
+                {
+                    if (!(f is formTELDANIA)) return false;
+                    Feld<TextBox>(f, "xtbLiefNr").Text = "1";
+                    Klick(f, "btnLiefOK");
+                    return true;
+                },
+                f =>
+                {
+                    if (!Feld<Button>(f, "btnWE_Neu").Enabled) return false;
+                    Klick(f, "btnWE_Neu");
+                    return true;
+                },
+                f =>
+                {
+                    if (!Feld<GroupBox>(f, "groupBoxWE").Visible) return false;
+                    Feld<TextBox>(f, "tbArtikelNr").Text = "10";
+                    Klick(f, "btnArtikelOK");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formTELDANIA)) throw new Exception(f.GetType().Name + Texte(f));
+                    if (Feld<int>(f, "iArtikelNr") != 10) return false;
+                    TextBox xtbEinheiten = Feld<TextBox>(f, "xtbEinheiten");
+                    xtbEinheiten.Text = sMenge;
+                    // Verlassen des Mengenfelds rechnet Netto, Steuer und Brutto
+                    typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(xtbEinheiten, new object[] { EventArgs.Empty });
+                    Klick(f, "btnEintragen");
+                    return true;
+                },
+            };
+        }
+
+        [Fact]
+        public void BestellungErfassenUndSpeichern()
+        {
+            List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(Erfassen("4"));
+            Schritte.Add(f =>
+            {
+                if (Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
+                Klick(f, "btnWE_Neu");
+                return true;
+            });
+            Schritte.Add(f =>
+            {
+                if (!f.Enabled || Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawpsql")) == 0) return false;
+                f.BeginInvoke(new Action(f.Close));
+                return true;
+            });
+            Bedienen(false, Schritte.ToArray());
+
+            Assert.Equal("B", Sql("SELECT wzart FROM kawzsql WHERE wzbelegnr = 80001 AND wzlinr = 1"));
+            Assert.Equal(10.0, Convert.ToDouble(Sql("SELECT wpnetto FROM kawpsql WHERE wpart = 'B' AND wpbelegnr = 80001 AND wparnr = 10")), 3);
+        }
+
+        [Fact]
+        public void WareneingangBuchtBelegHistorieUndBestand()
+        {
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde, filler) VALUES (10, 0, 6, 0, 0, 0, '')");
+            List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(Erfassen("4"));
+            Schritte.Add(f =>
+            {
+                if (Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
+                Klick(f, "btnWE_Neu");
+                return true;
+            });
+            Schritte.Add(f =>
+            {
+                if (!f.Enabled || Convert.ToInt32(Sql("SELECT COUNT(*) FROM kalksql")) == 0) return false;
+                f.BeginInvoke(new Action(f.Close));
+                return true;
+            });
+            Bedienen(true, Schritte.ToArray());
+
+            Assert.Equal(12.0, Convert.ToDouble(Sql("SELECT wzbrutto FROM kawzsql WHERE wzart = 'R' AND wzbelegnr = 90001 AND wzlinr = 1")), 3);
+            Assert.Equal(4.0, Convert.ToDouble(Sql("SELECT wpmengeinant FROM kawpsql WHERE wpart = 'R' AND wpbelegnr = 90001 AND wparnr = 10")), 3);
+            Assert.Equal(4.0, Convert.ToDouble(Sql("SELECT lkbestveraendinkle FROM kalksql WHERE lkekarnr3 = 10 AND lklagernrnum3 = 0")), 3);
+            Assert.Equal(10.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 0")), 3);
+        }
+
+        [Fact]
+        public void UnbekannterLieferantWirdGemeldet()
+        {
+            Bedienen(true,
+                f =>
+                {
+                    if (!(f is formTELDANIA)) return false;
+                    Feld<TextBox>(f, "xtbLiefNr").Text = "99";
+                    Klick(f, "btnLiefOK");
+                    return true;
+                },
+                Meldung("Lieferant existiert nicht", DialogResult.OK),
+                f =>
+                {
+                    if (!(f is formTELDANIA)) return false;
+                    Assert.Equal("Lieferant", Feld<Control>(f, "uDropDownBtnLief").Text);
+                    f.BeginInvoke(new Action(f.Close));
+                    return true;
+                });
+        }
+
+        [Fact]
+        public void BestellungAusUebersichtOeffnenUndLoeschen()
+        {
+            string sHeute = DateTime.Today.ToString("yyMMdd");
+            Sql("INSERT INTO kawzsql (wzbenr, wzdatum, wzart, wzbelegnr, wzlinr, wzliname, wzrenr, wztext, wzzart, wzfaelligkeitsdatum, wzzahlungsdatum, wzbrutto, wzlanrx, wzwsnr, wzlaumbuaufbetr, wzumbuinternvonlager, wzumbuinternauflager, filler) " +
+                "VALUES (0, ?, 'B', 80001, 1, 'Brauerei', 'R-7', 'Fest', 'BA', '0', '0', 12, '00', 1, 0, '', '', '')", sHeute);
+            Sql("INSERT INTO kawpsql (wpbenr, wpdatum, wpart, wpbelegnr, wparnr, wparbez, wpmengeinant, wpnetto, wpsteuer, wpmwpr, wpetikettegedruckt, wpsort, filler) VALUES (0, ?, 'B', 80001, 10, 'Bier', 4, 10, 2, 20, 0, 1, '')", sHeute);
+            Bedienen(false,
+                f =>
+                {
+                    if (!(f is formTELDANIA)) return false;
+                    Klick(f, "btnRgUebersicht");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formTELDANIArg_uebersicht)) return false;
+                    Infragistics.Win.UltraWinGrid.UltraGrid liste = Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1");
+                    Assert.Equal(1, liste.Rows.Count);
+                    liste.Rows[0].Activate();
+                    Klick(f, "btnOK");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formTELDANIA) || Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
+                    Assert.Equal("R-7", Feld<TextBox>(f, "xtbRgNr").Text);
+                    Klick(f, "btnRgLoeschen");
+                    return true;
+                },
+                Meldung("Beleg 80001 wirklich löschen?", DialogResult.Yes),
+                f =>
+                {
+                    if (!(f is formTELDANIA) || Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawzsql")) != 0) return false;
+                    f.BeginInvoke(new Action(f.Close));
+                    return true;
+                });
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawpsql")));
+        }
+
+        [Fact]
+        public void UmbuchungZwischenLagernBuchtBeideBestaende()
+        {
+            Sql("INSERT INTO kalasql (lasqlnr, lasqlbez, filler) VALUES (1, 'Keller', '')");
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde, filler) VALUES (10, 0, 6, 0, 0, 0, '')");
+            List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>();
+            Schritte.Add(f =>
+            {
+                if (!(f is formTELDANIA)) return false;
+                Feld<RadioButton>(f, "rbUmbuIntern").Checked = true;
+                Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uceLagerUmbuVon").Value = 0;
+                Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uceLagerUmbuAuf").Value = 1;
+                Klick(f, "btnWE_Neu");
+                return true;
+            });
+            Schritte.AddRange(Erfassen("4").Skip(2));
+            Schritte.Add(f =>
+            {
+                if (Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
+                Klick(f, "btnWE_Neu");
+                return true;
+            });
+            Schritte.Add(f =>
+            {
+                if (!f.Enabled || Convert.ToInt32(Sql("SELECT COUNT(*) FROM kalksql")) < 2) return false;
+                f.BeginInvoke(new Action(f.Close));
+                return true;
+            });
+            Bedienen(true, Schritte.ToArray());
+
+            Assert.Equal("01", Sql("SELECT wzumbuinternauflager FROM kawzsql WHERE wzart = 'U' AND wzbelegnr = 80001"));
+            Assert.Equal(2.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 0")), 3);
+            Assert.Equal(4.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 1")), 3);
+        }
+    }
+}
