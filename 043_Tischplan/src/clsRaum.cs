@@ -16,7 +16,8 @@ namespace Tischplan
       Raum,
       Zimmer,
       Gaeste,
-      BelegteTische
+      BelegteTische,
+      Tische = Raum
     }
     #endregion
 

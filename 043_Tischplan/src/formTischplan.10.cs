@@ -514,7 +514,7 @@ namespace Tischplan
 					g.Dispose();
 					// The report path is built from the data path up to its last "PSQL" part,
 					// ignoring case, plus the report folder.
-					string path = sDataPath.Remove(sDataPath.ToUpper().LastIndexOf("PSQL")) + "Reports\\DA4_Tischplan.drabelio";
+					string path = sDataPath.Remove(sDataPath.ToUpper().LastIndexOf("PSQL")) + Path.Combine("Reports", "DA4_Tischplan.drabelio");
 					Stimulsoft.Report.StiReport report = new Stimulsoft.Report.StiReport();
 					#region Create tabellename
 					System.Data.DataTable tabelleTische;

@@ -10,7 +10,7 @@ namespace Tischplan
 {
     public partial class formTischplan : Form
     {
-        enum enumTischMenuStatus { ZumBonieren, TischAnlegen, LabelAnlegen, TischLabelBearbeiten }
+        enum enumTischMenuStatus { ZumBonieren, TischAnlegen, LabelAnlegen, TischLabelBearbeiten, EinstellungenUebernehmen, TischLabelInBearbeitung, TischLabelLoeschen, Kein = ZumBonieren, Default = ZumBonieren }
 
         #region Bon zeigen
         private void RefreshLetzteBon()

@@ -11,6 +11,7 @@ using kahelp;
 using kalock;
 using kalog;
 using BtLib;
+using Exception = System.Exception;
 using XTextBox;
 
 namespace Tischplan

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BtLib;
+using Exception = System.Exception;
 using kahelp;
 using kalog;
 using kalock;
@@ -97,7 +98,7 @@ namespace Tischplan
         }
 
         #region Menü: Grafik
-        enum enumGrafikMenuStatus { Kein, GrafikLoeschen, GrafikBearbeiten };
+        enum enumGrafikMenuStatus { Kein, GrafikLoeschen, GrafikBearbeiten, Default = Kein };
 
         /// <summary>
         /// Prüft, ob zum umschalten auf Grafikmodus alle Vorraussetzungen gegeben sind, wenn ja wird die Menü-Gruppenbox eingeblendet.
@@ -417,7 +418,7 @@ namespace Tischplan
                     // Pictures loaded from the database are looked up by bare file name in the
                     // BITMAPS folder; a missing file offers to delete the database reference
                     // instead of showing an empty picture.
-                    filenameDialog = help.WorkingDirectory + "\\BITMAPS\\" + FileName;
+                    filenameDialog = Path.Combine(help.WorkingDirectory, "BITMAPS", FileName);
                     if (!File.Exists(filenameDialog))
                     {
                         if (help.log.Show_MessageBox(clsKalog.enumTabellen.Tischplan, "Datei existiert nicht: " + filenameDialog + ". \nVerweis löschen?", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)

@@ -18,6 +18,9 @@ namespace Pervasive.Data.SqlClient
         // Spalten, die die Abfrage als CAST(... AS BIT) AS Name liefert: Pervasive gibt sie als Boolean
         private readonly System.Collections.Generic.HashSet<string> _bit = new System.Collections.Generic.HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
+        // Spalten, die die Abfrage als CAST(... AS DATETIME) AS Name liefert: Pervasive gibt sie als DateTime
+        private readonly System.Collections.Generic.HashSet<string> _datum = new System.Collections.Generic.HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
         internal PsqlDataReader(SqliteDataReader r, PsqlConnection schliessen, string sql = null)
         {
             _r = r;
@@ -25,11 +28,19 @@ namespace Pervasive.Data.SqlClient
             if (sql != null)
                 foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sql, @"CAST\s*\((?:[^()]|\([^()]*\))*?\s+AS\s+BIT\s*\)\s+AS\s+'?(\w+)'?", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                     _bit.Add(m.Groups[1].Value);
+            if (sql != null)
+                foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sql, @"CAST\s*\((?:[^()]|\([^()]*\))*?\s+AS\s+DATETIME\s*\)\s+AS\s+'?(\w+)'?", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                    _datum.Add(m.Groups[1].Value);
         }
 
         private bool IstBit(int i)
         {
             return _bit.Count > 0 && _bit.Contains(_r.GetName(i));
+        }
+
+        private bool IstDatum(int i)
+        {
+            return _datum.Count > 0 && _datum.Contains(_r.GetName(i));
         }
 
         private bool IstInteger(int i)
@@ -53,12 +64,13 @@ namespace Pervasive.Data.SqlClient
             // COUNT liefert bei Pervasive INTEGER, auch als Unterabfrage ohne Alias
             if (v is long && (IstInteger(ordinal) || Regex.IsMatch(_r.GetName(ordinal), @"^\(?(SELECT\s+)?COUNT\s*\(", RegexOptions.IgnoreCase))) return (int)(long)v;
             if (IstBit(ordinal) && !(v is DBNull)) return Convert.ToInt64(v) != 0;
+            if (IstDatum(ordinal) && !(v is DateTime)) return DBNull.Value;
             return v;
         }
 
         public override Type GetFieldType(int ordinal)
         {
-            return IstBit(ordinal) ? typeof(bool) : IstInteger(ordinal) ? typeof(int) : _r.GetFieldType(ordinal);
+            return IstBit(ordinal) ? typeof(bool) : IstDatum(ordinal) ? typeof(DateTime) : IstInteger(ordinal) ? typeof(int) : _r.GetFieldType(ordinal);
         }
 
         public override int GetValues(object[] values)
@@ -115,6 +127,7 @@ namespace Pervasive.Data.SqlClient
             DataTable dt = _r.GetSchemaTable();
             for (int i = 0; i < dt.Rows.Count && i < FieldCount; i++)
                 if (IstInteger(i)) dt.Rows[i]["DataType"] = typeof(int);
+                else if (IstDatum(i)) dt.Rows[i]["DataType"] = typeof(DateTime);
             return dt;
         }
 
