@@ -9,7 +9,7 @@ namespace DorraVo
     {
         //Anlegen von Tabellen (TPL-Bilder, ...)
         // TPL-Bilder
-        private void CreateTableKatpsqltipl(int Status, bool Online)
+        internal void CreateTableKatpsqltipl(int Status, bool Online)
         {
             // The online flag decides whether the shared command runs against _con or _conOFF.
             // Every later statement in this method goes through _conExec, so the choice holds for
@@ -81,7 +81,7 @@ namespace DorraVo
             }
         }
         // TPL-Raum
-        private void CreateTableKatpsqlraum(int Status, bool Online)
+        internal void CreateTableKatpsqlraum(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
 
@@ -125,7 +125,7 @@ namespace DorraVo
             }
         }
         // TPL-Label
-        private void CreateTableKatpsqllabel(int Status, bool Online)
+        internal void CreateTableKatpsqllabel(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
 
@@ -168,7 +168,7 @@ namespace DorraVo
             }
         }
         // TPL-Bitmap (Bilder)
-        private void CreateTableKatpsqlbitm(int Status, bool Online)
+        internal void CreateTableKatpsqlbitm(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
 
@@ -218,7 +218,7 @@ namespace DorraVo
         /// Creates kazisql with no key from the column builder, then two indexes. Neither index is
         /// unique, so duplicate zizinr or zitinr values are allowed.
         /// </summary>
-        private void CreateTableKazisql(int Status, bool Online)
+        internal void CreateTableKazisql(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
 
@@ -278,7 +278,7 @@ namespace DorraVo
 
         #region KARES - Reservierungen
         // kares
-        private void CreateTableKaressql(int Status, bool Online)
+        internal void CreateTableKaressql(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
 
@@ -322,7 +322,7 @@ namespace DorraVo
         }
 
         // karessql-settings
-        private void CreateTableKaressqlsettings(int Status, bool Online)
+        internal void CreateTableKaressqlsettings(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
 
@@ -366,7 +366,7 @@ namespace DorraVo
         }
         
         // karessql-gainfo
-        private void CreateTableKaressqlgainfo(int Status, bool Online)
+        internal void CreateTableKaressqlgainfo(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
 
@@ -413,7 +413,7 @@ namespace DorraVo
         #region BonDisplay und BonDisplayEinst
 
         // BonDisplay
-        private void CreateTableBondisplay(int Status, bool Online)
+        internal void CreateTableBondisplay(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
 
@@ -464,7 +464,7 @@ namespace DorraVo
         }
 
         // BonDisplayEinst
-        private void CreateTableBondisplayEinst(int Status, bool Online)
+        internal void CreateTableBondisplayEinst(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
 
@@ -512,7 +512,7 @@ namespace DorraVo
         #region zenlavio, kaprbosql, kaprboxsql
 
         // zenlavio
-        private void CreateTableZenlavio(int Status, bool Online)
+        internal void CreateTableZenlavio(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
 
@@ -562,7 +562,7 @@ namespace DorraVo
         }
 
         // kaprbosql
-        private void CreateTableKaprbosql(int Status, bool Online)
+        internal void CreateTableKaprbosql(int Status, bool Online)
         {
 
             if (Online) _conExec = _con; else _conExec = _conOFF;
@@ -612,7 +612,7 @@ namespace DorraVo
         }
         
         // kaprboxsql
-        private void CreateTableKaprboxsql(int Status, bool Online)
+        internal void CreateTableKaprboxsql(int Status, bool Online)
         {
 
             if (Online) _conExec = _con; else _conExec = _conOFF;
@@ -663,7 +663,7 @@ namespace DorraVo
         }
         
         // kaprzlsql
-        private void CreateTableKaprzlsql(int Status, bool Online)
+        internal void CreateTableKaprzlsql(int Status, bool Online)
         {
 
             if (Online) _conExec = _con; else _conExec = _conOFF;
@@ -712,7 +712,7 @@ namespace DorraVo
         }
         
         // kaprzlqusql
-        private void CreateTableKaprzlqusql(int Status, bool Online)
+        internal void CreateTableKaprzlqusql(int Status, bool Online)
         {
 
             if (Online) _conExec = _con; else _conExec = _conOFF;
@@ -763,7 +763,7 @@ namespace DorraVo
         }
         
         // karpsql
-        private void CreateTableKarpsql(int Status, bool Online)
+        internal void CreateTableKarpsql(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
 

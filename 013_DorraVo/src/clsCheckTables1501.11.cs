@@ -13,14 +13,15 @@ using kalog;
 
 namespace DorraVo
 {
+    public enum TA_Rueck
+    { 
+        KeineAktion=0,
+        TischeAutomAbrechnen,
+        Datenexport
+    };
+
     partial class clsCheckTables1501
     {
-        public enum TA_Rueck
-        { 
-            KeineAktion=0,
-            TischeAutomAbrechnen,
-            Datenexport
-        };
 
         /// <summary>
         /// Status 0 creates the table as it stands, 1 drops the dictionary entry first and then
@@ -28,7 +29,7 @@ namespace DorraVo
         /// otherwise _conOFF. Errors are logged and leave _errorNumber at -3 instead of being
         /// thrown.
         /// </summary>
-        private void CreateTableKarpxsql(int Status, Boolean Online)
+        internal void CreateTableKarpxsql(int Status, Boolean Online)
         {
             if (Online)
                 _conExec = _con;
@@ -100,7 +101,7 @@ namespace DorraVo
             }
         }
 
-        private void CreateTableKarzsql(int Status, Boolean Online)
+        internal void CreateTableKarzsql(int Status, Boolean Online)
         {
             if (Online)
                 _conExec = _con;
@@ -160,7 +161,7 @@ namespace DorraVo
             }
         }
 
-        private void CreateTableKarzxsql(int Status, Boolean Online)
+        internal void CreateTableKarzxsql(int Status, Boolean Online)
         {
             if (Online)
                 _conExec = _con;
@@ -215,7 +216,7 @@ namespace DorraVo
             }
         }
 
-        private void CreateTableKazesql(int Status, Boolean Online)
+        internal void CreateTableKazesql(int Status, Boolean Online)
         {
             if (Online)
                 _conExec = _con;
@@ -272,7 +273,7 @@ namespace DorraVo
             }
         }
 
-        private void CreateTableKaprFilter(int Status, Boolean Online)
+        internal void CreateTableKaprFilter(int Status, Boolean Online)
         {
             if (Online)
                 _conExec = _con;
@@ -327,7 +328,7 @@ namespace DorraVo
             }
         }
 
-        private void CreateTableKaweivFilter(int Status, Boolean Online)
+        internal void CreateTableKaweivFilter(int Status, Boolean Online)
         {
             if (Online)
                 _conExec = _con;
@@ -382,7 +383,7 @@ namespace DorraVo
             }
         }
 
-        private void CreateTableKaCctjsql(int Status, Boolean Online)
+        internal void CreateTableKaCctjsql(int Status, Boolean Online)
         {
             if (Online)
                 _conExec = _con;
@@ -465,7 +466,7 @@ namespace DorraVo
         /// Expected to run after DeleteIndexesKapr with the same connection and dictionary clause,
         /// since the key names would otherwise collide. Exceptions reach the caller.
         /// </summary>
-        private void CreateIndexesKapr(PsqlConnection _conIndex, string DictionaryIndex)
+        internal void CreateIndexesKapr(PsqlConnection _conIndex, string DictionaryIndex)
         {
             cmd.Connection = _conIndex;
             cmd.Parameters.Clear();
@@ -483,7 +484,7 @@ namespace DorraVo
             cmd.ExecuteNonQuery();
         }
 
-        private string Get_SQL_stringForCreateTable(string[,] sArray, string PrimaryKeyFieldName)
+        internal string Get_SQL_stringForCreateTable(string[,] sArray, string PrimaryKeyFieldName)
         {
             string sOut = string.Empty;
             for (int i = 0; i < sArray.GetLength(0); i++)

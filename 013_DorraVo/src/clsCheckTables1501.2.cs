@@ -67,7 +67,7 @@ namespace DorraVo
         /// database failures or a failed creation, -3 for other offline or external failures. An
         /// error code from the main or offline block returns at once, so later blocks are skipped.
         /// </summary>
-        private void TryOpenDB(bool NurOffline)
+        internal void TryOpenDB(bool NurOffline)
         {
             if (!NurOffline && !bOffline)
             {

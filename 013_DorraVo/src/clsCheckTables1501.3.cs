@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using IFSql.Serverdatenzugriff;
 using Pervasive.Data.SqlClient;
 using System.IO;
 using kalog;

@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.Windows.Forms;
 using readParam;
 using kalog;
-using DorraVo.Properties;
 using System.Threading;
 
 namespace DorraVo
@@ -21,7 +20,7 @@ namespace DorraVo
         /// <param name="sColArray">Enthält die zu prüfenden Spalten</param>
         /// <param name="tblCol">Enthält Informationen über das Schema aller Datenbanktabellen, die im Anwendungsbereich liegen</param>
         /// <returns>Rückgabewert</returns>
-        private bool CheckTableFields(string sTableName, PsqlConnection _conCheckTableFields, string[,] sColArray, DataTable tblCol)
+        internal bool CheckTableFields(string sTableName, PsqlConnection _conCheckTableFields, string[,] sColArray, DataTable tblCol)
         {
             // The loop runs once per pass; a second pass happens only after the lorvoro column
             // renames, so the schema is read again under the new names. Every other path leaves

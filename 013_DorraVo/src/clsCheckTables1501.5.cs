@@ -49,7 +49,7 @@ namespace DorraVo
         /// and a non-unique key1. Any failure is logged and sets _errorNumber to -3. This is the
         /// only method here that chooses between _con and _conEX, through StatusDB.
         /// </summary>
-        private void CreateTableKalocksql(int Status, int StatusDB, bool Online)
+        internal void CreateTableKalocksql(int Status, int StatusDB, bool Online)
         {
             if (Online)
             {
@@ -142,7 +142,7 @@ namespace DorraVo
         /// Same steps for kafasql, with a single unique, not modifiable key on fakey. This method
         /// takes no StatusDB, so when Online is true it always uses _con and never _conEX.
         /// </summary>
-        private void CreateTableKafaSql(int Status, bool Online)
+        internal void CreateTableKafaSql(int Status, bool Online)
         {
             // Online selects _con, and otherwise _conOFF. Unlike kalocksql, there is no choice of
             // a second online connection.
@@ -196,7 +196,7 @@ namespace DorraVo
         /// Same steps for kafaxsql. The key is faxzeilennr alone, so each value may occur only once
         /// in the whole table.
         /// </summary>
-        private void CreateTableKafaxSql(int Status, bool Online)
+        internal void CreateTableKafaxSql(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
             cmd.Connection = _conExec;
@@ -244,7 +244,7 @@ namespace DorraVo
         /// Same steps for kafalwsql, with a unique, not modifiable key on falwkey and no further
         /// index.
         /// </summary>
-        private void CreateTableKafaLwSql(int Status, bool Online)
+        internal void CreateTableKafaLwSql(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
             cmd.Connection = _conExec;
@@ -292,7 +292,7 @@ namespace DorraVo
         /// Same steps for kafanrsql, with a unique, not modifiable key on fanrkey and no further
         /// index.
         /// </summary>
-        private void CreateTableKafaNrSql(int Status, bool Online)
+        internal void CreateTableKafaNrSql(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
             cmd.Connection = _conExec;
@@ -340,7 +340,7 @@ namespace DorraVo
         /// Same steps for kafaesql, whose unique, not modifiable key spans faeart and faenr
         /// together.
         /// </summary>
-        private void CreateTableKafaESql(int Status, bool Online)
+        internal void CreateTableKafaESql(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
             cmd.Connection = _conExec;
@@ -390,7 +390,7 @@ namespace DorraVo
         /// Same steps for kafaupsql. The unique, not modifiable key is faupsortnr, so no two rows
         /// may share a sort number.
         /// </summary>
-        private void CreateTableKafaUpSql(int Status, bool Online)
+        internal void CreateTableKafaUpSql(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
             cmd.Connection = _conExec;
@@ -438,7 +438,7 @@ namespace DorraVo
         /// Same steps for kafastsql, with a unique, not modifiable key on fastkey and no further
         /// index.
         /// </summary>
-        private void CreateTableKafaStSql(int Status, bool Online)
+        internal void CreateTableKafaStSql(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
             cmd.Connection = _conExec;
@@ -486,7 +486,7 @@ namespace DorraVo
         /// Same steps for kafawaesql, with a unique, not modifiable key on fawaekey and no further
         /// index.
         /// </summary>
-        private void CreateTableKafaWaeSql(int Status, bool Online)
+        internal void CreateTableKafaWaeSql(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
             cmd.Connection = _conExec;
@@ -534,7 +534,7 @@ namespace DorraVo
         /// Same steps for kafapsql. The key is fapwsnr alone, so the table holds at most one row
         /// per fapwsnr.
         /// </summary>
-        private void CreateTableKafaPSql(int Status, bool Online)
+        internal void CreateTableKafaPSql(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
             cmd.Connection = _conExec;
@@ -582,7 +582,7 @@ namespace DorraVo
         /// Same steps for kafapxsql, whose key combines fapxwsnr and fapxzeilennr. This allows
         /// several rows for one fapxwsnr.
         /// </summary>
-        private void CreateTableKafaPxSql(int Status, bool Online)
+        internal void CreateTableKafaPxSql(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
             cmd.Connection = _conExec;
@@ -631,7 +631,7 @@ namespace DorraVo
         /// <summary>
         /// Same steps for kafapprsql, whose key combines fapprwsnr and fapprzeilennr.
         /// </summary>
-        private void CreateTableKafaPprSql(int Status, bool Online)
+        internal void CreateTableKafaPprSql(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
             cmd.Connection = _conExec;
@@ -681,7 +681,7 @@ namespace DorraVo
         /// Same steps for kafapbssql, whose key combines three columns: fapbswsnr, fapbsnr and
         /// fapbszeilennr.
         /// </summary>
-        private void CreateTableKafaPbsSql(int Status, bool Online)
+        internal void CreateTableKafaPbsSql(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
             cmd.Connection = _conExec;
@@ -730,7 +730,7 @@ namespace DorraVo
         /// <summary>
         /// Same steps for kafapcomsql, whose key combines fapcomwsnr and fapcomzeilennr.
         /// </summary>
-        private void CreateTableKafaPcomSql(int Status, bool Online)
+        internal void CreateTableKafaPcomSql(int Status, bool Online)
         {
             if (Online) _conExec = _con; else _conExec = _conOFF;
             cmd.Connection = _conExec;

@@ -17,7 +17,7 @@ namespace DorraVo
         /// _errorNumber on success, so the caller sees an earlier failure even if later tables
         /// succeed.
         /// </summary>
-        private void CreateTableObrovik(int Status, bool Online)
+        internal void CreateTableObrovik(int Status, bool Online)
         {
             // bDB_extern_AR is read only when Online is true. Offline always uses _conOFF, even
             // when the article data is held externally.
@@ -185,7 +185,7 @@ namespace DorraVo
         /// pair of those values may occur only once. The connection choice, the Status handling and
         /// the error handling are the same as in CreateTableObrovik.
         /// </summary>
-        private void CreateTableKaarxsql(int Status, bool Online)
+        internal void CreateTableKaarxsql(int Status, bool Online)
         {
             if (Online)
             {
@@ -250,7 +250,7 @@ namespace DorraVo
         /// Creates kaarprsql with a unique key over arprnr, arprpreisebene and arprfilnr, so each
         /// combination of those three values may appear in only one row.
         /// </summary>
-        private void CreateTableKaarprsql(int Status, bool Online)
+        internal void CreateTableKaarprsql(int Status, bool Online)
         {
             if (Online)
             {
@@ -315,7 +315,7 @@ namespace DorraVo
         /// Creates kaarlasql with a unique key over arlanr and arlalagernr, so each pair of those
         /// values may appear in only one row.
         /// </summary>
-        private void CreateTableKaarlasql(int Status, bool Online)
+        internal void CreateTableKaarlasql(int Status, bool Online)
         {
             if (Online)
             {
@@ -377,7 +377,7 @@ namespace DorraVo
         /// <summary>
         /// Creates kaargrsql with a unique, unmodifiable key on argrnr.
         /// </summary>
-        private void CreateTableKaargrsql(int Status, bool Online)
+        internal void CreateTableKaargrsql(int Status, bool Online)
         {
             if (Online)
             {
@@ -439,7 +439,7 @@ namespace DorraVo
         /// <summary>
         /// Creates kaarscsql with a unique, unmodifiable key on arsctransnr alone.
         /// </summary>
-        private void CreateTableKaarscsql(int Status, bool Online)
+        internal void CreateTableKaarscsql(int Status, bool Online)
         {
             if (Online)
             {
@@ -501,7 +501,7 @@ namespace DorraVo
         /// <summary>
         /// Creates kaarscarsql with a unique key over arscartransnr and arscarnr.
         /// </summary>
-        private void CreateTableKaarscarsql(int Status, bool Online)
+        internal void CreateTableKaarscarsql(int Status, bool Online)
         {
             if (Online)
             {
@@ -567,7 +567,7 @@ namespace DorraVo
         /// Creates kaarsczusql with a unique, unmodifiable key over arsczutransnr and
         /// arsczuzeilennr.
         /// </summary>
-        private void CreateTableKaarsczusql(int Status, bool Online)
+        internal void CreateTableKaarsczusql(int Status, bool Online)
         {
             if (Online)
             {
@@ -630,7 +630,7 @@ namespace DorraVo
         /// Creates obrovikfilter from sArrayFilterArtikel and adds no index at all. With Status 2,
         /// only the table goes into the dictionary.
         /// </summary>
-        private void CreateTableObrovikFilter(int Status, bool Online)
+        internal void CreateTableObrovikFilter(int Status, bool Online)
         {
             if (Online)
             {
@@ -692,7 +692,7 @@ namespace DorraVo
         /// <summary>
         /// Creates kawgsql with a unique, unmodifiable key on wgnr.
         /// </summary>
-        private void CreateTableKawgsql(int Status, bool Online)
+        internal void CreateTableKawgsql(int Status, bool Online)
         {
             if (Online)
             {
@@ -754,7 +754,7 @@ namespace DorraVo
         /// <summary>
         /// Creates kawgxsql with a unique, unmodifiable key over wgxnr and wgxzeilennr.
         /// </summary>
-        private void CreateTableKawgxsql(int Status, bool Online)
+        internal void CreateTableKawgxsql(int Status, bool Online)
         {
             if (Online)
             {

@@ -19,7 +19,7 @@ namespace DorraVo
         /// picks the external connection when bDB_extern_AR is set, otherwise the live one; offline
         /// always uses _conOFF. This table gets no index.
         /// </summary>
-        private void CreateTableKawgsqlFilter(int Status, bool Online)
+        internal void CreateTableKawgsqlFilter(int Status, bool Online)
         {
             if (Online)
             {
@@ -104,7 +104,7 @@ namespace DorraVo
         /// Creates obvaro with a unique key on kakurz. It uses the same Status and Online rules as
         /// CreateTableKawgsqlFilter.
         /// </summary>
-        private void CreateTableObvaro(int Status, bool Online)
+        internal void CreateTableObvaro(int Status, bool Online)
         {
             if (Online)
             {
@@ -173,7 +173,7 @@ namespace DorraVo
         /// Creates kakaeksql with a unique key on the pair kaekkurz and kaekzeilennr. The same
         /// kaekkurz may appear on several rows as long as kaekzeilennr differs.
         /// </summary>
-        private void CreateTableKakaeksql(int Status, bool Online)
+        internal void CreateTableKakaeksql(int Status, bool Online)
         {
             if (Online)
             {
@@ -241,7 +241,7 @@ namespace DorraVo
         /// <summary>
         /// Creates kakakusql with a three-column unique key: kakukurz, kakuindex and kakuindexug.
         /// </summary>
-        private void CreateTableKakakusql(int Status, bool Online)
+        internal void CreateTableKakakusql(int Status, bool Online)
         {
             if (Online)
             {
@@ -309,7 +309,7 @@ namespace DorraVo
         /// <summary>
         /// Creates obvarofarben with a unique key on id.
         /// </summary>
-        private void CreateTableObvarofarben(int Status, bool Online)
+        internal void CreateTableObvarofarben(int Status, bool Online)
         {
             if (Online)
             {
@@ -377,7 +377,7 @@ namespace DorraVo
         /// <summary>
         /// Creates kakabssql with a unique key on kabskurz and kabswsnr.
         /// </summary>
-        private void CreateTableKakabssql(int Status, bool Online)
+        internal void CreateTableKakabssql(int Status, bool Online)
         {
             if (Online)
             {
@@ -445,7 +445,7 @@ namespace DorraVo
         /// <summary>
         /// Creates kalasql with a unique key on lasqlnr.
         /// </summary>
-        private void CreateTableKalasql(int Status, bool Online)
+        internal void CreateTableKalasql(int Status, bool Online)
         {
             if (Online)
             {
@@ -514,7 +514,7 @@ namespace DorraVo
         /// Creates kalksql with four unique indexes. Unlike the other tables here, none of them is
         /// NOT MODIFIABLE, so their key values may be updated.
         /// </summary>
-        private void CreateTableKalksql(int Status, bool Online)
+        internal void CreateTableKalksql(int Status, bool Online)
         {
             if (Online)
             {
@@ -607,7 +607,7 @@ namespace DorraVo
         /// Creates kawzsql. Online always uses _con here and ignores bDB_extern_AR, unlike the
         /// tables above.
         /// </summary>
-        private void CreateTableKawzsql(int Status, bool Online)
+        internal void CreateTableKawzsql(int Status, bool Online)
         {
             // If this branch is changed to use bDB_extern_AR, the tables above and below would no
             // longer share one database in that mode.
@@ -678,7 +678,7 @@ namespace DorraVo
         /// Creates kawpsql. Online always uses _con. Both of its indexes are non-unique, so this
         /// table does not reject duplicate rows.
         /// </summary>
-        private void CreateTableKawpsql(int Status, bool Online)
+        internal void CreateTableKawpsql(int Status, bool Online)
         {
             if (Online) _conExec = this._con;
             else _conExec = this._conOFF;
@@ -747,7 +747,7 @@ namespace DorraVo
         /// Creates kaketisql with a unique key on ketisqlke and ketisqltinr. Online always uses
         /// _con.
         /// </summary>
-        private void CreateTableKaketisql(int Status, bool Online)
+        internal void CreateTableKaketisql(int Status, bool Online)
         {
             if (Online) _conExec = this._con;
             else _conExec = this._conOFF;
@@ -809,7 +809,7 @@ namespace DorraVo
         /// <summary>
         /// Creates lorvoro with a unique key on bdsqlkurz. Online always uses _con.
         /// </summary>
-        private void CreateTableLorvoro(int Status, bool Online)
+        internal void CreateTableLorvoro(int Status, bool Online)
         {
             if (Online) _conExec = this._con;
             else _conExec = this._conOFF;
@@ -871,7 +871,7 @@ namespace DorraVo
         /// Creates kabdtisql with a unique key on bdtisqlkurz and bdtisqlzeilennr. Online always
         /// uses _con.
         /// </summary>
-        private void CreateTableKabdtisql(int Status, bool Online)
+        internal void CreateTableKabdtisql(int Status, bool Online)
         {
             if (Online) _conExec = this._con;
             else _conExec = this._conOFF;

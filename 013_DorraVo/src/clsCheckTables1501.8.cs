@@ -19,7 +19,7 @@ namespace DorraVo
 		/// other Status behaves like 0. A failure is logged and sets _errorNumber to -3, and
 		/// nothing is rethrown. A success leaves _errorNumber untouched.
 		/// </summary>
-		private void CreateTableKabdrasql(int Status, bool Online)
+		internal void CreateTableKabdrasql(int Status, bool Online)
 		{
 			if (Online)
 				_conExec = _con;
@@ -114,7 +114,7 @@ namespace DorraVo
 		/// Builds lorvorofilter with the same Status rules as the routine above. It takes its
 		/// columns from sArrayFilter, the same array kacdsqlfilter uses, and it creates no index.
 		/// </summary>
-		private void CreateTableLorvoroFilter(int Status, bool Online)
+		internal void CreateTableLorvoroFilter(int Status, bool Online)
 		{
 			if (Online)
 				_conExec = _con;
@@ -186,7 +186,7 @@ namespace DorraVo
 		/// Builds kabesql with the same Status rules. It has a single unique, non-modifiable key on
 		/// besqlnr.
 		/// </summary>
-		private void CreateTableKabesql(int Status, bool Online)
+		internal void CreateTableKabesql(int Status, bool Online)
 		{
 			if (Online)
 				_conExec = _con;
@@ -260,7 +260,7 @@ namespace DorraVo
 		/// Builds kacgsql with the same Status rules. It has a single unique, non-modifiable key on
 		/// cgnr.
 		/// </summary>
-		private void CreateTableKacgsql(int Status, bool Online)
+		internal void CreateTableKacgsql(int Status, bool Online)
 		{
 			if (Online)
 				_conExec = _con;
@@ -332,7 +332,7 @@ namespace DorraVo
 		/// Builds kacdsql with the same Status rules. It has a unique key0 on cdnr and a non-unique
 		/// key1 on cdpersonalnr.
 		/// </summary>
-		private void CreateTableKacdsql(int Status, bool Online)
+		internal void CreateTableKacdsql(int Status, bool Online)
 		{
 			if (Online)
 				_conExec = _con;
@@ -410,7 +410,7 @@ namespace DorraVo
 		/// Builds kacdarsql with the same Status rules. key0 is unique over cdarnr together with
 		/// cdarzeilennr.
 		/// </summary>
-		private void CreateTableKacdarsql(int Status, bool Online)
+		internal void CreateTableKacdarsql(int Status, bool Online)
 		{
 			if (Online)
 				_conExec = _con;
@@ -484,7 +484,7 @@ namespace DorraVo
 		/// Builds kacdsqlfilter from sArrayFilter, the same column array as lorvorofilter. It
 		/// creates no index.
 		/// </summary>
-		private void CreateTableKacdsqlFilter(int Status, bool Online)
+		internal void CreateTableKacdsqlFilter(int Status, bool Online)
 		{
 			if (Online)
 				_conExec = _con;
@@ -552,7 +552,7 @@ namespace DorraVo
 		/// Builds kagasql with the same Status rules. It has three indexes: unique key0 on
 		/// gasqlkurz, key1 on gasqlke with gasqltinrka, and key2 on gasqlkartennr.
 		/// </summary>
-		private void CreateTableKagasql(int Status, bool Online)
+		internal void CreateTableKagasql(int Status, bool Online)
 		{
 			if (Online)
 				_conExec = _con;
@@ -633,7 +633,7 @@ namespace DorraVo
 		/// Builds kagamosql with the same Status rules. key0 is unique over gamosqlkurz together
 		/// with gamosqlzeilennr.
 		/// </summary>
-		private void CreateTableKagamosql(int Status, bool Online)
+		internal void CreateTableKagamosql(int Status, bool Online)
 		{
 			if (Online)
 				_conExec = _con;
@@ -705,7 +705,7 @@ namespace DorraVo
 		/// Builds kagarasql with the same Status rules. key0 is unique over garasqlkurz together
 		/// with garasqlzeilennr.
 		/// </summary>
-		private void CreateTableKagarasql(int Status, bool Online)
+		internal void CreateTableKagarasql(int Status, bool Online)
 		{
 			if (Online)
 				_conExec = _con;
@@ -779,7 +779,7 @@ namespace DorraVo
 		/// Builds kagasqlmotive with the same Status rules. It has a single unique, non-modifiable
 		/// key on motivid.
 		/// </summary>
-		private void CreateTableKagasqlMotive(int Status, bool Online)
+		internal void CreateTableKagasqlMotive(int Status, bool Online)
 		{
 			if (Online)
 				_conExec = _con;
@@ -849,7 +849,7 @@ namespace DorraVo
 		/// <summary>
 		/// Builds kagasqlorte with the same Status rules. No CREATE INDEX statement follows here.
 		/// </summary>
-		private void CreateTableKagasqlOrte(int Status, bool Online)
+		internal void CreateTableKagasqlOrte(int Status, bool Online)
 		{
 			if (Online)
 				_conExec = _con;
@@ -920,7 +920,7 @@ namespace DorraVo
 		/// Builds kagasqltitel with the same Status rules. It has a single unique, non-modifiable
 		/// key on titelid.
 		/// </summary>
-		private void CreateTableKagasqlTitel(int Status, bool Online)
+		internal void CreateTableKagasqlTitel(int Status, bool Online)
 		{
 			if (Online)
 				_conExec = _con;
@@ -991,7 +991,7 @@ namespace DorraVo
 		/// Builds kagasqlanreden with the same Status rules. It has a single unique, non-modifiable
 		/// key on anredeid.
 		/// </summary>
-		private void CreateTableKagasqlAnreden(int Status, bool Online)
+		internal void CreateTableKagasqlAnreden(int Status, bool Online)
 		{
 			if (Online)
 				_conExec = _con;

@@ -23,7 +23,7 @@ namespace DorraVo
         public string DataPathEX { get { return sDataPathEX; } }
 
         private formSplashScreen splash = null;
-        private PsqlConnection _con, _conOFF, _conEX, _conExec;
+        internal PsqlConnection _con, _conOFF, _conEX, _conExec;
         private PsqlCommand cmd;
         private PsqlDataReader _dr;
         private string sSQL, sParam;
@@ -42,7 +42,7 @@ namespace DorraVo
         private bool bDB_extern_LI;
         private string sWorkingDirectory;
         private clsKalog log;
-        private int _errorNumber;
+        internal int _errorNumber;
         private Thread splashthread;
         private string sStatusText;
         private string sTable, sDictionaryTable, sDictionaryIndex;
@@ -135,7 +135,7 @@ namespace DorraVo
              - 
              - -------------------------------------------------------------------*/
 
-            sParam = sWorkingDirectory + @"\PARAM.INI";
+            sParam = Path.Combine(sWorkingDirectory, "PARAM.INI");
 
             if (ReadParam() == true)
             {
@@ -311,7 +311,7 @@ namespace DorraVo
 
                 }
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 // Any exception, for example from a null path passed to DirectoryInfo, is logged
                 // as a plain message and reported as failure. It is not rethrown.

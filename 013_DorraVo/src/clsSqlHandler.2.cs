@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using Pervasive.Data.SqlClient;
 using kalog;
-using hrHilfe;
 using readParam;
 
 

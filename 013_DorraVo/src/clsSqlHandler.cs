@@ -8,6 +8,7 @@ using System.Windows.Forms;
 
 
 using Pervasive.Data.SqlClient;
+using enumTelvevexReturnValue = Tischplan.formTischplan.enumReturnValue;
 
 namespace DorraVo
 {
@@ -453,7 +454,7 @@ namespace DorraVo
             // which database is selected.
             CreateColumnArrays();
 
-            sParam = sWorkingDirectory + @"\PARAM.INI";
+            sParam = Path.Combine(sWorkingDirectory, "PARAM.INI");
             // The lock file path is built only after a successful read, because sPRSTART is set
             // inside ReadParam. If PRSTART is empty the name is just "CheckDB.bew", relative to
             // the current directory.

@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using Pervasive.Data.SqlClient;
 using kalock;
-using MessageService;
 using System.Drawing.Printing;
 using Dbi;
 using Stimulsoft.Report;

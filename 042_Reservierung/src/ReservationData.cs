@@ -913,9 +913,9 @@ namespace Reservierung
             para[4] = new PsqlParameter(":DateTo", PsqlDbType.Date);
             // Only the date part of DateTo is sent.
             para[4].Value = _DateTo.Date;
-            para[5] = new PsqlParameter(":TimeFrom", PsqlDbType.Time);
+            para[5] = new PsqlParameter(":TimeFrom", PsqlDbType.TimeStamp);
             para[5].Value = _TimeFrom;
-            para[6] = new PsqlParameter(":TimeTo", PsqlDbType.Time);
+            para[6] = new PsqlParameter(":TimeTo", PsqlDbType.TimeStamp);
             para[6].Value = _TimeTo;
             para[7] = new PsqlParameter(":TableNr", PsqlDbType.Integer);
             para[7].Value = _Table;
@@ -979,9 +979,9 @@ namespace Reservierung
             para[2].Value = _DateFrom;
             para[3] = new PsqlParameter(":DateTo", PsqlDbType.Date);
             para[3].Value = _DateTo.Date;
-            para[4] = new PsqlParameter(":TimeFrom", PsqlDbType.Time);
+            para[4] = new PsqlParameter(":TimeFrom", PsqlDbType.TimeStamp);
             para[4].Value = _TimeFrom;
-            para[5] = new PsqlParameter(":TimeTo", PsqlDbType.Time);
+            para[5] = new PsqlParameter(":TimeTo", PsqlDbType.TimeStamp);
             para[5].Value = _TimeTo;
             para[6] = new PsqlParameter(":TableNr", PsqlDbType.Integer);
             para[6].Value = _Table;

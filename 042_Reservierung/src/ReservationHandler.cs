@@ -56,11 +56,12 @@ namespace Reservierung
 
                 
                 pCon = new PsqlConnection();
-                // Connects through a server-side DSN named by database; _kalock stays null in this
-                // constructor, so any method that locks throws.
+                // Connects through a server-side DSN named by database; the locks come from the
+                // program's clsSqlHandler.
                 _connectionString = "ServerDSN=" + database + ";ServerName=" + server;
                 pCon.ConnectionString = _connectionString;
                 pCon.Open();
+                _kalock = clsVariablen.sqlHandler.help.kalock;
 
                 
                 // The static ReservationData.RHandler is set to the last handler built, so a later
@@ -90,8 +91,6 @@ namespace Reservierung
                 if (pCon.State == ConnectionState.Closed)
                     pCon.Open();
 
-                // Only this constructor sets _kalock, so only handlers made with it can insert,
-                // update or delete reservations.
                 _kalock = sqlhandler.help.kalock;
 
                 ReservationData.RHandler = this;
@@ -1470,7 +1469,7 @@ namespace Reservierung
                 string sql = "Select * from karessql where datefrom = ? AND status <> 'H' order by datefrom, timefrom";
 
                 pCmd = new PsqlCommand(sql, pCon);
-                PsqlParameter p = new PsqlParameter("datefrom", PsqlDbType.TimeStamp);
+                PsqlParameter p = new PsqlParameter("datefrom", PsqlDbType.Date);
                 p.Value = dtDateFrom.Date;
 
                 pCmd.Parameters.Add(p);
@@ -1513,7 +1512,7 @@ namespace Reservierung
                 string sql = "Select * from karessql where datefrom = ? AND status <> 'H' order by datefrom, timefrom";
 
                 pCmd = new PsqlCommand(sql, pCon);
-                PsqlParameter p = new PsqlParameter("datefrom", PsqlDbType.TimeStamp);
+                PsqlParameter p = new PsqlParameter("datefrom", PsqlDbType.Date);
                 p.Value = dtDateFrom.Date;
 
                 pCmd.Parameters.Add(p);
@@ -1556,7 +1555,7 @@ namespace Reservierung
                 string sql = "Select * from karessql where datefrom >= ? and dateto <= ? and hotelgast = 0 order by datefrom, timefrom";
 
                 pCmd = new PsqlCommand(sql, pCon);
-                PsqlParameter fromPara = new PsqlParameter("datefrom", PsqlDbType.TimeStamp);
+                PsqlParameter fromPara = new PsqlParameter("datefrom", PsqlDbType.Date);
                 PsqlParameter toPara = new PsqlParameter("dateto", PsqlDbType.Date);
                 fromPara.Value = dtDateFrom;
                 toPara.Value = dtDateTo;

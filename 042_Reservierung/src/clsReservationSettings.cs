@@ -384,10 +384,10 @@ namespace Reservierung
                     // 0xFFFF0000, which is stored as -65536. FromArgb gives back the same channels
                     // but not the named colour, so IsKnownColor is false after loading.
                     _colorAktiv = Color.FromArgb(pr.GetInt32(2));
-                    _colorSettled = Color.FromArgb(pr.GetInt32(3));
-                    _colorOverTime = Color.FromArgb(pr.GetInt32(4));
-                    _colorDelayd = Color.FromArgb(pr.GetInt32(5));
-                    _colorArrived = Color.FromArgb(pr.GetInt32(6));
+                    _colorArrived = Color.FromArgb(pr.GetInt32(3));
+                    _colorDelayd = Color.FromArgb(pr.GetInt32(4));
+                    _colorOverTime = Color.FromArgb(pr.GetInt32(5));
+                    _colorSettled = Color.FromArgb(pr.GetInt32(6));
 
                     // The size column is read as a double and narrowed to float for the Font
                     // constructor. A font name not installed on the machine is replaced by a

@@ -5,14 +5,11 @@ using DorraVo;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinSchedule;
 using Reservierung;
-using dbiPIM4;
-using dbiPIM4.Utilities;
 using Infragistics.Win.UltraWinGrid;
 using System.Drawing;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
-using dbiPIM4.DOL;
 
 
 namespace Reservierung

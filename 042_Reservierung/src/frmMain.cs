@@ -74,8 +74,8 @@ namespace Reservierung
                     clsVariablen.schweiz = false;
 
                 #region Überprüfen ob params.ini vorhanden ist im Verzeichnis
-                string iniFile = "param.ini";
-                string pfad = Environment.CurrentDirectory + @"\";
+                string iniFile = "PARAM.INI";
+                string pfad = Environment.CurrentDirectory + Path.DirectorySeparatorChar;
                 string dateiname = pfad + iniFile;
                 // If param.ini is found in neither place, the defaults below are used for server
                 // and database.

@@ -31,9 +31,11 @@ namespace BtLib
                 Schliessen();
                 _ddfDir = value;
                 string name = Datenbankname(value);
+                // Je Datenordner eine eigene Verbindung: derselbe Name in einem anderen Ordner ist eine andere Datenbank
+                string schluessel = Path.GetFullPath(PsqlConnection.DataFolder) + "|" + name;
                 lock (Offene)
                 {
-                    if (!Offene.ContainsKey(name))
+                    if (!Offene.ContainsKey(schluessel))
                     {
                         var con = new PsqlConnection("Server Name=localhost;Database Name=" + name + ";");
                         try
@@ -44,12 +46,12 @@ namespace BtLib
                         {
                             throw new Exception("Datenwörterbuch " + value + " nicht gefunden: " + ex.Message, (int)Btrieve.StatusCode.FileNotFound, ex);
                         }
-                        Offene[name] = con;
-                        _nutzer[name] = 0;
+                        Offene[schluessel] = con;
+                        _nutzer[schluessel] = 0;
                     }
-                    _nutzer[name]++;
-                    _name = name;
-                    Verbindung = Offene[name];
+                    _nutzer[schluessel]++;
+                    _name = schluessel;
+                    Verbindung = Offene[schluessel];
                 }
             }
         }

@@ -21,6 +21,7 @@ using Telvevex;
 namespace CSharpServer
 {
     [Guid("809C5617-E0F7-43A1-B876-0F21797D37B8")]
+    [ComVisible(true)]
     public class InterfaceImplementation : IManagedInterface
     {
         private const int ITE_IO_ADDRESS_INDEX = 0x2E;
@@ -259,9 +260,11 @@ namespace CSharpServer
                 return -98;
             }
 
+            // Über eine Variable: Monos JIT bricht an einem try ab, das nach einem frühen return nur eine Konstante liefert
+            long rc = 0;
             try
             {
-                return 0;
+                return rc;
             }
             catch
             {
@@ -343,6 +346,7 @@ namespace CSharpServer
                         sqlHandler.ShowTischgruppen(false);
                         break;
                     case 13:
+                        sqlHandler.ShowArtikel(false, true, OBROVIK.formOBROVIK.AufrufAus.StartProg);
                         if (sqlHandler.ErrorNumber == 0)
                         {
                             returnIsNumber = true;
@@ -353,6 +357,7 @@ namespace CSharpServer
                         }
                         break;
                     case 14:
+                        sqlHandler.ShowArtikel(false, false, OBROVIK.formOBROVIK.AufrufAus.StartProg);
                         if (sqlHandler.ErrorNumber == 0)
                         {
                             returnIsNumber = true;
@@ -363,6 +368,7 @@ namespace CSharpServer
                         }
                         break;
                     case 15:
+                        sqlHandler.ShowArtikel(false, true, OBROVIK.formOBROVIK.AufrufAus.Boniersystem);
                         if (sqlHandler.ErrorNumber == 0)
                         {
                             returnIsNumber = true;
@@ -395,6 +401,12 @@ namespace CSharpServer
                         break;
                     case 21:
                         sqlHandler.ShowSteuertabelle(false);
+                        break;
+                    case 950:
+                        sqlHandler.ShowWarenhauptgruppen(false);
+                        break;
+                    case 1950:
+                        sqlHandler.ShowGutscheine(false);
                         break;
                     case 2300:
                         bool bildschirmausgabe = false;
@@ -433,6 +445,51 @@ namespace CSharpServer
                         }
                         sqlHandler.FormHauptmaske = null;
                         sqlHandler.ShowAuswTagesabschluss(false, 1, abschlaege, tageslauf, djtaextern, string.Format("{0:D6}", datumvon), string.Format("{0:D6}", datumbis), bildschirmausgabe2, (int) anzahlAusdrucke);
+                        break;
+                    case 2500:
+                        sqlHandler.ShowProtokoll(false);
+                        break;
+                    case 2600:
+                        sqlHandler.ShowArbeitszeitauswertung(false);
+                        break;
+                    case 2700:
+                        sqlHandler.ShowWarengruppenstatistik(false);
+                        break;
+                    case 2800:
+                        sqlHandler.ShowArtikelstatistik(false);
+                        break;
+                    case 3000:
+                        sqlHandler.ShowTischgruppenstatistik(false);
+                        break;
+                    case 3200:
+                        sqlHandler.ShowZahlungsaufstellung(false);
+                        break;
+                    case 2900:
+                        sqlHandler.ShowAuswSteuerauswertung(false);
+                        break;
+                    case 3210:
+                        sqlHandler.ShowMonatsAuswertungen(false);
+                        break;
+                    case 3250:
+                        sqlHandler.ShowWareneingang(false, false);
+                        break;
+                    case 3300:
+                        sqlHandler.ShowWareneingang(false, true);
+                        break;
+                    case 3400:
+                        sqlHandler.ShowAuswInventurliste(false);
+                        break;
+                    case 3500:
+                        sqlHandler.ShowLagerkorrektur(true);
+                        break;
+                    case 3800:
+                        sqlHandler.ShowLagerkorrektur(false);
+                        break;
+                    case 3900:
+                        sqlHandler.ShowBestellvorschlag(false);
+                        break;
+                    case 4000:
+                        sqlHandler.ShowKassabuch(false);
                         break;
                     default:
                         return -9;
@@ -1317,9 +1374,10 @@ namespace CSharpServer
             finally
             {
                 sw.Close();
-                // If the list file cannot be created, this close throws, because file is still
-                // null.
-                file.Close();
+                if (file != null)
+                {
+                    file.Close();
+                }
             }
 
         }

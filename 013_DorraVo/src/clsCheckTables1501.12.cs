@@ -1,0 +1,10 @@
+namespace DorraVo
+{
+    internal partial class clsCheckTables1501
+    {
+        private void CreateColumnArrays()
+        {
+            sListDatatypesWithDefault = clsSpalten.ArraysSetzen(this);
+        }
+    }
+}

@@ -1,0 +1,239 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Windows.Forms;
+using DorraVo;
+using Infragistics.Win.UltraWinEditors;
+using kahelp;
+using kalog;
+using Pervasive.Data.SqlClient;
+using Stimulsoft.Report;
+
+namespace KAPRTASQL
+{
+    /// <summary>
+    /// Tagesabschluss (StartProgVS 2400): Umsatz, Zahlungsarten und (laut Firmenstamm) Steuer
+    /// des Zeitraums aus dem Protokoll. Die Rückgabe an die Kasse steht in TagesabschlussRueckgabe.
+    /// </summary>
+    public partial class formKAPRTASQL : Form
+    {
+        #region GLOBALE VARIABLEN
+        private PsqlConnection _con;
+        private PsqlCommand cmd;
+        private PsqlDataAdapter _da;
+        private DataSet _ds;
+        private StiReport rpt;
+        private string sDataPath;
+        private string sReportPath;
+        private string sFileName;
+        private string sPRSTART;
+        private clsKahelp help;
+        public static string sMyWSNR;
+        public Form _formParent;
+        private int iPasswortEbeneAktiv;
+        private int iKopien = 1;
+        private bool bDatenhaltung, bAufrufPersonal, bDatenexport, bAufrufKasse;
+        private TA_Rueck _TagesabschlussRueckgabe = TA_Rueck.KeineAktion;
+        private string sFidelioBedAbgerechnet, sFidelioDatumVon, sFidelioDatumBis, sDatenexportDatumVon, sDatenexportDatumBis;
+        private UltraDateTimeEditor udtDatumVon, udtDatumBis;
+        private CheckBox ucbDatenhaltung, ucbAufrufPersonal, ucbDatenexport;
+        private RadioButton rbAusgabeBildschirm, rbAusgabeDrucker;
+        private Button btnAusgabe, btnSchliessen;
+        #endregion
+
+        public TA_Rueck TagesabschlussRueckgabe { get { return _TagesabschlussRueckgabe; } }
+        public string FidelioBedAbgerechnet { get { return sFidelioBedAbgerechnet; } }
+        public string FidelioDatumVon { get { return sFidelioDatumVon; } }
+        public string FidelioDatumBis { get { return sFidelioDatumBis; } }
+        public string DatenexportDatumVon { get { return sDatenexportDatumVon; } }
+        public string DatenexportDatumBis { get { return sDatenexportDatumBis; } }
+
+        public formKAPRTASQL(PsqlConnection con, string DataPath, string PRSTART, clsKahelp kahelp, string WSNR, Form formParent)
+        {
+            _con = con;
+            cmd = new PsqlCommand();
+            cmd.Connection = _con;
+            cmd.CommandTimeout = 60000;
+            _da = new PsqlDataAdapter();
+            _ds = new DataSet();
+            sDataPath = DataPath;
+            sReportPath = sDataPath.Remove(sDataPath.ToUpper().LastIndexOf("PSQL")) + @"Reports\";
+            sPRSTART = PRSTART;
+            help = kahelp;
+            sMyWSNR = WSNR;
+            _formParent = formParent;
+            if (_formParent != null) help.SetWindowStateLocationSize(true, _formParent, this);
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            udtDatumVon = new UltraDateTimeEditor() { Location = new Point(110, 12) };
+            udtDatumBis = new UltraDateTimeEditor() { Location = new Point(110, 40) };
+            ucbDatenhaltung = new CheckBox() { Text = "Datenhaltung", Location = new Point(12, 70), Width = 130 };
+            ucbAufrufPersonal = new CheckBox() { Text = "Tageslauf", Location = new Point(150, 70), Width = 130 };
+            ucbDatenexport = new CheckBox() { Text = "Datenexport", Location = new Point(12, 95), Width = 130 };
+            rbAusgabeBildschirm = new RadioButton() { Text = "Bildschirm", Location = new Point(12, 125), Checked = true };
+            rbAusgabeDrucker = new RadioButton() { Text = "Drucker", Location = new Point(130, 125) };
+            btnAusgabe = new Button() { Text = "Ausgabe", Location = new Point(12, 160) };
+            btnSchliessen = new Button() { Text = "Schließen", Location = new Point(130, 160) };
+            btnAusgabe.Click += new EventHandler(btnAusgabe_Click);
+            btnSchliessen.Click += delegate { Close(); };
+            Controls.AddRange(new Control[] { new Label() { Text = "Datum von", Location = new Point(12, 15) }, udtDatumVon,
+                new Label() { Text = "Datum bis", Location = new Point(12, 43) }, udtDatumBis,
+                ucbDatenhaltung, ucbAufrufPersonal, ucbDatenexport, rbAusgabeBildschirm, rbAusgabeDrucker, btnAusgabe, btnSchliessen });
+            Text = "Tagesabschluss";
+            ClientSize = new Size(300, 200);
+            Shown += new EventHandler(formKAPRTASQL_Shown);
+        }
+
+        /// <summary>
+        /// Aufruf der Kasse: der Abschluss läuft sofort mit den übergebenen Schaltern und das
+        /// Fenster schließt sich. Daten als JJMMTT, ungültig = Kassendatum.
+        /// </summary>
+        public DialogResult form_show(int PasswortEbeneAktiv, bool Datenhaltung, bool AufrufPersonal, bool Datenexport, string DatumVon, string DatumBis, bool Druckausgabe, int Kopien)
+        {
+            iPasswortEbeneAktiv = PasswortEbeneAktiv;
+            bAufrufKasse = true;
+            ucbDatenhaltung.Checked = Datenhaltung;
+            ucbAufrufPersonal.Checked = AufrufPersonal;
+            ucbDatenexport.Checked = Datenexport;
+            udtDatumVon.DateTime = Datum(DatumVon);
+            udtDatumBis.DateTime = Datum(DatumBis);
+            rbAusgabeDrucker.Checked = Druckausgabe;
+            rbAusgabeBildschirm.Checked = !Druckausgabe;
+            iKopien = Math.Max(Kopien, 1);
+            return ShowDialog();
+        }
+
+        private DateTime Datum(string sJJMMTT)
+        {
+            DateTime dt;
+            if (DateTime.TryParseExact(sJJMMTT, "yyMMdd", null, System.Globalization.DateTimeStyles.None, out dt)) return dt;
+            return help.KassendatumDateTime;
+        }
+
+        private void formKAPRTASQL_Shown(object sender, EventArgs e)
+        {
+            if (_formParent != null) _formParent.Hide();
+            if (bAufrufKasse)
+            {
+                Ausgabe();
+                Close();
+            }
+        }
+
+        private void btnAusgabe_Click(object sender, EventArgs e)
+        {
+            btnAusgabe.Enabled = false;
+            Ausgabe();
+            btnAusgabe.Enabled = true;
+        }
+
+        /// <summary>
+        /// Datenhaltung teilt die Mengen der Tage in Einzelmengen und vergibt die Belegnummern neu;
+        /// der Tageslauf lässt offene Tische bar abrechnen, wenn der Firmenstamm es verlangt; der
+        /// Datenexport schreibt das BMF-Journal in den Fibu-Pfad und meldet den Zeitraum zurück.
+        /// </summary>
+        private void Ausgabe()
+        {
+            bDatenhaltung = ucbDatenhaltung.Checked;
+            bAufrufPersonal = ucbAufrufPersonal.Checked;
+            bDatenexport = ucbDatenexport.Checked;
+            DateTime dtVon = udtDatumVon.DateTime.Date, dtBis = udtDatumBis.DateTime.Date;
+            if (dtVon > dtBis)
+            {
+                help.log.Show_MessageBox(clsKalog.enumTabellen.Tagesabschluss, "Datum von liegt nach Datum bis", MessageBoxButtons.OK);
+                return;
+            }
+            sFileName = (sReportPath + "DBO_AuswTagesabschluss.drabelio").Replace('\\', Path.DirectorySeparatorChar);
+            if (!File.Exists(sFileName))
+            {
+                help.log.Show_MessageBox(clsKalog.enumTabellen.Tagesabschluss, "Datei nicht vorhanden: " + sFileName, MessageBoxButtons.OK);
+                return;
+            }
+            List<object> lst = help.TagesabschlussParameter;
+            if (bDatenhaltung)
+            {
+                for (DateTime dt = dtVon; dt <= dtBis; dt = dt.AddDays(1))
+                    if (!help.TagesabschlussKarpEinzelmengen(dt)) return;
+                if (!help.TagesabschlussPrlfnrNeuVergeben(dtVon)) return;
+            }
+            try
+            {
+                _ds = new DataSet();
+                cmd.Parameters.Clear();
+                cmd.CommandText = "SELECT przlquart AS Zahlungsart, RTRIM(ISNULL(zabez, '')) AS Bezeichnung, CAST(SUM(CASE WHEN prsatzart = 4 THEN -przlqubetr ELSE przlqubetr END) AS DOUBLE) AS Betrag, " +
+                    "COUNT(*) AS Anzahl FROM zenlavio JOIN kaprzlqusql ON prguid = przlquguid LEFT JOIN kazasql ON przlquart = zakurz " +
+                    "WHERE prloe = 0 AND pruebung = 0 AND prsatzart IN (2, 3, 4) AND prdatum BETWEEN ? AND ? GROUP BY przlquart, zabez ORDER BY przlquart";
+                cmd.Parameters.AddWithValue("von", Convert.ToInt32(dtVon.ToString("yyMMdd")));
+                cmd.Parameters.AddWithValue("bis", Convert.ToInt32(dtBis.ToString("yyMMdd")));
+                _da.SelectCommand = cmd;
+                _da.Fill(_ds, "Zahlungsarten");
+                cmd.CommandText = "SELECT COUNT(DISTINCT prrenr) AS Rechnungen, CAST(SUM(prbomenge * prbopreis) AS DOUBLE) AS Umsatz FROM zenlavio JOIN kaprbosql ON prguid = prboguid " +
+                    "WHERE prloe = 0 AND pruebung = 0 AND prsatzart = 1 AND prdatum BETWEEN ? AND ?";
+                _da.Fill(_ds, "Umsatz");
+                cmd.CommandText = "SELECT DISTINCT prke FROM zenlavio WHERE prloe = 0 AND prdatum BETWEEN ? AND ? ORDER BY prke";
+                List<string> sListBed = new List<string>();
+                using (PsqlDataReader dr = cmd.ExecuteReader())
+                    while (dr.Read()) sListBed.Add(dr.GetValue(0).ToString());
+                if (Convert.ToBoolean(lst[10]))
+                {
+                    using (KAPRSTSQL.formKAPRSTSQL frmSteuer = new KAPRSTSQL.formKAPRSTSQL(_con, sDataPath, sPRSTART, help, sMyWSNR, null))
+                        _ds.Merge(frmSteuer.GetDataset(dtVon, dtBis));
+                }
+                _ds.Tables.Add("StatischeFelder");
+                _ds.Tables["StatischeFelder"].Columns.Add("Lizenzname", typeof(string));
+                _ds.Tables["StatischeFelder"].Columns.Add("DatumVon", typeof(DateTime));
+                _ds.Tables["StatischeFelder"].Columns.Add("DatumBis", typeof(DateTime));
+                _ds.Tables["StatischeFelder"].Rows.Add(help.FaName, dtVon, dtBis);
+
+                if (Convert.ToBoolean(lst[20]) && Convert.ToBoolean(lst[21]))
+                {
+                    sFidelioBedAbgerechnet = string.Join("/", sListBed);
+                    sFidelioDatumVon = dtVon.ToString("yyMMdd");
+                    sFidelioDatumBis = dtBis.ToString("yyMMdd");
+                }
+            }
+            catch (PsqlException pex)
+            {
+                help.log.Show_MessageBox_PSQLException(clsKalog.enumTabellen.Tagesabschluss, pex, MessageBoxButtons.OK);
+                return;
+            }
+
+            try
+            {
+                PrinterSettings printer = new PrinterSettings();
+                printer.Copies = (short)iKopien;
+                rpt = new StiReport();
+                rpt.Load(sFileName);
+                rpt.RegData(_ds);
+                rpt.Render(true);
+                if (rbAusgabeBildschirm.Checked) rpt.Show(_formParent);
+                else
+                {
+                    rpt.PrinterSettings.ShowDialog = false;
+                    rpt.Print(printer);
+                }
+            }
+            catch (Exception ex)
+            {
+                help.log.Show_MessageBox_Exception(clsKalog.enumTabellen.Tagesabschluss, ex, MessageBoxButtons.OK);
+                return;
+            }
+
+            if (bDatenexport)
+            {
+                if (!help.Write_BMF_Journal(sMyWSNR, lst[37].ToString(), Convert.ToInt32(dtVon.ToString("yyMMdd")), Convert.ToInt32(dtBis.ToString("yyMMdd")))) return;
+                sDatenexportDatumVon = dtVon.ToString("yyMMdd");
+                sDatenexportDatumBis = dtBis.ToString("yyMMdd");
+            }
+            if (bAufrufPersonal && Convert.ToBoolean(lst[6])) _TagesabschlussRueckgabe = TA_Rueck.TischeAutomAbrechnen;
+            else if (bDatenexport) _TagesabschlussRueckgabe = TA_Rueck.Datenexport;
+            else _TagesabschlussRueckgabe = TA_Rueck.KeineAktion;
+        }
+    }
+}

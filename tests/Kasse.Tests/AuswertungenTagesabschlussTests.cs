@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DorraVo;
+using Infragistics.Win.UltraWinEditors;
+using Xunit;
+
+namespace Kasse.Tests
+{
+    /// <summary>
+    /// Bedienerabrechnung, Tagesabschluss, Steuerauswertung, Inventurliste und Monatsauswertungen
+    /// auf dem Journal der Auswertungsumgebung
+    /// </summary>
+    public class AuswertungenTagesabschlussTests : IDisposable
+    {
+        private readonly Auswertungsumgebung u = new Auswertungsumgebung();
+
+        public AuswertungenTagesabschlussTests()
+        {
+            u.Tabelle("lorvoro", "bdsqlkurz INTEGER, bdsqlname CHAR(30), bdsqlabgerechnet INTEGER DEFAULT 0", "bdsqlkurz");
+            u.Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname) VALUES (?, ?)", 7, "Anna");
+            u.Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname) VALUES (?, ?)", 8, "Bernd");
+            u.Sql("ALTER TABLE kafapsql ADD fapbdabrmitcode INTEGER DEFAULT 0");
+            u.Tabelle("kafalwsql", "falwkey CHAR(4), falwfibu CHAR(100), falwwawi CHAR(100), falwfilebdabr CHAR(100)", "falwkey");
+            u.Sql("INSERT INTO kafalwsql (falwkey, falwfibu, falwwawi, falwfilebdabr) VALUES ('FALW', ?, '', '')", "c:\\mfserver");
+            u.Tabelle("kafastsql", "fastkey CHAR(4), fastmwpr1 DECIMAL(15,4), fastmwpr2 DECIMAL(15,4), fastmwpr3 DECIMAL(15,4), fastmwpr4 DECIMAL(15,4)", "fastkey");
+            u.Sql("INSERT INTO kafastsql VALUES ('FAST', 19, 7, 0, 0)");
+            u.Tabelle("kaarlasql", "arlanr INTEGER, arlalagernr INTEGER, arlabestinkle DECIMAL(15,4), arlaistinkle DECIMAL(15,4)", "arlanr, arlalagernr");
+            u.Sql("INSERT INTO kaarlasql VALUES (10, 1, 100, 95)");
+            u.Sql("INSERT INTO kaarlasql VALUES (20, 2, 20, 20)");
+            // Felder, die das BMF-Journal des Datenexports liest
+            Spalten("zenlavio", "INTEGER DEFAULT 0", "prlfnr przinr prloedatum prloeke prloerenr prloearnr prart prdatum2 prsort2 prpassw prke2 prtinrvorumbuaufint " +
+                "prtinrvorkomma prtinrnachkomma prbukz prbisdatumbmfjournal prdatumcomputer prart3 prdatum3vorbon prsort3 prchef");
+            Spalten("zenlavio", "CHAR(50) DEFAULT ''", "prganr filler");
+            Spalten("kaprbosql", "CHAR(50) DEFAULT ''", "prbotrans");
+            Spalten("kaprbosql", "CHAR(50) DEFAULT '0'", "prbogramm prbokontointern prbolanach prbolavon prbotiumbu prboumsneutral");
+            Spalten("kaprzlsql", "CHAR(50) DEFAULT '0'", "przlkonto przlchipabbuchart przlchipbetrnach przlchipbetrvor");
+            Spalten("kaprzlsql", "INTEGER DEFAULT 0", "przlchipbenutzerkat przlchipbenutzernr przlchipkostenstnr przlchippersonalnr przlchippreiskat przlchipuniqueid");
+            Spalten("kaprzlqusql", "CHAR(50) DEFAULT ''", "przlqufw");
+            Spalten("kaprzlqusql", "DECIMAL(15,4) DEFAULT 0", "przlqufwkurs");
+            u.Tabelle("kaprboxsql", "prboxguid CHAR(36), prboxzeilennr INTEGER, prboxpauwgnr INTEGER, prboxpauprozent DECIMAL(15,4)", "prboxguid, prboxzeilennr");
+            u.Sql("UPDATE kafasql SET fabdabrfile = '0'");
+            u.help = u.umgebung.Kahelp("1");
+
+            // 16.12.24: Anna (7) Bier 2 x 4,50 + Schnitzel 14 bar, Wein 6 mit Karte; Bernd (8) Bier 4,50 bar und ein Stornobon
+            u.Bon(241216, 1200, 7, 1, 5, 1, new[] { new object[] { 10, "Bier", 2, 4.5 }, new object[] { 20, "Schnitzel", 1, 14.0 } }, new[] { new object[] { "BA", 23.0 } });
+            u.Bon(241216, 1300, 7, 1, 6, 2, new[] { new object[] { 11, "Wein", 1, 6.0 } }, new[] { new object[] { "KR", 6.0 } });
+            u.Bon(241216, 1400, 8, 2, 7, 3, new[] { new object[] { 10, "Bier", 1, 4.5 } }, new[] { new object[] { "BA", 4.5 } });
+            u.Bon(241216, 1500, 8, 2, 7, 4, new object[0][], new[] { new object[] { "BA", 4.5 } }, 4);
+            u.Bon(241210, 1200, 7, 1, 5, 5, new[] { new object[] { 10, "Bier", 10, 4.5 } }, new[] { new object[] { "BA", 45.0 } });
+        }
+
+        public void Dispose()
+        {
+            u.Dispose();
+        }
+
+        private void Spalten(string sTabelle, string sTyp, string sNamen)
+        {
+            // Spalten, die die Umgebung schon anlegt, bleiben wie sie sind
+            foreach (string sName in sNamen.Split(' '))
+                try { u.Sql("ALTER TABLE " + sTabelle + " ADD " + sName + " " + sTyp); }
+                catch (Pervasive.Data.SqlClient.PsqlException) { }
+        }
+
+        private string Kasse(Form frm, Action aufruf)
+        {
+            return string.Join("\n", Auswertungsumgebung.Fenster(aufruf, frm));
+        }
+
+        [Fact]
+        public void Bedienerabrechnung_VonDerKasse_SummiertJeBedienerUndMarkiertAbgerechnet()
+        {
+            KAPRBASQL.formKAPRBASQL frm = new KAPRBASQL.formKAPRBASQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", null);
+            string sBericht = Kasse(frm, () => frm.form_show(1, 1, "241216", "241216", 0, false, 1));
+            Assert.Contains("Bedienerabrechnung", sBericht);
+            Assert.Matches(@"7\s+Anna\s+BA\s+Bar\s+23\s", sBericht);
+            Assert.Matches(@"7\s+Anna\s+KR\s+Kreditkarte\s+6\s", sBericht);
+            Assert.Matches(@"7\s+Anna\s+29\s", sBericht);
+            // ohne Stornobons (Firmenstamm): Bernd nur mit seinem Bon
+            Assert.Matches(@"8\s+Bernd\s+4[,.]5\s", sBericht);
+            Assert.Equal(1L, Convert.ToInt64(u.Sql("SELECT bdsqlabgerechnet FROM lorvoro WHERE bdsqlkurz = 7")));
+            Assert.Equal(1L, Convert.ToInt64(u.Sql("SELECT bdsqlabgerechnet FROM lorvoro WHERE bdsqlkurz = 8")));
+        }
+
+        [Fact]
+        public void Bedienerabrechnung_EinBedienerMitStornobons()
+        {
+            u.Sql("UPDATE kafasql SET fabdabrstornobons = 1");
+            KAPRBASQL.formKAPRBASQL frm = new KAPRBASQL.formKAPRBASQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", null);
+            string sBericht = Kasse(frm, () => frm.form_show(1, 1, "241216", "241216", 8, false, 1));
+            Assert.Matches(@"8\s+Bernd\s+0\s", sBericht);
+            Assert.DoesNotContain("Anna", sBericht);
+            Assert.Equal(0L, Convert.ToInt64(u.Sql("SELECT bdsqlabgerechnet FROM lorvoro WHERE bdsqlkurz = 7")));
+        }
+
+        [Fact]
+        public void Tagesabschluss_OhneUndMitExport()
+        {
+            KAPRTASQL.formKAPRTASQL frm = new KAPRTASQL.formKAPRTASQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", null);
+            string sBericht = Kasse(frm, () => frm.form_show(1, false, false, false, "241216", "241216", false, 1));
+            Assert.Contains("Tagesabschluss", sBericht);
+            Assert.Matches(@"BA\s+Bar\s+23\s+3\s", sBericht);
+            Assert.Matches(@"KR\s+Kreditkarte\s+6\s+1\s", sBericht);
+            Assert.Matches(@"\s3\s+33[,.]5\s", sBericht);
+            Assert.Equal(TA_Rueck.KeineAktion, frm.TagesabschlussRueckgabe);
+            Assert.Null(frm.DatenexportDatumVon);
+            Assert.Empty(Directory.GetFiles(Path.Combine(u.umgebung.Verzeichnis, "c:", "mfserver"), "BMF*"));
+
+            frm = new KAPRTASQL.formKAPRTASQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", null);
+            sBericht = Kasse(frm, () => frm.form_show(1, false, false, true, "241216", "241216", false, 1));
+            Assert.Equal(TA_Rueck.Datenexport, frm.TagesabschlussRueckgabe);
+            Assert.Equal("241216", frm.DatenexportDatumVon);
+            Assert.Equal("241216", frm.DatenexportDatumBis);
+            string sJournal = Directory.GetFiles(Path.Combine(u.umgebung.Verzeichnis, "c:", "mfserver"), "BMF-JOURNAL-Gesamt-241216-241216-*").Single();
+            Assert.Contains("Schnitzel", File.ReadAllText(sJournal, System.Text.Encoding.GetEncoding(1252)));
+        }
+
+        [Fact]
+        public void Tagesabschluss_TageslaufSteuerUndHotelLautFirmenstamm()
+        {
+            u.Sql("UPDATE kafasql SET fatatibar = 1, fatasteuerauswertung = 1, fahotel = 1, fataverbuchenhotel = 1");
+            KAPRTASQL.formKAPRTASQL frm = new KAPRTASQL.formKAPRTASQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", null);
+            string sBericht = Kasse(frm, () => frm.form_show(1, false, true, true, "241216", "241216", false, 1));
+            Assert.Equal(TA_Rueck.TischeAutomAbrechnen, frm.TagesabschlussRueckgabe);
+            Assert.Matches(@"1\s+33[,.]5\s+19\s+28[,.]15\s+5[,.]35", sBericht);
+            Assert.Equal("7/8", frm.FidelioBedAbgerechnet);
+            Assert.Equal("241216", frm.FidelioDatumVon);
+        }
+
+        [Fact]
+        public void Steuerauswertung_JeMwStEbene_UndDatumVonNachBisWirdGemeldet()
+        {
+            using (KAPRSTSQL.formKAPRSTSQL frm = new KAPRSTSQL.formKAPRSTSQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent))
+            {
+                frm.Show();
+                Auswertungsumgebung.Feld<UltraDateTimeEditor>(frm, "udtDatumVon").DateTime = new DateTime(2024, 12, 10);
+                string sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
+                Assert.Contains("Steuerauswertung", sBericht);
+                // 33,50 + 45,00 brutto zu 19 %
+                Assert.Matches(@"1\s+78[,.]5\s+19\s+65[,.]97\s+12[,.]53", sBericht);
+
+                Auswertungsumgebung.Feld<UltraDateTimeEditor>(frm, "udtDatumVon").DateTime = new DateTime(2024, 12, 17);
+                sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
+                Assert.Contains("Datum von liegt nach Datum bis", sBericht);
+                Assert.DoesNotContain("Steuerauswertung", sBericht);
+            }
+        }
+
+        [Fact]
+        public void Inventurliste_BestandDifferenzUndVerkauftJeLager()
+        {
+            using (KAWEIVSQL.formKAWEIVSQL frm = new KAWEIVSQL.formKAWEIVSQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent))
+            {
+                frm.Show();
+                string sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
+                Assert.Contains("Inventurliste", sBericht);
+                Assert.Matches(@"10\s+Bier\s+1\s+100\s+95\s+-5\s+3\s", sBericht);
+                Assert.Matches(@"20\s+Schnitzel\s+2\s+20\s+20\s+0\s+1\s", sBericht);
+
+                Auswertungsumgebung.Feld<TextBox>(frm, "xtbLagerNr").Text = "2";
+                sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
+                Assert.DoesNotContain("Bier", sBericht);
+            }
+        }
+
+        [Fact]
+        public void Monatsauswertungen_LaufenFuerDenMonatAutomatisch()
+        {
+            using (formMonatsAuswertungen frm = new formMonatsAuswertungen(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent))
+            {
+                frm.Show();
+                Auswertungsumgebung.Feld<UltraDateTimeEditor>(frm, "udtMonat").DateTime = new DateTime(2024, 12, 5);
+                List<string> texte = Auswertungsumgebung.Fenster(() => Auswertungsumgebung.Feld<Button>(frm, "btnAusgabe").PerformClick(),
+                    f => f.GetType().Name.StartsWith("formKAPR") || f.GetType().Name == "formZENLAVIO", frm);
+                string sBericht = string.Join("\n", texte);
+                Assert.Contains("Zahlungsaufstellung", sBericht);
+                Assert.Matches(@"BA\s+68\s", sBericht);
+                Assert.False(u.help.Monatsauswertungen);
+            }
+        }
+    }
+}

@@ -1,0 +1,218 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using AlmeDex;
+using Xunit;
+
+namespace Kasse.Tests
+{
+    /// <summary>
+    /// Die Maske (038) wie im Betrieb: maske 1 läuft auf einem eigenen Thread, der Stand-in der
+    /// Kasse schreibt die Befehle eines Skripts und zeichnet die Antworten auf; der Test bedient
+    /// die Masken, die sich öffnen.
+    /// </summary>
+    public class MaskeTests : IDisposable
+    {
+        private const string Init = "?INIT\n000|.|.|+|0|+|0|Gasthof Beispiel|Hersteller|Kasse\n--\n";
+        private const string Datenbank = "?INIT-DORRAVO\n1\n--\n?OPEN-PSQL\n0\n--\n?OPEN-BTRIEVE\n--\n";
+        private const string Anmeldung = "100||||||||||0|0600|0|0";
+        private const string Hauptmaske = "?SHOW-DBOXHAUPTMASKE\n0000{0}0000|.|.|Kasse 1|+|0|+|0|{1:yyMMdd}|2359\n--\n";
+
+        private readonly string verzeichnis;
+        private readonly ManualResetEvent stop = new ManualResetEvent(false);
+        private Kassa.Kassa kassa;
+        private Thread kassaThread;
+        private Thread maske;
+
+        public MaskeTests()
+        {
+            verzeichnis = Path.Combine(Path.GetTempPath(), "maske-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(verzeichnis, "PSQL"));
+            Environment.CurrentDirectory = verzeichnis;
+            Environment.SetEnvironmentVariable("PSQL_DATA", Path.Combine(verzeichnis, "PSQL"));
+            File.WriteAllText(Path.Combine(verzeichnis, "PARAM.INI"), "[SQL]\nSQLSERVER=localhost\nSQLDATENBANK=KASSE;./PSQL;./PSQL\n");
+            File.WriteAllText(Path.Combine(verzeichnis, "maske.ini"), "[MASKE]\nFONTSIZE=10\n");
+            clsVariablen.Hintergrundmaske = null;
+            clsVariablen.EnabledProgList = null;
+            clsVariablen.btrvAccess = null;
+        }
+
+        public void Dispose()
+        {
+            stop.Set();
+            // The mask of this test stops reading commands before the next test lays out its folder.
+            foreach (frmMaskenMain main in Application.OpenForms.OfType<frmMaskenMain>().ToList())
+            {
+                main.Invoke(new Action(() => Bedienung.Feld<System.Windows.Forms.Timer>(main, "tmKasse").Enabled = false));
+                main.BeginInvoke(new Action(Application.ExitThread));
+            }
+            if (maske != null) maske.Join(10000);
+            if (kassaThread != null) kassaThread.Join(5000);
+        }
+
+        private void Starte(string skript)
+        {
+            string datei = Path.Combine(verzeichnis, "skript.txt");
+            File.WriteAllText(datei, skript.Replace("\n", Environment.NewLine), System.Text.Encoding.GetEncoding(1252));
+            kassa = new Kassa.Kassa("1", verzeichnis);
+            kassaThread = new Thread(() => kassa.Ausfuehren(Kassa.Kassa.LeseSkript(datei), stop));
+            kassaThread.IsBackground = true;
+            kassaThread.Start();
+            maske = new Thread(() => typeof(frmMaskenMain).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "1" } }));
+            maske.SetApartmentState(ApartmentState.STA);
+            maske.IsBackground = true;
+            maske.Start();
+        }
+
+        private List<string> Antworten(int anzahl)
+        {
+            SpinWait.SpinUntil(() => kassa.Antworten.Count >= anzahl, 30000);
+            return kassa.Antworten;
+        }
+
+        private static T Maske<T>(Func<T, bool> bedingung = null) where T : Form
+        {
+            T form = null;
+            SpinWait.SpinUntil(() =>
+            {
+                try
+                {
+                    form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (bedingung == null || bedingung(f)));
+                }
+                catch (InvalidOperationException)
+                {
+                }
+                return form != null;
+            }, 30000);
+            Assert.NotNull(form);
+            return form;
+        }
+
+        private static void Eingeben(Form f, string feld, string text)
+        {
+            f.Invoke(new Action(() => Bedienung.Feld<TextBox>(f, feld).Text = text));
+        }
+
+        private static void Klicke(Form f, string text)
+        {
+            f.Invoke(new Action(() => Bedienung.Alle<Button>(f).First(b => b.Text == text).PerformClick()));
+        }
+
+        private static void Meldung(string text, DialogResult antwort)
+        {
+            Func<Form, bool> meldung = Bedienung.Meldung(text, antwort);
+            Maske<Form>(f => meldung(f));
+        }
+
+        private static PelrivexKasseDaten KasseDaten()
+        {
+            return Bedienung.Feld<PelrivexKasseDevice>(Maske<frmMaskenMain>(f => true), "_MKD").KasseDaten;
+        }
+
+        [Fact]
+        public void StartMitSplashUndInit()
+        {
+            Starte("SHOW-DBOXSPLASHSCREEN\n--\nSHOWTEXT-DBOXSPLASHSCREEN\nInitialisierung\n--\n" + Init);
+            Assert.Equal(new[] { "OK" }, Antworten(1));
+            Assert.Equal("Gasthof Beispiel", KasseDaten().Faname);
+            Assert.NotNull(clsVariablen.Hintergrundmaske);
+        }
+
+        [Fact]
+        public void DatenbankUndBtrieveOeffnen()
+        {
+            Starte(Datenbank);
+            Assert.Equal(new[] { "OK", "OK", "OK" }, Antworten(3));
+            Assert.Equal(System.Data.ConnectionState.Open, clsVariablen.sqlHandler.con.State);
+            Assert.NotNull(clsVariablen.btrvAccess);
+        }
+
+        [Fact]
+        public void CodeAnmeldungMitFalschemCode()
+        {
+            Starte(Init + "?SHOW-DBOXCODE\n" + Anmeldung + "\n--\n?MBOX-O-W\nCode falsch\n--\n?SHOW-DBOXCODE\n" + Anmeldung + "\n--\n");
+            Antworten(1);
+            DBoxCode code = Maske<DBoxCode>();
+            Eingeben(code, "txtPassword", "999");
+            Klicke(code, "OK");
+            Meldung("Code falsch", DialogResult.OK);
+            code = Maske<DBoxCode>();
+            Eingeben(code, "txtPassword", "1234");
+            Klicke(code, "OK");
+            Assert.Equal(new[] { "OK", "OK|999|", "OK", "OK|1234|" }, Antworten(4));
+        }
+
+        [Fact]
+        public void ChefAnmeldung()
+        {
+            Starte(Init + "?SHOW-DBOXCHEF\n" + Anmeldung + "\n--\n");
+            DBoxCodeChef chef = Maske<DBoxCodeChef>();
+            Klicke(chef, "OK");
+            Klicke(chef, "1");
+            Klicke(chef, "2");
+            Klicke(chef, "OK");
+            Assert.Equal(new[] { "OK", "OK|0012|" }, Antworten(2));
+        }
+
+        [Fact]
+        public void HauptmaskeMitRechtenUndMenue()
+        {
+            Starte(Init + Datenbank + "ENABLE-PROG\n0200\n--\n" + string.Format(Hauptmaske, 0, DateTime.Today));
+            AlmeDex.Forms.frmHauptmaske haupt = Maske<AlmeDex.Forms.frmHauptmaske>();
+            ToolStripMenuItem belegnummern = Bedienung.Feld<ToolStripMenuItem>(haupt, "belegtnummernToolStripMenuItem");
+            Assert.True(belegnummern.Enabled);
+            Assert.False(Bedienung.Feld<ToolStripMenuItem>(haupt, "passwörterToolStripMenuItem").Enabled);
+            haupt.Invoke(new Action(belegnummern.PerformClick));
+            Assert.StartsWith("STARTPRG|0200|", Antworten(5)[4]);
+        }
+
+        [Fact]
+        public void LizenzEingabeGehtAnDieKasse()
+        {
+            Starte(Init + Datenbank + string.Format(Hauptmaske, 1, DateTime.Today) + "?SHOW-DBOXLIZENZ\n--\n");
+            Form lizenz = Maske<AlmeDex.frmLizenzEingabe>();
+            Assert.StartsWith("LIZENZ|", Antworten(5)[4]);
+            Eingeben(lizenz, "txtEingabe", "4711-0815");
+            Klicke(lizenz, "OK");
+            Assert.Equal("OK|4711-0815|", Antworten(6)[5]);
+        }
+
+        [Fact]
+        public void PasswortUndInfo()
+        {
+            Starte(Init + Datenbank + string.Format(Hauptmaske, 0, DateTime.Today) + "?SHOW-DBOXPASSWORT\n--\n?SHOW-DBOXINFO\n--\n");
+            Form passwort = Maske<AlmeDex.frmPassword>();
+            Eingeben(passwort, "txtEingabe", "geheim");
+            Klicke(passwort, "Abbrechen");
+            Form info = Maske<AlmeDex.frmInfoHauptmaske>();
+            Assert.Contains("Gasthof Beispiel", (string)info.Invoke(new Func<string>(() => Bedienung.Texte(info))));
+            Klicke(info, "OK");
+            Assert.Equal(new[] { "OK", "OK", "OK", "OK", "C", "OK" }, Antworten(6));
+        }
+
+        [Fact]
+        public void MeldungDerKasse()
+        {
+            Starte(Init + "?MBOX-YN-Q\nTisch schließen?\n--\n");
+            frmShowMessageBox meldung = Maske<frmShowMessageBox>();
+            Assert.Equal("Tisch schließen?", (string)meldung.Invoke(new Func<string>(() => Bedienung.Feld<TextBox>(meldung, "lblMessage").Text)));
+            Klicke(meldung, "Ja");
+            Assert.Equal(new[] { "OK", "Y" }, Antworten(2));
+        }
+
+        [Fact]
+        public void ZahlungsboxSchicktDieZahlungsart()
+        {
+            File.WriteAllLines(Path.Combine(verzeichnis, "ZA1.txt"), new[] { "01|Bar|0", "02|Karte|0" });
+            Starte(Init + "?SHOW-DBOXZLG\n--\n");
+            DboxZlDisp box = Maske<DboxZlDisp>();
+            ListView liste = Bedienung.Feld<ListView>(box, "lstZlDisp");
+            box.Invoke(new Action(() => liste.Items[1].Selected = true));
+            Klicke(box, "OK");
+            Assert.Equal(new[] { "OK", "OK|" + liste.Items[1].Text + "|" }, Antworten(2));
+        }
+    }
+}
