@@ -2,8 +2,8 @@ using System;
 using System.Data;
 
 using BtLib;
+using Exception = System.Exception;
 using BtrvAccessIxvaza;
-using BtrvAccessIxvaza.Paramters;
 
 namespace BtrvAccessIxvaza
 {

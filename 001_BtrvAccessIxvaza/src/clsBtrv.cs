@@ -1,6 +1,5 @@
 using DorraVo;
 using System.Data;
-using Pelsaza.Kuslib;
 namespace BtrvAccessIxvaza
 {
     /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using BtLib;
+using Exception = System.Exception;
 
 namespace BtrvAccessIxvaza
 {

@@ -38,6 +38,8 @@ namespace BriroRio
 
 		[DispId(1610809365), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		bool Stopp();
+
+		bool IsConnected { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 	}
 
 	/// <summary>
@@ -67,5 +69,16 @@ namespace BriroRio
 
 		[DispId(1610809365), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern bool Stopp();
+
+		public virtual extern bool IsConnected { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+
+		public virtual extern event __cACRDLL_HostConnectedEventHandler HostConnected;
+		public virtual extern event __cACRDLL_HostDisconnectedEventHandler HostDisconnected;
+		public virtual extern event __cACRDLL_CardAvailableEventHandler CardAvailable;
+		public virtual extern event __cACRDLL_CardInvalidEventHandler CardInvalid;
+		public virtual extern event __cACRDLL_CardRemovedEventHandler CardRemoved;
+		public virtual extern event __cACRDLL_TransactionResultEventHandler TransactionResult;
+		public virtual extern event __cACRDLL_TagesendeResultEventHandler TagesendeResult;
+		public virtual extern event __cACRDLL_TagesendeTransmittedEventHandler TagesendeTransmitted;
 	}
 }

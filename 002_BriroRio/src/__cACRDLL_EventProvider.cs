@@ -484,7 +484,7 @@ namespace BriroRio
 
         public void Dispose()
         {
-            this.Finalize();
+            Freigeben();
             System.GC.SuppressFinalize(this);
         }
 	}

@@ -54,6 +54,22 @@ namespace SyveVel
         private bool _isReaderAlreadyStarted;
         private bool _notSendEvents;
 
+        public cInformARC89QOT(string ipAdresse, int port, string ws)
+        {
+            _InformipAdress = ipAdresse;
+            _portNumber = port;
+            _useIpAdress = !string.IsNullOrEmpty(ipAdresse);
+            _informACR = new cACRDLL();
+            _informACR.HostConnected += _informACR_HostConnected;
+            _informACR.HostDisconnected += _informACR_HostDisconnected;
+            _informACR.CardAvailable += _informACR_CardAvailable;
+            _informACR.CardInvalid += _informACR_CardInvalid;
+            _informACR.CardRemoved += _informACR_CardRemoved;
+            _informACR.TransactionResult += _informACR_TransactionResult;
+            _informACR.TagesendeResult += _informACR_TagesendeResult;
+            _informACR.TagesendeTransmitted += _informACR_TagesendeTransmitted;
+        }
+
         public string GetUebergabeString()
         {
            // Fields are joined by "|" in this order: status, card number, three zero fields padded

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using Pelrivex.Kasse.Display.Forms;
+using Pelrivex.Kasse.Display.ControlsBon;
 
 namespace Pelrivex.Kasse.Display
 {

@@ -1,4 +1,5 @@
 using System;
+using Pelrivex.Kasse.Display.Utils;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;

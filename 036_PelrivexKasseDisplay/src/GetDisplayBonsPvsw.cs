@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinListView;
 using Pervasive.Data.SqlClient;
 using Pelrivex.Kasse.Display.Utils;
 using System.Collections.Generic;
-using Pelrivex.Kasse.Display.UmbuHelper;
 using System.Windows.Forms;
 using System.Drawing;
 

@@ -1,4 +1,5 @@
 using System;
+using Pelrivex.Kasse.Display.Utils;
 using System.Collections.Generic;
 using System.Linq;
 using Pervasive.Data.SqlClient;

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Pervasive.Data.SqlClient;
+using Reservierung;
 
 namespace Pelrivex.Kasse.Display
 {

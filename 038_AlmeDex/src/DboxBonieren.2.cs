@@ -6,19 +6,11 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using Sysbytes.ControlLibrary;
 using ExtendedTextBox;
-using PelrivexKasseTischPlan;
-using PelrivexKasseReservierung;
-using DotNetMatrix;
 using MouseKeyboardLibrary;
-using KassePelrivexProgrammConfig;
 using AlmeDex;
 using Microsoft.VisualBasic;
-using DorraVo.DAO;
 using DorraVo;
-using AlmeDex.KasseRechnung;
 using BtrvAccessIxvaza;
-using kahelplib;
-using PelrivexKasseKameraVerwaltung;
 
 
 namespace AlmeDex

@@ -6,11 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Sysbytes.ControlLibrary;
 using AlmeDex;
-using PelrivexMouseKeyboardLibrary;
-using TouchscreenKeyboard;
 using System.Collections;
-using LarcomAndYoung.Windows.Forms;
-using System.Windows.Forms.Integration;
 
 
 namespace AlmeDex

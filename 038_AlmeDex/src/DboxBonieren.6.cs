@@ -1,16 +1,10 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using IFKaufmann;
-using clsSQLCore;
 using AlmeDex.Forms;
-using EFTPepper;
-using Reservierung;
 using System.Threading;
-using TSPL.Helper;
 using AlmeDex.Properties;
 using System.Collections.Generic;
-using IFLarLib;
 
 
 

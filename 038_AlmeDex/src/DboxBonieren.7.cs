@@ -1,17 +1,6 @@
 namespace AlmeDex
 {
-    using IFSql;
     using AlmeDex.Forms;
-    using KassePelrivexGlobalButtonClass;
-    using KassePelrivexMouseKeyboardControl;
-    using MaskePelrivexGatWriter;
-    using MaskePelrivexOAChargeableElements;
-    using MaskePelrivexOAFilesProperty;
-    using MaskePelrivexOAHelpers;
-    using MaskePelrivexOANewFrontEnd;
-    using MaskePelrivexOAPrintFunctions;
-    using MaskePelrivexOAPropertySyncronizer;
-    using MaskePelrivexOAWarteschlange;
     using MProtocol;
     using Pervasive.Data.SqlClient;
     using System;

@@ -4,8 +4,6 @@ namespace AlmeDex
     using Klik.Windows.Forms.SizeLib.v3;
     using kalock;
     using AlmeDex.Properties;
-    using MaskePelrivexGatWriter;
-    using PelrivexMouseKeyboardLibrary;
     using Pervasive.Data.SqlClient;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;

@@ -5,6 +5,7 @@ using AlmeDex.WPFForms;
 
 namespace AlmeDex
 {
+#if WPF
     /// <summary>
     /// Interaktionslogik für MaskeFrmBediener.xaml
     /// </summary>
@@ -134,6 +135,7 @@ namespace AlmeDex
         #endregion
 
     }
+#endif
 
     /// <summary>
     /// Datenklasse für den Bediener

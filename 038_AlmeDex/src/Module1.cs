@@ -7,12 +7,8 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Security.Cryptography;
 
-using MProtocol;
 using Pervasive.Data.SqlClient;
 using Stimulsoft.Report;
-using Csv;
-using ReSize.mohand;
-using ExtensionMethods;
 
 namespace AlmeDex
 {

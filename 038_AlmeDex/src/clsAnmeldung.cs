@@ -1,11 +1,7 @@
-using org.pepperl_fuchs.csl.iFDaemon;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Remoting.Messaging;
 using System.Windows.Forms;
-using org.pepperl_fuchs.csl.iFReader;
-using ScannerTest;
-using WinFormTest;
 
 namespace AlmeDex
 {
@@ -28,7 +24,9 @@ namespace AlmeDex
         /// Built on the first manager login and kept afterwards, so later calls only show it again
         /// instead of making a new window.
         /// </summary>
+#if WPF
         WPFForms.frmAnmeldungChef _wpfChefLogin = null;
+#endif
 
         /// <summary>
         /// Initalisiert eine neue Instanz der clsAnmeldung-Klasse.
@@ -77,6 +75,7 @@ namespace AlmeDex
 
                     if (clsVariablen.isWpfForms)
                     {
+#if WPF
                         // ExitCode is set before ShowDialog because ShowDialog blocks until the
                         // window closes.
                         mkd.KasseDaten.ExitCode = "EXITKEY";
@@ -100,6 +99,7 @@ namespace AlmeDex
                             else
                             { _wpfChefLogin.Visibility = System.Windows.Visibility.Visible; }
                         }
+#endif
                     }
                     else // winforms
                     {
@@ -191,12 +191,14 @@ namespace AlmeDex
                                 // manual login closes, execution continues to the key-lock dialog.
                                 if (clsVariablen.isWpfForms)
                                 {
+#if WPF
                                     WPFForms.frmManAnmeldung manAnmeld = new WPFForms.frmManAnmeldung(daten, mkd);
                                     System.Windows.Forms.Integration.ElementHost.EnableModelessKeyboardInterop(manAnmeld);
                                     mkd.KasseDaten.SchlossAktiviert = false;
                                     mkd.KasseDaten.Tagedatum = daten.Tagesdatum;
                                     mkd.KasseDaten.DataAnmeldung = daten;
                                     manAnmeld.ShowDialog();
+#endif
                                 }
                                 else
                                 {
@@ -224,12 +226,14 @@ namespace AlmeDex
                         // or the cached Windows Forms code dialog.
                         if (clsVariablen.isWpfForms)
                         {
+#if WPF
                             WPFForms.frmManAnmeldung manAnmeld = new WPFForms.frmManAnmeldung(daten, mkd);
                             System.Windows.Forms.Integration.ElementHost.EnableModelessKeyboardInterop(manAnmeld);
                             mkd.KasseDaten.SchlossAktiviert = false;
                             mkd.KasseDaten.Tagedatum = daten.Tagesdatum;
                             mkd.KasseDaten.DataAnmeldung = daten;
                             manAnmeld.ShowDialog();
+#endif
                         }
                         else
                         {
@@ -301,8 +305,10 @@ namespace AlmeDex
             {
                 if (clsVariablen.isWpfForms)
                 {
+#if WPF
                     // Expects the manager login to have created this window already.
                     _wpfChefLogin.FillZlDisp(mkd.KasseDaten.KasseList);
+#endif
                 }
                 else
                 {

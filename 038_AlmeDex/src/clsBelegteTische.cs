@@ -37,6 +37,7 @@ namespace AlmeDex
             {
                 if (clsVariablen.isWpfForms)
                 {
+#if WPF
                     WPFForms.frmOpenTables openTables = null;
                     // After printing, this call only clears the flag, so a new window is not
                     // opened.
@@ -51,6 +52,7 @@ namespace AlmeDex
                         System.Windows.Forms.Integration.ElementHost.EnableModelessKeyboardInterop(openTables);
                         openTables.ShowDialog();
                     }
+#endif
 
                 }
                 else

@@ -48,10 +48,12 @@ namespace AlmeDex
             {
                 if (clsVariablen.isWpfForms)
                 {
+#if WPF
                     WPFForms.frmFunktionen _dialog = new AlmeDex.WPFForms.frmFunktionen(_mkd);
 
                     System.Windows.Forms.Integration.ElementHost.EnableModelessKeyboardInterop(_dialog);
                     _dialog.ShowDialog();
+#endif
                 }
                 else
                 {

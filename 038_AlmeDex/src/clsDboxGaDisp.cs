@@ -38,11 +38,13 @@ namespace AlmeDex {
             try {
                 if (clsVariablen.isWpfForms)
                 {                   
+#if WPF
                     // The WPF window is built from the device given to the constructor, not from
                     // the mkd argument.
                     AlmeDex.WPFForms.frmGaesteKartei ucm = new WPFForms.frmGaesteKartei(_MKD);
                     System.Windows.Forms.Integration.ElementHost.EnableModelessKeyboardInterop(ucm);
                     ucm.ShowDialog();
+#endif
                 }
                 else
                 {

@@ -38,11 +38,13 @@ namespace AlmeDex {
             try {
                 if (clsVariablen.isWpfForms)
                 {
+#if WPF
                     ucBediener c = new ucBediener(mkd);
                     // A WPF window opened from a Windows Forms application needs this to receive
                     // keyboard input.
                     System.Windows.Forms.Integration.ElementHost.EnableModelessKeyboardInterop(c);
                     c.ShowDialog();
+#endif
                 }
                 else
                 {

@@ -11,7 +11,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.Serialization;
 using System.Diagnostics;
 using System.Runtime.Serialization.Formatters.Binary;
-using KaReportsNamespace;
 
 namespace AlmeDex
 {

@@ -188,11 +188,11 @@ namespace AlmeDex
         string pathfile;
         if (clsVariablen.PathMfServer.Length > 0)
         {
-            pathfile = clsVariablen.PathMfServer + "\\";
+            pathfile = clsVariablen.PathMfServer + Path.DirectorySeparatorChar;
         }
         else
         {
-            pathfile = Environment.CurrentDirectory + "\\";
+            pathfile = Environment.CurrentDirectory + Path.DirectorySeparatorChar;
         }
 
         // Parameter -hwd, when connected via webserver
@@ -263,11 +263,11 @@ namespace AlmeDex
         string pathfile;
         if (clsVariablen.PathMfServer.Length > 0)
         {
-            pathfile = clsVariablen.PathMfServer + "\\";
+            pathfile = clsVariablen.PathMfServer + Path.DirectorySeparatorChar;
         }
         else
         {
-            pathfile = Environment.CurrentDirectory + "\\";
+            pathfile = Environment.CurrentDirectory + Path.DirectorySeparatorChar;
         }
 
         // Parameter -hwd, when connected via webserver
@@ -847,11 +847,11 @@ namespace AlmeDex
         string pathfile;
         if (clsVariablen.PathMfServer.Length > 0)
         {
-            pathfile = pathfile = clsVariablen.PathMfServer + "\\";
+            pathfile = pathfile = clsVariablen.PathMfServer + Path.DirectorySeparatorChar;
         }
         else
         {
-            pathfile = Environment.CurrentDirectory + "\\";
+            pathfile = Environment.CurrentDirectory + Path.DirectorySeparatorChar;
         }
 
         string[] files = Directory.GetFiles(pathfile);
@@ -881,11 +881,11 @@ namespace AlmeDex
         string filename;
         if (clsVariablen.PathMfServer.Length > 0)
         {
-            pathfile = pathfile = clsVariablen.PathMfServer + "\\";
+            pathfile = pathfile = clsVariablen.PathMfServer + Path.DirectorySeparatorChar;
         }
         else
         {
-            pathfile = Environment.CurrentDirectory + "\\";
+            pathfile = Environment.CurrentDirectory + Path.DirectorySeparatorChar;
         }
 
       try

@@ -348,11 +348,11 @@ namespace AlmeDex
             {
                 if (PathMfServer.Length > 0)
                 {
-                    return PathMfServer + "\\";
+                    return PathMfServer + System.IO.Path.DirectorySeparatorChar;
                 }
                 else
                 {
-                    return System.Environment.CurrentDirectory + "\\";
+                    return System.Environment.CurrentDirectory + System.IO.Path.DirectorySeparatorChar;
                 }
             }
         }
@@ -378,7 +378,7 @@ namespace AlmeDex
             }
             else
             {
-                return curExePath + "\\";
+                return curExePath + System.IO.Path.DirectorySeparatorChar;
             }
         }
 

@@ -33,12 +33,14 @@ namespace AlmeDex
             {
                 if (clsVariablen.isWpfForms)
                 {
+#if WPF
                     WPFForms.frmZimmer _dialog = new AlmeDex.WPFForms.frmZimmer(_MKD);
 
                     // Without this the WPF window gets no keyboard input while shown from the
                     // Windows Forms host.
                     System.Windows.Forms.Integration.ElementHost.EnableModelessKeyboardInterop(_dialog);
                     _dialog.ShowDialog();
+#endif
                 }
                 else
                 {

@@ -20,8 +20,8 @@ namespace AlmeDex
 
         private List<string> m_datenliste;
 
-        private List<AlmeDex.WPFForms.Bediener> lstBediener = null;
-        internal List<AlmeDex.WPFForms.Bediener> LstBediener
+        private List<Bediener> lstBediener = null;
+        internal List<Bediener> LstBediener
         {
             get { return lstBediener; }
             set { lstBediener = value; }
@@ -85,7 +85,7 @@ namespace AlmeDex
         /// </summary>
         public clsKedispDaten(List<string> datenliste)
         {
-            lstBediener = new List<AlmeDex.WPFForms.Bediener>();
+            lstBediener = new List<Bediener>();
 
             foreach (string str in datenliste)
             {
@@ -98,7 +98,7 @@ namespace AlmeDex
                         continue;
                     }
 
-                    AlmeDex.WPFForms.Bediener bediener = new AlmeDex.WPFForms.Bediener();
+                    Bediener bediener = new Bediener();
 
                     //Es kann vorkommen das nach der ersten Rechnung ein 'Müll' führendes oder anhängendes in der Liste ist.                    
                     int result = 0;                    

@@ -10,10 +10,18 @@ namespace MaskeEFTPepper
         OpenRecoveryN,
         Closed,
         OpenendOK,
-        NotOK
+        NotOK,
+        EFT_STATE_IDLE,
+        EFT_STATE_AVAILABLE,
+        EFT_STATE_DISCONNECTED
     }
 
     public delegate void PepperEventHandlerDelegate(PepperEventArgs args);
+
+    public class PepperEventArgs : System.EventArgs
+    {
+        public string Text;
+    }
 
     public enum UtilityOpCode
     {

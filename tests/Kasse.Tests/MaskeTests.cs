@@ -19,7 +19,7 @@ namespace Kasse.Tests
         private const string Init = "?INIT\n000|.|.|+|0|+|0|Gasthof Beispiel|Hersteller|Kasse\n--\n";
         private const string Datenbank = "?INIT-DORRAVO\n1\n--\n?OPEN-PSQL\n0\n--\n?OPEN-BTRIEVE\n--\n";
         private const string Anmeldung = "100||||||||||0|0600|0|0";
-        private const string Hauptmaske = "?SHOW-DBOXHAUPTMASKE\n0000{0}0000|.|.|Kasse 1|+|0|+|0|{1:yyMMdd}|2359\n--\n";
+        private const string Hauptmaske = "SHOW-DBOXHAUPTMASKE\n0000{0}0000|.|.|Kasse 1|+|0|+|0|{1:yyMMdd}|2359\n--\n";
 
         private readonly string verzeichnis;
         private readonly ManualResetEvent stop = new ManualResetEvent(false);
@@ -42,7 +42,6 @@ namespace Kasse.Tests
 
         public void Dispose()
         {
-            stop.Set();
             // The mask of this test stops reading commands before the next test lays out its folder.
             foreach (frmMaskenMain main in Application.OpenForms.OfType<frmMaskenMain>().ToList())
             {
@@ -50,6 +49,7 @@ namespace Kasse.Tests
                 main.BeginInvoke(new Action(Application.ExitThread));
             }
             if (maske != null) maske.Join(10000);
+            stop.Set();
             if (kassaThread != null) kassaThread.Join(5000);
         }
 
@@ -145,6 +145,39 @@ namespace Kasse.Tests
             Assert.Equal(new[] { "OK", "OK|999|", "OK", "OK|1234|" }, Antworten(4));
         }
 
+        /// <summary>
+        /// Das Kellnerschloss an einer seriellen Leitung: ein Pseudo-Terminal-Paar von socat, dessen
+        /// eine Seite als COM7 im Arbeitsverzeichnis liegt; der Test schickt als Schloss eine
+        /// Schlüssel-ID (8 Ziffern, XOR-Prüfsumme, CR). Mono öffnet es nur mit ptyshim.so (tests/run).
+        /// </summary>
+        [Fact]
+        public void SchlossAnmeldungVonDerSeriellenLeitung()
+        {
+            string schloss = Path.Combine(verzeichnis, "schloss");
+            System.Diagnostics.Process socat = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("socat",
+                "pty,raw,echo=0,link=" + Path.Combine(verzeichnis, "COM7") + " pty,raw,echo=0,link=" + schloss) { UseShellExecute = false });
+            try
+            {
+                SpinWait.SpinUntil(() => File.Exists(schloss), 5000);
+                Starte(Init + "?SHOW-DBOXCODE\n100|1|COM7|9600|8|1|N|||260101|0|0600|0|0\n--\n");
+                Maske<DboxSchluessel>();
+                byte[] id = System.Text.Encoding.ASCII.GetBytes("00004711");
+                byte pruefsumme = 0;
+                foreach (byte b in id) pruefsumme ^= b;
+                using (FileStream leitung = new FileStream(schloss, FileMode.Open, FileAccess.Write))
+                {
+                    leitung.Write(id, 0, id.Length);
+                    leitung.Write(new byte[] { pruefsumme, 13 }, 0, 2);
+                }
+                Assert.Equal(new[] { "OK", "OK|00004711|" }, Antworten(2));
+            }
+            finally
+            {
+                socat.Kill();
+                socat.WaitForExit();
+            }
+        }
+
         [Fact]
         public void ChefAnmeldung()
         {
@@ -172,7 +205,7 @@ namespace Kasse.Tests
         [Fact]
         public void LizenzEingabeGehtAnDieKasse()
         {
-            Starte(Init + Datenbank + string.Format(Hauptmaske, 1, DateTime.Today) + "?SHOW-DBOXLIZENZ\n--\n");
+            Starte(Init + Datenbank + "?" + string.Format(Hauptmaske, 1, DateTime.Today) + "?SHOW-DBOXLIZENZ\n--\n");
             Form lizenz = Maske<AlmeDex.frmLizenzEingabe>();
             Assert.StartsWith("LIZENZ|", Antworten(5)[4]);
             Eingeben(lizenz, "txtEingabe", "4711-0815");

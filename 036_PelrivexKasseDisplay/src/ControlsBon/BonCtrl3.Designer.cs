@@ -73,7 +73,6 @@ namespace Pelrivex.Kasse.Display.ControlsBon
             this.panel2.Name = "panel2";
             this.panel2.Size = new System.Drawing.Size(308, 97);
             this.panel2.TabIndex = 3;
-            this.panel2.Visible = false;
             this.panel2.MouseClick += new System.Windows.Forms.MouseEventHandler(this.panel2_MouseClick);
             this.panel2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panel2_MouseDown);
             // 

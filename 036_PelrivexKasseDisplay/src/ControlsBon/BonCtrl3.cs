@@ -1,9 +1,9 @@
 using System;
+using Pelrivex.Kasse.Display.Utils;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Pelrivex.Kasse.Display.CustomEventArgs;
 using Pelrivex.Kasse.Display.Classes;
 using Pelrivex.Kasse.Display.Forms;
 

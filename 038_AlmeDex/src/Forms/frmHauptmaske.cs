@@ -4,6 +4,7 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using AlmeDex.Classes;
+using Pelrivex.Kasse.Display;
 
 namespace AlmeDex.Forms
 {

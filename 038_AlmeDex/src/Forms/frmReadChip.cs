@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using SyveVel;
-using KassePelrivexOm;
-using KassePelrivexOm.Btrv;
 
 #endregion
 

@@ -22,7 +22,7 @@ namespace AlmeDex.Schloesser
             serialPort = adsport;
             // DataReceived fires for every byte. HandleIncomingData itself waits until at least 10
             // bytes are buffered.
-            serialPort.ReceivedBytesThreshold = 1;
+            try { serialPort.ReceivedBytesThreshold = 1; } catch (NotImplementedException) { } // Mono kennt den Schwellwert nicht; gelesen wird ohnehin durch Abfragen
         }
         #endregion
 

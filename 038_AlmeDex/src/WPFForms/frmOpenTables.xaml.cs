@@ -7,6 +7,7 @@ using System.Windows.Media;
 
 namespace AlmeDex.WPFForms
 {
+#if WPF
     /// <summary>
     /// Interaktionslogik für frmOpenTables.xaml
     /// </summary>
@@ -334,6 +335,7 @@ namespace AlmeDex.WPFForms
         #endregion
         #endregion
     }
+#endif
 
     /// <summary>
     /// Klasse mit den Daten für die Anzeige

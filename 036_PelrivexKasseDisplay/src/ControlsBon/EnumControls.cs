@@ -1,0 +1,8 @@
+namespace Pelrivex.Kasse.Display.ControlsBon
+{
+    public enum EnumControls
+    {
+        Label,
+        PictureBox
+    }
+}

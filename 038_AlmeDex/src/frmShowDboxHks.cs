@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+
+namespace AlmeDex
+{
+    /// <summary>
+    /// Noch offen (Dialog der Bonierung bzw. der Funktionen): nur, was die Aufrufer zum Übersetzen brauchen.
+    /// </summary>
+    public partial class frmShowDboxHks : Form
+    {
+        private PelrivexKasseDevice _MKD;
+
+        public frmShowDboxHks(PelrivexKasseDevice mkd)
+        {
+            _MKD = mkd;
+        }
+    }
+}
