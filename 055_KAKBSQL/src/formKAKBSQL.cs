@@ -10,7 +10,7 @@ namespace KAKBSQL
 {
     /// <summary>
     /// Kassabuch: die Kassabücher (kakbsql), ihre Konten (kakbkosql) und die Buchungen (kakbbusql),
-    /// je nach Ansicht in der Liste; Neu und Bearbeiten über formKAKBSQLdetails, formKAKBSQLkonto und
+    /// je nach Ansicht in der Liste; Neu und Bearbeiten über formKAKBSQLdetails (Bücher und Konten) und
     /// formKAKBSQLbuchung.
     /// </summary>
     public partial class formKAKBSQL : Form
@@ -134,10 +134,8 @@ namespace KAKBSQL
 
             iNewRow = Nr;
             Form formDetails;
-            if (cbAnsicht.SelectedIndex == 0)
-                formDetails = new formKAKBSQLdetails(this, Nr);
-            else if (cbAnsicht.SelectedIndex == 1)
-                formDetails = new formKAKBSQLkonto(this, Nr);
+            if (cbAnsicht.SelectedIndex < 2)
+                formDetails = new formKAKBSQLdetails(this, Nr, cbAnsicht.SelectedIndex == 1);
             else
                 formDetails = new formKAKBSQLbuchung(this, Nr);
             help.SetWindowStateLocationSize(true, this, formDetails);

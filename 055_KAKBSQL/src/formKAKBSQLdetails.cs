@@ -6,7 +6,7 @@ using kahelp;
 namespace KAKBSQL
 {
     /// <summary>
-    /// Kassabuch: 0 opens a new record, any other value opens that record in edit mode.
+    /// Kassabuch oder Konto (bKonto): 0 opens a new record, any other value opens that record in edit mode.
     /// </summary>
     public partial class formKAKBSQLdetails : Form
     {
@@ -23,14 +23,26 @@ namespace KAKBSQL
         /// UPDATE on save.
         /// </summary>
         private bool bNeuanlage = false;
+
+        // Kassabücher oder ihre Konten: Tabelle, Felder, Sperre und Titel
+        private readonly string sTabelle, sNrFeld, sBezFeld, sTitel;
+        private readonly clsKahelp.Table tabelle;
+        private readonly kalock.clsKalock.enumTabellen sperre;
         #endregion
 
-        public formKAKBSQLdetails(formKAKBSQL form, int Nr)
+        public formKAKBSQLdetails(formKAKBSQL form, int Nr, bool bKonto)
         {
             _form = form;
             cmd = _form.cmd;
+            sTabelle = bKonto ? "kakbkosql" : "kakbsql";
+            sNrFeld = bKonto ? "kbkonr" : "kbnr";
+            sBezFeld = bKonto ? "kbkobez" : "kbbez";
+            sTitel = bKonto ? "Kassabuch-Konten" : "Kassabücher";
+            tabelle = bKonto ? clsKahelp.Table.KakbKo : clsKahelp.Table.Kakb;
+            sperre = bKonto ? kalock.clsKalock.enumTabellen.KassabuchKonten : kalock.clsKalock.enumTabellen.Kassabuch;
 
             InitializeComponent();
+            this.Text = sTitel;
 
             if (Nr == 0)
             {
@@ -55,7 +67,7 @@ namespace KAKBSQL
             if (!ErsterAufruf)
             {
                 //Satz im alten Modus wieder entsperren
-                formKAKBSQL.help.kalock.Delete_lock(iNr.ToString(), kalock.clsKalock.enumTabellen.Kassabuch);
+                formKAKBSQL.help.kalock.Delete_lock(iNr.ToString(), sperre);
 
                 Felder_leeren();
             }
@@ -64,7 +76,7 @@ namespace KAKBSQL
             // 0 marks "no record held", so FormClosing releases no lock.
             iNr = 0;
 
-            this.Text = "Kassabücher - Neu";
+            this.Text = sTitel + " - Neu";
 
             tbNr.Text = "0";
             tbNr.Enabled = true;
@@ -80,11 +92,11 @@ namespace KAKBSQL
 
             // On the first call the list has taken the lock; after saving a new record it is taken
             // here for the number now shown.
-            if (!ErsterAufruf) formKAKBSQL.help.kalock.Try_insert_lock(iNr.ToString(), kalock.clsKalock.enumTabellen.Kassabuch, true);
+            if (!ErsterAufruf) formKAKBSQL.help.kalock.Try_insert_lock(iNr.ToString(), sperre, true);
 
             bNeuanlage = false;
 
-            this.Text = "Kassabücher - Bearbeiten";
+            this.Text = sTitel + " - Bearbeiten";
 
             // The number is the key used in the UPDATE's WHERE clause, so it cannot be edited once
             // the record exists.
@@ -96,12 +108,12 @@ namespace KAKBSQL
 
         private void Felder_fuellen()
         {
-            sSQL = "SELECT kbnr, RTRIM(kbbez) FROM kakbsql WHERE kbnr = ?";
+            sSQL = "SELECT " + sNrFeld + ", RTRIM(" + sBezFeld + ") FROM " + sTabelle + " WHERE " + sNrFeld + " = ?";
             try
             {
                 cmd.CommandText = sSQL;
                 cmd.Parameters.Clear();
-                cmd.Parameters.Add("kbnr", PsqlDbType.Integer).Value = iNr;
+                cmd.Parameters.Add(sNrFeld, PsqlDbType.Integer).Value = iNr;
                 _dr = cmd.ExecuteReader();
 
                 // A record that is gone switches to new-record mode and asks the list to refresh
@@ -137,10 +149,10 @@ namespace KAKBSQL
 
             try
             {
-                formKAKBSQL.help.BtrvRec[clsKahelp.Table.Kakb]["kbnr"] = tbNr.Text;
+                formKAKBSQL.help.BtrvRec[tabelle][sNrFeld] = tbNr.Text;
 
                 // A return value of 0 means the key was found, i.e. the number is already taken.
-                if (formKAKBSQL.help.BtrvRec[clsKahelp.Table.Kakb].Read(BtLib.Operation.GetEqual) == 0)
+                if (formKAKBSQL.help.BtrvRec[tabelle].Read(BtLib.Operation.GetEqual) == 0)
                 {
                     formKAKBSQL.help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.Kassabuch, "Nummer " + tbNr.Text + " ist bereits vergeben!", MessageBoxButtons.OK);
                     tbNr.Text = "0";
@@ -185,25 +197,25 @@ namespace KAKBSQL
             {
                 if (bNeuanlage)
                 {
-                    sSQL = "INSERT INTO kakbsql (kbnr, kbbez, " + formKAKBSQL.help.BtrvFiller[clsKahelp.Table.Kakb] + ") VALUES (?, ?, ?)";
+                    sSQL = "INSERT INTO " + sTabelle + " (" + sNrFeld + ", " + sBezFeld + ", " + formKAKBSQL.help.BtrvFiller[tabelle] + ") VALUES (?, ?, ?)";
                     cmd.CommandText = sSQL;
                     cmd.Parameters.Clear();
-                    cmd.Parameters.Add("kbnr", PsqlDbType.Integer).Value = iNeu;
+                    cmd.Parameters.Add(sNrFeld, PsqlDbType.Integer).Value = iNeu;
                 }
                 else
                 {
-                    sSQL = "UPDATE kakbsql SET kbbez = ? WHERE kbnr = ?";
+                    sSQL = "UPDATE " + sTabelle + " SET " + sBezFeld + " = ? WHERE " + sNrFeld + " = ?";
                     cmd.CommandText = sSQL;
                     cmd.Parameters.Clear();
                 }
 
-                cmd.Parameters.Add("kbbez", PsqlDbType.Char, 30).Value = tbBezeichnung.Text;
+                cmd.Parameters.Add(sBezFeld, PsqlDbType.Char, 30).Value = tbBezeichnung.Text;
                 // Placeholders are positional: INSERT ends with the filler, UPDATE with the key of
                 // the WHERE clause.
                 if (bNeuanlage)
                     cmd.Parameters.Add("Filler", PsqlDbType.Char).Value = String.Empty;
                 else
-                    cmd.Parameters.Add("kbnr", PsqlDbType.Integer).Value = iNr;
+                    cmd.Parameters.Add(sNrFeld, PsqlDbType.Integer).Value = iNr;
 
                 cmd.ExecuteNonQuery();
             }
@@ -250,7 +262,7 @@ namespace KAKBSQL
                 // Only a held record has a lock to release; window state is saved in every case.
                 if (iNr > 0)
                 {
-                    formKAKBSQL.help.kalock.Delete_lock(iNr.ToString(), kalock.clsKalock.enumTabellen.Kassabuch);
+                    formKAKBSQL.help.kalock.Delete_lock(iNr.ToString(), sperre);
                 }
             }
             catch (PsqlException ex)
