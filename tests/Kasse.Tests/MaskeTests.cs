@@ -80,7 +80,7 @@ namespace Kasse.Tests
             {
                 try
                 {
-                    form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (bedingung == null || bedingung(f)));
+                    form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && (bedingung == null || bedingung(f)));
                 }
                 catch (InvalidOperationException)
                 {
@@ -88,6 +88,14 @@ namespace Kasse.Tests
                 return form != null;
             }, 30000);
             Assert.NotNull(form);
+            // erst wenn das Anzeigen (Load) durch ist, kommt der Aufruf an die Reihe
+            try
+            {
+                form.Invoke(new Action(() => { }));
+            }
+            catch (InvalidOperationException)
+            {
+            }
             return form;
         }
 
