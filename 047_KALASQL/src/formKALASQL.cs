@@ -1,8 +1,6 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 using Pervasive.Data.SqlClient;
-using Infragistics.Win.UltraWinGrid;
 using kahelp;
 using enumTabellen = kalog.clsKalog.enumTabellen;
 
@@ -11,174 +9,33 @@ namespace KALASQL
     /// <summary>
     /// Liste der Lager (kalasql); das Hauptlager 0 steht in keiner Zeile. Neu und Bearbeiten über formKALASQLdetails.
     /// </summary>
-    public partial class formKALASQL : Form
+    public class formKALASQL : formStammdatenliste
     {
-        #region Variablendefinition
-        public static PsqlConnection _con;
-        private string sSQL;
-        public PsqlCommand cmd;
-        private PsqlDataAdapter _da;
-        private DataTable tbl;
-
-        public static string sDataPath;
-        public static string sPRSTART;
-        public static string sMyWSNR;
-
-        public static clsKahelp help;
-
-        /// <summary>
-        /// Set by the details form after a save; the list reloads and activates iNewRow.
-        /// </summary>
-        public static bool bRefresh = false;
-        public static int iNewRow = 0;
-
-        public Form _formParent;
-        private formKALASQLdetails formDetails;
-        #endregion
-
         public formKALASQL(PsqlConnection con, string DataPath, string PRSTART, clsKahelp kahelp, string WSNR, Form formParent)
+            : base(con, DataPath, PRSTART, kahelp, WSNR, formParent)
         {
-            _con = con;
-            cmd = new PsqlCommand();
-            cmd.Connection = _con;
-            _da = new PsqlDataAdapter();
-            tbl = new DataTable();
-
-            sDataPath = DataPath;
-            sPRSTART = PRSTART;
-            help = kahelp;
-            sMyWSNR = WSNR;
-            _formParent = formParent;
-
-            help.SplashScreenShow(_formParent.Location, _formParent.Size);
-            help.SetWindowStateLocationSize(true, _formParent, this);
-
-            InitializeComponent();
+            this.Name = "formKALASQL";
+            this.Text = "Lager";
+            eProtokoll = enumTabellen.Lager;
+            eSperre = kalock.clsKalock.enumTabellen.Lager;
+            sSatz = "Lager";
         }
 
-        private void formKALASQL_Load(object sender, EventArgs e)
+        protected override string ListenSQL()
         {
-            ultraGrid1_refresh();
+            return "SELECT lasqlnr AS Nr, RTRIM(lasqlbez) AS Bezeichnung FROM " + help.DB_NameEX_AR + "kalasql ORDER BY lasqlnr";
         }
 
-        private void formKALASQL_Shown(object sender, EventArgs e)
+        protected override Form Details(string sNr)
         {
-            _formParent.Hide();
-            help.SplashScreenClose();
+            return new formKALASQLdetails(this, sNr == null ? 0 : Convert.ToInt32(sNr));
         }
 
-        private void ultraGrid1_refresh()
+        protected override void Loeschen(string sNr)
         {
-            sSQL = "SELECT lasqlnr AS Nr, RTRIM(lasqlbez) AS Bezeichnung FROM " + help.DB_NameEX_AR + "kalasql ORDER BY lasqlnr";
-            try
-            {
-                cmd.CommandText = sSQL;
-                cmd.Parameters.Clear();
-                _da.SelectCommand = cmd;
-                tbl.Clear();
-                _da.Fill(tbl);
-                ultraGrid1.DataSource = tbl;
-
-                lblDatensaetze.Text = "Anzahl Datensätze: " + ultraGrid1.Rows.Count.ToString();
-            }
-            catch (PsqlException ex)
-            {
-                help.SplashScreenClose();
-                help.log.Show_MessageBox_PSQLException(enumTabellen.Lager, ex, MessageBoxButtons.OK);
-            }
-            catch (Exception ex)
-            {
-                help.SplashScreenClose();
-                help.log.Show_MessageBox_Exception(enumTabellen.Lager, ex, MessageBoxButtons.OK);
-            }
-        }
-
-        /// <summary>
-        /// Opens the details form; 0 means a new record. For an existing record the lock is taken
-        /// here, the details form releases it on close.
-        /// </summary>
-        private void Details_zeigen(int Nr)
-        {
-            if (Nr > 0 && !help.kalock.Try_insert_lock(Nr.ToString(), kalock.clsKalock.enumTabellen.Lager, true))
-                return;
-
-            iNewRow = Nr;
-            formDetails = new formKALASQLdetails(this, Nr);
-            help.SetWindowStateLocationSize(true, this, formDetails);
-            formDetails.ShowDialog();
-            formDetails.Dispose();
-            this.Show();
-
-            if (bRefresh)
-            {
-                bRefresh = false;
-                ultraGrid1_refresh();
-            }
-            foreach (UltraGridRow row in ultraGrid1.Rows)
-            {
-                if (Convert.ToInt32(row.Cells["Nr"].Value) == iNewRow)
-                {
-                    row.Activate();
-                    break;
-                }
-            }
-        }
-
-        private void btnNeu_Click(object sender, EventArgs e)
-        {
-            Details_zeigen(0);
-        }
-
-        private void btnBearbeiten_Click(object sender, EventArgs e)
-        {
-            if (ultraGrid1.ActiveRow == null || ultraGrid1.ActiveRow.Index < 0)
-                help.log.Show_MessageBox(enumTabellen.Lager, "Bitte eine Zeile auswählen", MessageBoxButtons.OK);
-            else
-                Details_zeigen(Convert.ToInt32(ultraGrid1.ActiveRow.Cells["Nr"].Value));
-        }
-
-        private void ultraGrid1_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
-        {
-            btnBearbeiten_Click(sender, e);
-        }
-
-        private void btnLoeschen_Click(object sender, EventArgs e)
-        {
-            if (ultraGrid1.ActiveRow == null || ultraGrid1.ActiveRow.Index < 0)
-            {
-                help.log.Show_MessageBox(enumTabellen.Lager, "Bitte eine Zeile auswählen", MessageBoxButtons.OK);
-                return;
-            }
-            string sNr = ultraGrid1.ActiveRow.Cells["Nr"].Value.ToString();
-
-            if (help.kalock.Check_lock_exists(sNr, kalock.clsKalock.enumTabellen.Lager, kalock.clsKalock.enumShowMessage.Delete))
-                return;
-
-            if (help.log.Show_MessageBox(enumTabellen.Lager, "Lager " + sNr + " wirklich löschen?", MessageBoxButtons.YesNo) == DialogResult.No)
-                return;
-
-            try
-            {
-                cmd.CommandText = "DELETE FROM " + help.DB_NameEX_AR + "kalasql WHERE lasqlnr = ?";
-                cmd.Parameters.Clear();
-                cmd.Parameters.Add("lasqlnr", PsqlDbType.Integer).Value = Convert.ToInt32(sNr);
-                cmd.ExecuteNonQuery();
-            }
-            catch (PsqlException ex)
-            {
-                help.log.Show_MessageBox_PSQLException(enumTabellen.Lager, ex, MessageBoxButtons.OK);
-            }
-            ultraGrid1_refresh();
-        }
-
-        private void btnSchliessen_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        private void formKALASQL_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            help.SetWindowStateLocationSize(false, _formParent, this);
+            cmd.CommandText = "DELETE FROM " + help.DB_NameEX_AR + "kalasql WHERE lasqlnr = ?";
+            cmd.Parameters.Add("lasqlnr", PsqlDbType.Integer).Value = Convert.ToInt32(sNr);
+            cmd.ExecuteNonQuery();
         }
     }
 }

@@ -1,8 +1,6 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 using Pervasive.Data.SqlClient;
-using Infragistics.Win.UltraWinGrid;
 using kahelp;
 using enumTabellen = kalog.clsKalog.enumTabellen;
 
@@ -12,174 +10,38 @@ namespace KAFAUPSQL
     /// Berechtigungen der Passwortebenen (kafaupsql): je Programm (Nr = Code des Menüpunkts) ein Satz mit
     /// einer Berechtigung je Ebene 2 bis 9; Ebene 1 darf alles. Neu und Bearbeiten über formKAFAUPSQLdetails.
     /// </summary>
-    public partial class formKAFAUPSQL : Form
+    public class formKAFAUPSQL : formStammdatenliste
     {
-        #region Variablendefinition
-        public static PsqlConnection _con;
-        private string sSQL;
-        public PsqlCommand cmd;
-        private PsqlDataAdapter _da;
-        private DataTable tbl;
-
-        public static string sDataPath;
-        public static string sPRSTART;
-        public static string sMyWSNR;
-
-        public static clsKahelp help;
-
-        /// <summary>
-        /// Set by the details form after a save; the list reloads and activates iNewRow.
-        /// </summary>
-        public static bool bRefresh = false;
-        public static int iNewRow = 0;
-
-        public Form _formParent;
-        private formKAFAUPSQLdetails formDetails;
-        #endregion
-
         public formKAFAUPSQL(PsqlConnection con, string DataPath, string PRSTART, clsKahelp kahelp, string WSNR, Form formParent)
+            : base(con, DataPath, PRSTART, kahelp, WSNR, formParent)
         {
-            _con = con;
-            cmd = new PsqlCommand();
-            cmd.Connection = _con;
-            _da = new PsqlDataAdapter();
-            tbl = new DataTable();
-
-            sDataPath = DataPath;
-            sPRSTART = PRSTART;
-            help = kahelp;
-            sMyWSNR = WSNR;
-            _formParent = formParent;
-
-            help.SplashScreenShow(_formParent.Location, _formParent.Size);
-            help.SetWindowStateLocationSize(true, _formParent, this);
-
-            InitializeComponent();
+            this.Name = "formKAFAUPSQL";
+            this.Text = "Passwörter";
+            eProtokoll = enumTabellen.Firmenstamm;
+            eSperre = kalock.clsKalock.enumTabellen.Firmenstamm;
+            sSatz = "Berechtigung";
         }
 
-        private void formKAFAUPSQL_Load(object sender, EventArgs e)
+        protected override string ListenSQL()
         {
-            ultraGrid1_refresh();
+            return "SELECT faupsortnr AS Nr, faupberechtigung2 AS Ebene2, faupberechtigung3 AS Ebene3, faupberechtigung4 AS Ebene4, faupberechtigung5 AS Ebene5, faupberechtigung6 AS Ebene6, faupberechtigung7 AS Ebene7, faupberechtigung8 AS Ebene8, faupberechtigung9 AS Ebene9 FROM kafaupsql ORDER BY faupsortnr";
         }
 
-        private void formKAFAUPSQL_Shown(object sender, EventArgs e)
+        protected override string Sperrindex(string sNr)
         {
-            _formParent.Hide();
-            help.SplashScreenClose();
+            return "UP" + sNr;
         }
 
-        private void ultraGrid1_refresh()
+        protected override Form Details(string sNr)
         {
-            sSQL = "SELECT faupsortnr AS Nr, faupberechtigung2 AS Ebene2, faupberechtigung3 AS Ebene3, faupberechtigung4 AS Ebene4, faupberechtigung5 AS Ebene5, faupberechtigung6 AS Ebene6, faupberechtigung7 AS Ebene7, faupberechtigung8 AS Ebene8, faupberechtigung9 AS Ebene9 FROM kafaupsql ORDER BY faupsortnr";
-            try
-            {
-                cmd.CommandText = sSQL;
-                cmd.Parameters.Clear();
-                _da.SelectCommand = cmd;
-                tbl.Clear();
-                _da.Fill(tbl);
-                ultraGrid1.DataSource = tbl;
-
-                lblDatensaetze.Text = "Anzahl Datensätze: " + ultraGrid1.Rows.Count.ToString();
-            }
-            catch (PsqlException ex)
-            {
-                help.SplashScreenClose();
-                help.log.Show_MessageBox_PSQLException(enumTabellen.Firmenstamm, ex, MessageBoxButtons.OK);
-            }
-            catch (Exception ex)
-            {
-                help.SplashScreenClose();
-                help.log.Show_MessageBox_Exception(enumTabellen.Firmenstamm, ex, MessageBoxButtons.OK);
-            }
+            return new formKAFAUPSQLdetails(this, sNr == null ? 0 : Convert.ToInt32(sNr));
         }
 
-        /// <summary>
-        /// Opens the details form; 0 means a new record. For an existing record the lock is taken
-        /// here, the details form releases it on close.
-        /// </summary>
-        private void Details_zeigen(int Nr)
+        protected override void Loeschen(string sNr)
         {
-            if (Nr > 0 && !help.kalock.Try_insert_lock("UP" + Nr.ToString(), kalock.clsKalock.enumTabellen.Firmenstamm, true))
-                return;
-
-            iNewRow = Nr;
-            formDetails = new formKAFAUPSQLdetails(this, Nr);
-            help.SetWindowStateLocationSize(true, this, formDetails);
-            formDetails.ShowDialog();
-            formDetails.Dispose();
-            this.Show();
-
-            if (bRefresh)
-            {
-                bRefresh = false;
-                ultraGrid1_refresh();
-            }
-            foreach (UltraGridRow row in ultraGrid1.Rows)
-            {
-                if (Convert.ToInt32(row.Cells["Nr"].Value) == iNewRow)
-                {
-                    row.Activate();
-                    break;
-                }
-            }
-        }
-
-        private void btnNeu_Click(object sender, EventArgs e)
-        {
-            Details_zeigen(0);
-        }
-
-        private void btnBearbeiten_Click(object sender, EventArgs e)
-        {
-            if (ultraGrid1.ActiveRow == null || ultraGrid1.ActiveRow.Index < 0)
-                help.log.Show_MessageBox(enumTabellen.Firmenstamm, "Bitte eine Zeile auswählen", MessageBoxButtons.OK);
-            else
-                Details_zeigen(Convert.ToInt32(ultraGrid1.ActiveRow.Cells["Nr"].Value));
-        }
-
-        private void ultraGrid1_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
-        {
-            btnBearbeiten_Click(sender, e);
-        }
-
-        private void btnLoeschen_Click(object sender, EventArgs e)
-        {
-            if (ultraGrid1.ActiveRow == null || ultraGrid1.ActiveRow.Index < 0)
-            {
-                help.log.Show_MessageBox(enumTabellen.Firmenstamm, "Bitte eine Zeile auswählen", MessageBoxButtons.OK);
-                return;
-            }
-            string sNr = ultraGrid1.ActiveRow.Cells["Nr"].Value.ToString();
-
-            if (help.kalock.Check_lock_exists("UP" + sNr, kalock.clsKalock.enumTabellen.Firmenstamm, kalock.clsKalock.enumShowMessage.Delete))
-                return;
-
-            if (help.log.Show_MessageBox(enumTabellen.Firmenstamm, "Berechtigung " + sNr + " wirklich löschen?", MessageBoxButtons.YesNo) == DialogResult.No)
-                return;
-
-            try
-            {
-                cmd.CommandText = "DELETE FROM kafaupsql WHERE faupsortnr = ?";
-                cmd.Parameters.Clear();
-                cmd.Parameters.Add("faupsortnr", PsqlDbType.Integer).Value = Convert.ToInt32(sNr);
-                cmd.ExecuteNonQuery();
-            }
-            catch (PsqlException ex)
-            {
-                help.log.Show_MessageBox_PSQLException(enumTabellen.Firmenstamm, ex, MessageBoxButtons.OK);
-            }
-            ultraGrid1_refresh();
-        }
-
-        private void btnSchliessen_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        private void formKAFAUPSQL_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            help.SetWindowStateLocationSize(false, _formParent, this);
+            cmd.CommandText = "DELETE FROM kafaupsql WHERE faupsortnr = ?";
+            cmd.Parameters.Add("faupsortnr", PsqlDbType.Integer).Value = Convert.ToInt32(sNr);
+            cmd.ExecuteNonQuery();
         }
     }
 }

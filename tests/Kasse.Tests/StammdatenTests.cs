@@ -47,7 +47,7 @@ namespace Kasse.Tests
 
         private static T Feld<T>(object o, string sName)
         {
-            return (T)o.GetType().GetField(sName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
+            return Bedienung.Feld<T>(o, sName);
         }
 
         private static void Klick(Form f, string sButton)

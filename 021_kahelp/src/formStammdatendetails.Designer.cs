@@ -1,6 +1,6 @@
-namespace KABESQL
+namespace kahelp
 {
-    partial class formKABESQLdetails
+    partial class formStammdatendetails
     {
         /// <summary>
         /// Required designer variable.
@@ -114,7 +114,7 @@ namespace KABESQL
             this.btnSchliessen.Text = "Schließen";
             this.btnSchliessen.Click += new System.EventHandler(this.btnSchliessen_Click);
             // 
-            // formKABESQLdetails
+            // formStammdatendetails
             // 
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(235)))), ((int)(((byte)(239)))));
             this.ClientSize = new System.Drawing.Size(624, 185);
@@ -123,11 +123,10 @@ namespace KABESQL
             this.Controls.Add(this.btnSpeichern);
             this.Controls.Add(this.btnSchliessen);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.Name = "formKABESQLdetails";
+            this.Name = "formStammdatendetails";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-            this.Text = "Betriebe";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formKABESQLdetails_FormClosing);
-            this.Shown += new System.EventHandler(this.formKABESQLdetails_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formStammdatendetails_FormClosing);
+            this.Shown += new System.EventHandler(this.formStammdatendetails_Shown);
             this.uGroupBox1.ResumeLayout(false);
             this.uGroupBox1.PerformLayout();
             this.ResumeLayout(false);

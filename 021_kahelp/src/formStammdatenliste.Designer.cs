@@ -1,6 +1,6 @@
-namespace KACGSQL
+namespace kahelp
 {
-    partial class formKACGSQL
+    partial class formStammdatenliste
     {
         /// <summary>
         /// Required designer variable.
@@ -95,7 +95,7 @@ namespace KACGSQL
             this.btnSchliessen.Text = "Schließen";
             this.btnSchliessen.Click += new System.EventHandler(this.btnSchliessen_Click);
             // 
-            // formKACGSQL
+            // formStammdatenliste
             // 
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(235)))), ((int)(((byte)(239)))));
             this.ClientSize = new System.Drawing.Size(1008, 710);
@@ -105,12 +105,11 @@ namespace KACGSQL
             this.Controls.Add(this.btnBearbeiten);
             this.Controls.Add(this.btnLoeschen);
             this.Controls.Add(this.btnSchliessen);
-            this.Name = "formKACGSQL";
+            this.Name = "formStammdatenliste";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-            this.Text = "Chipgruppen";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formKACGSQL_FormClosing);
-            this.Load += new System.EventHandler(this.formKACGSQL_Load);
-            this.Shown += new System.EventHandler(this.formKACGSQL_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formStammdatenliste_FormClosing);
+            this.Load += new System.EventHandler(this.formStammdatenliste_Load);
+            this.Shown += new System.EventHandler(this.formStammdatenliste_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGrid1)).EndInit();
             this.ResumeLayout(false);
         }
@@ -118,10 +117,10 @@ namespace KACGSQL
         #endregion
 
         public Infragistics.Win.UltraWinGrid.UltraGrid ultraGrid1;
-        private System.Windows.Forms.Label lblDatensaetze;
-        private System.Windows.Forms.Button btnNeu;
-        private System.Windows.Forms.Button btnBearbeiten;
-        private System.Windows.Forms.Button btnLoeschen;
-        private System.Windows.Forms.Button btnSchliessen;
+        protected System.Windows.Forms.Label lblDatensaetze;
+        protected System.Windows.Forms.Button btnNeu;
+        protected System.Windows.Forms.Button btnBearbeiten;
+        protected System.Windows.Forms.Button btnLoeschen;
+        protected System.Windows.Forms.Button btnSchliessen;
     }
 }
