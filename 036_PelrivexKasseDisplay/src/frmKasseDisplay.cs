@@ -1,7 +1,11 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Pelrivex.Kasse.Display.ControlsBon;
+using Pelrivex.Kasse.Display.Forms;
 using Pelrivex.Kasse.Display.Utils;
 
 namespace Pelrivex.Kasse.Display
@@ -12,6 +16,8 @@ namespace Pelrivex.Kasse.Display
     public class frmKasseDisplay : Form
     {
         public FlowLayoutPanel flowBons = new FlowLayoutPanel();
+        public Button btnMenueKumuliert = new Button();
+        public Button btnArtikel = new Button();
         internal Timer timerBons = new Timer();
         private GetDisplayBonsPvsw _getbons;
         private InsertUpdateDisplayBonsPvsw _insertBons;
@@ -29,6 +35,18 @@ namespace Pelrivex.Kasse.Display
             flowBons.Dock = DockStyle.Fill;
             flowBons.AutoScroll = true;
             this.Controls.Add(flowBons);
+            FlowLayoutPanel panelOben = new FlowLayoutPanel();
+            panelOben.Dock = DockStyle.Top;
+            panelOben.AutoSize = true;
+            btnMenueKumuliert.Text = "Menü kumuliert";
+            btnMenueKumuliert.AutoSize = true;
+            btnMenueKumuliert.Click += new EventHandler(btnMenueKumuliert_Click);
+            btnArtikel.Text = "Artikel sperren";
+            btnArtikel.AutoSize = true;
+            btnArtikel.Click += new EventHandler(btnArtikel_Click);
+            panelOben.Controls.Add(btnMenueKumuliert);
+            panelOben.Controls.Add(btnArtikel);
+            this.Controls.Add(panelOben);
             timerBons.Interval = intervall;
             timerBons.Tick += new EventHandler(timerBons_Tick);
             timerBons.Start();
@@ -67,10 +85,12 @@ namespace Pelrivex.Kasse.Display
         }
 
         /// <summary>
-        /// Zeigt je Bon ein BonCtrl3 mit seinen offenen Artikeln
+        /// Zeigt je Bon ein BonCtrl3 mit seinen offenen Artikeln, bei angekommener Reservierung des
+        /// Tisches daneben ein BonCtrl mit der Reservierung
         /// </summary>
         public void RefreshBons()
         {
+            Hashtable htRes = new clsReservationData().GetReservationDataActiveTables();
             flowBons.SuspendLayout();
             flowBons.Controls.Clear();
             BonCtrl3 ctrl = null;
@@ -84,10 +104,12 @@ namespace Pelrivex.Kasse.Display
                     ctrl.KasseDispDoubleClick += new KasseDisplayEventHandler(bon_DoubleClick);
                     ctrl.KasseDisplayRefresh += new KasseDisplayEventHandler(bon_Refresh);
                     flowBons.Controls.Add(ctrl);
+                    if (htRes.ContainsKey(data.lngTisch))
+                        flowBons.Controls.Add(new BonCtrl(data, _einstDisp, (ReservationData)htRes[data.lngTisch]));
                 }
                 ctrl.AddControl(string.IsNullOrEmpty(data.FilenameBeilage) ? EnumControls.Label : EnumControls.PictureBox, data);
             }
-            foreach (BonCtrl3 bon in flowBons.Controls)
+            foreach (BonCtrl3 bon in flowBons.Controls.OfType<BonCtrl3>())
                 bon.CheckIfAllReady();
             flowBons.ResumeLayout();
         }
@@ -144,6 +166,46 @@ namespace Pelrivex.Kasse.Display
         private void bon_Refresh(object sender, KasseDisplayEvents e)
         {
             RefreshBons();
+        }
+
+        private void btnMenueKumuliert_Click(object sender, EventArgs e)
+        {
+            using (frmMB frm = new frmMB(_getbons))
+                frm.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// Artikel fuer heute sperren und Restmengen setzen; geschrieben wird in die Datei, aus der
+        /// GetArtikel gelesen hat (obrovik oder kaarbxsql des Betriebs)
+        /// </summary>
+        private void btnArtikel_Click(object sender, EventArgs e)
+        {
+            bool ekvk = _getbons.GetFaAllgEinstellungenEkVk();
+            bool andereDatei = _getbons.GetFaAllgEinstellungenBetriebsverwaltungArtikelBx();
+            bool betriebpruefen = _getbons.GetFaAllgEinstellungenBetriebsverwaltungArtikelPruefen();
+            bool betriebsverwaltung = _getbons.GetFaAllgEinstellungenBetriebsverwaltungParameter();
+            int betriebsnummer = _getbons.GetFaProWsEinstellungenBetriebsnummer();
+            bool kaarbx = (andereDatei || betriebsverwaltung) && !betriebpruefen;
+            DataTable dt = _getbons.GetArtikel(ekvk, andereDatei, betriebpruefen, betriebsnummer, betriebsverwaltung);
+            dt.ColumnChanged += (s, ev) =>
+            {
+                int arnr = Convert.ToInt32(ev.Row[0]);
+                if (ev.Column.Ordinal == 2)
+                    _getbons.UpdateArtikelTWGesperrt(Convert.ToInt32(ev.Row[2]) == 1, arnr, kaarbx, betriebsnummer, betriebsverwaltung);
+                else
+                    _getbons.UpdateArtikelRestmenge(ev.Row.IsNull(4) ? 0 : Convert.ToInt32(ev.Row[4]), arnr, !ev.Row.IsNull(3) && Convert.ToInt32(ev.Row[3]) == 1,
+                        kaarbx, betriebsnummer, betriebsverwaltung);
+            };
+            using (Form frm = new Form())
+            {
+                DataGridView grid = new DataGridView();
+                grid.Dock = DockStyle.Fill;
+                grid.AllowUserToAddRows = false;
+                grid.DataSource = dt;
+                frm.Text = "Artikel sperren / Restmenge";
+                frm.Controls.Add(grid);
+                frm.ShowDialog(this);
+            }
         }
     }
 }

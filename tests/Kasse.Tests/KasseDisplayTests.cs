@@ -38,19 +38,39 @@ namespace Kasse.Tests
             Variablen.sqlHandler = new clsSqlHandler("1", 1);
             Variablen.sqlHandler.OpenDatabase(1);
             timer.Stop();
+            Variablen.IsVersion1601 = new GetDisplayBonsPvsw().IsVersion1502();
         }
 
         public void Dispose()
         {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             DisplayConnectionPvsw.conn.Close();
             Environment.CurrentDirectory = sAlt;
             try { Directory.Delete(sDir, true); } catch { }
         }
 
-        // Eine Zeile der Kasse: Datum|Zeit|Vorzeichen|Menge|Artikel|Bezeichnung|Preis|Kellner|Name|Tisch|Bon|Beilage|Grafik|Sortkz|Umbukz|Tischgruppe
+        // Eine Zeile der Kasse: Datum|Zeit|Vorzeichen|Menge|Artikel|Bezeichnung|Preis|Kellner|Name|Tisch|Bon|Beilage|Grafik|Sortkz|Umbukz|Tischgruppe|VIP|sichtbar|Abruf|Kombi|Zimmer
         static string Zeile(string vorz, int menge, string arnr, string arbez, int tisch, int bon, int minutenAlt = 0)
         {
-            return DateTime.Now.AddMinutes(-minutenAlt).ToString("yyMMdd|HHmm") + "|" + vorz + "|" + menge.ToString("D8") + "|" + arnr + "|" + arbez + "|0350|K1|BEDIENUNG|" + tisch + "|" + bon + "|N||0| |";
+            return DateTime.Now.AddMinutes(-minutenAlt).ToString("yyMMdd|HHmm") + "|" + vorz + "|" + menge.ToString("D8") + "|" + arnr + "|" + arbez + "|0350|12|BEDIENUNG|" + tisch + "|" + bon + "|N||0| | |0|1|0|0|";
+        }
+
+        static void Sql(string sql, params object[] werte)
+        {
+            Pervasive.Data.SqlClient.PsqlCommand cmd = new Pervasive.Data.SqlClient.PsqlCommand(sql, DisplayConnectionPvsw.GetSqlConnectionPVSW());
+            foreach (object w in werte) cmd.Parameters.Add(new Pervasive.Data.SqlClient.PsqlParameter("?", w));
+            if (cmd.Connection.State != System.Data.ConnectionState.Open) cmd.Connection.Open();
+            cmd.ExecuteNonQuery();
+        }
+
+        static frmKasseDisplay Display(params string[] zeilen)
+        {
+            BonDatei(zeilen);
+            frmKasseDisplay display = new frmKasseDisplay(new[] { "001" }, 60000);
+            display.Show();
+            display.ImportBons();
+            display.RefreshBons();
+            return display;
         }
 
         static System.Collections.Generic.IEnumerable<Control> Alle(Control c)
@@ -194,6 +214,146 @@ namespace Kasse.Tests
             ((Button)display.flowBons.Controls[0].Controls.Find("btnFertig", true)[0]).PerformClick();
 
             Assert.Equal(new[] { "O", "F" }, new GetDisplayBonsPvsw().GetOpenBons(false, true, false).Select(b => b.Status));
+        }
+    
+        // Ein Schritt im Nachrichtendialog: wartet, bis die Bedingung gilt, und bedient ihn dann
+        static Func<Form, bool> Nachricht(Func<frmSendMessage, bool> bedingung, Action<frmSendMessage> aktion)
+        {
+            return f =>
+            {
+                if (!(f is frmSendMessage) || !bedingung((frmSendMessage)f)) return false;
+                aktion((frmSendMessage)f);
+                return true;
+            };
+        }
+
+        [System.Runtime.InteropServices.DllImport("libX11")]
+        static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+
+        // SendKeys schreibt in das aktive Fenster; unter Xvfb ohne Fenstermanager gibt dem Dialog
+        // niemand den Fokus, das tut hier der Test
+        static void Fokus(Form f)
+        {
+            IntPtr display = (IntPtr)Type.GetType("System.Windows.Forms.XplatUIX11, System.Windows.Forms")
+                .GetField("DisplayHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            XSetInputFocus(display, f.Handle, 2, IntPtr.Zero);
+        }
+
+        [Fact]
+        public void Nachricht_an_den_Kellner_wird_auf_der_Bildschirmtastatur_getippt()
+        {
+            Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname, bdsqlabgerechnet) VALUES ('12', 'BEDIENUNG', '0')");
+            frmKasseDisplay display = Display(Zeile("+", 1, "0520", "SCHNITZEL", 1200, 4711));
+
+            Bedienung.Bedienen(() => ((Button)display.flowBons.Controls[0].Controls.Find("btnMessage", true)[0]).PerformClick(),
+                Nachricht(f => true, f =>
+                {
+                    Fokus(f);
+                    Control tastatur = f.Controls.Find("keyboardcontrol1", true)[0];
+                    foreach (char c in "fertig")
+                        Bedienung.Alle<Button>(tastatur).First(b => b.Text == c.ToString()).PerformClick();
+                }),
+                Nachricht(f => Bedienung.Feld<TextBox>(f, "textBox1").Text == "fertig", f => Bedienung.Klick(f, "btnSend")),
+                Nachricht(f => Bedienung.Feld<Label>(f, "lblStatus").Text != "", f => Bedienung.Klick(f, "btnExit")));
+
+            Assert.EndsWith("T: 12.00 Küche: fertig", File.ReadAllLines("MESSAGE0012.txt", Encoding.GetEncoding(1252)).Single());
+        }
+    
+        [Fact]
+        public void Nachricht_ohne_Text_wird_gemeldet_und_nicht_gesendet()
+        {
+            Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname, bdsqlabgerechnet) VALUES ('12', 'BEDIENUNG', '0')");
+            frmKasseDisplay display = Display(Zeile("+", 1, "0520", "SCHNITZEL", 1200, 4711));
+
+            Bedienung.Bedienen(() => ((Button)display.flowBons.Controls[0].Controls.Find("btnMessage", true)[0]).PerformClick(),
+                Nachricht(f => true, f => Bedienung.Klick(f, "btnSend")),
+                Bedienung.Meldung("Sie haben keinen Text geschrieben!", DialogResult.OK),
+                Nachricht(f => true, f => Bedienung.Klick(f, "btnExit")));
+
+            Assert.False(File.Exists("MESSAGE0012.txt"));
+        }
+
+        [Fact]
+        public void Menuebons_werden_je_Gang_und_Artikel_kumuliert()
+        {
+            Sql("INSERT INTO obrovik (arnr, arbez) VALUES (9901, 'HAUPTGANG')");
+            foreach (object[] ti in new[] { new object[] { 1, "1", "SCHNITZEL", 520, 2 }, new object[] { 2, "1", "SALAT", 530, 1 }, new object[] { 2, "2", "SCHNITZEL", 520, 3 } })
+                Sql("INSERT INTO katisql (tibdkurz, titinr, tipos, tiarbez, tiarnr, tibeilhauptartikel, tibonsort, timenge) VALUES ('98', ?, ?, ?, ?, '0', 1, ?)", ti);
+            frmKasseDisplay display = Display();
+            string[] zeilen = null;
+
+            Bedienung.Bedienen(() => display.btnMenueKumuliert.PerformClick(), f =>
+            {
+                if (!(f is Pelrivex.Kasse.Display.Forms.frmMB)) return false;
+                zeilen = Bedienung.Feld<ListView>(f, "lstArKum").Items.Cast<ListViewItem>().Select(i => (i.Text + " " + i.SubItems[i.SubItems.Count - 1].Text).Trim()).ToArray();
+                f.Close();
+                return true;
+            });
+
+            Assert.Equal(new[] { "HAUPTGANG", "5 SCHNITZEL", "1 SALAT" }, zeilen.Where(z => z != "" && !z.StartsWith("-")));
+        }
+
+        [Fact]
+        public void Artikel_wird_fuer_heute_gesperrt_und_bekommt_eine_Restmenge()
+        {
+            Sql("INSERT INTO obrovik (arnr, arbez, arinaktiv, areinkauf, arsperrebistagesab, arrestmengeverwenden, arrestmenge) VALUES (520, 'SCHNITZEL', 0, 0, 0, 0, 0)");
+            frmKasseDisplay display = Display();
+
+            Bedienung.Bedienen(() => display.btnArtikel.PerformClick(), f =>
+            {
+                DataGridView grid = Bedienung.Alle<DataGridView>(f).SingleOrDefault();
+                if (grid == null) return false;
+                System.Data.DataRow artikel = ((System.Data.DataTable)grid.DataSource).Rows[0];
+                artikel["Tagessperre"] = 1;
+                artikel["arrestmengeverwenden"] = 1;
+                artikel["Restmenge"] = 5;
+                f.Close();
+                return true;
+            });
+
+            System.Data.DataRow gelesen = new GetDisplayBonsPvsw().GetArtikel(false, false, false, 0, false).Rows[0];
+            Assert.Equal(new[] { 520, 1, 1, 5 }, new[] { 0, 2, 3, 4 }.Select(i => Convert.ToInt32(gelesen[i])));
+        }
+
+        static void ReservierungAnlegen(string status, int tisch)
+        {
+            Sql("INSERT INTO karessql (id, art, status, datefrom, dateto, timefrom, timeto, tablenr, roomnumber, guestid, titel, anrede, name, vorname, telefon, email, " +
+                "personen, kinder, klkinder, notiz, notizs, raucher, statusbez, gesraum, gesraumid, restische) " +
+                "VALUES (?, 'R', ?, ?, ?, ?, ?, ?, 0, '', '', '', 'MUELLER', 'ANNA', '', '', 4, 0, 0, 'Fensterplatz', '', 0, '', 0, '', '')",
+                Guid.NewGuid().ToString(), status, DateTime.Today, DateTime.Today, DateTime.Now, DateTime.Now.AddHours(2), tisch);
+        }
+
+        [Fact]
+        public void Angekommene_Reservierung_steht_neben_dem_Bon_ihres_Tisches()
+        {
+            ReservierungAnlegen("N", 12);
+            ReservierungAnlegen("A", 14);
+
+            frmKasseDisplay display = Display(Zeile("+", 1, "0520", "SCHNITZEL", 1200, 4711), Zeile("+", 1, "0530", "SALAT", 1400, 4712));
+
+            BonCtrl reservierung = Assert.Single(display.flowBons.Controls.OfType<BonCtrl>());
+            Assert.Equal(1, display.flowBons.Controls.GetChildIndex(reservierung));
+            Assert.True(reservierung.Controls.Find("btnResData", true)[0].Visible);
+        }
+
+        [Fact]
+        public void Reservierungsinfo_zeigt_Gast_und_Bemerkung()
+        {
+            ReservierungAnlegen("N", 12);
+            frmKasseDisplay display = Display(Zeile("+", 1, "0520", "SCHNITZEL", 1200, 4711));
+            string info = null;
+
+            Bedienung.Bedienen(() => ((Button)display.flowBons.Controls[1].Controls.Find("btnResData", true)[0]).PerformClick(), f =>
+            {
+                if (!(f is Pelrivex.Kasse.Display.Forms.frmResInfo)) return false;
+                info = Bedienung.Feld<Label>(f, "lblInfo").Text;
+                f.Close();
+                return true;
+            });
+
+            Assert.Contains("Tisch 12", info);
+            Assert.Contains("Gast:ANNA MUELLER", info);
+            Assert.Contains("Bemerkung: Fensterplatz", info);
         }
     }
 }
