@@ -192,7 +192,7 @@ namespace Pelrivex.Kasse.Display
                 int arnr = Convert.ToInt32(ev.Row[0]);
                 if (ev.Column.Ordinal == 2)
                     _getbons.UpdateArtikelTWGesperrt(Convert.ToInt32(ev.Row[2]) == 1, arnr, kaarbx, betriebsnummer, betriebsverwaltung);
-                else
+                else if (ev.Column.Ordinal > 2)
                     _getbons.UpdateArtikelRestmenge(ev.Row.IsNull(4) ? 0 : Convert.ToInt32(ev.Row[4]), arnr, !ev.Row.IsNull(3) && Convert.ToInt32(ev.Row[3]) == 1,
                         kaarbx, betriebsnummer, betriebsverwaltung);
             };
