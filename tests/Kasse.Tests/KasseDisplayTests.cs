@@ -106,11 +106,7 @@ namespace Kasse.Tests
         [Fact]
         public void Fertiger_Bon_geloescht_kommt_ins_Archiv_und_das_Ticket_geht_weg()
         {
-            BonDatei(Zeile("+", 1, "0520", "SCHNITZEL", 12, 4711));
-            frmKasseDisplay display = new frmKasseDisplay(new[] { "001" }, 60000);
-            display.Show();
-            display.ImportBons();
-            display.RefreshBons();
+            frmKasseDisplay display = Display(Zeile("+", 1, "0520", "SCHNITZEL", 12, 4711));
             ((Button)display.flowBons.Controls[0].Controls.Find("btnFertig", true)[0]).PerformClick();
 
             ((Button)display.flowBons.Controls[0].Controls.Find("btnDelBon", true)[0]).PerformClick();
@@ -138,11 +134,7 @@ namespace Kasse.Tests
         [Fact]
         public void Bonnummer_aendern_schreibt_die_neue_Nummer_an_alle_Artikel()
         {
-            BonDatei(Zeile("+", 1, "0520", "SCHNITZEL", 12, 4711), Zeile("+", 1, "0530", "SALAT", 12, 4711));
-            frmKasseDisplay display = new frmKasseDisplay(new[] { "001" }, 60000);
-            display.Show();
-            display.ImportBons();
-            display.RefreshBons();
+            frmKasseDisplay display = Display(Zeile("+", 1, "0520", "SCHNITZEL", 12, 4711), Zeile("+", 1, "0530", "SALAT", 12, 4711));
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -164,10 +156,7 @@ namespace Kasse.Tests
         [Fact]
         public void Tickets_zeigen_offen_storno_und_wartend_in_den_Farben_der_Einstellungen()
         {
-            BonDatei(Zeile("+", 1, "0520", "SCHNITZEL", 12, 4711), Zeile("-", 1, "0530", "SALAT", 12, 4711), Zeile("+", 1, "0540", "SUPPE", 14, 4712, 120));
-            frmKasseDisplay display = new frmKasseDisplay(new[] { "001" }, 60000);
-            display.ImportBons();
-            display.RefreshBons();
+            frmKasseDisplay display = Display(Zeile("+", 1, "0520", "SCHNITZEL", 12, 4711), Zeile("-", 1, "0530", "SALAT", 12, 4711), Zeile("+", 1, "0540", "SUPPE", 14, 4712, 120));
             BonDisplayEinst einst = new GetEinstellungenPVSW().BonDisplayEinstellungen;
 
             Func<string, System.Drawing.Color> farbe = arbez => Alle(display.flowBons).Single(l => l.Text.Trim() == arbez).BackColor;
@@ -184,11 +173,7 @@ namespace Kasse.Tests
         [Fact]
         public void Teilmenge_und_angetippter_Artikel_werden_fertig_gemeldet()
         {
-            BonDatei(Zeile("+", 3, "0520", "SCHNITZEL", 12, 4711), Zeile("+", 1, "0530", "SALAT", 12, 4711));
-            frmKasseDisplay display = new frmKasseDisplay(new[] { "001" }, 60000);
-            display.Show();
-            display.ImportBons();
-            display.RefreshBons();
+            frmKasseDisplay display = Display(Zeile("+", 3, "0520", "SCHNITZEL", 12, 4711), Zeile("+", 1, "0530", "SALAT", 12, 4711));
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
