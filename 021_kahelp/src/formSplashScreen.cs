@@ -54,6 +54,9 @@ namespace kahelp
                 return;
             }
             this.Show();
+            // Erst gezeichnet, dann geht der Aufrufer weiter: zwei Threads, die zugleich zeichnen, verträgt Mono nicht
+            this.Refresh();
+            System.Windows.Forms.Application.DoEvents();
             Angezeigt.Set();
             // Eigene Nachrichtenschleife des Wartefensters, bis CloseSplashScreen die Marke setzt
             while (!CloseSplashScreenFlag)

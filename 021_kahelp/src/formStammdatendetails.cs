@@ -5,50 +5,74 @@ using Pervasive.Data.SqlClient;
 namespace kahelp
 {
     /// <summary>
-    /// The details form of a master-data record that has a number and a name (outlets, warehouses,
-    /// main groups): 0 opens a new record, any other value opens that record in edit mode. Each
-    /// module names its table, its two fields, its Btrieve record, its log and lock tables.
+    /// The details form the master-data modules share: a record of their table by its key, new or
+    /// edited, saved with INSERT or UPDATE, the lock released on close. null opens a new record,
+    /// any other key that record in edit mode. Each module names its table, key, fields, Btrieve
+    /// record, log and lock tables; its designer holds tbNr, btnNeu and the fields in uGroupBox1.
     /// </summary>
-    public partial class formStammdatendetails : Form
+    public class formStammdatendetails : Form
     {
         #region definitions
         private string sSQL;
-        private PsqlCommand cmd;        //set in constructor / gets reference to the list form's cmd
+        protected PsqlCommand cmd;        //set in constructor / gets reference to the list form's cmd
         private PsqlDataReader _dr;
-        private int iNr = 0;
+        /// <summary>
+        /// The key of the record held; null marks "no record held", so FormClosing releases no lock
+        /// </summary>
+        private string sNr = null;
 
         private formStammdatenliste _form;
-        private string sTitel;
-        private string sTabelle;
-        private string sNrFeld;
-        private string sBezFeld;
-        private clsKahelp.Table eTabelle;
-        private kalog.clsKalog.enumTabellen eProtokoll;
-        private kalock.clsKalock.enumTabellen eSperre;
         private bool bAlreadyFocused = false;
         /// <summary>
         /// True while a record that does not yet exist is being entered; it selects INSERT versus
         /// UPDATE on save.
         /// </summary>
-        private bool bNeuanlage = false;
+        protected bool bNeuanlage = false;
+
+        private string sTitel;
+        private string sTabelle;
+        private string sNrFeld;
+        /// <summary>
+        /// 0: the key is a number; else the length of a text key
+        /// </summary>
+        private int iSchluesselLaenge;
+        /// <summary>
+        /// The key a new record starts with; a text key given here is the table's one record and
+        /// cannot be changed
+        /// </summary>
+        private string sNeuerSchluessel;
+        private bool bFesterSchluessel;
+        private clsKahelp.Table eTabelle;
+        protected kalog.clsKalog.enumTabellen eProtokoll;
+        private kalock.clsKalock.enumTabellen eSperre;
+
+        protected System.Windows.Forms.GroupBox uGroupBox1;
+        protected System.Windows.Forms.TextBox tbNr;
+        protected System.Windows.Forms.Button btnNeu;
         #endregion
 
-        protected formStammdatendetails(formStammdatenliste form, int Nr, string Titel, string Tabelle, string NrFeld, string BezFeld,
-            clsKahelp.Table Tabelle_Btrieve, kalog.clsKalog.enumTabellen Protokoll, kalock.clsKalock.enumTabellen Sperre)
+        protected formStammdatendetails(formStammdatenliste form, string Titel, string Tabelle, string NrFeld, int SchluesselLaenge,
+            string NeuerSchluessel, clsKahelp.Table Tabelle_Btrieve, kalog.clsKalog.enumTabellen Protokoll, kalock.clsKalock.enumTabellen Sperre)
         {
             _form = form;
             cmd = _form.cmd;
             sTitel = Titel;
             sTabelle = Tabelle;
             sNrFeld = NrFeld;
-            sBezFeld = BezFeld;
+            iSchluesselLaenge = SchluesselLaenge;
+            sNeuerSchluessel = NeuerSchluessel;
+            bFesterSchluessel = SchluesselLaenge > 0 && NeuerSchluessel != String.Empty;
             eTabelle = Tabelle_Btrieve;
             eProtokoll = Protokoll;
             eSperre = Sperre;
+        }
 
-            InitializeComponent();
-
-            if (Nr == 0)
+        /// <summary>
+        /// Called by the module's constructor after its InitializeComponent
+        /// </summary>
+        protected void Oeffnen(string Nr)
+        {
+            if (Nr == null)
             {
                 SetToStatusNeu(true);
             }
@@ -59,7 +83,56 @@ namespace kahelp
             }
         }
 
-        private void formStammdatendetails_Shown(object sender, EventArgs e)
+        /// <summary>
+        /// The module's fields after the key: their select list, how the form shows them, the
+        /// columns they are saved to and their parameters in that order
+        /// </summary>
+        protected virtual string Felder_SQL()
+        {
+            return String.Empty;
+        }
+
+        protected virtual void Felder_setzen(PsqlDataReader dr)
+        {
+        }
+
+        protected virtual string[] Spalten()
+        {
+            return new string[0];
+        }
+
+        protected virtual void Werte_hinzufuegen()
+        {
+        }
+
+        /// <summary>
+        /// Defaults of a new record
+        /// </summary>
+        protected virtual void Felder_vorbelegen()
+        {
+        }
+
+        /// <summary>
+        /// The fields' checks before a save; false keeps the dialog open
+        /// </summary>
+        protected virtual bool Eingaben_pruefen()
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// After each save; a module whose records the other outlets reload writes its check file
+        /// </summary>
+        protected virtual void Gespeichert()
+        {
+        }
+
+        protected virtual string Sperrindex(string Nr)
+        {
+            return Nr;
+        }
+
+        protected void formStammdatendetails_Shown(object sender, EventArgs e)
         {
             // The list form is hidden while the details dialog is shown.
             _form.Hide();
@@ -71,32 +144,32 @@ namespace kahelp
             if (!ErsterAufruf)
             {
                 //Satz im alten Modus wieder entsperren
-                formStammdatenliste.help.kalock.Delete_lock(iNr.ToString(), eSperre);
+                formStammdatenliste.help.kalock.Delete_lock(Sperrindex(sNr), eSperre);
 
                 Felder_leeren();
             }
 
             bNeuanlage = true;
-            // 0 marks "no record held", so FormClosing releases no lock.
-            iNr = 0;
+            sNr = null;
 
             this.Text = sTitel + " - Neu";
 
-            tbNr.Text = "0";
-            tbNr.Enabled = true;
+            tbNr.Text = sNeuerSchluessel;
+            tbNr.Enabled = !bFesterSchluessel;
 
             btnNeu.Visible = false;
+            Felder_vorbelegen();
 
             tbNr.SelectAll();
         }
 
-        private void SetToStatusBearbeiten(int Nr, bool ErsterAufruf)
+        private void SetToStatusBearbeiten(string Nr, bool ErsterAufruf)
         {
-            iNr = Nr;
+            sNr = Nr;
 
             // On the first call the list has taken the lock; after saving a new record it is taken
             // here for the number now shown.
-            if (!ErsterAufruf) formStammdatenliste.help.kalock.Try_insert_lock(iNr.ToString(), eSperre, true);
+            if (!ErsterAufruf) formStammdatenliste.help.kalock.Try_insert_lock(Sperrindex(sNr), eSperre, true);
 
             bNeuanlage = false;
 
@@ -106,18 +179,27 @@ namespace kahelp
             // the record exists.
             tbNr.Enabled = false;
 
-            btnNeu.Visible = true;
+            btnNeu.Visible = !bFesterSchluessel;
         }
         #endregion
 
+        private void Schluessel_hinzufuegen(string Nr)
+        {
+            if (iSchluesselLaenge == 0)
+                cmd.Parameters.Add(sNrFeld, PsqlDbType.Integer).Value = Convert.ToInt32(Nr);
+            else
+                cmd.Parameters.Add(sNrFeld, PsqlDbType.Char, iSchluesselLaenge).Value = Nr;
+        }
+
         private void Felder_fuellen()
         {
-            sSQL = "SELECT " + sNrFeld + ", RTRIM(" + sBezFeld + ") FROM " + sTabelle + " WHERE " + sNrFeld + " = ?";
+            sSQL = "SELECT " + (iSchluesselLaenge == 0 ? sNrFeld : "RTRIM(" + sNrFeld + ")") + ", " + Felder_SQL() + " FROM " + sTabelle +
+                " WHERE " + sNrFeld + " = ?";
             try
             {
                 cmd.CommandText = sSQL;
                 cmd.Parameters.Clear();
-                cmd.Parameters.Add(sNrFeld, PsqlDbType.Integer).Value = iNr;
+                Schluessel_hinzufuegen(sNr);
                 _dr = cmd.ExecuteReader();
 
                 // A record that is gone switches to new-record mode and asks the list to refresh
@@ -132,7 +214,7 @@ namespace kahelp
                 }
 
                 tbNr.Text = _dr.GetValue(0).ToString();
-                tbBezeichnung.Text = _dr.GetValue(1).ToString();
+                Felder_setzen(_dr);
                 _dr.Close();
             }
             catch (PsqlException ex)
@@ -147,9 +229,9 @@ namespace kahelp
 
         private void Nr_pruefen()
         {
-            // The duplicate check only applies to new records; 0 is the placeholder for "no number
-            // yet".
-            if (!bNeuanlage || tbNr.Text == "0" || tbNr.Text == String.Empty) return;
+            // The duplicate check only applies to new records and keys typed in; the key a new
+            // record starts with is the placeholder for "no number yet".
+            if (!bNeuanlage || bFesterSchluessel || tbNr.Text.Trim() == String.Empty || tbNr.Text == sNeuerSchluessel) return;
 
             try
             {
@@ -159,7 +241,7 @@ namespace kahelp
                 if (formStammdatenliste.help.BtrvRec[eTabelle].Read(BtLib.Operation.GetEqual) == 0)
                 {
                     formStammdatenliste.help.log.Show_MessageBox(eProtokoll, "Nummer " + tbNr.Text + " ist bereits vergeben!", MessageBoxButtons.OK);
-                    tbNr.Text = "0";
+                    tbNr.Text = sNeuerSchluessel;
                     tbNr.Focus();
                 }
             }
@@ -173,53 +255,73 @@ namespace kahelp
             }
         }
 
-        private void btnNeu_Click(object sender, EventArgs e)
+        /// <summary>
+        /// An empty number field counts as 0; anything else that is not a number keeps the dialog
+        /// open with the focus on the field.
+        /// </summary>
+        protected bool Zahl_pruefen(TextBox tb, bool Dezimal)
+        {
+            int i;
+            decimal d;
+            if (tb.Text.Trim() == String.Empty)
+                tb.Text = "0";
+            if (Dezimal ? decimal.TryParse(tb.Text, out d) : int.TryParse(tb.Text, out i))
+                return true;
+            formStammdatenliste.help.log.Show_MessageBox(eProtokoll, "Bitte eine Zahl eingeben", MessageBoxButtons.OK);
+            tb.Focus();
+            return false;
+        }
+
+        protected void btnNeu_Click(object sender, EventArgs e)
         {
             SetToStatusNeu(false);
         }
 
-        private void btnSpeichern_Click(object sender, EventArgs e)
+        protected void btnSpeichern_Click(object sender, EventArgs e)
         {
             #region check
-            // The empty check runs first so int.Parse never sees an empty string.
+            // The key is checked first, so int.Parse never sees an empty string.
+            string sNeu = tbNr.Text.Trim();
             int iNeu;
-            if (!int.TryParse(tbNr.Text, out iNeu) || iNeu <= 0)
+            if (iSchluesselLaenge == 0 && (!int.TryParse(sNeu, out iNeu) || iNeu <= 0))
             {
-                tbNr.Text = "0";
+                tbNr.Text = sNeuerSchluessel;
                 tbNr.Focus();
                 return;
             }
-            if (tbBezeichnung.Text.Trim() == String.Empty)
+            if (sNeu == String.Empty)
             {
-                tbBezeichnung.Text = String.Empty;
-                tbBezeichnung.Focus();
+                tbNr.Focus();
                 return;
             }
+            if (!Eingaben_pruefen()) return;
             #endregion
 
+            string[] sSpalten = Spalten();
             try
             {
                 if (bNeuanlage)
                 {
-                    sSQL = "INSERT INTO " + sTabelle + " (" + sNrFeld + ", " + sBezFeld + ", " + formStammdatenliste.help.BtrvFiller[eTabelle] + ") VALUES (?, ?, ?)";
+                    sSQL = "INSERT INTO " + sTabelle + " (" + sNrFeld + ", " + String.Join(", ", sSpalten) + ", " +
+                        formStammdatenliste.help.BtrvFiller[eTabelle] + ") VALUES (?, " + String.Join("", Array.ConvertAll(sSpalten, s => "?, ")) + "?)";
                     cmd.CommandText = sSQL;
                     cmd.Parameters.Clear();
-                    cmd.Parameters.Add(sNrFeld, PsqlDbType.Integer).Value = iNeu;
+                    Schluessel_hinzufuegen(sNeu);
                 }
                 else
                 {
-                    sSQL = "UPDATE " + sTabelle + " SET " + sBezFeld + " = ? WHERE " + sNrFeld + " = ?";
+                    sSQL = "UPDATE " + sTabelle + " SET " + String.Join(", ", Array.ConvertAll(sSpalten, s => s + " = ?")) + " WHERE " + sNrFeld + " = ?";
                     cmd.CommandText = sSQL;
                     cmd.Parameters.Clear();
                 }
 
-                cmd.Parameters.Add(sBezFeld, PsqlDbType.Char, 30).Value = tbBezeichnung.Text;
+                Werte_hinzufuegen();
                 // Placeholders are positional: INSERT ends with the filler, UPDATE with the key of
                 // the WHERE clause.
                 if (bNeuanlage)
                     cmd.Parameters.Add("Filler", PsqlDbType.Char).Value = String.Empty;
                 else
-                    cmd.Parameters.Add(sNrFeld, PsqlDbType.Integer).Value = iNr;
+                    Schluessel_hinzufuegen(sNr);
 
                 cmd.ExecuteNonQuery();
             }
@@ -229,7 +331,7 @@ namespace kahelp
                 if (ex.Number == -4994)
                 {
                     formStammdatenliste.help.log.Show_MessageBox(eProtokoll, "Nummer bereits vergeben!", MessageBoxButtons.OK);
-                    tbNr.Text = "0";
+                    tbNr.Text = sNeuerSchluessel;
                     tbNr.Focus();
                 }
                 else
@@ -242,12 +344,15 @@ namespace kahelp
                 return;
             }
 
-            // A newly saved record switches to edit mode and is locked; iNewRow passes its
-            // number to the list form.
+            // A newly saved record switches to edit mode and is locked; iNewRow (sNewRow for a
+            // text key) passes its key to the list form.
             if (bNeuanlage)
             {
-                formStammdatenliste.iNewRow = iNeu;
-                SetToStatusBearbeiten(iNeu, false);
+                if (iSchluesselLaenge == 0)
+                    formStammdatenliste.iNewRow = Convert.ToInt32(sNeu);
+                else
+                    formStammdatenliste.sNewRow = sNeu;
+                SetToStatusBearbeiten(sNeu, false);
             }
 
             // Tells the list form to reload its rows.
@@ -255,26 +360,19 @@ namespace kahelp
             Gespeichert();
         }
 
-        /// <summary>
-        /// After each save; a module whose records the other outlets reload writes its check file
-        /// </summary>
-        protected virtual void Gespeichert()
-        {
-        }
-
-        private void btnSchliessen_Click(object sender, EventArgs e)
+        protected void btnSchliessen_Click(object sender, EventArgs e)
         {
             this.Close();
         }
 
-        private void formStammdatendetails_FormClosing(object sender, FormClosingEventArgs e)
+        protected void formStammdatendetails_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
                 // Only a held record has a lock to release; window state is saved in every case.
-                if (iNr > 0)
+                if (sNr != null)
                 {
-                    formStammdatenliste.help.kalock.Delete_lock(iNr.ToString(), eSperre);
+                    formStammdatenliste.help.kalock.Delete_lock(Sperrindex(sNr), eSperre);
                 }
             }
             catch (PsqlException ex)
@@ -302,7 +400,7 @@ namespace kahelp
             }
         }
 
-        private void textBox_Leave(object sender, EventArgs e)
+        protected void textBox_Leave(object sender, EventArgs e)
         {
             // Reset so the next entry into a field selects all again.
             bAlreadyFocused = false;
@@ -313,7 +411,7 @@ namespace kahelp
                 Nr_pruefen();
         }
 
-        private void textBox_Enter(object sender, EventArgs e)
+        protected void textBox_Enter(object sender, EventArgs e)
         {
             // Keyboard entry selects all at once; with a mouse button down, the click would undo
             // the selection, so MouseUp does it instead.
@@ -324,7 +422,7 @@ namespace kahelp
             }
         }
 
-        private void textBox_MouseUp(object sender, MouseEventArgs e)
+        protected void textBox_MouseUp(object sender, MouseEventArgs e)
         {
             if (!bAlreadyFocused && ((TextBox)sender).SelectionLength == 0)
             {

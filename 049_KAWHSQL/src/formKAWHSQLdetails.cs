@@ -5,7 +5,7 @@ namespace KAWHSQL
     /// <summary>
     /// Warenhauptgruppe: 0 opens a new record, any other value opens that record in edit mode.
     /// </summary>
-    public class formKAWHSQLdetails : formStammdatendetails
+    public class formKAWHSQLdetails : formNummerBezeichnung
     {
         public formKAWHSQLdetails(formKAWHSQL form, int Nr)
             : base(form, Nr, "Warenhauptgruppen", formKAWHSQL.help.DB_NameEX_AR + "kawhsql", "whnr", "whbez", clsKahelp.Table.Kawh,

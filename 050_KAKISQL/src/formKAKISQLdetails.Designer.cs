@@ -149,8 +149,8 @@ namespace KAKISQL
             this.Name = "formKAKISQLdetails";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Interne Konten";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formKAKISQLdetails_FormClosing);
-            this.Shown += new System.EventHandler(this.formKAKISQLdetails_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formStammdatendetails_FormClosing);
+            this.Shown += new System.EventHandler(this.formStammdatendetails_Shown);
             this.uGroupBox1.ResumeLayout(false);
             this.uGroupBox1.PerformLayout();
             this.ResumeLayout(false);
@@ -158,14 +158,11 @@ namespace KAKISQL
 
         #endregion
 
-        private System.Windows.Forms.GroupBox uGroupBox1;
         private System.Windows.Forms.Label lblNr;
-        private System.Windows.Forms.TextBox tbNr;
         private System.Windows.Forms.Label lblBezeichnung;
         private System.Windows.Forms.TextBox tbBezeichnung;
         private System.Windows.Forms.Label lblArt;
         private System.Windows.Forms.TextBox tbArt;
-        private System.Windows.Forms.Button btnNeu;
         private System.Windows.Forms.Button btnSpeichern;
         private System.Windows.Forms.Button btnSchliessen;
     }

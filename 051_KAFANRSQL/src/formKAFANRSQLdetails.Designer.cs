@@ -172,8 +172,8 @@ namespace KAFANRSQL
             this.Name = "formKAFANRSQLdetails";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Belegnummern";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formKAFANRSQLdetails_FormClosing);
-            this.Shown += new System.EventHandler(this.formKAFANRSQLdetails_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formStammdatendetails_FormClosing);
+            this.Shown += new System.EventHandler(this.formStammdatendetails_Shown);
             this.uGroupBox1.ResumeLayout(false);
             this.uGroupBox1.PerformLayout();
             this.ResumeLayout(false);
@@ -181,16 +181,13 @@ namespace KAFANRSQL
 
         #endregion
 
-        private System.Windows.Forms.GroupBox uGroupBox1;
         private System.Windows.Forms.Label lblNr;
-        private System.Windows.Forms.TextBox tbNr;
         private System.Windows.Forms.Label lblBonnummer;
         private System.Windows.Forms.TextBox tbBonnummer;
         private System.Windows.Forms.Label lblRechnungsnummer;
         private System.Windows.Forms.TextBox tbRechnungsnummer;
         private System.Windows.Forms.Label lblLaufendeNummer;
         private System.Windows.Forms.TextBox tbLaufendeNummer;
-        private System.Windows.Forms.Button btnNeu;
         private System.Windows.Forms.Button btnSpeichern;
         private System.Windows.Forms.Button btnSchliessen;
     }

@@ -183,8 +183,8 @@ namespace KAFAUPSQL
             this.Name = "formKAFAUPSQLdetails";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Passwörter";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formKAFAUPSQLdetails_FormClosing);
-            this.Shown += new System.EventHandler(this.formKAFAUPSQLdetails_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formStammdatendetails_FormClosing);
+            this.Shown += new System.EventHandler(this.formStammdatendetails_Shown);
             this.uGroupBox1.ResumeLayout(false);
             this.uGroupBox1.PerformLayout();
             this.ResumeLayout(false);
@@ -192,9 +192,7 @@ namespace KAFAUPSQL
 
         #endregion
 
-        private System.Windows.Forms.GroupBox uGroupBox1;
         private System.Windows.Forms.Label lblNr;
-        private System.Windows.Forms.TextBox tbNr;
         private System.Windows.Forms.CheckBox cbEbene2;
         private System.Windows.Forms.CheckBox cbEbene3;
         private System.Windows.Forms.CheckBox cbEbene4;
@@ -203,7 +201,6 @@ namespace KAFAUPSQL
         private System.Windows.Forms.CheckBox cbEbene7;
         private System.Windows.Forms.CheckBox cbEbene8;
         private System.Windows.Forms.CheckBox cbEbene9;
-        private System.Windows.Forms.Button btnNeu;
         private System.Windows.Forms.Button btnSpeichern;
         private System.Windows.Forms.Button btnSchliessen;
     }

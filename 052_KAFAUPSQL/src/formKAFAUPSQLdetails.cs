@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using Pervasive.Data.SqlClient;
 using kahelp;
 
@@ -8,313 +7,55 @@ namespace KAFAUPSQL
     /// <summary>
     /// Berechtigung: 0 opens a new record, any other value opens that record in edit mode.
     /// </summary>
-    public partial class formKAFAUPSQLdetails : Form
+    public partial class formKAFAUPSQLdetails : formStammdatendetails
     {
-        #region definitions
-        private string sSQL;
-        private PsqlCommand cmd;        //set in constructor / gets reference to formKAFAUPSQL.cmd
-        private PsqlDataReader _dr;
-        private int iNr = 0;
-
-        private formKAFAUPSQL _form;
-        private bool bAlreadyFocused = false;
-        /// <summary>
-        /// True while a record that does not yet exist is being entered; it selects INSERT versus
-        /// UPDATE on save.
-        /// </summary>
-        private bool bNeuanlage = false;
-        #endregion
-
         public formKAFAUPSQLdetails(formKAFAUPSQL form, int Nr)
+            : base(form, "Passwörter", "kafaupsql", "faupsortnr", 0, "0", clsKahelp.Table.KafaUp,
+                kalog.clsKalog.enumTabellen.Firmenstamm, kalock.clsKalock.enumTabellen.Firmenstamm)
         {
-            _form = form;
-            cmd = _form.cmd;
-
             InitializeComponent();
 
-            if (Nr == 0)
-            {
-                SetToStatusNeu(true);
-            }
-            else
-            {
-                SetToStatusBearbeiten(Nr, true);
-                Felder_fuellen();
-            }
+            Oeffnen(Nr == 0 ? null : Nr.ToString());
         }
 
-        private void formKAFAUPSQLdetails_Shown(object sender, EventArgs e)
+        protected override string Sperrindex(string Nr)
         {
-            // The list form is hidden while the details dialog is shown.
-            _form.Hide();
+            return "UP" + Nr;
         }
 
-        #region SetToStatus
-        private void SetToStatusNeu(bool ErsterAufruf)
+        protected override string Felder_SQL()
         {
-            if (!ErsterAufruf)
-            {
-                //Satz im alten Modus wieder entsperren
-                formKAFAUPSQL.help.kalock.Delete_lock("UP" + iNr.ToString(), kalock.clsKalock.enumTabellen.Firmenstamm);
-
-                Felder_leeren();
-            }
-
-            bNeuanlage = true;
-            // 0 marks "no record held", so FormClosing releases no lock.
-            iNr = 0;
-
-            this.Text = "Passwörter - Neu";
-
-            tbNr.Text = "0";
-            tbNr.Enabled = true;
-
-            btnNeu.Visible = false;
-
-            tbNr.SelectAll();
+            return String.Join(", ", Spalten());
         }
 
-        private void SetToStatusBearbeiten(int Nr, bool ErsterAufruf)
+        protected override void Felder_setzen(PsqlDataReader dr)
         {
-            iNr = Nr;
-
-            // On the first call the list has taken the lock; after saving a new record it is taken
-            // here for the number now shown.
-            if (!ErsterAufruf) formKAFAUPSQL.help.kalock.Try_insert_lock("UP" + iNr.ToString(), kalock.clsKalock.enumTabellen.Firmenstamm, true);
-
-            bNeuanlage = false;
-
-            this.Text = "Passwörter - Bearbeiten";
-
-            // The number is the key used in the UPDATE's WHERE clause, so it cannot be edited once
-            // the record exists.
-            tbNr.Enabled = false;
-
-            btnNeu.Visible = true;
-        }
-        #endregion
-
-        private void Felder_fuellen()
-        {
-            sSQL = "SELECT faupsortnr, faupberechtigung2, faupberechtigung3, faupberechtigung4, faupberechtigung5, faupberechtigung6, faupberechtigung7, faupberechtigung8, faupberechtigung9 FROM kafaupsql WHERE faupsortnr = ?";
-            try
-            {
-                cmd.CommandText = sSQL;
-                cmd.Parameters.Clear();
-                cmd.Parameters.Add("faupsortnr", PsqlDbType.Integer).Value = iNr;
-                _dr = cmd.ExecuteReader();
-
-                // A record that is gone switches to new-record mode and asks the list to refresh
-                // instead of showing stale data.
-                if (!_dr.Read())
-                {
-                    _dr.Close();
-                    formKAFAUPSQL.help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.Firmenstamm, "Datensatz ist nicht mehr vorhanden!", MessageBoxButtons.OK);
-                    SetToStatusNeu(false);
-                    formKAFAUPSQL.bRefresh = true;
-                    return;
-                }
-
-                tbNr.Text = _dr.GetValue(0).ToString();
-                cbEbene2.Checked = Convert.ToInt32(_dr.GetValue(1)) == 1;
-                cbEbene3.Checked = Convert.ToInt32(_dr.GetValue(2)) == 1;
-                cbEbene4.Checked = Convert.ToInt32(_dr.GetValue(3)) == 1;
-                cbEbene5.Checked = Convert.ToInt32(_dr.GetValue(4)) == 1;
-                cbEbene6.Checked = Convert.ToInt32(_dr.GetValue(5)) == 1;
-                cbEbene7.Checked = Convert.ToInt32(_dr.GetValue(6)) == 1;
-                cbEbene8.Checked = Convert.ToInt32(_dr.GetValue(7)) == 1;
-                cbEbene9.Checked = Convert.ToInt32(_dr.GetValue(8)) == 1;
-                _dr.Close();
-            }
-            catch (PsqlException ex)
-            {
-                formKAFAUPSQL.help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.Firmenstamm, ex, MessageBoxButtons.OK);
-            }
-            catch (System.Exception ex)
-            {
-                formKAFAUPSQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.Firmenstamm, ex, MessageBoxButtons.OK);
-            }
+            cbEbene2.Checked = Convert.ToInt32(dr.GetValue(1)) == 1;
+            cbEbene3.Checked = Convert.ToInt32(dr.GetValue(2)) == 1;
+            cbEbene4.Checked = Convert.ToInt32(dr.GetValue(3)) == 1;
+            cbEbene5.Checked = Convert.ToInt32(dr.GetValue(4)) == 1;
+            cbEbene6.Checked = Convert.ToInt32(dr.GetValue(5)) == 1;
+            cbEbene7.Checked = Convert.ToInt32(dr.GetValue(6)) == 1;
+            cbEbene8.Checked = Convert.ToInt32(dr.GetValue(7)) == 1;
+            cbEbene9.Checked = Convert.ToInt32(dr.GetValue(8)) == 1;
         }
 
-        private void Nr_pruefen()
+        protected override string[] Spalten()
         {
-            // The duplicate check only applies to new records; 0 is the placeholder for "no number
-            // yet".
-            if (!bNeuanlage || tbNr.Text == "0" || tbNr.Text == String.Empty) return;
-
-            try
-            {
-                formKAFAUPSQL.help.BtrvRec[clsKahelp.Table.KafaUp]["faupsortnr"] = tbNr.Text;
-
-                // A return value of 0 means the key was found, i.e. the number is already taken.
-                if (formKAFAUPSQL.help.BtrvRec[clsKahelp.Table.KafaUp].Read(BtLib.Operation.GetEqual) == 0)
-                {
-                    formKAFAUPSQL.help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.Firmenstamm, "Nummer " + tbNr.Text + " ist bereits vergeben!", MessageBoxButtons.OK);
-                    tbNr.Text = "0";
-                    tbNr.Focus();
-                }
-            }
-            catch (BtLib.Exception ex)
-            {
-                formKAFAUPSQL.help.log.Show_MessageBox_BtrieveException(kalog.clsKalog.enumTabellen.Firmenstamm, ex, MessageBoxButtons.OK);
-            }
-            catch (System.Exception ex)
-            {
-                formKAFAUPSQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.Firmenstamm, ex, MessageBoxButtons.OK);
-            }
+            return new string[] { "faupberechtigung2", "faupberechtigung3", "faupberechtigung4", "faupberechtigung5", "faupberechtigung6",
+                "faupberechtigung7", "faupberechtigung8", "faupberechtigung9" };
         }
 
-        private void btnNeu_Click(object sender, EventArgs e)
+        protected override void Werte_hinzufuegen()
         {
-            SetToStatusNeu(false);
-        }
-
-        private void btnSpeichern_Click(object sender, EventArgs e)
-        {
-            #region check
-            // The empty check runs first so int.Parse never sees an empty string.
-            int iNeu;
-            if (!int.TryParse(tbNr.Text, out iNeu) || iNeu <= 0)
-            {
-                tbNr.Text = "0";
-                tbNr.Focus();
-                return;
-            }
-            #endregion
-
-            try
-            {
-                if (bNeuanlage)
-                {
-                    sSQL = "INSERT INTO kafaupsql (faupsortnr, faupberechtigung2, faupberechtigung3, faupberechtigung4, faupberechtigung5, faupberechtigung6, faupberechtigung7, faupberechtigung8, faupberechtigung9, " + formKAFAUPSQL.help.BtrvFiller[clsKahelp.Table.KafaUp] + ") VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
-                    cmd.CommandText = sSQL;
-                    cmd.Parameters.Clear();
-                    cmd.Parameters.Add("faupsortnr", PsqlDbType.Integer).Value = iNeu;
-                }
-                else
-                {
-                    sSQL = "UPDATE kafaupsql SET faupberechtigung2 = ?, faupberechtigung3 = ?, faupberechtigung4 = ?, faupberechtigung5 = ?, faupberechtigung6 = ?, faupberechtigung7 = ?, faupberechtigung8 = ?, faupberechtigung9 = ? WHERE faupsortnr = ?";
-                    cmd.CommandText = sSQL;
-                    cmd.Parameters.Clear();
-                }
-
-                cmd.Parameters.Add("faupberechtigung2", PsqlDbType.Integer).Value = Convert.ToInt32(cbEbene2.Checked);
-                cmd.Parameters.Add("faupberechtigung3", PsqlDbType.Integer).Value = Convert.ToInt32(cbEbene3.Checked);
-                cmd.Parameters.Add("faupberechtigung4", PsqlDbType.Integer).Value = Convert.ToInt32(cbEbene4.Checked);
-                cmd.Parameters.Add("faupberechtigung5", PsqlDbType.Integer).Value = Convert.ToInt32(cbEbene5.Checked);
-                cmd.Parameters.Add("faupberechtigung6", PsqlDbType.Integer).Value = Convert.ToInt32(cbEbene6.Checked);
-                cmd.Parameters.Add("faupberechtigung7", PsqlDbType.Integer).Value = Convert.ToInt32(cbEbene7.Checked);
-                cmd.Parameters.Add("faupberechtigung8", PsqlDbType.Integer).Value = Convert.ToInt32(cbEbene8.Checked);
-                cmd.Parameters.Add("faupberechtigung9", PsqlDbType.Integer).Value = Convert.ToInt32(cbEbene9.Checked);
-                // Placeholders are positional: INSERT ends with the filler, UPDATE with the key of
-                // the WHERE clause.
-                if (bNeuanlage)
-                    cmd.Parameters.Add("Filler", PsqlDbType.Char).Value = String.Empty;
-                else
-                    cmd.Parameters.Add("faupsortnr", PsqlDbType.Integer).Value = iNr;
-
-                cmd.ExecuteNonQuery();
-            }
-            catch (PsqlException ex)
-            {
-                // -4994: the number is already taken
-                if (ex.Number == -4994)
-                {
-                    formKAFAUPSQL.help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.Firmenstamm, "Nummer bereits vergeben!", MessageBoxButtons.OK);
-                    tbNr.Text = "0";
-                    tbNr.Focus();
-                }
-                else
-                    formKAFAUPSQL.help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.Firmenstamm, ex, MessageBoxButtons.OK);
-                return;
-            }
-            catch (System.Exception ex)
-            {
-                formKAFAUPSQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.Firmenstamm, ex, MessageBoxButtons.OK);
-                return;
-            }
-
-            // A newly saved record switches to edit mode and is locked; iNewRow passes its
-            // number to the list form.
-            if (bNeuanlage)
-            {
-                formKAFAUPSQL.iNewRow = iNeu;
-                SetToStatusBearbeiten(iNeu, false);
-            }
-
-            // Tells the list form to reload its rows.
-            formKAFAUPSQL.bRefresh = true;
-        }
-
-        private void btnSchliessen_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        private void formKAFAUPSQLdetails_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            try
-            {
-                // Only a held record has a lock to release; window state is saved in every case.
-                if (iNr > 0)
-                {
-                    formKAFAUPSQL.help.kalock.Delete_lock("UP" + iNr.ToString(), kalock.clsKalock.enumTabellen.Firmenstamm);
-                }
-            }
-            catch (PsqlException ex)
-            {
-                formKAFAUPSQL.help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.Firmenstamm, ex, MessageBoxButtons.OK);
-            }
-            catch (System.Exception ex)
-            {
-                formKAFAUPSQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.Firmenstamm, ex, MessageBoxButtons.OK);
-            }
-            finally
-            {
-                formKAFAUPSQL.help.SetWindowStateLocationSize(false, _form, this);
-            }
-        }
-
-        private void Felder_leeren()
-        {
-            foreach (Control c in uGroupBox1.Controls)
-            {
-                if (c is TextBox)
-                    c.Text = String.Empty;
-                if (c is CheckBox)
-                    ((CheckBox)c).Checked = false;
-            }
-        }
-
-        private void textBox_Leave(object sender, EventArgs e)
-        {
-            // Reset so the next entry into a field selects all again.
-            bAlreadyFocused = false;
-
-            // Leaving the number field runs the duplicate check right away instead of waiting for
-            // save.
-            if (sender == tbNr)
-                Nr_pruefen();
-        }
-
-        private void textBox_Enter(object sender, EventArgs e)
-        {
-            // Keyboard entry selects all at once; with a mouse button down, the click would undo
-            // the selection, so MouseUp does it instead.
-            if (Control.MouseButtons == MouseButtons.None)
-            {
-                ((TextBox)sender).SelectAll();
-                bAlreadyFocused = true;
-            }
-        }
-
-        private void textBox_MouseUp(object sender, MouseEventArgs e)
-        {
-            if (!bAlreadyFocused && ((TextBox)sender).SelectionLength == 0)
-            {
-                bAlreadyFocused = true;
-                ((TextBox)sender).SelectAll();
-            }
+            cmd.Parameters.Add("faupberechtigung2", PsqlDbType.Integer).Value = Convert.ToInt32(cbEbene2.Checked);
+            cmd.Parameters.Add("faupberechtigung3", PsqlDbType.Integer).Value = Convert.ToInt32(cbEbene3.Checked);
+            cmd.Parameters.Add("faupberechtigung4", PsqlDbType.Integer).Value = Convert.ToInt32(cbEbene4.Checked);
+            cmd.Parameters.Add("faupberechtigung5", PsqlDbType.Integer).Value = Convert.ToInt32(cbEbene5.Checked);
+            cmd.Parameters.Add("faupberechtigung6", PsqlDbType.Integer).Value = Convert.ToInt32(cbEbene6.Checked);
+            cmd.Parameters.Add("faupberechtigung7", PsqlDbType.Integer).Value = Convert.ToInt32(cbEbene7.Checked);
+            cmd.Parameters.Add("faupberechtigung8", PsqlDbType.Integer).Value = Convert.ToInt32(cbEbene8.Checked);
+            cmd.Parameters.Add("faupberechtigung9", PsqlDbType.Integer).Value = Convert.ToInt32(cbEbene9.Checked);
         }
     }
 }

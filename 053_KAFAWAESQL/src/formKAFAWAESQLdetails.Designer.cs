@@ -310,8 +310,8 @@ namespace KAFAWAESQL
             this.Name = "formKAFAWAESQLdetails";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Währungen";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formKAFAWAESQLdetails_FormClosing);
-            this.Shown += new System.EventHandler(this.formKAFAWAESQLdetails_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formStammdatendetails_FormClosing);
+            this.Shown += new System.EventHandler(this.formStammdatendetails_Shown);
             this.uGroupBox1.ResumeLayout(false);
             this.uGroupBox1.PerformLayout();
             this.ResumeLayout(false);
@@ -319,9 +319,7 @@ namespace KAFAWAESQL
 
         #endregion
 
-        private System.Windows.Forms.GroupBox uGroupBox1;
         private System.Windows.Forms.Label lblNr;
-        private System.Windows.Forms.TextBox tbNr;
         private System.Windows.Forms.Label lblWaehrung1;
         private System.Windows.Forms.TextBox tbWaehrung1;
         private System.Windows.Forms.Label lblWaehrung2;
@@ -340,7 +338,6 @@ namespace KAFAWAESQL
         private System.Windows.Forms.TextBox tbWaehrung8;
         private System.Windows.Forms.Label lblKleinstesZahlungsmittel;
         private System.Windows.Forms.TextBox tbKleinstesZahlungsmittel;
-        private System.Windows.Forms.Button btnNeu;
         private System.Windows.Forms.Button btnSpeichern;
         private System.Windows.Forms.Button btnSchliessen;
     }

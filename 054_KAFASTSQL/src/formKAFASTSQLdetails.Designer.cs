@@ -325,8 +325,8 @@ namespace KAFASTSQL
             this.Name = "formKAFASTSQLdetails";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Steuertabelle";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formKAFASTSQLdetails_FormClosing);
-            this.Shown += new System.EventHandler(this.formKAFASTSQLdetails_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formStammdatendetails_FormClosing);
+            this.Shown += new System.EventHandler(this.formStammdatendetails_Shown);
             this.uGroupBox1.ResumeLayout(false);
             this.uGroupBox1.PerformLayout();
             this.ResumeLayout(false);
@@ -334,9 +334,7 @@ namespace KAFASTSQL
 
         #endregion
 
-        private System.Windows.Forms.GroupBox uGroupBox1;
         private System.Windows.Forms.Label lblNr;
-        private System.Windows.Forms.TextBox tbNr;
         private System.Windows.Forms.Label lblMwSt1;
         private System.Windows.Forms.TextBox tbMwSt1;
         private System.Windows.Forms.Label lblMwSt2;
@@ -358,7 +356,6 @@ namespace KAFASTSQL
         private System.Windows.Forms.CheckBox cbAiMw;
         private System.Windows.Forms.CheckBox cbAiBd;
         private System.Windows.Forms.CheckBox cbScMw;
-        private System.Windows.Forms.Button btnNeu;
         private System.Windows.Forms.Button btnSpeichern;
         private System.Windows.Forms.Button btnSchliessen;
     }

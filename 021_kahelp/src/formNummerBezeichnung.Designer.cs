@@ -1,6 +1,6 @@
 namespace kahelp
 {
-    partial class formStammdatendetails
+    partial class formNummerBezeichnung
     {
         /// <summary>
         /// Required designer variable.
@@ -114,7 +114,7 @@ namespace kahelp
             this.btnSchliessen.Text = "Schließen";
             this.btnSchliessen.Click += new System.EventHandler(this.btnSchliessen_Click);
             // 
-            // formStammdatendetails
+            // formNummerBezeichnung
             // 
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(235)))), ((int)(((byte)(239)))));
             this.ClientSize = new System.Drawing.Size(624, 185);
@@ -123,7 +123,7 @@ namespace kahelp
             this.Controls.Add(this.btnSpeichern);
             this.Controls.Add(this.btnSchliessen);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.Name = "formStammdatendetails";
+            this.Name = "formNummerBezeichnung";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formStammdatendetails_FormClosing);
             this.Shown += new System.EventHandler(this.formStammdatendetails_Shown);
@@ -134,12 +134,9 @@ namespace kahelp
 
         #endregion
 
-        private System.Windows.Forms.GroupBox uGroupBox1;
         private System.Windows.Forms.Label lblNr;
-        private System.Windows.Forms.TextBox tbNr;
         private System.Windows.Forms.Label lblBezeichnung;
         private System.Windows.Forms.TextBox tbBezeichnung;
-        private System.Windows.Forms.Button btnNeu;
         private System.Windows.Forms.Button btnSpeichern;
         private System.Windows.Forms.Button btnSchliessen;
     }
