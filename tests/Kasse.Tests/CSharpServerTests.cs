@@ -11,6 +11,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using CSharpServer;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Kasse.Tests
@@ -86,6 +87,7 @@ namespace Kasse.Tests
             Assert.Equal(string.Empty, server.GetZeitSpanne(2024, 0, 0, 0, 0));
             Assert.Equal(string.Empty, server.GetZeitSpanne(20241332, 0, 0, 0, 0));
             Assert.NotEqual(server.GetGuid(), server.GetGuid());
+            Assert.InRange((DateTime.Now - DateTime.Parse(server.GetTime())).TotalSeconds, -1, 2);
 
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
             Assert.Equal(0, server.GetDecimalCommaSeparator());
@@ -107,6 +109,10 @@ namespace Kasse.Tests
             Assert.Equal(1, server.PrintJobsDone());
             Assert.Equal(0, server.AusgabeDRABELIO_alt("1", @"Reports\Bon.drabelio", 1, "a", "bon2.txt", "Kassendrucker", 1, "261215", 0));
             Assert.Contains("000815", File.ReadAllText("bon2.txt", Encoding.GetEncoding(1252)));
+            IManagedInterface zweiter = new InterfaceImplementation();
+            Assert.Equal(0, zweiter.InitDorraVo("1", 0));
+            Assert.Equal(0, zweiter.AusgabeDRABELIO2("1", @"Reports\Bon.drabelio", 1, "a", "bon3.txt", "", 1, "261215", 0));
+            Assert.Contains("Weißbier", File.ReadAllText("bon3.txt", Encoding.GetEncoding(1252)));
         }
 
         [Fact]
@@ -132,6 +138,73 @@ namespace Kasse.Tests
             Assert.False(File.Exists("a.tmp"));
             Assert.False(File.Exists(Path.Combine("ws", "b.tmp")));
             Assert.True(File.Exists("pruef.txt"));
+        }
+
+        [Fact]
+        public void Druckdateien_Dateilisten_und_Schreibschutz()
+        {
+            Anmelden();
+            Assert.Equal(string.Empty, server.GetPrinterFileName(1, "1"));
+            Directory.CreateDirectory("ws1");
+            Assert.Equal("END", server.GetPrinterFileName(1, "1"));
+            foreach (string name in new[] { "PA0002.bew", "PA0001.bew", "XY0000.bew" }) File.WriteAllText(Path.Combine("ws1", name), "");
+            Assert.Equal("PA0001.bew", server.GetPrinterFileName(1, "1"));
+            Assert.Equal("PA0002.bew", server.GetPrinterFileName(2, "1"));
+            Assert.Equal("XY0000.bew", server.GetFileNames(2, Path.Combine(sDir, "ws1", "*.bew")));
+            Assert.Equal(string.Empty, server.GetFileNames(1, Path.Combine(sDir, "ws1", "*.txt")));
+
+            string datei = Path.Combine(sDir, "ws1", "PA0001.bew");
+            Assert.Equal(1, server.GetAttrib(datei));
+            Assert.Equal(0, server.SetAttribPlusR(datei));
+            Assert.Equal(2, server.GetAttrib(datei));
+            Assert.Equal(0, server.SetAttribMinusR(datei));
+            Assert.Equal(1, server.GetAttrib(datei));
+            Assert.Equal(-2, server.SetAttribPlusR(Path.Combine(sDir, "ws1", "fehlt.bew")));
+            Assert.Equal(-3, server.GetAttrib(Path.Combine(sDir, "fehlt", "PA0001.bew")));
+
+            server.GetFileListe("PA*.bew", Path.Combine(sDir, "ws1", "liste.txt"));
+            Assert.Equal(new[] { "PA0001.bew", "PA0002.bew" }, File.ReadAllLines(Path.Combine(sDir, "ws1", "liste.txt")).OrderBy(s => s));
+        }
+
+        [Fact]
+        public void GetPckuechePfad_startet_den_Import_aus_dem_Pfad_der_Registry()
+        {
+            Anmelden();
+            File.WriteAllText("kbk_vzimp.exe", "#!/bin/sh\necho gestartet > import.txt\n");
+            System.Diagnostics.Process.Start("chmod", "+x kbk_vzimp.exe").WaitForExit();
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\TORVONOR-SOFTWARE\PCKUECHE_KMG")) key.SetValue("Pfad", sDir);
+            try { server.GetPckuechePfad(); }
+            finally { Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\TORVONOR-SOFTWARE"); }
+            Assert.Equal(sDir, File.ReadAllText("Pfad.txt"));
+            Assert.True(File.Exists("import.txt"));
+        }
+
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XDefaultRootWindow(IntPtr display);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XInternAtom(IntPtr display, string name, bool nurWennDa);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XChangeProperty(IntPtr display, IntPtr w, IntPtr property, IntPtr type, int format, int mode, ref long data, int anzahl);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XCloseDisplay(IntPtr display);
+
+        [Fact]
+        public void SetKeyCode_tippt_in_das_aktive_Fenster()
+        {
+            Anmelden();
+            using (Form form = new Form())
+            {
+                TextBox text = new TextBox();
+                form.Controls.Add(text);
+                form.Show();
+                text.Focus();
+                // Ohne Fenstermanager meldet keiner das aktive Fenster, an das SendKeys schickt: das tut hier der Test
+                IntPtr display = XOpenDisplay(IntPtr.Zero);
+                long fenster = form.Handle.ToInt64();
+                XChangeProperty(display, XDefaultRootWindow(display), XInternAtom(display, "_NET_ACTIVE_WINDOW", false), (IntPtr)33, 32, 0, ref fenster, 1);
+                XCloseDisplay(display);
+                for (int i = 0; i < 50 && Form.ActiveForm != form; i++) { Application.DoEvents(); Thread.Sleep(20); }
+                Assert.Equal(0, server.SetKeyCode("AB{BACKSPACE}C"));
+                Application.DoEvents();
+                Assert.Equal("AC", text.Text);
+            }
         }
 
         [Fact]
@@ -185,6 +258,10 @@ namespace Kasse.Tests
             listener.Stop();
             Assert.Equal(-3, server.OpenTCPPort("127.0.0.1:" + tcpPort, 200));
             Assert.Equal(1, server.PingHost("127.0.0.1"));
+            Assert.Equal(Environment.MachineName, server.GetHostNameFromClient());
+            List<string> macs = Directory.GetDirectories("/sys/class/net").Where(d => File.ReadAllText(Path.Combine(d, "type")).Trim() == "1")
+                .Select(d => File.ReadAllText(Path.Combine(d, "address")).Trim().Replace(":", "").ToUpper()).ToList();
+            Assert.Contains(server.GetMacAdress(), macs.Count == 0 ? new List<string> { string.Empty } : macs);
         }
 
         [Fact]
@@ -211,6 +288,13 @@ namespace Kasse.Tests
             doc.Load("artikel.xml");
             Assert.Contains("Weißbier", doc.OuterXml);
             Assert.Contains(">42<", doc.OuterXml);
+
+            Assert.Equal(0, server.WriteHS3Receipts("BEGINN|belege.xml"));
+            Assert.Equal(0, server.WriteHS3Receipts("R|4711|17|BAR|7,00|||||20240307|1030|5|Anna|2|42|Weißbier|20|3,50|7,00"));
+            Assert.Equal(0, server.WriteHS3Receipts("ENDE"));
+            doc.Load("belege.xml");
+            Assert.Contains(">4711<", doc.OuterXml);
+            Assert.Contains("Weißbier", doc.OuterXml);
         }
 
         [Fact]

@@ -802,7 +802,7 @@ namespace CSharpServer
             try
             {
                 string fileName = string.Empty;
-                string dir = System.IO.Directory.GetCurrentDirectory() + "\\ws" + wsnr;
+                string dir = System.IO.Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar + "ws" + wsnr;
                 // Names are compared as sorted strings, so "first" and "last" depend on the naming
                 // scheme, not on file times. Selection 0 or 1 takes the first name and 2 the last;
                 // any other value returns an empty name.
@@ -814,7 +814,7 @@ namespace CSharpServer
                 System.Collections.ArrayList arlFile = new System.Collections.ArrayList();
                 foreach (string tmp in file)
                 {
-                    string pfadsplit = tmp.Substring(tmp.LastIndexOf("\\") + 1);
+                    string pfadsplit = tmp.Substring(tmp.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                     arlFile.Add(pfadsplit);
                 }
                 if (arlFile.Count > 0)
@@ -1156,8 +1156,8 @@ namespace CSharpServer
                 string fileName = string.Empty;
                 // The filter must contain a backslash: the directory comes before the last one and
                 // the wildcard pattern after it.
-                string dir = filter.Substring(0, filter.LastIndexOf("\\"));
-                string dir2 = filter.Substring(filter.LastIndexOf("\\") + 1);
+                string dir = filter.Substring(0, filter.LastIndexOf(Path.DirectorySeparatorChar));
+                string dir2 = filter.Substring(filter.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                 string oDir = System.IO.Directory.GetCurrentDirectory();
 
                 string[] file = System.IO.Directory.GetFiles(dir, dir2);
@@ -1168,7 +1168,7 @@ namespace CSharpServer
                 System.Collections.ArrayList arlFile = new System.Collections.ArrayList();
                 foreach (string tmp in file)
                 {
-                    string pfadsplit = tmp.Substring(tmp.LastIndexOf("\\") + 1);
+                    string pfadsplit = tmp.Substring(tmp.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                     arlFile.Add(pfadsplit);
                 }
                 if (arlFile.Count > 0)
@@ -1337,8 +1337,8 @@ namespace CSharpServer
             StreamWriter file = null;
             // curPath is the full path of the output list. Its directory becomes the current
             // directory, which also resolves the search path.
-            string path = curPath.Substring(0, curPath.LastIndexOf("\\"));
-            string filename = curPath.Substring(curPath.LastIndexOf("\\") + 1);
+            string path = curPath.Substring(0, curPath.LastIndexOf(Path.DirectorySeparatorChar));
+            string filename = curPath.Substring(curPath.LastIndexOf(Path.DirectorySeparatorChar) + 1);
             System.Environment.CurrentDirectory = path;
 
             try
@@ -1363,7 +1363,7 @@ namespace CSharpServer
 
                 foreach (string filenames in files)
                 {
-                    file.WriteLine(filenames.Substring(filenames.LastIndexOf("\\") + 1));
+                    file.WriteLine(filenames.Substring(filenames.LastIndexOf(Path.DirectorySeparatorChar) + 1));
                 }
 
             }
@@ -1403,7 +1403,7 @@ namespace CSharpServer
         {
             try
             {
-                string dir = filename.Substring(0, filename.LastIndexOf("\\"));
+                string dir = filename.Substring(0, filename.LastIndexOf(Path.DirectorySeparatorChar));
                 if (!System.IO.Directory.Exists(dir))
                 {
                     return -3;
@@ -1429,7 +1429,7 @@ namespace CSharpServer
         {
             try
             {
-                string dir = filename.Substring(0, filename.LastIndexOf("\\"));
+                string dir = filename.Substring(0, filename.LastIndexOf(Path.DirectorySeparatorChar));
                 if (!System.IO.Directory.Exists(dir))
                 {
                     return -3;
@@ -1455,7 +1455,7 @@ namespace CSharpServer
         {
             try
             {
-                string dir = filename.Substring(0, filename.LastIndexOf("\\"));
+                string dir = filename.Substring(0, filename.LastIndexOf(Path.DirectorySeparatorChar));
                 if (!System.IO.Directory.Exists(dir))
                 {
                     return -3;
