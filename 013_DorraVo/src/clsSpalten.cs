@@ -35,7 +35,7 @@ namespace DorraVo
             { "faarsort", "INTEGER", "", "", "false" },
             { "faartouchprobetrieb", "INTEGER", "", "", "false" },
             { "faauswfrueherausn", "CHAR", "50", "", "false" },
-            { "faauswfrueherdatum", "DATE", "", "", "true" },
+            { "faauswfrueherdatum", "INTEGER", "", "", "false" },
             { "faautoean", "INTEGER", "", "", "false" },
             { "faautoeanarnrb", "CHAR", "50", "", "false" },
             { "faautoeanarnrv", "CHAR", "50", "", "false" },
