@@ -247,6 +247,10 @@ namespace Reservierung
                     }
                 }
             }
+            // Unter Mono gibt es die Fensterfunktionen aus User32 nicht; das eigene Fenster holt frmMain_Shown nach vorn
+            catch (EntryPointNotFoundException)
+            {
+            }
             catch (Exception ex)
             {
                 MessageBox.Show("BringExternWindowToFront " + ex.Message);

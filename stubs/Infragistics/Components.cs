@@ -121,6 +121,8 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class UltraToolbarsDockArea : Control
     {
+        // Die Leisten stehen als ToolStrip im Container (EndInit oben); der leere Dockbereich verdeckt sie nicht
+        public UltraToolbarsDockArea() { Visible = false; }
         public DockedPosition DockedPosition { get; set; }
         public UltraToolbarsManager ToolbarsManager { get; set; }
     }
