@@ -15,8 +15,7 @@ namespace Kasse.Tests
 {
     /// <summary>
     /// Das Programm Reservierung (042) in einem frischen Arbeitsverzeichnis: die Tabellen legt die
-    /// Prüfung von DorraVo an; Firma und Arbeitsplatz 1 wie an einer Kasse, Raum 1 (Nichtraucher) hat die
-    /// Tische 1 bis 3, Raum 2 (Raucher) Tisch 4.
+    /// Prüfung von DorraVo an; Raum 1 (Nichtraucher) hat die Tische 1 bis 3, Raum 2 (Raucher) Tisch 4.
     /// </summary>
     public class ReservierungTests : IDisposable
     {
@@ -40,10 +39,7 @@ namespace Kasse.Tests
             timer.Dispose();
             con = new PsqlConnection("ServerDSN=KASSE;ServerName=localhost");
             con.Open();
-            Directory.CreateDirectory(Path.Combine(sDir, "c:", "mfserver"));
-            Sql("INSERT INTO kafasql (fakey, fadatum) VALUES ('FA', ?)", int.Parse(DateTime.Today.ToString("yyMMdd")));
-            Sql("INSERT INTO kafapsql (fapwsnr, fapbez, fapchip, fapchipordercardart, fapchipcom) VALUES (1, 'Reservierung', '0', '0', '0')");
-            Sql("INSERT INTO kafapcomsql (fapcomwsnr, fapcomzeilennr, fapcombaud) VALUES (1, 0, '9600')");
+            // Räume und Tische, wie sie die Raum- und Tischgestaltung des Tischplans (043) anlegt
             Sql("INSERT INTO katpsqlraum (Raumnummer, Raumbezeichnung, Raucher) VALUES (1, 'Saal', 0)");
             Sql("INSERT INTO katpsqlraum (Raumnummer, Raumbezeichnung, Raucher) VALUES (2, 'Bar', 1)");
             foreach (int[] t in new[] { new[] { 1, 1, 4, 2 }, new[] { 2, 1, 4, 0 }, new[] { 3, 1, 2, 0 }, new[] { 4, 2, 6, 0 } })
@@ -187,6 +183,19 @@ namespace Kasse.Tests
 
         dbiSchedule Plan { get { return Feld<dbiSchedule>(main, "DbiSchedule1"); } }
 
+        /// <summary>Wechselt in den Einstellungen auf den Reiter; erst das lädt seine Werte</summary>
+        static void Reiter(Form f, int index)
+        {
+            Infragistics.Win.UltraWinTabControl.UltraTabControl reiter = Feld<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "ultraTabControl1");
+            reiter.SelectedTab = reiter.Tabs[index];
+        }
+
+        /// <summary>Die Tischnummern der Zeilen im Plan</summary>
+        List<long> Tische()
+        {
+            return Plan.Items.SelectMany(r => r.Items).Select(z => ((ResTables)z.Tag).Tablenr).ToList();
+        }
+
         dbiScheduleItem Zeile(long tisch)
         {
             return Plan.Items.SelectMany(r => r.Items).First(z => z.Tag is ResTables && ((ResTables)z.Tag).Tablenr == tisch);
@@ -205,27 +214,45 @@ namespace Kasse.Tests
         #endregion
 
         [Fact]
-        public void Tagesplan_zeigt_Reservierungen_je_Tisch_und_filtert_nach_Raucher_und_Reserviert()
+        public void Tagesplan_zeigt_Reservierungen_und_Hotelgaeste_je_Tisch_und_filtert_nach_Raum_Raucher_Personen_Reserviert_und_Name()
         {
+            Sql("INSERT INTO kazisql (zizinr, ziname, zitinr, ziinfo, zizinrmitnachkomma, ziank, ziabr, ziganr, zianrede, ziarra) VALUES (101, 'Mueller', '1', '', '1010', ?, ?, '4711', 'Herr', 'HP')",
+                morgen.ToString("yyMMdd"), morgen.AddDays(2).ToString("yyMMdd"));
             Starten();
             Reservierung(2, 12, 14, "Meier");
+            ReservationData hotel = Reservierung(1, 18, 20, "HOTELGAST");
+            hotel.Hotelgast = true;
+            hotel.Hotelganr = "4711";
+            Handler.UpdateReservation(hotel, false);
             Aufruf(main, "RefreshTimeBarTables");
 
-            Assert.Equal(new long[] { 1, 2, 3, 4 }, Plan.Items.SelectMany(r => r.Items).Select(z => ((ResTables)z.Tag).Tablenr));
+            Assert.Equal(new long[] { 1, 2, 3, 4 }, Tische());
             dbiTimeBarItem balken = Zeile(2).TimeBars.Single();
             Assert.Equal(morgen.AddHours(12), balken.Start);
             Assert.StartsWith("Meier ", balken.Text);
-            Assert.Empty(Zeile(1).TimeBars);
+            Assert.StartsWith("HOTEL-Reservierung", Zeile(1).TimeBars.Single().Text);
+            Assert.Equal("101|Mueller", Zeile(1).Items.Single().Text);
+            Assert.Empty(Zeile(3).TimeBars);
+
+            Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(main, "ulCboRooms").SelectedIndex = 2;
+            Assert.Equal(new long[] { 4 }, Tische());
+            Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(main, "ulCboRooms").SelectedIndex = 0;
+
+            Feld<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(main, "ulNumPersonen").Value = 3;
+            Assert.Equal(new long[] { 1, 2, 4 }, Tische());
+            Feld<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(main, "ulNumPersonen").Value = 1;
 
             Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(main, "ulcboAuswahlRes").SelectedIndex = 1;
-            Aufruf(main, "ulcboAuswahlRes_ValueChanged", this, EventArgs.Empty);
-            Assert.Equal(new long[] { 2 }, Plan.Items.SelectMany(r => r.Items).Select(z => ((ResTables)z.Tag).Tablenr));
-
+            Assert.Equal(new long[] { 1, 2 }, Tische());
             Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(main, "ulcboAuswahlRes").SelectedIndex = 0;
+
             Feld<Infragistics.Win.UltraWinEditors.UltraOptionSet>(main, "ulOptSelectionRaucher").CheckedIndex = 1;
-            Aufruf(main, "ulOptSelectionRaucher_ValueChanged", this, EventArgs.Empty);
             Aufruf(main, "RefreshTimeBarTables");
-            Assert.Equal(new long[] { 4 }, Plan.Items.SelectMany(r => r.Items).Select(z => ((ResTables)z.Tag).Tablenr));
+            Assert.Equal(new long[] { 4 }, Tische());
+            Feld<Infragistics.Win.UltraWinEditors.UltraOptionSet>(main, "ulOptSelectionRaucher").CheckedIndex = 2;
+
+            Feld<Infragistics.Win.UltraWinEditors.UltraTextEditor>(main, "ulTxtSucheName").Text = "mei";
+            Assert.Equal(new long[] { 2 }, Tische());
         }
 
         [Fact]
@@ -337,29 +364,42 @@ namespace Kasse.Tests
         }
 
         [Fact]
-        public void Einstellungen_speichern_Farben_und_Rundung()
+        public void Einstellungen_speichern_Farben_Rundung_Plaetze_und_Alternativtisch()
         {
             Starten();
             Bedienen(() => Werkzeug("Einstellungen"),
                 f =>
                 {
                     if (!(f is frmSettings)) return false;
+                    Reiter(f, 1);
+                    Feld<Infragistics.Win.UltraWinTree.UltraTree>(f, "ulTreeTische").Nodes["R1"].Nodes["T3"].Selected = true;
+                    Feld<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(f, "ulNumPersonen").Value = 5;
+                    Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "ulcbAltTable").Value = 1L;
+                    return Knopf(f, "btnUebernehmen");
+                },
+                f =>
+                {
                     // Die allgemeinen Einstellungen lädt erst der Wechsel auf ihren Reiter
-                    Infragistics.Win.UltraWinTabControl.UltraTabControl reiter = Feld<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "ultraTabControl1");
-                    reiter.SelectedTab = reiter.Tabs[1];
-                    reiter.SelectedTab = reiter.Tabs[0];
+                    Reiter(f, 0);
+                    Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "ulCboRundung").SelectedIndex = 2;
                     Feld<Infragistics.Win.UltraWinEditors.UltraColorPicker>(f, "ulCArrived").Color = System.Drawing.Color.FromArgb(255, 1, 2, 3);
-                    Feld<Infragistics.Win.UltraWinEditors.UltraColorPicker>(f, "ulCSettled").Color = System.Drawing.Color.FromArgb(255, 4, 5, 6);
                     return Knopf(f, "btnStatusOK");
                 });
             clsReservationSettings neu = new clsReservationSettings(con, 1);
             Assert.Equal(System.Drawing.Color.FromArgb(255, 1, 2, 3).ToArgb(), neu.ColorArrived.ToArgb());
-            Assert.Equal(System.Drawing.Color.FromArgb(255, 4, 5, 6).ToArgb(), neu.ColorSettled.ToArgb());
+            Assert.Equal(RoundType.Hour, neu.RoundTime);
+            Assert.Equal(5L, Convert.ToInt64(Sql("SELECT Personen FROM katpsqltipl WHERE Tischnummer = 3")));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT AlternateTable FROM katpsqltipl WHERE Tischnummer = 3")));
         }
 
         [Fact]
         public void Kundenkartei_oeffnet_die_Gaestekartei()
         {
+            // Firma und Arbeitsplatz 1 legt die Kasse bei ihrer Einrichtung an, kein Modul hier; die Gästekartei liest
+            // daraus die Ordercard-Einstellungen (clsKahelp.OrdercardSettings)
+            Sql("INSERT INTO kafasql (fakey, fadatum) VALUES ('FA', ?)", int.Parse(DateTime.Today.ToString("yyMMdd")));
+            Sql("INSERT INTO kafapsql (fapwsnr, fapbez, fapchip, fapchipordercardart, fapchipcom) VALUES (1, 'Reservierung', '0', '0', '0')");
+            Sql("INSERT INTO kafapcomsql (fapcomwsnr, fapcomzeilennr, fapcombaud) VALUES (1, 0, '9600')");
             Starten();
             string typ = null;
             Bedienen(() => Werkzeug("Kundenkartei"), f => { typ = f.GetType().FullName; return Klick(f, "Schließen"); });
@@ -424,7 +464,7 @@ namespace Kasse.Tests
         }
 
         [Fact]
-        public void Bestaetigung_geht_per_E_Mail_an_den_Mailserver()
+        public void Mit_den_E_Mail_Einstellungen_geht_die_Bestaetigung_an_den_Mailserver()
         {
             System.Net.Sockets.TcpListener server = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             server.Start();
@@ -451,13 +491,20 @@ namespace Kasse.Tests
             });
             t.Start();
             Starten();
-            clsReservationSettings settings = Feld<clsReservationSettings>(main, "settings");
-            settings.MailSettings = true;
-            settings.MailFrom = "restaurant@example.org";
-            settings.Mailsmtp = "127.0.0.1";
-            settings.MailPort = ((System.Net.IPEndPoint)server.LocalEndpoint).Port;
-            settings.MailSubject = "Reservierung am %Datum%";
-            settings.MailBody = "Guten Tag %Nachname%, Tisch %Tisch% ist reserviert.";
+            Bedienen(() => Werkzeug("Einstellungen"),
+                f =>
+                {
+                    if (!(f is frmSettings)) return false;
+                    Reiter(f, 3);
+                    Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ulchkMailSettings").Checked = true;
+                    Feld<Infragistics.Win.UltraWinEditors.UltraTextEditor>(f, "ulTxtMailFrom").Text = "restaurant@example.org";
+                    Feld<Infragistics.Win.UltraWinEditors.UltraTextEditor>(f, "ulTxtSmtp").Text = "127.0.0.1";
+                    Feld<Infragistics.Win.UltraWinEditors.UltraTextEditor>(f, "ulTxtPort").Text = ((System.Net.IPEndPoint)server.LocalEndpoint).Port.ToString();
+                    Feld<Infragistics.Win.UltraWinEditors.UltraTextEditor>(f, "ulTxtSubject").Text = "Reservierung am %Datum%";
+                    Feld<Infragistics.Win.UltraWinEditors.UltraTextEditor>(f, "ulTxtBody").Text = "Guten Tag %Nachname%, Tisch %Tisch% ist reserviert.";
+                    Reiter(f, 0);
+                    return Knopf(f, "btnStatusOK");
+                });
 
             dbiTimeBarItem neu = new dbiTimeBarItem { Start = morgen.AddHours(19), End = morgen.AddHours(21) };
             Zeile(1).TimeBars.Add(neu);
