@@ -39,6 +39,7 @@ namespace Kasse.Tests
             timer.Dispose();
             con = new PsqlConnection("ServerDSN=KASSE;ServerName=localhost");
             con.Open();
+            Directory.CreateDirectory(Path.Combine(sDir, "c:", "mfserver"));
             // Räume und Tische, wie sie die Raum- und Tischgestaltung des Tischplans (043) anlegt
             Sql("INSERT INTO katpsqlraum (Raumnummer, Raumbezeichnung, Raucher) VALUES (1, 'Saal', 0)");
             Sql("INSERT INTO katpsqlraum (Raumnummer, Raumbezeichnung, Raucher) VALUES (2, 'Bar', 1)");
