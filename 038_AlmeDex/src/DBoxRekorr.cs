@@ -24,7 +24,11 @@ namespace AlmeDex
         public void RetourDat() { }
         public void SetFocusAdresse() { }
         public void ShowAdresseDialog() { }
-        public void ShowDboxZDat() { }
+        public void ShowDboxZDat()
+        {
+            using (Forms.frmShowDboxZDat zdat = new Forms.frmShowDboxZDat(_MKD, false))
+                zdat.ShowDialog();
+        }
         public void ShowDboxZaDisp() { }
     }
 }

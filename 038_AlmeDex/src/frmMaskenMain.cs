@@ -208,6 +208,34 @@ namespace AlmeDex
                     _MKD.SetState(_MKD.GetBonierfenster);
                     _MKD.CreateMask();
                     break;
+                case clsInstructions.SHOWDBOX3BUTTONS:
+                    kd.Daten2 = daten;
+                    _MKD.SetState(_MKD.GetDbox2Buttons);
+                    _MKD.CreateMask();
+                    break;
+                case clsInstructions.SHOWREDISP:
+                    kd.Daten = string.Empty;
+                    kd.Daten2 = daten;
+                    _MKD.SetState(_MKD.GetRekorr);
+                    _MKD.CreateMask();
+                    break;
+                case clsInstructions.SHOWDBOXZDAT:
+                    kd.Daten = "SHOWDBOXZDAT";
+                    kd.Daten2 = daten;
+                    _MKD.GetRekorr.HandleDaten(_MKD);
+                    break;
+                case clsInstructions.SHOWDBOXRETR:
+                case clsInstructions.SHOWDBOXRETRZI:
+                    kd.Daten = befehl == clsInstructions.SHOWDBOXRETRZI ? "RETRZI" : string.Empty;
+                    kd.Daten2 = daten;
+                    _MKD.SetState(_MKD.GetRetrZi);
+                    _MKD.CreateMask();
+                    break;
+                case clsInstructions.SHOWORDISP:
+                    kd.Daten = daten;
+                    _MKD.SetState(_MKD.GetBelegteTische);
+                    _MKD.CreateMask();
+                    break;
                 case clsInstructions.DELMASKE:
                     _MKD.GetState().CloseMask(_MKD);
                     break;

@@ -14,7 +14,7 @@ namespace Kasse.Tests
     /// Kasse schreibt die Befehle eines Skripts und zeichnet die Antworten auf; der Test bedient
     /// die Masken, die sich öffnen.
     /// </summary>
-    public class MaskeTests : IDisposable
+    public partial class MaskeTests : IDisposable
     {
         private const string Init = "?INIT\n000|.|.|+|0|+|0|Gasthof Beispiel|Hersteller|Kasse\n--\n";
         private const string Datenbank = "?INIT-DORRAVO\n1\n--\n?OPEN-PSQL\n0\n--\n?OPEN-BTRIEVE\n--\n";

@@ -1,0 +1,70 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using AlmeDex;
+using Xunit;
+
+namespace Kasse.Tests
+{
+    /// <summary>
+    /// Die weiteren Dialoge der Maske, jeder vom Befehl der Kasse geöffnet; die Antwort landet in
+    /// der Datei der Kasse.
+    /// </summary>
+    public partial class MaskeTests
+    {
+        [Fact]
+        public void DreiButtonsSchickenDieWahl()
+        {
+            Starte(Init + "?SHOW-DBOX3BUTTONS\nTisch abrechnen?|Bar|Karte|Zurück\n--\n");
+            frmShow3Buttons box = Maske<frmShow3Buttons>();
+            Assert.Contains("Tisch abrechnen?", (string)box.Invoke(new Func<string>(() => Bedienung.Texte(box))));
+            Klicke(box, "Karte");
+            Assert.Equal(new[] { "OK", "OK|2|" }, Antworten(2));
+        }
+
+        [Fact]
+        public void DatumInDerRechnungskorrektur()
+        {
+            Starte(Init + "?SHOW-DBOXREDISP\n--\n?SHOW-DBOXZDAT\n241226\n--\n");
+            AlmeDex.Forms.frmShowDboxZDat zdat = Maske<AlmeDex.Forms.frmShowDboxZDat>();
+            DateTimePicker datum = Bedienung.Feld<DateTimePicker>(zdat, "dtpDatum");
+            Assert.Equal(new DateTime(2026, 12, 24), (DateTime)zdat.Invoke(new Func<DateTime>(() => datum.Value)));
+            zdat.Invoke(new Action(() => datum.Value = new DateTime(2026, 12, 27)));
+            Klicke(zdat, "OK");
+            Assert.Equal(new[] { "OK", "OK", "OK|271226|" }, Antworten(3));
+        }
+
+        [Fact]
+        public void RetrDesZimmers()
+        {
+            Starte(Init + "?SHOW-DBOXRETRZI\n105\n--\n");
+            AlmeDex.Forms.frmShowDboxRetr retr = Maske<AlmeDex.Forms.frmShowDboxRetr>();
+            Assert.Equal("105", (string)retr.Invoke(new Func<string>(() => Bedienung.Feld<TextBox>(retr, "txtRetr").Text)));
+            Eingeben(retr, "txtRetr", "207");
+            Klicke(retr, "OK");
+            Assert.Equal(new[] { "OK", "OK|207|" }, Antworten(2));
+        }
+
+        /// <summary>
+        /// Die Kasse verlangt nur die eigenen Tische des Bedieners 0012; OK ohne Wahl gibt einen Hinweis.
+        /// </summary>
+        [Fact]
+        public void BelegteTischeOhneUndMitWahl()
+        {
+            File.WriteAllLines(Path.Combine(verzeichnis, "or1.txt"), new[] { "0012|1250|+|1999|Müller||0012", "0007|0300|-|0500|Meier||0007" },
+                System.Text.Encoding.GetEncoding(1252));
+            Starte(Init + "?SHOW-DBOXORDISP\n110000|0012|0\n--\n");
+            // erst wenn die Liste gefüllt ist (Load), steht der Saldo da
+            DboxBelegteTische tische = Maske<DboxBelegteTische>(f => Bedienung.Feld<Label>(f, "lblSaldo").Text.Length > 0);
+            ListView liste = Bedienung.Feld<ListView>(tische, "lstTische");
+            Assert.Equal(1, (int)tische.Invoke(new Func<int>(() => liste.Items.Count)));
+            tische.BeginInvoke(new Action(() => Bedienung.Alle<Button>(tische).Find(b => b.Text == "OK").PerformClick()));
+            frmShowMessageBox hinweis = Maske<frmShowMessageBox>();
+            Klicke(hinweis, "OK");
+            Assert.Equal(new[] { "OK" }, kassa.Antworten);
+            tische.Invoke(new Action(() => liste.Items[0].Selected = true));
+            Klicke(tische, "OK");
+            Assert.Equal(new[] { "OK", "OK|0000000000001250|0012|" }, Antworten(2));
+        }
+    }
+}
