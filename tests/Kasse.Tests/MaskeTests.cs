@@ -80,7 +80,7 @@ namespace Kasse.Tests
             {
                 try
                 {
-                    form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && (bedingung == null || bedingung(f)));
+                    form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && Angezeigt(f) && (bedingung == null || bedingung(f)));
                 }
                 catch (InvalidOperationException)
                 {
@@ -88,15 +88,16 @@ namespace Kasse.Tests
                 return form != null;
             }, 30000);
             Assert.NotNull(form);
-            // erst wenn das Anzeigen (Load) durch ist, kommt der Aufruf an die Reihe
-            try
-            {
-                form.Invoke(new Action(() => { }));
-            }
-            catch (InvalidOperationException)
-            {
-            }
             return form;
+        }
+
+        /// <summary>
+        /// Ob das Fenster Load und Shown hinter sich hat: Mono macht es schon vorher sichtbar, und Load
+        /// leert dann noch die Felder (Monos Feld shown_raised)
+        /// </summary>
+        private static bool Angezeigt(Form f)
+        {
+            return (bool)typeof(Form).GetField("shown_raised", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
         }
 
         private static void Eingeben(Form f, string feld, string text)
