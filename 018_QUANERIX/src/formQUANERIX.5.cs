@@ -927,6 +927,7 @@ namespace QUANERIX
 							// Verlassen des Bildschirms
 							if (!bWawiNecta && rbSchnittWawiNecta.Checked) bWawiNecta_refresh = true;
 							if (!bHS3komfort && rbSchnittHotelHS3Komfort.Checked) bArtikeldatei2 = true;
+							iReturnValue = Convert.ToInt32(bArtikeldatei2);
 							// A change to the touch layout per location, or to the Arbx option,
 							// while branch article export is off needs all programs to be
 							// restarted. The user is told this but not prevented from continuing.

@@ -1,103 +1,78 @@
 using System;
-using System.Diagnostics;
 using System.IO;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
-using kahelp;
+using CSharpServer;
+using Pervasive.Data.SqlClient;
 using Xunit;
 
 namespace Kasse.Tests
 {
     /// <summary>
-    /// Allgemeine Einstellungen (018 QUANERIX), so geöffnet wie ShowEinstAllg: mit einem Elternfenster
+    /// Ein Datenordner wie beim Kassen-Wirt: PARAM.INI, Arbeitsplatz 1 angemeldet, Datenbank mit
+    /// Tabellenprüfung angelegt. Der Test trägt seine Daten ein, dann öffnet StartProgVS das Programm
+    /// </summary>
+    internal class Kassenplatz : IDisposable
+    {
+        private readonly string sAlt = Environment.CurrentDirectory;
+        public readonly string Verzeichnis = Path.Combine(Path.GetTempPath(), "kassenplatz-" + Guid.NewGuid().ToString("N"));
+        private readonly IManagedInterface server = new InterfaceImplementation();
+        private readonly PsqlConnection con;
+
+        public Kassenplatz()
+        {
+            Directory.CreateDirectory(Path.Combine(Verzeichnis, "PSQL"));
+            Directory.CreateDirectory(Path.Combine(Verzeichnis, "c:", "mfserver"));
+            Environment.CurrentDirectory = Verzeichnis;
+            Environment.SetEnvironmentVariable("PSQL_DATA", Path.Combine(Verzeichnis, "PSQL"));
+            File.WriteAllText("PARAM.INI", "[SQL]\r\nSQLSERVER=localhost\r\nSQLDATENBANK=KASSE;./PSQL;./PSQL\r\n");
+            Assert.Equal(0, server.InitDorraVo("1", 0));
+            Assert.Equal(0, server.OpenPsql(1));
+            con = new PsqlConnection("Server Name=localhost;Database Name=KASSE;");
+            con.Open();
+        }
+
+        public object Sql(string sSQL)
+        {
+            using (PsqlCommand cmd = new PsqlCommand(sSQL, con))
+                return sSQL.StartsWith("SELECT") ? cmd.ExecuteScalar() : cmd.ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// StartProgVS mit der Programmnummer; jeder Schritt bekommt das oberste Fenster
+        /// </summary>
+        public long Starten(int iProgramm, params Func<Form, bool>[] Schritte)
+        {
+            long rc = 0;
+            int x = 0, y = 0;
+            Assert.Equal(0, server.InitForms());
+            Bedienung.Bedienen(() => rc = server.StartProgVS(iProgramm, ref x, ref y, 0, 0, 0, string.Empty, 0, 0), Schritte);
+            return rc;
+        }
+
+        public void Dispose()
+        {
+            con.Close();
+            server.OpenPsql(9);
+            Environment.CurrentDirectory = sAlt;
+            try { Directory.Delete(Verzeichnis, true); } catch { }
+        }
+    }
+
+    /// <summary>
+    /// Allgemeine Einstellungen (018 QUANERIX), geöffnet über StartProgVS 18 (ShowEinstAllg)
     /// </summary>
     public class QUANERIXTests
     {
         /// <summary>
-        /// Legt die Tabelle mit den Spalten aus dem Schema von DorraVo neu an (Eindeutiger Schlüssel key0)
+        /// Firmenstamm FA, Zeile 1 von kafaxsql und die Pfade, so wie sie ein Anwender eingetragen hat
         /// </summary>
-        internal static void Tabelle(Kassenumgebung u, string sTabelle, string sArray, params string[] Schluessel)
+        private static Kassenplatz Firmenstamm()
         {
-            Type t = typeof(QUANERIX.formQUANERIX).Assembly.GetType("DorraVo.clsSpalten") ?? Assembly.GetExecutingAssembly().GetType("DorraVo.clsSpalten");
-            string[,] sp = (string[,])t.GetField(sArray, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            string sSpalten = string.Empty;
-            for (int i = 0; i < sp.GetLength(0); i++)
-                sSpalten += (i > 0 ? ", " : string.Empty) + sp[i, 0] + " " + sp[i, 1] + (sp[i, 2] != string.Empty ? "(" + sp[i, 2] + (sp[i, 3] != string.Empty ? "," + sp[i, 3] : string.Empty) + ")" : string.Empty);
-            u.Sql(u.con, "DROP TABLE IF EXISTS " + sTabelle);
-            u.Sql(u.con, "CREATE TABLE " + sTabelle + " (" + sSpalten + ")");
-            u.Sql(u.con, "CREATE UNIQUE INDEX key0 ON " + sTabelle + " (" + string.Join(", ", Schluessel) + ")");
-        }
-
-        internal static void Einfach(Kassenumgebung u, string sTabelle, string sSpalten)
-        {
-            u.Sql(u.con, "DROP TABLE IF EXISTS " + sTabelle);
-            u.Sql(u.con, "CREATE TABLE " + sTabelle + " (" + sSpalten + ")");
-        }
-
-        /// <summary>
-        /// Firmenstamm FA, Zeile 1 von kafaxsql und die Pfade: so, wie sie ein Anwender eingetragen hat
-        /// </summary>
-        private static clsKahelp Firmenstamm(Kassenumgebung u)
-        {
-            Tabelle(u, "kafasql", "sArrayKafa", "fakey");
-            Tabelle(u, "kafaxsql", "sArrayKafaX", "faxzeilennr");
-            Tabelle(u, "kafalwsql", "sArrayKafaLw", "falwkey");
-            Einfach(u, "kazasql", "zakurz CHAR(2), zabez CHAR(30)");
-            Einfach(u, "zenlaviofilter", "filterid INTEGER, filtername CHAR(30)");
-            Einfach(u, "zenlavio", "prdatum INTEGER");
-            Einfach(u, "kagasqlstaaten", "staatid CHAR(3)");
-            u.Sql(u.con, "INSERT INTO kafasql (fakey, fadatum, fatauhrz, faevprebene, fakuprebene, fakuprozvonpreis1, faname) VALUES ('FA', 50312, 630, 3, 0, 0, 'Gasthof')");
-            u.Sql(u.con, "INSERT INTO kafaxsql (faxzeilennr, faxbeginnartikel) VALUES (1, '')");
-            u.Sql(u.con, "INSERT INTO kafalwsql (falwkey, falwho) VALUES ('FALW', 'C:\\HOTEL\\')");
-            u.Sql(u.con, "INSERT INTO kazasql (zakurz, zabez) VALUES ('BA', 'Bar'), ('GU', 'Gutschein')");
-            u.Sql(u.con, "INSERT INTO zenlaviofilter (filterid, filtername) VALUES (1, 'Stornos')");
-            return u.Kahelp("001");
-        }
-
-        private static T Feld<T>(object o, string sName)
-        {
-            return (T)o.GetType().GetField(sName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
-        }
-
-        /// <summary>
-        /// Öffnet die Maske über ShowDialog und gibt jedem Schritt das oberste Fenster, bis er es bedient hat
-        /// </summary>
-        internal static void Bedienen(clsKahelp help, Func<Form> Oeffnen, params Func<Form, bool>[] Schritte)
-        {
-            // Ein schon vorhandenes Wartefenster: unter Mono schliesst SplashScreenClose ein neues nicht
-            help.GetType().GetField("splash", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(help, new formSplashScreen(string.Empty));
-            Thread fertig = new Thread(() => { });
-            fertig.Start();
-            help.GetType().GetField("splashthread", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(help, fertig);
-            int i = 0;
-            Exception fehler = null;
-            Stopwatch uhr = Stopwatch.StartNew();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form oben = null;
-                foreach (Form f in Application.OpenForms)
-                    if (f.Visible && !f.GetType().Name.StartsWith("formSplashScreen")) oben = f;
-                if (oben == null || i >= Schritte.Length) return;
-                try
-                {
-                    if (uhr.ElapsedMilliseconds > 20000) throw new TimeoutException("Schritt " + i + ": " + oben.GetType().Name + " " + oben.Text);
-                    if (Schritte[i](oben)) { i++; uhr.Restart(); }
-                }
-                catch (Exception ex)
-                {
-                    fehler = fehler ?? ex;
-                    i = Schritte.Length;
-                    oben.Close();
-                }
-            };
-            timer.Start();
-            Form form = Oeffnen();
-            try { form.ShowDialog(); }
-            finally { timer.Dispose(); }
-            if (fehler != null) throw new Exception(fehler.Message, fehler);
-            Assert.Equal(Schritte.Length, i);
+            Kassenplatz k = new Kassenplatz();
+            k.Sql("INSERT INTO kafasql (fakey, fadatum, fatauhrz, faevprebene, faname) VALUES ('FA', 261215, 630, '3', 'Gasthof')");
+            k.Sql("INSERT INTO kafaxsql (faxzeilennr, faxdrtext) VALUES (1, 'Danke für Ihren Besuch')");
+            k.Sql("INSERT INTO kafalwsql (falwkey, falwho) VALUES ('FALW', 'C:\\HOTEL\\')");
+            return k;
         }
 
         internal static Func<Form, bool> Klick(string sButton)
@@ -114,89 +89,75 @@ namespace Kasse.Tests
             };
         }
 
-        /// <summary>
-        /// Eine Meldung (clsMessageBoxEx oder MessageBox) mit dem Text wird mit OK geschlossen
-        /// </summary>
-        internal static Func<Form, bool> Meldung(string sText)
+        private static Func<Form, bool> Maske(Action<Form> Aktion)
         {
             return f =>
             {
-                FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                string sMeldung = fi != null ? (string)fi.GetValue(f) : Texte(f);
-                if (!sMeldung.Contains(sText)) return false;
-                f.BeginInvoke(new Action(() => f.DialogResult = DialogResult.OK));
+                if (!(f is QUANERIX.formQUANERIX)) return false;
+                Aktion(f);
                 return true;
             };
         }
 
-        internal static string Texte(Control c)
+        [Fact]
+        public void LadenAusDenDreiTabellen()
         {
-            string s = c.Text;
-            foreach (Control cc in c.Controls) s += "|" + Texte(cc);
-            return s;
-        }
-
-        private static QUANERIX.formQUANERIX Maske(Kassenumgebung u, clsKahelp help)
-        {
-            return new QUANERIX.formQUANERIX(u.con, u.DataPath, u.PRSTART, help, "001", new Form());
+            using (Kassenplatz k = Firmenstamm())
+            {
+                Assert.Equal(0, k.Starten(18,
+                    Maske(f =>
+                    {
+                        Assert.Equal("C:\\HOTEL\\", Bedienung.Feld<TextBox>(f, "tbSchnittHotelPfad").Text);
+                        Assert.True(Bedienung.Feld<RadioButton>(f, "rbSonderPreisEV_3").Checked);
+                        Assert.Equal(new TimeSpan(6, 30, 0), ((DateTime)Bedienung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(f, "uDateTimeTagesw").Value).TimeOfDay);
+                        Assert.Equal("Danke für Ihren Besuch", Bedienung.Feld<TextBox>(f, "tbDiv3RgText_1").Text);
+                    }),
+                    Klick("btnAbbrechen")));
+            }
         }
 
         [Fact]
-        public void LadenAendernUndSpeichern()
+        public void AendernUndSpeichern()
         {
-            using (Kassenumgebung u = new Kassenumgebung())
+            using (Kassenplatz k = Firmenstamm())
             {
-                clsKahelp help = Firmenstamm(u);
-                QUANERIX.formQUANERIX form = null;
-                Bedienen(help, () => form = Maske(u, help),
-                    f =>
+                // Die Umstellung EK/VK verlangt eine neue Artikeldatei: StartProgVS meldet das der Kasse
+                Assert.Equal(1, k.Starten(18,
+                    Maske(f =>
                     {
-                        if (!(f is QUANERIX.formQUANERIX)) return false;
-                        Assert.Equal("C:\\HOTEL\\", Feld<TextBox>(f, "tbSchnittHotelPfad").Text);
-                        Assert.True(Feld<RadioButton>(f, "rbSonderPreisEV_3").Checked);
-                        Assert.Equal(new TimeSpan(6, 30, 0), ((DateTime)Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(f, "uDateTimeTagesw").Value).TimeOfDay);
-                        Feld<RadioButton>(f, "rbSonderPreisKU_P").Checked = true;
-                        Feld<TextBox>(f, "xtbSonderPreisKU_P").Text = "80";
-                        Feld<TextBox>(f, "tbSchnittHotelPfad").Text = "C:\\HOTEL\\NEU";
-                        return true;
-                    },
-                    Klick("btnSchliessen"));
-                Assert.True(form.IsDisposed || !form.Visible);
-                Assert.Equal("P", u.Sql(u.con, "SELECT fakuprebene FROM kafasql WHERE fakey = 'FA'").ToString().Trim());
-                Assert.Equal(80m, Convert.ToDecimal(u.Sql(u.con, "SELECT fakuprozvonpreis1 FROM kafasql WHERE fakey = 'FA'")));
-                Assert.Equal("C:\\HOTEL\\NEU\\", u.Sql(u.con, "SELECT falwho FROM kafalwsql WHERE falwkey = 'FALW'").ToString().Trim());
+                        Bedienung.Feld<RadioButton>(f, "rbSonderPreisKU_P").Checked = true;
+                        Bedienung.Setze(f, "xtbSonderPreisKU_P", "80", "tbSchnittHotelPfad", "C:\\HOTEL\\NEU", "tbDiv3RgText_2", "Auf Wiedersehen");
+                        Bedienung.Feld<CheckBox>(f, "ucbDiv2EK_VK").Checked = true;
+                    }),
+                    Klick("btnSchliessen")));
+                Assert.Equal("P|80|1", k.Sql("SELECT RTRIM(fakuprebene) || '|' || CAST(fakuprozvonpreis1 AS INTEGER) || '|' || faekvk FROM kafasql WHERE fakey = 'FA'"));
+                Assert.Equal("C:\\HOTEL\\NEU\\", k.Sql("SELECT RTRIM(falwho) FROM kafalwsql WHERE falwkey = 'FALW'"));
+                Assert.Equal("Auf Wiedersehen", k.Sql("SELECT RTRIM(faxdrtext) FROM kafaxsql WHERE faxzeilennr = 2"));
             }
         }
 
         [Fact]
         public void UngueltigeEmailWirdNichtGespeichert()
         {
-            using (Kassenumgebung u = new Kassenumgebung())
+            using (Kassenplatz k = Firmenstamm())
             {
-                clsKahelp help = Firmenstamm(u);
-                Bedienen(help, () => Maske(u, help),
-                    f =>
-                    {
-                        if (!(f is QUANERIX.formQUANERIX)) return false;
-                        Feld<TextBox>(f, "tbTageswEmail").Text = "kasse(at)gasthof";
-                        return true;
-                    },
+                k.Starten(18,
+                    Maske(f => Bedienung.Feld<TextBox>(f, "tbTageswEmail").Text = "kasse(at)gasthof"),
                     Klick("btnSchliessen"),
-                    Meldung("Emailadresse"),
+                    Bedienung.Meldung("Emailadresse", DialogResult.OK),
                     f => f is QUANERIX.formQUANERIX && Klick("btnAbbrechen")(f));
-                Assert.Equal(string.Empty, u.Sql(u.con, "SELECT fataemail FROM kafasql WHERE fakey = 'FA'").ToString().Trim());
+                Assert.Equal(string.Empty, k.Sql("SELECT RTRIM(fataemail) FROM kafasql WHERE fakey = 'FA'"));
             }
         }
 
         [Fact]
         public void PfadInfo()
         {
-            using (Kassenumgebung u = new Kassenumgebung())
+            using (Kassenplatz k = Firmenstamm())
             {
-                clsKahelp help = Firmenstamm(u);
-                Bedienen(help, () => Maske(u, help),
+                k.Starten(18,
                     Klick("btnSchnittHotelPfadInfo"),
-                    f => f is QUANERIX.formQUANERIXpfadInfo && Texte(f).Contains("'\\'") && Klick("btnOK")(f),
+                    f => f is QUANERIX.formQUANERIXpfadInfo && Bedienung.Texte(f).Contains("'\\'") && Klick("btnOK")(f),
                     f => f is QUANERIX.formQUANERIX && Klick("btnAbbrechen")(f));
             }
         }
