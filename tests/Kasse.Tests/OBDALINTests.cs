@@ -52,6 +52,7 @@ namespace Kasse.Tests
                     {
                         Assert.Equal("Theke", Bedienung.Feld<TextBox>(f, "tbWS_Name").Text);
                         Assert.True(Bedienung.Feld<RadioButton>(f, "rbDivKassenplatz").Checked);
+                        Assert.Equal("Keller", Bedienung.Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uceDivLager").Text);
                     }),
                     QUANERIXTests.Klick("btnAbbrechen"));
             }
@@ -151,7 +152,11 @@ namespace Kasse.Tests
             using (Kassenplatz k = Arbeitsplatz())
             {
                 Directory.CreateDirectory(Path.Combine(k.Verzeichnis, "WS", "DCT"));
+                Directory.CreateDirectory(Path.Combine(k.Verzeichnis, "WS1"));
                 File.WriteAllText(Path.Combine(k.Verzeichnis, "WS", "DCT", "BonRg.dct"), "<value>Artikelbezeichnung,30\r\n<value>Menge,5\r\n");
+                string sRpx = Path.Combine(k.Verzeichnis, "WS1", "BON.RPX");
+                File.WriteAllText(sRpx, "<Page WidthInMM=80>\r\n<Band Name=Bereich_1>\r\n<Label>\r\nName=Label_1\r\nLeftInCharacters=2\r\nWidthInCharacters=5\r\nText=<value>Menge\r\n</Label>\r\n");
+                Form designer = null;
                 k.Starten(19,
                     QUANERIXTests.Klick("btnRptDesigner"),
                     f =>
@@ -159,10 +164,30 @@ namespace Kasse.Tests
                         if (!(f is OBDALIN.formOBDALINreportDesigner)) return false;
                         Infragistics.Win.UltraWinTree.UltraTree tree = Bedienung.Feld<Infragistics.Win.UltraWinTree.UltraTree>(f, "ultraTreeDictionary");
                         Assert.Equal(2, tree.Nodes["Datenquelle"].Nodes.Count);
+                        designer = f;
+                        f.BeginInvoke(new Action(Bedienung.Feld<ToolStripMenuItem>(f, "oeffenToolStripMenuItem").PerformClick));
+                        return true;
+                    },
+                    f =>
+                    {
+                        // Der Dateidialog: Datei eintragen und öffnen
+                        if (f == designer || f is OBDALIN.formOBDALIN) return false;
+                        OpenFileDialog dlg = Bedienung.Feld<OpenFileDialog>(designer, "openFileDialogForm");
+                        Bedienung.Feld<ComboBox>(dlg, "fileNameComboBox").Text = sRpx;
+                        f.BeginInvoke(new Action(Bedienung.Feld<Button>(dlg, "openSaveButton").PerformClick));
+                        return true;
+                    },
+                    f =>
+                    {
+                        if (f != designer || !Bedienung.Texte(f).Contains("<value>Menge")) return false;
+                        f.BeginInvoke(new Action(Bedienung.Feld<ToolStripMenuItem>(f, "speichernToolStripMenuItem").PerformClick));
                         f.BeginInvoke(new Action(f.Close));
                         return true;
                     },
                     f => f is OBDALIN.formOBDALIN && QUANERIXTests.Klick("btnAbbrechen")(f));
+                string sGespeichert = File.ReadAllText(sRpx);
+                Assert.Contains("Text=<value>Menge", sGespeichert);
+                Assert.Contains("</Report>", sGespeichert);
             }
         }
     }
