@@ -647,7 +647,7 @@ namespace MobileInventurSymbol
                         Application.DoEvents();
                         sw = new StreamWriter(sFileInventur);
                         while (_dr.Read())
-                            sw.WriteLine((_dr.GetValue(0)).ToString().PadLeft(5, '0') + "|" + (_dr.GetValue(1)).ToString().PadLeft(2, '0') + "|" + (_dr.GetValue(2)).ToString().Replace(".", "").Replace(",", "").PadLeft(9, '0').PadRight(12, '0'));
+                            sw.WriteLine((_dr.GetValue(0)).ToString().PadLeft(5, '0') + "|" + (_dr.GetValue(1)).ToString().PadLeft(2, '0') + "|" + ((long)Math.Round(Convert.ToDouble(_dr.GetValue(2)) * 1000)).ToString().PadLeft(12, '0'));
 
                         _dr.Close();
                         sw.Close();

@@ -3,14 +3,17 @@ using System.IO;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
+using DorraVo;
 using MobileInventurSymbol;
+using OBROVIK;
 using Xunit;
 
 namespace Kasse.Tests
 {
     /// <summary>
     /// Das Inventurprogramm des mobilen Geräts als Desktop-Programm: das Gerät ist der Ordner
-    /// "device" im Arbeitsverzeichnis, dorthin legt die Lagerkorrektur ihre Dateien
+    /// "device" im Arbeitsverzeichnis, dorthin legt die Lagerkorrektur ihre Dateien; der
+    /// Artikelstamm (Istbestand eintragen) liest die Zählung von dort ein
     /// </summary>
     public class MobileInventurTests : IDisposable
     {
@@ -22,7 +25,12 @@ namespace Kasse.Tests
         {
             sMobil = Path.Combine(sVerzeichnis, "device", "Application", "MobileInventur");
             Directory.CreateDirectory(sMobil);
+            Directory.CreateDirectory(Path.Combine(sVerzeichnis, "PSQL"));
+            Directory.CreateDirectory(Path.Combine(sVerzeichnis, "C:", "mfserver"));
+            Directory.CreateDirectory(Path.Combine(sVerzeichnis, "c:", "mfserver"));
             Environment.CurrentDirectory = sVerzeichnis;
+            Environment.SetEnvironmentVariable("PSQL_DATA", Path.Combine(sVerzeichnis, "PSQL"));
+            File.WriteAllText("PARAM.INI", "[SQL]\r\nSQLSERVER=localhost\r\nSQLDATENBANK=KASSE;./PSQL;./PSQL\r\n");
             // so schreibt sie die Lagerkorrektur (KAWEBASQLTests): Bier 0,5 l, 6 je Gebinde, offen in cl; Zitronen Stück
             File.WriteAllText(Path.Combine(sMobil, "MobileInventurLager.txt"), "01|Keller\r\n", Encoding.GetEncoding(1252));
             File.WriteAllText(Path.Combine(sMobil, "MobileInventurArtikel01.txt"),
@@ -61,7 +69,7 @@ namespace Kasse.Tests
         }
 
         [Fact]
-        public void Zaehlen_Korrigieren_Exportieren_UndZweiterStartMitExportdatei()
+        public void Zaehlen_Korrigieren_Exportieren_UndZweiterStartMitExportdatei_ImportInDenArtikelbestand()
         {
             string sBier = null;
             Bediener.Bedienen(() => { using (formMaster m = new formMaster()) m.ShowDialog(); },
@@ -78,9 +86,9 @@ namespace Kasse.Tests
                 Eingabe("", "5", "", "btnSpeichern"),
                 Klick<formEingabe>("btnBeenden"),
                 Klick<formMaster>("btnHistory"),
-                // neueste Zählung zuerst: Zitronen auf 7 korrigieren
+                // neueste Zählung zuerst: Zitronen auf 7 und eine halbe korrigieren
                 Klick<formHistorySelect>("btnKorrektur"),
-                f => f is formEingabe && Bediener.Feld<Label>(f, "lblBezeichnung").Text == "Zitronen" && Eingabe("", "7", "", "btnSpeichern")(f),
+                f => f is formEingabe && Bediener.Feld<Label>(f, "lblBezeichnung").Text == "Zitronen" && Eingabe("", "7", "0,5", "btnSpeichern")(f),
                 Klick<formHistorySelect>("btnZurueck"),
                 Klick<formMaster>("btnBeenden"),
                 f =>
@@ -94,12 +102,39 @@ namespace Kasse.Tests
 
             Assert.Equal("Bier", sBier);
             // so liest sie der Import im Artikelstamm: Nr 0-4, Lager 6-7, Menge ab 9 mit drei Nachkommastellen
-            Assert.Equal(new[] { "00010|01|000004100000", "00012|01|000000007000" }, File.ReadAllLines(Path.Combine(sMobil, "MobileInventur.txt")));
+            Assert.Equal(new[] { "00010|01|000004100000", "00012|01|000000007500" }, File.ReadAllLines(Path.Combine(sMobil, "MobileInventur.txt")));
 
             // zweiter Start, solange die Exportdatei nicht verarbeitet ist
             Bediener.Bedienen(() => { using (formMaster m = new formMaster()) m.ShowDialog(); },
                 Bediener.Meldung("existiert bereits eine Datei", DialogResult.OK));
             Assert.True(File.Exists(Path.Combine(sMobil, "MobileInventur.txt")));
+
+            // Der Artikelstamm holt die Zählung auf Lagern mit abgespeichertem Bestand als Istbestand
+            clsSqlHandler sql = new clsSqlHandler("1", 0, sVerzeichnis);
+            sql.OpenDatabase(1);
+            foreach (string s in new[] { "INSERT INTO kafasql (fakey, faname, fainveintragen, famoduletiketten, famobileinv, fabetriebsverwaltung, faartouchprobetrieb, fabetriebsverwarbx, fabetriebsart, " +
+                "fafilverwexportarwg, faautoean, faautoeanarnrv, faautoeanarnrb, faautoeanpraefix, fainveingabechef, fawebestandaendern) VALUES ('FA', 'Testhaus', 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0)",
+                "INSERT INTO kalasql (lasqlnr, lasqlbez) VALUES (1, 'Keller')",
+                // die Farben der Kartengruppen, die der Artikel-Dialog liest
+                "INSERT INTO obvarofarben (id, untergruppe_space, untergruppe_" + string.Join(", untergruppe_", "0123456789abcdefghijklmnopqrstuvwxyz".ToCharArray()) + ") VALUES (1" + new string(',', 37).Replace(",", ", 0") + ")",
+                "INSERT INTO obrovik (arnr, arbez, arme, arinhalt, areinheit, areinheitoffen, areinheitschwund, areinkauf, arinaktiv) VALUES (10, 'Bier', 'Fl', 0.5, 'L', 'CL', 'CL', 1, 0), (12, 'Zitronen', 'Stk', 1, 'ST', 'ST', 'ST', 1, 0)",
+                "INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlaistinkle, arladiffinkle, arlaeinheitengebinde, arlaistdatum) VALUES (10, 1, 5000, 5000, 0, 6, 241216), (12, 1, 9, 9, 0, 0, 241216)" })
+                new Pervasive.Data.SqlClient.PsqlCommand(s, sql.con).ExecuteNonQuery();
+            Bediener.Bedienen(() => sql.ShowArtikel(false, false, formOBROVIK.AufrufAus.StartProg),
+                f =>
+                {
+                    if (!(f is formOBROVIKinventurLager)) return false;
+                    f.BeginInvoke(new Action(((Button)f.Controls["btnOK"]).PerformClick));
+                    return true;
+                },
+                Bediener.Meldung("Istbestand laut Pocket PC importieren?", DialogResult.Yes),
+                Bediener.Meldung("Import abgeschlossen", DialogResult.OK),
+                Klick<formOBROVIKdetails>("btnSchliessen"),
+                Klick<formOBROVIK>("btnSchliessen"));
+            Assert.Equal(4100d, Convert.ToDouble(new Pervasive.Data.SqlClient.PsqlCommand("SELECT arlaistinkle FROM kaarlasql WHERE arlanr = 10", sql.con).ExecuteScalar()));
+            Assert.Equal(7.5, Convert.ToDouble(new Pervasive.Data.SqlClient.PsqlCommand("SELECT arlaistinkle FROM kaarlasql WHERE arlanr = 12", sql.con).ExecuteScalar()));
+            Assert.False(File.Exists(Path.Combine(sMobil, "MobileInventur.txt")));
+            sql.CloseDB_Connection();
         }
     }
 }
