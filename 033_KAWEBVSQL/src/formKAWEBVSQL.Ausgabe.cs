@@ -40,7 +40,7 @@ namespace KAWEBVSQL
                 iLiefNr = Int32.Parse(uDropDownBtnLief.Text.Substring(0, uDropDownBtnLief.Text.IndexOf(" - ")));
             }
 
-            string sFileName = sReportPath + "DBO_Bestellvorschlag.drabelio";
+            string sFileName = (sReportPath + "DBO_Bestellvorschlag.drabelio").Replace('\\', Path.DirectorySeparatorChar);
             if (!File.Exists(sFileName))
             {
                 help.log.Show_MessageBox(clsKalog.enumTabellen.DALNENOR, "Datei nicht vorhanden: " + sFileName, MessageBoxButtons.OK);
