@@ -5,10 +5,11 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DorraVo;
 using Infragistics.Win.UltraWinEditors;
-using kahelp;
 using KAWEBASQL;
 using KAWEBVSQL;
+using Pervasive.Data.SqlClient;
 using Xunit;
 
 namespace Kasse.Tests
@@ -87,67 +88,37 @@ namespace Kasse.Tests
     /// </summary>
     public class KAWEBASQLTests : IDisposable
     {
-        private readonly Kassenumgebung umgebung = new Kassenumgebung();
-        private readonly Form parent = new Form();
-        private readonly string DataPath;
-        private clsKahelp help;
+        private readonly string sAltesVerzeichnis = Environment.CurrentDirectory;
+        private readonly string sVerzeichnis = Path.Combine(Path.GetTempPath(), "kaweba-" + Guid.NewGuid().ToString("N"));
+        private readonly clsSqlHandler sql;
 
-        private object Sql(string sSQL, params object[] werte)
+        private object Sql(string sSQL)
         {
-            return umgebung.Sql(umgebung.con, sSQL, werte);
-        }
-
-        private void Tabelle(string sName, string sSpalten, string sKey0)
-        {
-            Sql("DROP TABLE IF EXISTS " + sName);
-            Sql("CREATE TABLE " + sName + " (" + sSpalten + ")");
-            Sql("CREATE INDEX key0 ON " + sName + " (" + sKey0 + ")");
+            using (PsqlCommand cmd = new PsqlCommand(sSQL, sql.con))
+                return sSQL.StartsWith("SELECT") ? cmd.ExecuteScalar() : cmd.ExecuteNonQuery();
         }
 
         public KAWEBASQLTests()
         {
-            // Berichte liegen neben PSQL im Ordner Reports
-            DataPath = umgebung.Verzeichnis + "\\PSQL\\";
-            Directory.CreateDirectory(Path.Combine(umgebung.Verzeichnis, "Reports"));
-            Sql("ALTER TABLE kafasql ADD faname CHAR(60)");
-            Sql("ALTER TABLE kafasql ADD famobileinv INTEGER");
-            Sql("ALTER TABLE kafasql ADD fainveintragen INTEGER");
-            Sql("UPDATE kafasql SET faname = 'Testhaus', famobileinv = 0, fainveintragen = 0, fadatum = 241216");
-            Tabelle("kalasql", "lasqlnr INTEGER, lasqlbez CHAR(50), filler CHAR(10) DEFAULT ''", "lasqlnr");
-            Tabelle("kaarprsql", "arprnr INTEGER, arprpreisebene INTEGER, arprfilnr INTEGER, arprpreis DECIMAL(15,4)", "arprnr");
-            Tabelle("obrovik", "arnr INTEGER, arbez CHAR(50), arbezlang CHAR(50) DEFAULT '', arme CHAR(10) DEFAULT 'Fl', arinhalt DECIMAL(15,4) DEFAULT 0.5, " +
-                "areinheit CHAR(2) DEFAULT 'L', areinheitoffen CHAR(2) DEFAULT 'CL', arlagernr CHAR(2) DEFAULT '', areinkauf INTEGER DEFAULT 1, arean_a CHAR(13) DEFAULT '0', " +
-                "arean_b CHAR(13) DEFAULT '0', arean_c CHAR(13) DEFAULT '0', arean_d CHAR(13) DEFAULT '0', arean_e CHAR(13) DEFAULT '0', arinvgrammverw INTEGER DEFAULT 0, " +
-                "arinvleergew DECIMAL(15,4) DEFAULT 0, arinvgesamtgew DECIMAL(15,4) DEFAULT 0, arku_a CHAR(4) DEFAULT 'GETR', filler CHAR(10) DEFAULT ''", "arnr");
-            Tabelle("kaarlasql", "arlanr INTEGER, arlalagernr INTEGER, " + string.Join(", ", ("bestalt best diff ist mind soll mindso sollso mindmo sollmo minddi solldi mindmi sollmi minddo solldo mindfr sollfr mindsa sollsa")
-                .Split(' ').Select(f => "arla" + f + "inkle DECIMAL(15,4) DEFAULT 0")) + ", arlaeinheitengebinde INTEGER DEFAULT 0, arlaistdatum INTEGER DEFAULT 0, filler CHAR(10) DEFAULT ''", "arlanr, arlalagernr");
-            Tabelle("kalksql", string.Join(", ", ("lkdatum lksortierung lkekarnr lksort lkart1 lkekarnr1 lkdatum1 lksort1 lklagernrnum2 lkekarnr2 lkdatum2 lksort2 lkekarnr3 lklagernrnum3 " +
-                "lkdatum3 lksortierung3 lksort3 lkwsnr lkbediener lkbdname lklagernrx lkumvon lkumbis lkgrund lkinterneskonto lkuhrz lkpassw lkekarbez lkekbetragnetto lkvkarnr " +
-                "lkvkarbez lkvkmenge lkwebeleg lkdatensatznichtverw lkekeinheit lkekinhalt lktextgebinde lkekeinhprogebinde lkekme lkeinheitoffen lkbestandaltgebinde " +
-                "lkbestandaltganze lkbestandaltoffen lkbestandaltinkle lkbestveraendgeb lkbestveraendganze lkbestveraendoffen lkbestveraendinkle lkbestandneugebinde " +
-                "lkbestandneuganze lkbestandneuoffen lkbestandneuinkle lkbestandaltinanteil lkbestveraendinant lkbestandneuinanteil filler").Split(' ').Select(f => f + " CHAR(50)")),
-                "lkdatum, lkekarnr");
-            Tabelle("kaarxsql", "arxnr INTEGER, arxzeilennr INTEGER, arxlinr INTEGER", "arxnr, arxzeilennr");
-            Tabelle("dalnenor", "lisqlnr INTEGER, lisqlname CHAR(30), lisqlname2 CHAR(30) DEFAULT '', lisqlstr CHAR(30) DEFAULT '', lisqlort CHAR(30) DEFAULT '', " +
-                "lisqltel CHAR(30) DEFAULT '', lisqlfax CHAR(30) DEFAULT '', lisqlemail CHAR(30) DEFAULT '', lisqlkunr INTEGER DEFAULT 0, lisqlziel INTEGER DEFAULT 0, " +
-                "lisqldrnetto INTEGER DEFAULT 0, lisqlimportpfeiffer INTEGER DEFAULT 0", "lisqlnr");
+            // die Datenbank, wie das Programm sie anlegt; Berichte liegen neben PSQL im Ordner Reports
+            foreach (string s in new[] { "PSQL", "Reports", "C:/mfserver", "c:/mfserver" })
+                Directory.CreateDirectory(Path.Combine(sVerzeichnis, s));
+            Environment.CurrentDirectory = sVerzeichnis;
+            Environment.SetEnvironmentVariable("PSQL_DATA", Path.Combine(sVerzeichnis, "PSQL"));
+            File.WriteAllText("PARAM.INI", "[SQL]\r\nSQLSERVER=localhost\r\nSQLDATENBANK=KASSE;./PSQL;./PSQL\r\n");
+            sql = new clsSqlHandler("1", 0, sVerzeichnis);
+            sql.OpenDatabase(1);
+            Sql("INSERT INTO kafasql (fakey, faname, fadatum) VALUES ('FA', 'Testhaus', 241216)");
             Sql("INSERT INTO kalasql (lasqlnr, lasqlbez) VALUES (1, 'Keller')");
-            Sql("INSERT INTO obrovik (arnr, arbez, arean_a) VALUES (10, 'Bier', '9001234567890')");
-            Sql("INSERT INTO obrovik (arnr, arbez) VALUES (11, 'Wein')");
-            Sql("INSERT INTO obrovik (arnr, arbez, areinkauf) VALUES (20, 'Schnitzel', 0)");
-            Sql("INSERT INTO obrovik (arnr, arbez, arme, arinhalt, areinheit, areinheitoffen) VALUES (12, 'Zitronen', 'Stk', 1, 'ST', 'ST')");
-            help = umgebung.Kahelp("1");
+            Sql("INSERT INTO obrovik (arnr, arbez, arme, arinhalt, areinheit, areinheitoffen, areinkauf, arean_a, arku_a) VALUES (10, 'Bier', 'Fl', 0.5, 'L', 'CL', 1, '9001234567890', 'GETR'), " +
+                "(11, 'Wein', 'Fl', 0.5, 'L', 'CL', 1, '', ''), (20, 'Schnitzel', 'Stk', 1, 'ST', 'ST', 0, '', ''), (12, 'Zitronen', 'Stk', 1, 'ST', 'ST', 1, '', '')");
         }
 
         public void Dispose()
         {
-            parent.Dispose();
-            umgebung.Dispose();
-        }
-
-        private formKAWEBASQL Lagerkorrektur()
-        {
-            return new formKAWEBASQL(umgebung.con, DataPath, umgebung.PRSTART, help, "1", parent);
+            sql.CloseDB_Connection();
+            Environment.CurrentDirectory = sAltesVerzeichnis;
+            Directory.Delete(sVerzeichnis, true);
         }
 
         private static Func<Form, bool> LagerWaehlenUndSpeichern(int Lager)
@@ -176,13 +147,12 @@ namespace Kasse.Tests
         {
             Sql("UPDATE kafasql SET famobileinv = 1");
             Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlaeinheitengebinde) VALUES (10, 1, 12.5, 6)");
-            string sGeraet = Path.Combine(umgebung.Verzeichnis, "device");
+            string sGeraet = Path.Combine(sVerzeichnis, "device");
             Directory.CreateDirectory(sGeraet);
-            Directory.CreateDirectory(Path.Combine(umgebung.Verzeichnis, "C:", "mfserver"));
-            File.WriteAllText(Path.Combine(umgebung.Verzeichnis, "C:", "mfserver", "MobileInventurArtikel07.txt"), "alt");
+            Directory.CreateDirectory(Path.Combine(sVerzeichnis, "C:", "mfserver"));
+            File.WriteAllText(Path.Combine(sVerzeichnis, "C:", "mfserver", "MobileInventurArtikel07.txt"), "alt");
 
-            formKAWEBASQL frm = Lagerkorrektur();
-            Bediener.Bedienen(() => frm.form_show(true),
+            Bediener.Bedienen(() => sql.ShowLagerkorrektur(true),
                 LagerWaehlenUndSpeichern(1),
                 Bediener.Meldung("Vorgang beginnen?", DialogResult.Yes),
                 Bediener.Meldung("Dateien auf mobiles Gerät übertragen?", DialogResult.Yes),
@@ -202,7 +172,7 @@ namespace Kasse.Tests
             Assert.Equal(3, zeilen.Length);
             Assert.Equal("00010|Bier                |Fl        |000000500|L |CL|00006|9001234567890|0000000000000|0000000000000|0000000000000|0000000000000|0|000000000|000000000|GETR", zeilen[0]);
             Assert.StartsWith("00011|Wein", zeilen[1]);
-            Assert.False(File.Exists(Path.Combine(umgebung.Verzeichnis, "C:", "mfserver", "MobileInventurArtikel07.txt")));
+            Assert.False(File.Exists(Path.Combine(sVerzeichnis, "C:", "mfserver", "MobileInventurArtikel07.txt")));
         }
 
         [Fact]
@@ -211,8 +181,7 @@ namespace Kasse.Tests
             Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlaistinkle, arladiffinkle, arlaistdatum) VALUES (10, 1, 12, 9, -3, 241216)");
             Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlaistdatum) VALUES (99, 1, 4, 241216)");
 
-            formKAWEBASQL frm = Lagerkorrektur();
-            Bediener.Bedienen(() => frm.form_show(false),
+            Bediener.Bedienen(() => sql.ShowLagerkorrektur(false),
                 f => { if (!(f is formKAWEBASQL)) return false; Bediener.Klick(f, "btnSpeichern"); return true; },
                 Bediener.Meldung("Es muss mind. ein Lager ausgewählt werden", DialogResult.OK),
                 LagerWaehlenUndSpeichern(1),
@@ -235,7 +204,7 @@ namespace Kasse.Tests
         [Fact]
         public void Bestellvorschlag_JeLieferantUndLager()
         {
-            string sVorlage = Path.Combine(umgebung.Verzeichnis, "Reports", "DBO_Bestellvorschlag.drabelio");
+            string sVorlage = Path.Combine(sVerzeichnis, "Reports", "DBO_Bestellvorschlag.drabelio");
             if (!File.Exists(sVorlage))
                 File.WriteAllText(sVorlage, "<Report Name=\"Bestellvorschlag\"><Page Name=\"Page1\"><ReportTitleBand Name=\"ReportTitleBand1\"><Text Name=\"Text1\" Text=\"Bestellvorschlag\" /></ReportTitleBand><DataBand Name=\"DataBand1\" /></Page></Report>");
             Sql("INSERT INTO dalnenor (lisqlnr, lisqlname) VALUES (1, 'Brauerei'), (2, 'Winzer')");
@@ -244,7 +213,6 @@ namespace Kasse.Tests
             Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde) VALUES (10, 0, 1000, 2000, 5000, 6), (10, 1, 0, 500, 1000, 0)");
             Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle) VALUES (11, 0, 3000, 2000, 5000), (12, 0, 0, 1, 3)");
 
-            formKAWEBVSQL frm = new formKAWEBVSQL(umgebung.con, DataPath, umgebung.PRSTART, help, "1", parent);
             List<string> berichte = new List<string>();
             Func<Form, bool> bericht = f =>
             {
@@ -253,7 +221,7 @@ namespace Kasse.Tests
                 f.Close();
                 return true;
             };
-            Bediener.Bedienen(() => frm.form_show(),
+            Bediener.Bedienen(() => sql.ShowBestellvorschlag(false),
                 f =>
                 {
                     if (!(f is formKAWEBVSQL)) return false;

@@ -112,13 +112,13 @@ namespace Kasse.Tests
             // Der Artikelstamm holt die Zählung auf Lagern mit abgespeichertem Bestand als Istbestand
             clsSqlHandler sql = new clsSqlHandler("1", 0, sVerzeichnis);
             sql.OpenDatabase(1);
-            foreach (string s in new[] { "INSERT INTO kafasql (fakey, faname, fainveintragen, famoduletiketten, famobileinv, fabetriebsverwaltung, faartouchprobetrieb, fabetriebsverwarbx, fabetriebsart, " +
-                "fafilverwexportarwg, faautoean, faautoeanarnrv, faautoeanarnrb, faautoeanpraefix, fainveingabechef, fawebestandaendern) VALUES ('FA', 'Testhaus', 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0)",
+            // die Kennzeichen, die der Artikelstamm als Zahl liest, stehen in CHAR-Spalten
+            foreach (string s in new[] { "INSERT INTO kafasql (fakey, faname, famobileinv, famoduletiketten, faautoeanarnrv, faautoeanarnrb, faautoeanpraefix) VALUES ('FA', 'Testhaus', 1, '0', '0', '0', '0')",
                 "INSERT INTO kalasql (lasqlnr, lasqlbez) VALUES (1, 'Keller')",
                 // die Farben der Kartengruppen, die der Artikel-Dialog liest
-                "INSERT INTO obvarofarben (id, untergruppe_space, untergruppe_" + string.Join(", untergruppe_", "0123456789abcdefghijklmnopqrstuvwxyz".ToCharArray()) + ") VALUES (1" + new string(',', 37).Replace(",", ", 0") + ")",
-                "INSERT INTO obrovik (arnr, arbez, arme, arinhalt, areinheit, areinheitoffen, areinheitschwund, areinkauf, arinaktiv) VALUES (10, 'Bier', 'Fl', 0.5, 'L', 'CL', 'CL', 1, 0), (12, 'Zitronen', 'Stk', 1, 'ST', 'ST', 'ST', 1, 0)",
-                "INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlaistinkle, arladiffinkle, arlaeinheitengebinde, arlaistdatum) VALUES (10, 1, 5000, 5000, 0, 6, 241216), (12, 1, 9, 9, 0, 0, 241216)" })
+                "INSERT INTO obvarofarben (id) VALUES (1)",
+                "INSERT INTO obrovik (arnr, arbez, arme, arinhalt, areinheit, areinheitoffen, areinkauf) VALUES (10, 'Bier', 'Fl', 0.5, 'L', 'CL', 1), (12, 'Zitronen', 'Stk', 1, 'ST', 'ST', 1)",
+                "INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlaistinkle, arlaeinheitengebinde, arlaistdatum) VALUES (10, 1, 5000, 5000, 6, 241216), (12, 1, 9, 9, 0, 241216)" })
                 new Pervasive.Data.SqlClient.PsqlCommand(s, sql.con).ExecuteNonQuery();
             Bediener.Bedienen(() => sql.ShowArtikel(false, false, formOBROVIK.AufrufAus.StartProg),
                 f =>
