@@ -498,6 +498,8 @@ namespace DorraVo
                         // not keep the process alive. Later tables only update its text.
                         if (splash == null)
                         {
+                            // Das Fenster entsteht vor dem Thread, damit StopSplashScreen es auch nach einer kurzen Prüfung schließt
+                            splash = new formSplashScreen(sStatusText);
                             splashthread = new Thread(new ThreadStart(this.ShowSplashScreen));
                             splashthread.IsBackground = true;
                             splashthread.Start();

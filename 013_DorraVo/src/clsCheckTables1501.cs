@@ -160,7 +160,6 @@ namespace DorraVo
         // Der SplashScreen läuft einem dedizierten Thread
         private void ShowSplashScreen()
         {
-            splash = new formSplashScreen(sStatusText);
             splash.TopMost = true;
             splash.ShowSplashScreen();
         }
@@ -169,7 +168,7 @@ namespace DorraVo
         /// This may be called whether or not the splash screen was shown. Every failure here is
         /// ignored, so a missing splash never aborts the table check.
         /// </summary>
-        private void StopSplashScreen()
+        internal void StopSplashScreen()
         {
             // Splashscreen ausblenden, falls gestartet worden war
             // hide splash screen

@@ -485,6 +485,8 @@ namespace DorraVo
             {
                 // The splash is closed before the join; otherwise Join would wait on a thread that
                 // is still showing the form.
+                // Die Spaltenprüfung läuft über tab1501 und zeigt dort ihr eigenes Wartefenster
+                if (tab1501 != null) tab1501.StopSplashScreen();
                 splash.CloseSplashScreen();
                 splash = null;
                 splashthread.Join();

@@ -225,7 +225,10 @@ namespace kahelp
         public void ShowSplashScreen2(Point location)
         {
             splash2location = location;
-            splashthread2 = new Thread(new ThreadStart(SplashScreen2Show));
+            // Das Fenster entsteht vor dem Thread, damit ein schnelles CloseSplashScreen2 es findet
+            if (splash2 != null) return;
+            splash2 = new formSplashScreen2(splash2location);
+            splashthread2 = new Thread(new ThreadStart(splash2.ShowSplashScreen));
             splashthread2.IsBackground = true;
             splashthread2.Start();
         }
