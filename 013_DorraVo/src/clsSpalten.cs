@@ -993,7 +993,7 @@ namespace DorraVo
             { "colsort", "CHAR", "100", "", "false" },
             { "colname", "CHAR", "50", "", "false" },
             { "coloperator", "CHAR", "500", "", "false" },
-            { "cologicaloperator", "CHAR", "10", "", "false" },
+            { "collogicaloperator", "CHAR", "10", "", "false" },
             { "colvalue", "CHAR", "500", "", "false" },
             { "colhidden", "CHAR", "5", "", "false" },
         };

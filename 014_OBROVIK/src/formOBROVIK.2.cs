@@ -457,7 +457,7 @@ namespace OBROVIK
             try
             {
                 // Throws when no column is sorted. An empty string then means no sort.
-                sOldSortCol = ultraGrid1.DisplayLayout.Bands[0].SortedColumns[0].Key + Environment.NewLine + ultraGrid1.DisplayLayout.Bands[0].SortedColumns[0].SortIndicator.ToString();
+                sOldSortCol = ultraGrid1.DisplayLayout.Bands[0].SortedColumns[0].Key + "\r\n" + ultraGrid1.DisplayLayout.Bands[0].SortedColumns[0].SortIndicator.ToString();
             }
             catch { }
 

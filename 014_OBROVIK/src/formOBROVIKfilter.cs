@@ -80,7 +80,7 @@ namespace OBROVIK
                 int iFilterID = (oMax == null || oMax == DBNull.Value) ? 1 : Convert.ToInt32(oMax) + 1;
 
                 trans = formOBROVIK._con.BeginTransaction();
-                sSQL = "INSERT INTO " + formOBROVIK.help.DB_NameEX_AR + "obrovikfilter (filterid, filtername, colsort, colname, coloperator, cologicaloperator, colvalue, colhidden, details, kartenfilter, filialen, reportname, standard, standard_ws) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, 0, '')";
+                sSQL = "INSERT INTO " + formOBROVIK.help.DB_NameEX_AR + "obrovikfilter (filterid, filtername, colsort, colname, coloperator, collogicaloperator, colvalue, colhidden, details, kartenfilter, filialen, reportname, standard, standard_ws) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, 0, '')";
                 for (int i = 0; i < oValues.GetLength(0); i++)
                 {
                     if (oValues[i, 0] == null) continue;
@@ -91,7 +91,7 @@ namespace OBROVIK
                     _form.cmd.Parameters.Add("colsort", PsqlDbType.Char, 100).Value = sSortierung;
                     _form.cmd.Parameters.Add("colname", PsqlDbType.Char, 50).Value = oValues[i, 0].ToString();
                     _form.cmd.Parameters.Add("coloperator", PsqlDbType.Char, 500).Value = Convert.ToString(oValues[i, 1]);
-                    _form.cmd.Parameters.Add("cologicaloperator", PsqlDbType.Char, 10).Value = Convert.ToString(oValues[i, 2]);
+                    _form.cmd.Parameters.Add("collogicaloperator", PsqlDbType.Char, 10).Value = Convert.ToString(oValues[i, 2]);
                     _form.cmd.Parameters.Add("colvalue", PsqlDbType.Char, 500).Value = Convert.ToString(oValues[i, 3]);
                     _form.cmd.Parameters.Add("colhidden", PsqlDbType.Char, 5).Value = Convert.ToString(oValues[i, 4]);
                     _form.cmd.Parameters.Add("details", PsqlDbType.Char, 500).Value = Convert.ToString(oValues[i, 5]);

@@ -268,7 +268,8 @@ namespace Infragistics.Win.UltraWinListView
             }
             activeItem = item;
             ruhig = true;
-            if (item.eintrag != null) { item.eintrag.Selected = true; item.eintrag.Focused = true; item.eintrag.EnsureVisible(); }
+            // Monos ListView rechnet in der Detailansicht mit Kopfzeile einen negativen Bildlaufwert aus und wirft
+            if (item.eintrag != null) { item.eintrag.Selected = true; item.eintrag.Focused = true; try { item.eintrag.EnsureVisible(); } catch (ArgumentOutOfRangeException) { } }
             ruhig = false;
             if (ItemActivated != null) ItemActivated(this, EventArgs.Empty);
         }

@@ -33,6 +33,7 @@ namespace Kasse.Tests
             { "kaarprsql", "arprnr INTEGER, arprpreisebene INTEGER, arprfilnr INTEGER, arprebeneumschalt INTEGER, arprebeneumschbon INTEGER, arprebeneumschebene INTEGER, arprebeneumschverb INTEGER, arpreis0erl INTEGER, arpreis0rech INTEGER, arpreis1 DOUBLE, arpreis2 DOUBLE, arpreis3 DOUBLE, arpreis4 DOUBLE, arpreis5 DOUBLE, arpreis6 DOUBLE, arpreis7 DOUBLE, arpreis8 DOUBLE, arpreis9 DOUBLE, arpreisabzugprebene INTEGER, arpreisnachbon INTEGER, arproduktinfo CHAR(250), arprpreis DOUBLE, arprpreisbetrag DOUBLE, arprpreisneu INTEGER, arprpreisprozent DOUBLE|arprnr, arprfilnr, arprpreisebene" },
             { "kaarrzsql", "arrzbez CHAR(50), arrzrezeptnr INTEGER|arrzrezeptnr" },
             { "kaarrzzusql", "arrzzuarnr INTEGER, arrzzurezeptarnr INTEGER, arrzzurezepteinheit CHAR(50), arrzzurezeptlanr INTEGER, arrzzurezeptmenge DOUBLE, arrzzurezeptnr INTEGER, arrzzuzeilennr INTEGER|arrzzuarnr, arrzzurezeptnr, arrzzuzeilennr" },
+            { "kaarsczusql", "arsczutransnr INTEGER, arsczukassenarnr INTEGER|" },
             { "kaarsgsql", "arsgnr INTEGER, arsgbez CHAR(30)|arsgnr" },
             { "kaarxsql", "arxnr INTEGER, arxzeilennr INTEGER, arxrezeptarnr INTEGER, arxrezeptmenge DOUBLE, arxrezepteinheit CHAR(50), arxrezeptlanr INTEGER, arxbeilarnr INTEGER, arxbeilgr INTEGER, arxbeilgruppe CHAR(50), arxbeilgruppeanzmax INTEGER, arxbeilgruppeanzmin INTEGER, arxbonterminal INTEGER, arxdatb INTEGER, arxdatv INTEGER, arxdiv CHAR(50), arxexporttofil INTEGER, arxfolgearnr INTEGER, arxfolgeart CHAR(50), arxfolgemenge DOUBLE, arxfolgeschank INTEGER, arxgleicharnr INTEGER, arxgleichmenge DOUBLE, arxliarnr INTEGER, arxliekp DOUBLE, arxlinr INTEGER, arxnacharnr INTEGER, arxpauprozent DOUBLE, arxpauwgnr INTEGER, arxprnr INTEGER, arxrabattgruppe INTEGER, arxuhrzb INTEGER, arxuhrzv INTEGER, arxvorarnr INTEGER, arxwgnr INTEGER, arxwotag INTEGER, arxzapfhahn INTEGER|arxnr, arxzeilennr" },
             { "kabesql", "besqlnr INTEGER, besqlbez CHAR(30)|besqlnr" },
@@ -40,7 +41,7 @@ namespace Kasse.Tests
             { "kalasql", "lasqlnr INTEGER, lasqlbez CHAR(30)|lasqlnr" },
             { "kawgsql", "wgnr INTEGER, wgaufschlagartikel INTEGER, wgbez CHAR(30), wgexportmarketing CHAR(50), wghauptgruppe INTEGER, wgkonto CHAR(20), wgmwkz INTEGER, wgnichtanzeigen INTEGER, wgrabattartikel INTEGER, wgsammelbegriff CHAR(30)|wgnr" },
             { "obrovik", "arnr INTEGER, arbez CHAR(50), arkua2 CHAR(50), arnra2 CHAR(50), arean_a CHAR(20), arean_b CHAR(20), arean_c CHAR(20), arean_d CHAR(20), arean_e CHAR(20), arku_a CHAR(50), arku_b CHAR(50), arku_c CHAR(50), arku_d CHAR(50), arku_e CHAR(50), arku_f CHAR(50), arku_g CHAR(50), arku_h CHAR(50), arku_i CHAR(50), arku_j CHAR(50), arku_k CHAR(50), arku_l CHAR(50), arku_m CHAR(50), arku_n CHAR(50), arsortkzinv CHAR(50), arbeilage INTEGER, arbezlang CHAR(50), arean_f CHAR(50), arean_g CHAR(50), arean_h CHAR(50), arean_i CHAR(50), arean_j CHAR(50), arean_k CHAR(50), arean_l CHAR(50), arean_m CHAR(50), arean_n CHAR(50), arean_o CHAR(50), arean_p CHAR(50), arean_q CHAR(50), arean_r CHAR(50), arean_s CHAR(50), arean_t CHAR(50), areinheit CHAR(50), areinheitoffen CHAR(50), areinkauf INTEGER, arinaktiv INTEGER, arinhalt INTEGER, arinvgesamtgew DOUBLE, arinvgrammverw INTEGER, arinvleergew DOUBLE, arkalkekp DOUBLE, arletztlief CHAR(50), arme CHAR(50), arneutral INTEGER, arneutral2 INTEGER, arrestmenge DOUBLE, arrestmengeverwenden INTEGER, arsperrebistagesab INTEGER, arvorschalttaste INTEGER, arwearnr INTEGER, ar_gs_pruefen INTEGER, ar_gs_vk_incert INTEGER, arbetraggegeben INTEGER, arbezaenderbar INTEGER, arbon CHAR(50), arbonanschankkredit INTEGER, arbonsort CHAR(50), arbusbon INTEGER, arcolor INTEGER, areanprintcode CHAR(50), areanpruefziffer INTEGER, areinheitschwund CHAR(50), arekpreisinventur DOUBLE, arekvkardispvanzeig INTEGER, aretikettedrucken INTEGER, arexportmarketing INTEGER, arinvanzeinheiten DOUBLE, arkalkekpbetrag DOUBLE, arkalkekpprozent DOUBLE, arkdispgangabrufen INTEGER, arkdispvip INTEGER, arkeabr INTEGER, arkredit INTEGER, arku_a_sort INTEGER, arku_a_zeilenumbruch INTEGER, arku_b_sort INTEGER, arku_b_zeilenumbruch INTEGER, arku_c_sort INTEGER, arku_c_zeilenumbruch INTEGER, arku_d_sort INTEGER, arku_d_zeilenumbruch INTEGER, arku_e_sort INTEGER, arku_e_zeilenumbruch INTEGER, arku_f_sort INTEGER, arku_f_zeilenumbruch INTEGER, arku_g_sort INTEGER, arku_g_zeilenumbruch INTEGER, arku_h_sort INTEGER, arku_h_zeilenumbruch INTEGER, arku_i_sort INTEGER, arku_i_zeilenumbruch INTEGER, arku_j_sort INTEGER, arku_j_zeilenumbruch INTEGER, arku_k_sort INTEGER, arku_k_zeilenumbruch INTEGER, arku_l_sort INTEGER, arku_l_zeilenumbruch INTEGER, arku_m_sort INTEGER, arku_m_zeilenumbruch INTEGER, arku_n_sort INTEGER, arku_n_zeilenumbruch INTEGER, arlagerbestandadd INTEGER, arlagernr CHAR(50), arlagernrerlaubtews CHAR(50), armengealspreis INTEGER, armengenach INTEGER, armenuebestellung INTEGER, arminus INTEGER, arnuraufrufbeilagen INTEGER, arprebeneumschalt INTEGER, arprebeneumschbon INTEGER, arprebeneumschebene CHAR(50), arprebeneumschverb INTEGER, arpreis0erl INTEGER, arpreis0rech INTEGER, arpreisabzugprebene INTEGER, arpreisnachbon INTEGER, arproduktinfo CHAR(50), arrabattfaehig INTEGER, arrestmenge_menge DOUBLE, arrezeptleerstandard INTEGER, arrezeptnrverwenden INTEGER, arscanner CHAR(50), arschwund DOUBLE, arsckreditvariante CHAR(50), arscti INTEGER, arsperrbest INTEGER, arsperretag CHAR(50), arsperreuhrzb INTEGER, arsperreuhrzv INTEGER, arwaageartikel INTEGER, arwaagetara CHAR(50), arzeile2 CHAR(50), arzeile3 CHAR(50)|arnr" },
-            { "obrovikfilter", "filterid INTEGER, filtername CHAR(50), colsort CHAR(100), colname CHAR(50), coloperator CHAR(500), cologicaloperator CHAR(10), colvalue CHAR(500), colhidden CHAR(5), details CHAR(500), kartenfilter BIT, filialen CHAR(500), reportname CHAR(50), standard INTEGER, standard_ws CHAR(50)|filterid, colname" },
+            { "obrovikfilter", "filterid INTEGER, filtername CHAR(50), colsort CHAR(100), colname CHAR(50), coloperator CHAR(500), collogicaloperator CHAR(10), colvalue CHAR(500), colhidden CHAR(5), details CHAR(500), kartenfilter BIT, filialen CHAR(500), reportname CHAR(50), standard INTEGER, standard_ws CHAR(50)|filterid, colname" },
             { "obvaro", "kakurz CHAR(4), kabez CHAR(20), kagesperrt INTEGER, kalagerkarte INTEGER, katigr INTEGER, kazeile2 INTEGER|kakurz" },
             { "obvarofarben", "id INTEGER, beilagen CHAR(50), karten CHAR(50), untergruppe_0 INTEGER, untergruppe_1 INTEGER, untergruppe_2 INTEGER, untergruppe_3 INTEGER, untergruppe_4 INTEGER, untergruppe_5 INTEGER, untergruppe_6 INTEGER, untergruppe_7 INTEGER, untergruppe_8 INTEGER, untergruppe_9 INTEGER, untergruppe_a INTEGER, untergruppe_b INTEGER, untergruppe_c INTEGER, untergruppe_d INTEGER, untergruppe_e INTEGER, untergruppe_f INTEGER, untergruppe_g INTEGER, untergruppe_h INTEGER, untergruppe_i INTEGER, untergruppe_j INTEGER, untergruppe_k INTEGER, untergruppe_l INTEGER, untergruppe_m INTEGER, untergruppe_n INTEGER, untergruppe_o INTEGER, untergruppe_p INTEGER, untergruppe_q INTEGER, untergruppe_r INTEGER, untergruppe_s INTEGER, untergruppe_space INTEGER, untergruppe_t INTEGER, untergruppe_u INTEGER, untergruppe_v INTEGER, untergruppe_w INTEGER, untergruppe_x INTEGER, untergruppe_y INTEGER, untergruppe_z INTEGER|id" },        };
 
@@ -238,7 +239,22 @@ namespace Kasse.Tests
                     Feld<XTextBox.XTextBox>(f, "xtbPreis_1").Text = 4.8.ToString("0.00");
                     Feld<XTextBox.XTextBox>(f, "xtbPreis_2").Text = 5.1.ToString("0.00");
                     Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ucbBeilage").Checked = true;
-                    Klick(f, "btnSpeichern");
+                    // Pauschale: 50 % auf Warengruppe 1; Rezeptur: das Fass aus der Artikelauswahl
+                    Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "ucePauschWG_0").Value = 1;
+                    Feld<XTextBox.XTextBox>(f, "xtbPauschProz_0").Text = "50";
+                    Feld<XTextBox.XTextBox>(f, "xtbRezAbbuch_0").Text = 0.2.ToString("0.000");
+                    f.BeginInvoke(new Action(Feld<Infragistics.Win.Misc.UltraDropDownButton>(f, "uDropDownBtnRezEKArt_0").DropDown));
+                    return true;
+                },
+                f =>
+                {
+                    if (!Feld<Infragistics.Win.Misc.UltraDropDownButton>(details, "uDropDownBtnRezEKArt_0").IsDroppedDown) return false;
+                    UltraGrid artikel = Feld<UltraGrid>(details, "ultraGridArtikel");
+                    UltraGridRow fass = null;
+                    foreach (UltraGridRow row in artikel.Rows)
+                        if (!row.Hidden && Convert.ToInt32(row.Cells[0].Value) == 20) fass = row;
+                    typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(artikel, new object[] { new DataGridViewCellEventArgs(0, fass.Index) });
+                    Klick(details, "btnSpeichern");
                     return true;
                 },
                 f =>
@@ -259,6 +275,8 @@ namespace Kasse.Tests
             Assert.Equal(4.8, Convert.ToDouble(Sql("SELECT arprpreis FROM kaarprsql WHERE arprnr = 11 AND arprpreisebene = 1")), 3);
             Assert.Equal(5.1, Convert.ToDouble(Sql("SELECT arprpreis FROM kaarprsql WHERE arprnr = 11 AND arprpreisebene = 2")), 3);
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT arxwgnr FROM kaarxsql WHERE arxnr = 11 AND arxzeilennr = 1")));
+            Assert.Equal(50d, Convert.ToDouble(Sql("SELECT arxpauprozent FROM kaarxsql WHERE arxnr = 11 AND arxpauwgnr = 1")), 3);
+            Assert.Equal(0.2, Convert.ToDouble(Sql("SELECT arrzzurezeptmenge FROM kaarrzzusql WHERE arrzzuarnr = 11 AND arrzzurezeptarnr = 20")), 3);
             // Beim Schließen bekommt die andere Filiale die Prüfdatei der Artikel
             Assert.True(File.Exists(Path.Combine(umgebung.Verzeichnis, "wrar01.chk")));
         }
@@ -560,7 +578,7 @@ namespace Kasse.Tests
         }
 
         [Fact]
-        public void AenderungsprogrammWarengruppe()
+        public void AenderungsprogrammNummernPreisformelUndWarengruppe()
         {
             Sql("INSERT INTO kawgsql (wgnr, wgbez, wgmwkz, filler) VALUES (2, 'Speisen', '2', '')");
             Form programm = null;
@@ -579,6 +597,19 @@ namespace Kasse.Tests
                     Feld<TextBox>(f, "tbArtikel").Text = "10-11";
                     Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ucbWarengruppe").Checked = true;
                     Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uceWG1").Value = 2;
+                    // Ebene 2 = 80 % von Ebene 1, auf 0,05 aufgerundet; die Nummern um 100 verschoben
+                    Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ucbPreisformel").Checked = true;
+                    Feld<XTextBox.XTextBox>(f, "xtbPreis2bis9").Text = "2";
+                    Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ucbPreisformelProzent").Checked = true;
+                    Feld<XTextBox.XTextBox>(f, "xtbProzPreis1").Text = "80";
+                    f.BeginInvoke(new Action(() => Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ucbArtikelNrAendern").Checked = true));
+                    return true;
+                },
+                Meldung("darf die Nummer nicht verändert werden", DialogResult.OK),
+                f =>
+                {
+                    if (f != programm) return false;
+                    Feld<XTextBox.XTextBox>(f, "xtbArtikelNrAendern").Text = "100";
                     Klick(f, "btnStarten");
                     return true;
                 },
@@ -591,8 +622,12 @@ namespace Kasse.Tests
                     return true;
                 });
 
-            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT arxwgnr FROM kaarxsql WHERE arxnr = 10 AND arxzeilennr = 1")));
-            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT arxwgnr FROM kaarxsql WHERE arxnr = 11 AND arxzeilennr = 1")));
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM obrovik WHERE arnr IN (10, 11)")));
+            Assert.Equal("Wein", Sql("SELECT RTRIM(arbez) FROM obrovik WHERE arnr = 111"));
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT arxwgnr FROM kaarxsql WHERE arxnr = 110 AND arxzeilennr = 1")));
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT arxwgnr FROM kaarxsql WHERE arxnr = 111 AND arxzeilennr = 1")));
+            Assert.Equal(2.8, Convert.ToDouble(Sql("SELECT arprpreis FROM kaarprsql WHERE arprnr = 110 AND arprpreisebene = 2")), 3);
+            Assert.Equal(3.4, Convert.ToDouble(Sql("SELECT arprpreis FROM kaarprsql WHERE arprnr = 111 AND arprpreisebene = 2")), 3);
             Assert.Equal(0L, Convert.ToInt64(Sql("SELECT arxwgnr FROM kaarxsql WHERE arxnr = 20 AND arxzeilennr = 1")));
         }
 
@@ -626,6 +661,133 @@ namespace Kasse.Tests
                     Klick(f, "btnSchliessen");
                     return true;
                 });
+        }
+
+        [Fact]
+        public void FilterMitOderSpeichernUndLaden()
+        {
+            formOBROVIK liste = null;
+            Form filter = null;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    liste = (formOBROVIK)f;
+                    ColumnFilter cf = liste.ultraGrid1.Rows.ColumnFilters["Bezeichnung"];
+                    cf.FilterConditions.Add(FilterComparisionOperator.Equals, "Bier");
+                    cf.FilterConditions.Add(FilterComparisionOperator.Equals, "Wein");
+                    cf.LogicalOperator = FilterLogicalOperator.Or;
+                    f.BeginInvoke(new Action(Feld<ToolStripMenuItem>(f, "filtereinstellungenToolStripMenuItem").PerformClick));
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKfilter)) return false;
+                    filter = f;
+                    Feld<TextBox>(f, "tbFiltername").Text = "Bier oder Wein";
+                    Klick(f, "btnSpeichern");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != filter || Feld<ListBox>(f, "lbFilter").Items.Count != 1) return false;
+                    liste.ultraGrid1.Rows.ColumnFilters.ClearAllFilters();
+                    Feld<ListBox>(f, "lbFilter").SelectedIndex = 0;
+                    Klick(f, "btnLaden");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != liste || !Feld<Label>(f, "lblFilter").Text.Contains("Bier oder Wein")) return false;
+                    Assert.Equal(FilterLogicalOperator.Or, liste.ultraGrid1.Rows.ColumnFilters["Bezeichnung"].LogicalOperator);
+                    Assert.Equal(2, liste.ultraGrid1.Rows.FilteredInRowCount);
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+        }
+
+        [Fact]
+        public void PreisebenenBezeichnungAufAndereFilialeKopieren()
+        {
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez, filler) VALUES (1, 'Nord', '')");
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez, filler) VALUES (2, 'Süd', '')");
+            Sql("INSERT INTO kaarprbzsql (arprbzfilnr, arprbzprebene, arprbzarnrvon, arprbzarnrbis, arprbzbez, filler) VALUES (1, 2, 10, 19, 'Happy Hour', '')");
+            Sql("INSERT INTO kaarprbzsql (arprbzfilnr, arprbzprebene, arprbzarnrvon, arprbzarnrbis, arprbzbez, filler) VALUES (2, 3, 10, 19, 'Alt', '')");
+            UltraGrid grid = null;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    f.BeginInvoke(new Action(Feld<ToolStripMenuItem>(f, "preisebenenBezeichnungToolStripMenuItem").PerformClick));
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKprebenebez)) return false;
+                    grid = Feld<UltraGrid>(f, "ultraGrid1");
+                    // Ohne Filialverwaltung steht "Betrieb 0" vor den Filialen
+                    grid.Rows[1].Activate();
+                    Klick(f, "btnKopieren");
+                    return true;
+                },
+                Meldung("Zum Kopieren der Einstellungen von Filiale 1", DialogResult.OK),
+                f =>
+                {
+                    if (!(f is formOBROVIKprebenebez)) return false;
+                    f.BeginInvoke(new Action(() => typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, 2) })));
+                    return true;
+                },
+                Meldung("von Filiale 1 kopieren auf Filiale 2?", DialogResult.OK),
+                Meldung("Kopieren OK", DialogResult.OK),
+                f =>
+                {
+                    if (!(f is formOBROVIKprebenebez)) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal("Happy Hour", Sql("SELECT RTRIM(arprbzbez) FROM kaarprbzsql WHERE arprbzfilnr = 2 AND arprbzprebene = 2"));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarprbzsql WHERE arprbzfilnr = 2")));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarprbzsql WHERE arprbzfilnr = 1")));
+        }
+
+        /// <summary>
+        /// Bestätigt den Speichern-Dialog mit dem Namen, den die Liste vorgibt
+        /// </summary>
+        private static bool Speichern(Form f)
+        {
+            if (f.GetType().Name != "DialogForm") return false;
+            foreach (Control c in ModulTestBasis.Alle(f))
+                if (c is Button && (c.Text.Replace("&", "") == "Save" || c.Text.Replace("&", "") == "Speichern")) f.BeginInvoke(new Action(((Button)c).PerformClick));
+            return true;
+        }
+
+        [Fact]
+        public void AusgabeAlsExcelUndPdf()
+        {
+            Sql("UPDATE obrovik SET arinaktiv = 1 WHERE arnr = 11");
+            Func<int, Func<Form, bool>> Ausgabe = i => f =>
+            {
+                if (!(f is formOBROVIK)) return false;
+                Feld<Infragistics.Win.UltraWinListView.UltraListView>(f, "ulvAusgabe").Items[i].Activate();
+                Klick(f, "btnAusgabe");
+                return true;
+            };
+            Bedienen(Ausgabe(9), Speichern, Meldung("Export OK", DialogResult.No),
+                Ausgabe(10), Speichern, Meldung("Export OK", DialogResult.No),
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            foreach (string sDatei in new[] { "Artikel.xls", "Artikel.pdf" })
+            {
+                string sInhalt = File.ReadAllText(Path.Combine(umgebung.Verzeichnis, sDatei));
+                Assert.Contains("Fass Bier", sInhalt);
+                Assert.DoesNotContain("Wein", sInhalt);
+            }
         }
     }
 }
