@@ -131,7 +131,7 @@ namespace DorraVo
             { "famodulchip_quickacr", "INTEGER", "", "", "false" },
             { "famodulchip_siemens", "INTEGER", "", "", "false" },
             { "famodulekarte", "INTEGER", "", "", "false" },
-            { "famoduletiketten", "CHAR", "50", "", "false" },
+            { "famoduletiketten", "INTEGER", "", "", "false" },
             { "famodulfibu_bmd", "INTEGER", "", "", "false" },
             { "famodulfibu_ikra", "INTEGER", "", "", "false" },
             { "famodulfibu_mettler", "INTEGER", "", "", "false" },
