@@ -216,6 +216,40 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void ListeMitFilialUndKartenfilter()
+        {
+            // Betriebsverwaltung mit Touchbelegung je Betrieb: der Arbeitsplatz gehört zu Filiale 1
+            Sql("UPDATE kafasql SET fabetriebsverwaltung = 1, faartouchprobetrieb = 1");
+            Sql("UPDATE kafapsql SET fapbenr = 1");
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez, filler) VALUES (1, 'Nord', '')");
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez, filler) VALUES (2, 'Süd', '')");
+            Sql("UPDATE kaarxsql SET arxexporttofil = (CASE WHEN arxnr = 11 THEN 2 ELSE 1 END)");
+            Sql("UPDATE obrovik SET arku_a = 'BI' WHERE arnr = 10");
+            Sql("UPDATE obrovik SET arku_b = 'GE' WHERE arnr = 20");
+            formOBROVIK liste = null;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    liste = (formOBROVIK)f;
+                    // Wein gehört nur zu Filiale 2
+                    Assert.Equal(2, liste.ultraGrid1.Rows.Count);
+                    Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ucbKarten").Checked = true;
+                    liste.ultraGrid1.Rows.ColumnFilters["Karte_1"].FilterConditions.Add(FilterComparisionOperator.Contains, "GE");
+                    return true;
+                },
+                f =>
+                {
+                    // Der Filter auf Karte_1 gilt für alle Kartenspalten
+                    if (f != liste || liste.ultraGrid1.Rows.FilteredInRowCount != 1) return false;
+                    foreach (UltraGridRow row in liste.ultraGrid1.Rows)
+                        if (!row.HiddenResolved) Assert.Equal(20, Convert.ToInt32(row.Cells["Nr"].Value));
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+        }
+
+        [Fact]
         public void ArtikelBearbeitenUndSpeichern()
         {
             Sql("INSERT INTO kabesql (besqlnr, besqlbez, filler) VALUES (1, 'Filiale', '')");
