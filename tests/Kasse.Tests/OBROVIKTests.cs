@@ -304,6 +304,8 @@ namespace Kasse.Tests
                     return true;
                 });
 
+            // clsSqlHandler.ShowArtikel gibt das an die Kasse weiter: ein Verkaufsartikel wurde geändert
+            Assert.Equal(1000, liste.ReturnValue);
             Assert.Equal("Rotwein", Sql("SELECT RTRIM(arbez) FROM obrovik WHERE arnr = 11"));
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT arbeilage FROM obrovik WHERE arnr = 11")));
             Assert.Equal(4.8, Convert.ToDouble(Sql("SELECT arprpreis FROM kaarprsql WHERE arprnr = 11 AND arprpreisebene = 1")), 3);
