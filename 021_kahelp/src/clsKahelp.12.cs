@@ -78,7 +78,7 @@ namespace kahelp
             LORVORO = Bediener
         }
 
-        public enum Ausgabe { Beleg_Eingang = 1, Beleg_Ausgang, Beleg_Umbuchung, Etiketten }
+        public enum Ausgabe { Beleg_Ausgang = 1, Beleg_Eingang, Beleg_Umbuchung, Etiketten }
 
         public enum Lade { Keine, ADS, Exe, Epson, ADS_PcCash, CashdrawerOPOS, CashdrawerIO, GigatekDT105U }
         public enum Displays { Keines, Epson, ELO, CHD700, Exe, CHD300 }

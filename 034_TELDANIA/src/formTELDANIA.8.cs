@@ -94,7 +94,7 @@ namespace TELDANIA
       }
 
       // Checked before loading so a missing template gives a message instead of a load exception.
-      if ((Modus != (int)clsKahelp.Ausgabe.Etiketten || EtikettenFirstRow) && !File.Exists(sFileName))
+      if ((Modus != (int)clsKahelp.Ausgabe.Etiketten || EtikettenFirstRow) && !File.Exists(sFileName.Replace('\\', Path.DirectorySeparatorChar)))
       {
         help.log.Show_MessageBox(clsKalog.enumTabellen.AufAu, "Datei nicht vorhanden: " + sFileName, MessageBoxButtons.OK);
         return false;
@@ -103,7 +103,7 @@ namespace TELDANIA
       if (Modus != (int)clsKahelp.Ausgabe.Etiketten || EtikettenFirstRow)
       {
         rpt = new Stimulsoft.Report.StiReport();
-        rpt.Load(sFileName);
+        rpt.Load(sFileName.Replace('\\', Path.DirectorySeparatorChar));
 
         tblAusgabe = new DataTable("WarenEing");
 

@@ -390,7 +390,7 @@ namespace TELDANIA
             if (rbArtikelKomp.Checked || rbLieferantArtikel.Checked || rbUmbuIntern.Checked) sFileName += "DA4_WareneingangLieferantArtikel.drabelio";
             if (rbBelegeWG.Checked) sFileName += "DA4_WareneingangBelegeWarengruppen.drabelio";
             if (rbEingangLieferant.Checked) sFileName += "DA4_WareneingangProLieferant.drabelio";
-            if (!File.Exists(sFileName))
+            if (!File.Exists(sFileName.Replace('\\', Path.DirectorySeparatorChar)))
             {
                 formTELDANIA.help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.DataTable_01, @"Datei nicht vorhanden: " + sFileName, MessageBoxButtons.OK);
                 return;
@@ -415,7 +415,7 @@ namespace TELDANIA
             sFilterKriterien = string.Empty;
             sFilterWerte = string.Empty;
             rpt = new StiReport();
-            rpt.Load(sFileName);
+            rpt.Load(sFileName.Replace('\\', Path.DirectorySeparatorChar));
             lblAusgabe.Text = "Lese Daten...";
             Application.DoEvents();
 

@@ -38,6 +38,8 @@ namespace Kasse.Tests
                 "lkbestandaltinanteil DOUBLE, lkbestveraendinant DOUBLE, lkbestandneuinanteil DOUBLE|lkdatum, lksortierung, lkekarnr, lksort" },
             { "kafalwsql", "falwkey CHAR(4), falwimportls CHAR(100)|falwkey" },
             { "kawzsql", "wzbenr INTEGER, wzdatum CHAR(6), wzart CHAR(1), wzbelegnr INTEGER, wzbenr1 INTEGER, wzdatum1 CHAR(6), wzlinr INTEGER, wzliname CHAR(50), wzrenr CHAR(20), wztext CHAR(250), wzzart CHAR(4), wzfaelligkeitsdatum CHAR(6), wzzahlungsdatum CHAR(6), wznetto DOUBLE, wzsteuer DOUBLE, wzbrutto DOUBLE, wzbezahlt INTEGER, wzkassendatum CHAR(6), wzlaumbuvonbetr INTEGER, wzlaumbuaufbetr INTEGER, wzlanrx CHAR(2), wzwsnr INTEGER, wzumgebuchtaufbetr INTEGER, wzbereitsgedruckt INTEGER, wzguid CHAR(40), wzumbuinternvonlager CHAR(2), wzumbuinternauflager CHAR(2)|wzbenr, wzdatum, wzart, wzbelegnr" },
+            { "kafapbssql", "fapbswsnr INTEGER, fapbsnr INTEGER, fapbszeilennr INTEGER, fapbsbe CHAR(50), fapbsbedrucker CHAR(50), fapbswe CHAR(50), fapbswedrucker CHAR(50), fapbset CHAR(50), fapbsetdrucker CHAR(50)|fapbswsnr, fapbsnr, fapbszeilennr" },
+            { "kafapxsql", "fapxwsnr INTEGER, fapxzeilennr INTEGER, fapxalias CHAR(50), fapxaliasdrucker CHAR(50)|fapxwsnr, fapxzeilennr" },
             { "kawpsql", "wpbenr INTEGER, wpdatum CHAR(6), wpart CHAR(1), wpbelegnr INTEGER, wparnr INTEGER, wpbenr1 INTEGER, wpart1 CHAR(1), wparnr1 INTEGER, wpdatum1 CHAR(6), wplinr INTEGER, wpmengeinant DOUBLE, wpnetto DOUBLE, wpmwpr DOUBLE, wpsteuer DOUBLE, wpuebernommen INTEGER, wpetikettegedruckt INTEGER, wpsort INTEGER, wparbez CHAR(50)|wpbenr, wpdatum, wpart, wpbelegnr, wparnr, wpsort" },
         };
 
@@ -76,6 +78,15 @@ namespace Kasse.Tests
         {
             parent.Dispose();
             umgebung.Dispose();
+        }
+
+        /// <summary>
+        /// Legt eine Berichtsvorlage aus Reports/ in den Ordner, aus dem das Programm sie lädt
+        /// </summary>
+        private void Vorlage(string sDatei, string sOrdner)
+        {
+            Directory.CreateDirectory(Path.Combine(umgebung.Verzeichnis, sOrdner));
+            File.Copy(Path.Combine(KAGASQLTests.Quelle(), "Reports", sDatei), Path.Combine(umgebung.Verzeichnis, sOrdner, sDatei));
         }
 
         private object Sql(string sSQL, params object[] werte)
@@ -342,6 +353,85 @@ namespace Kasse.Tests
             Assert.Equal("01", Sql("SELECT wzumbuinternauflager FROM kawzsql WHERE wzart = 'U' AND wzbelegnr = 80001"));
             Assert.Equal(2.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 0")), 3);
             Assert.Equal(4.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 1")), 3);
+        }
+
+        [Fact]
+        public void WareneingangGibtBelegUndEtikettenAus()
+        {
+            Sql("UPDATE kafasql SET famoduletiketten = 1");
+            Sql("UPDATE obrovik SET aretikettedrucken = 1");
+            Sql("INSERT INTO kafapbssql (fapbswsnr, fapbsnr, fapbszeilennr, fapbsbe, fapbsbedrucker, fapbswe, fapbswedrucker, fapbset, fapbsetdrucker, filler) VALUES (1, 1, 1, 'A4-BEST1.DRABELIO', '', 'A4-WE1.DRABELIO', '', 'ETIKETT1.DRABELIO', 'Kassendrucker', '')");
+            Vorlage("A4-WE1.DRABELIO", "WS001");
+            Vorlage("ETIKETT1.DRABELIO", "WS001");
+            List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(Erfassen("4"));
+            Schritte.Add(f =>
+            {
+                if (Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
+                Assert.True(Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ucbSpeichernEtiketten").Checked);
+                Feld<TextBox>(f, "xtbRgNr").Text = "7";
+                Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ucbSpeichernAusgabe").Checked = true;
+                Feld<RadioButton>(f, "rbAusgabeF1").Checked = true;
+                Klick(f, "btnWE_Neu");
+                return true;
+            });
+            // Die Etiketten gehen ohne Rückfrage an den Drucker, der Beleg in die Vorschau
+            Schritte.Add(f =>
+            {
+                if (!f.Text.EndsWith("- Wareneingang")) return false;
+                Assert.Contains("B-10", Texte(f));
+                f.BeginInvoke(new Action(f.Close));
+                return true;
+            });
+            Schritte.Add(f =>
+            {
+                if (!(f is formTELDANIA) || !f.Enabled) return false;
+                f.BeginInvoke(new Action(f.Close));
+                return true;
+            });
+            Bedienen(true, Schritte.ToArray());
+
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT wpetikettegedruckt FROM kawpsql WHERE wpart = 'R' AND wparnr = 10")));
+        }
+
+        [Fact]
+        public void BestellvorschlagFuelltBisZumSollbestand()
+        {
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde, filler) VALUES (10, 0, 2, 3, 12, 0, '')");
+            Bedienen(false,
+                f =>
+                {
+                    if (!(f is formTELDANIA)) return false;
+                    Feld<TextBox>(f, "xtbLiefNr").Text = "1";
+                    Klick(f, "btnLiefOK");
+                    return true;
+                },
+                f =>
+                {
+                    if (!Feld<Button>(f, "btnWE_Neu").Enabled) return false;
+                    Klick(f, "btnWE_Neu");
+                    return true;
+                },
+                f =>
+                {
+                    if (!Feld<Button>(f, "btnBestellvorschlag").Enabled) return false;
+                    Klick(f, "btnBestellvorschlag");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formTELDANIA) || Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
+                    Klick(f, "btnWE_Neu");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formTELDANIA) || !f.Enabled || Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawpsql")) == 0) return false;
+                    f.BeginInvoke(new Action(f.Close));
+                    return true;
+                });
+
+            Assert.Equal(10.0, Convert.ToDouble(Sql("SELECT wpmengeinant FROM kawpsql WHERE wpart = 'B' AND wparnr = 10")), 3);
+            Assert.Equal(25.0, Convert.ToDouble(Sql("SELECT wpnetto FROM kawpsql WHERE wpart = 'B' AND wparnr = 10")), 3);
         }
     }
 }
