@@ -40,6 +40,8 @@ namespace Kasse.Tests
             { "kawzsql", "wzbenr INTEGER, wzdatum CHAR(6), wzart CHAR(1), wzbelegnr INTEGER, wzbenr1 INTEGER, wzdatum1 CHAR(6), wzlinr INTEGER, wzliname CHAR(50), wzrenr CHAR(20), wztext CHAR(250), wzzart CHAR(4), wzfaelligkeitsdatum CHAR(6), wzzahlungsdatum CHAR(6), wznetto DOUBLE, wzsteuer DOUBLE, wzbrutto DOUBLE, wzbezahlt INTEGER, wzkassendatum CHAR(6), wzlaumbuvonbetr INTEGER, wzlaumbuaufbetr INTEGER, wzlanrx CHAR(2), wzwsnr INTEGER, wzumgebuchtaufbetr INTEGER, wzbereitsgedruckt INTEGER, wzguid CHAR(40), wzumbuinternvonlager CHAR(2), wzumbuinternauflager CHAR(2)|wzbenr, wzdatum, wzart, wzbelegnr" },
             { "kafapbssql", "fapbswsnr INTEGER, fapbsnr INTEGER, fapbszeilennr INTEGER, fapbsbe CHAR(50), fapbsbedrucker CHAR(50), fapbswe CHAR(50), fapbswedrucker CHAR(50), fapbset CHAR(50), fapbsetdrucker CHAR(50)|fapbswsnr, fapbsnr, fapbszeilennr" },
             { "kafapxsql", "fapxwsnr INTEGER, fapxzeilennr INTEGER, fapxalias CHAR(50), fapxaliasdrucker CHAR(50)|fapxwsnr, fapxzeilennr" },
+            { "obvaro", "kakurz CHAR(4), kabez CHAR(30)|kakurz" },
+            { "kakakusql", "kakukurz CHAR(4), kakuindex INTEGER, kakuindexug INTEGER, kakukurzbez CHAR(10), kakubez CHAR(30)|kakukurz, kakuindex, kakuindexug" },
             { "kawpsql", "wpbenr INTEGER, wpdatum CHAR(6), wpart CHAR(1), wpbelegnr INTEGER, wparnr INTEGER, wpbenr1 INTEGER, wpart1 CHAR(1), wparnr1 INTEGER, wpdatum1 CHAR(6), wplinr INTEGER, wpmengeinant DOUBLE, wpnetto DOUBLE, wpmwpr DOUBLE, wpsteuer DOUBLE, wpuebernommen INTEGER, wpetikettegedruckt INTEGER, wpsort INTEGER, wparbez CHAR(50)|wpbenr, wpdatum, wpart, wpbelegnr, wparnr, wpsort" },
         };
 
@@ -60,9 +62,9 @@ namespace Kasse.Tests
             Sql("CREATE INDEX key1 ON kalksql (lkart1, lkekarnr1, lkdatum1, lksort1)");
             Sql("CREATE INDEX key2 ON kalksql (lklagernrnum2, lkekarnr2, lkdatum2, lksort2)");
             Sql("CREATE UNIQUE INDEX key3 ON kalksql (lkekarnr3, lklagernrnum3, lkdatum3, lksortierung3, lksort3)");
-            foreach (string s in new[] { "fawelagerauswahl INTEGER", "fabetriebsart INTEGER", "famoduletiketten INTEGER", "fawebestandaendern INTEGER" })
+            foreach (string s in new[] { "fawelagerauswahl INTEGER", "fabetriebsart INTEGER", "famoduletiketten INTEGER", "fawebestandaendern INTEGER", "faname CHAR(50)" })
                 Sql("ALTER TABLE kafasql ADD " + s);
-            Sql("UPDATE kafasql SET fawelagerauswahl = 0, fabetriebsart = 0, famoduletiketten = 0, fawebestandaendern = 0");
+            Sql("UPDATE kafasql SET fawelagerauswahl = 0, fabetriebsart = 0, famoduletiketten = 0, fawebestandaendern = 0, faname = 'Gasthof'");
             Sql("INSERT INTO dalnenor (lisqlnr, lisqlname, lisqlziel, lisqldrnetto, lisqlimportpfeiffer, lisqlzastandard, lisqlrgtext, filler) VALUES (1, 'Brauerei', '14', 0, 0, 'BA', '', '')");
             Sql("INSERT INTO kafalwsql (falwkey, falwimportls, filler) VALUES ('FALW', ?, '')", umgebung.Verzeichnis + "\\lieferscheine\\");
             Sql("INSERT INTO kazasql (zakurz, zabez, filler) VALUES ('BA', 'Bar', '')");
@@ -432,6 +434,45 @@ namespace Kasse.Tests
 
             Assert.Equal(10.0, Convert.ToDouble(Sql("SELECT wpmengeinant FROM kawpsql WHERE wpart = 'B' AND wparnr = 10")), 3);
             Assert.Equal(25.0, Convert.ToDouble(Sql("SELECT wpnetto FROM kawpsql WHERE wpart = 'B' AND wparnr = 10")), 3);
+        }
+
+        [Fact]
+        public void StatistikZeigtWareneingangProArtikel()
+        {
+            Sql("UPDATE kafasql SET fadatum = 241231");
+            Sql("INSERT INTO kawzsql (wzbenr, wzdatum, wzart, wzbelegnr, wzlinr, wzliname, wzrenr, wzzart, wzbrutto, wzbezahlt, wzlanrx, filler) VALUES (0, '241231', 'R', 90001, 1, 'Brauerei', '7', 'BA', 12, 0, '00', '')");
+            Sql("INSERT INTO kawpsql (wpbenr, wpdatum, wpart, wpbelegnr, wparnr, wparbez, wplinr, wpmengeinant, wpnetto, wpsteuer, wpmwpr, wpsort, filler) VALUES (0, '241231', 'R', 90001, 10, 'Bier', 1, 4, 10, 2, 20, 1, '')");
+            Vorlage("DA4_WareneingangLieferantArtikel.drabelio", "Reports");
+            Form statistik = null;
+            Bedienen(true,
+                f =>
+                {
+                    if (!(f is formTELDANIA)) return false;
+                    Klick(f, "btnStatistik");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formTELDANIAstatistik)) return false;
+                    Klick(f, "btnAusgabe");
+                    return true;
+                },
+                f =>
+                {
+                    if (!f.Text.EndsWith("- WareneingangLieferantArtikel")) return false;
+                    Assert.Contains("Bier", Texte(f));
+                    f.BeginInvoke(new Action(f.Close));
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formTELDANIAstatistik)) return false;
+                    statistik = f;
+                    f.BeginInvoke(new Action(f.Close));
+                    return true;
+                });
+            // Die Statistik hat den Wareneingang verborgen: mit ihr endet auch er
+            statistik.Dispose();
         }
     }
 }
