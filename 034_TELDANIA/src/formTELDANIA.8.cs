@@ -330,13 +330,13 @@ namespace TELDANIA
       // tblAusgabe stays null until the first output.
       if (tblAusgabe != null) tblAusgabe.Clear();
       ResetControlsComplete();
+      rbWE.Checked = true;
       uceZA.Items.Clear();
       uceBetrieb.Items.Clear();
       uceUmbuBetrieb.Items.Clear();
       uceLager.Items.Clear();
       uceLagerUmbuVon.Items.Clear();
       uceLagerUmbuAuf.Items.Clear();
-      rbWE.Checked = true;
 
       if (_da != null) _da.Dispose();
       if (cmd != null) cmd.Dispose();

@@ -474,5 +474,48 @@ namespace Kasse.Tests
             // Die Statistik hat den Wareneingang verborgen: mit ihr endet auch er
             statistik.Dispose();
         }
+
+        [Fact]
+        public void UmbuchungAufAndereFilialeSchreibtDateienInDenFilialordner()
+        {
+            Sql("UPDATE kafasql SET fabetriebsart = 2");
+            Sql("ALTER TABLE kafapsql ADD fapbenr INTEGER");
+            Sql("UPDATE kafapsql SET fapbenr = 1");
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez, filler) VALUES (1, 'Stadt', '')");
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez, filler) VALUES (2, 'Land', '')");
+            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname, lisqlziel, lisqldrnetto, lisqlimportpfeiffer, lisqlzastandard, lisqlrgtext, filler) VALUES (902, 'Filiale Land', '0', 0, 0, 'BA', '', '')");
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde, filler) VALUES (10, 0, 6, 0, 0, 0, '')");
+            string sFiliale = Path.Combine(umgebung.Verzeichnis, "filverw");
+            Directory.CreateDirectory(sFiliale);
+            List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>();
+            Schritte.Add(f =>
+            {
+                if (!(f is formTELDANIA)) return false;
+                Feld<RadioButton>(f, "rbUmbuExtern").Checked = true;
+                Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uceUmbuBetrieb").Value = 2;
+                Klick(f, "btnWE_Neu");
+                return true;
+            });
+            Schritte.AddRange(Erfassen("4").Skip(2));
+            Schritte.Add(f =>
+            {
+                if (Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
+                Klick(f, "btnWE_Neu");
+                return true;
+            });
+            Schritte.Add(f =>
+            {
+                if (!(f is formTELDANIA) || !f.Enabled || !File.Exists(Path.Combine(sFiliale, "CHKU02.CHK"))) return false;
+                f.BeginInvoke(new Action(f.Close));
+                return true;
+            });
+            Bedienen(true, Schritte.ToArray());
+
+            string[] Kopf = File.ReadAllLines(Path.Combine(sFiliale, "KAWZSQL-U.F01-02"))[0].Split('|');
+            Assert.Equal(new[] { "001", "R", "901", "002" }, new[] { Kopf[0], Kopf[2], Kopf[5], Kopf[22] });
+            string[] Position = File.ReadAllLines(Path.Combine(sFiliale, "KAWPSQL-U.F01-02"))[0].Split('|');
+            Assert.Equal(new[] { "00010", "+", "00004000" }, new[] { Position[4], Position[10], Position[11] });
+            Assert.Equal(2.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 0")), 3);
+        }
     }
 }
