@@ -152,7 +152,7 @@ namespace Kasse.Tests
                     if (f.Visible && !f.GetType().Name.StartsWith("formSplashScreen")) oben = f;
                 if (oben == null) return;
                 // Nach einem Fehler wird jede Rückfrage bejaht, bis das Formular zu ist
-                if (fehler != null) { if (!(oben is formTELDANIA)) oben.DialogResult = DialogResult.Yes; return; }
+                if (fehler != null) { if (!(oben is formTELDANIA)) oben.DialogResult = DialogResult.Yes; else if (oben.Enabled) oben.Close(); return; }
                 try
                 {
                     if (uhr.ElapsedMilliseconds > 20000)
@@ -516,6 +516,50 @@ namespace Kasse.Tests
             string[] Position = File.ReadAllLines(Path.Combine(sFiliale, "KAWPSQL-U.F01-02"))[0].Split('|');
             Assert.Equal(new[] { "00010", "+", "00004000" }, new[] { Position[4], Position[10], Position[11] });
             Assert.Equal(2.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 0")), 3);
+        }
+
+        [Fact]
+        public void LieferscheinImportierenUndAlsWareneingangBuchen()
+        {
+            Sql("UPDATE dalnenor SET lisqlimportpfeiffer = 1");
+            string[] Spalten = Enumerable.Repeat(string.Empty, 31).ToArray();
+            Spalten[4] = "RG"; Spalten[8] = "4711"; Spalten[10] = "240101"; Spalten[12] = "B-10"; Spalten[17] = "1"; Spalten[19] = "6"; Spalten[20] = "2.50"; Spalten[22] = "Bier hell"; Spalten[30] = "K";
+            string sDatei = Path.Combine(umgebung.Verzeichnis, "lieferscheine", "L0001.TXT");
+            Directory.CreateDirectory(Path.GetDirectoryName(sDatei));
+            File.WriteAllText(sDatei, string.Join(";", Spalten) + "\r\n");
+            List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(Erfassen("0").Take(2));
+            Schritte.Add(f =>
+            {
+                if (!Feld<Button>(f, "btnImportLS").Enabled) return false;
+                Klick(f, "btnImportLS");
+                return true;
+            });
+            // Der Dateidialog von Mono: Dateiname eintragen, Öffnen
+            Schritte.Add(f =>
+            {
+                if (f is formTELDANIA) return false;
+                FileDialog dialog = Feld<OpenFileDialog>(Application.OpenForms.OfType<formTELDANIA>().First(), "openFileDialog1");
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = sDatei;
+                f.BeginInvoke(new Action(((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick));
+                return true;
+            });
+            Schritte.Add(f =>
+            {
+                if (!(f is formTELDANIA) || !f.Enabled || Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
+                Klick(f, "btnWE_Neu");
+                return true;
+            });
+            Schritte.Add(f =>
+            {
+                if (!(f is formTELDANIA) || !f.Enabled || File.Exists(sDatei)) return false;
+                f.BeginInvoke(new Action(f.Close));
+                return true;
+            });
+            Bedienen(true, Schritte.ToArray());
+
+            Assert.Equal(6.0, Convert.ToDouble(Sql("SELECT wpmengeinant FROM kawpsql WHERE wpart = 'R' AND wparnr = 10")), 3);
+            Assert.Equal(15.0, Convert.ToDouble(Sql("SELECT wpnetto FROM kawpsql WHERE wpart = 'R' AND wparnr = 10")), 3);
+            Assert.True(File.Exists(Path.Combine(umgebung.Verzeichnis, "lieferscheine", "A0001.TXT.LOG")));
         }
     }
 }
