@@ -327,15 +327,15 @@ namespace TELDANIA
                                         // free subdirectory TMPKASSE001..TMPKASSE999, so the
                                         // earlier files are not overwritten. Once all 999 exist,
                                         // the user can retry after they have been processed.
-                                        if ((System.IO.File.Exists(sFilVerwPfad + "\\" + sDateiname)) ||
-                                               (System.IO.File.Exists(sFilVerwPfad + "\\" + sDateiname1)))
+                                        if ((System.IO.File.Exists((sFilVerwPfad + "\\" + sDateiname).Replace('\\', System.IO.Path.DirectorySeparatorChar))) ||
+                                               (System.IO.File.Exists((sFilVerwPfad + "\\" + sDateiname1).Replace('\\', System.IO.Path.DirectorySeparatorChar))))
                                         {
                                             for (int i = 1; i <= 999; i++)
                                             {
-                                                if (!System.IO.Directory.Exists(sFilVerwPfad + "\\" + "TMPKASSE" + i.ToString().PadLeft(3, '0')))
+                                                if (!System.IO.Directory.Exists((sFilVerwPfad + "\\" + "TMPKASSE" + i.ToString().PadLeft(3, '0')).Replace('\\', System.IO.Path.DirectorySeparatorChar)))
                                                 {
                                                     sSubPfad = "TMPKASSE" + i.ToString().PadLeft(3, '0');
-                                                    System.IO.Directory.CreateDirectory(sFilVerwPfad + "\\" + sSubPfad);
+                                                    System.IO.Directory.CreateDirectory((sFilVerwPfad + "\\" + sSubPfad).Replace('\\', System.IO.Path.DirectorySeparatorChar));
                                                     sSubPfad += "\\";
                                                     break;
                                                 }
@@ -522,7 +522,7 @@ namespace TELDANIA
                             if (rbUmbuExtern.Checked)
                             {
                                 //Header Datei
-                                STREAM = new System.IO.StreamWriter(sFilVerwPfad + "\\" + sSubPfad + sDateiname1, false, System.Text.Encoding.GetEncoding(1252));
+                                STREAM = new System.IO.StreamWriter((sFilVerwPfad + "\\" + sSubPfad + sDateiname1).Replace('\\', System.IO.Path.DirectorySeparatorChar), false, System.Text.Encoding.GetEncoding(1252));
                                 string sZeile = iBelegBetriebNr.ToString().PadLeft(3, '0') + '|';
                                 sZeile += udtDatum.DateTime.ToString("yyMMdd") + '|';   //Belegdatum 
                                 sZeile += sArt + '|';           //Bewegungsart           
@@ -932,7 +932,7 @@ namespace TELDANIA
                                 if (rbUmbuExtern.Checked)
                                 {
                                     //Position Datei
-                                    STREAM = new System.IO.StreamWriter(sFilVerwPfad + "\\" + sSubPfad + sDateiname, true, System.Text.Encoding.GetEncoding(1252));
+                                    STREAM = new System.IO.StreamWriter((sFilVerwPfad + "\\" + sSubPfad + sDateiname).Replace('\\', System.IO.Path.DirectorySeparatorChar), true, System.Text.Encoding.GetEncoding(1252));
                                     string sZeile = iBelegBetriebNr.ToString().PadLeft(3, '0') + '|';            //Kopplung
                                     sZeile += udtDatum.DateTime.ToString("yyMMdd") + '|';   //Belegdatum
                                     sZeile += sArt + '|';
@@ -1017,10 +1017,10 @@ namespace TELDANIA
                             if (rbUmbuExtern.Checked)
                             {
                                 //Header als letztes (falls Verbindung unterbrochen wird, dann auch vollständig)
-                                STREAM = new System.IO.StreamWriter(sFilVerwPfad + "\\" + sSubPfad + "CHKU" + uceUmbuBetrieb.Value.ToString().PadLeft(2, '0') + ".CHK", false, System.Text.Encoding.GetEncoding(1252));
+                                STREAM = new System.IO.StreamWriter((sFilVerwPfad + "\\" + sSubPfad + "CHKU" + uceUmbuBetrieb.Value.ToString().PadLeft(2, '0') + ".CHK").Replace('\\', System.IO.Path.DirectorySeparatorChar), false, System.Text.Encoding.GetEncoding(1252));
                                 STREAM.Write("OK"); STREAM.Close();
 
-                                string LOGDATEI = sFilVerwPfad + "\\IMPORT-EXPORT" + sMyWSNR.PadLeft(3, '0') + ".LOG";
+                                string LOGDATEI = (sFilVerwPfad + "\\IMPORT-EXPORT" + sMyWSNR.PadLeft(3, '0') + ".LOG").Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
                                 // Appends an export line to the workstation log and tries up to 99
                                 // times. Every failure shows a message first, so the user can wait

@@ -136,8 +136,8 @@ namespace TELDANIA
             // ultraGrid1
             // 
             this.ultraGrid1.Name = "ultraGrid1";
-            this.ultraGrid1.Location = new System.Drawing.Point(10, 420);
-            this.ultraGrid1.Size = new System.Drawing.Size(980, 300);
+            this.ultraGrid1.Location = new System.Drawing.Point(10, 850);
+            this.ultraGrid1.Size = new System.Drawing.Size(980, 140);
             this.ultraGrid1.AfterColPosChanged += new Infragistics.Win.UltraWinGrid.AfterColPosChangedEventHandler(this.ultraGrid1_AfterColPosChanged);
             this.ultraGrid1.BeforeColumnChooserDisplayed += new Infragistics.Win.UltraWinGrid.BeforeColumnChooserDisplayedEventHandler(this.ultraGrid1_BeforeColumnChooserDisplayed);
             this.ultraGrid1.BeforeCustomRowFilterDialog += new Infragistics.Win.UltraWinGrid.BeforeCustomRowFilterDialogEventHandler(this.ultraGrid1_BeforeCustomRowFilterDialog);
@@ -1074,7 +1074,7 @@ namespace TELDANIA
             // 
             // formTELDANIA
             // 
-            this.ClientSize = new System.Drawing.Size(1000, 730);
+            this.ClientSize = new System.Drawing.Size(1000, 1000);
             this.Controls.Add(this.panel1);
             this.Name = "formTELDANIA";
             this.Text = "Wareneingang";
