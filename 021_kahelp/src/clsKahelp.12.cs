@@ -51,7 +51,7 @@ namespace kahelp
             KABD = Kabd, BDSQL = Kabd, BdSQl = Kabd, BDTISQL = KabdTi, BDRASQL = KabdRa,
             kabesql = Kabe, KACD = Kacd, ecSqlCard = Kacd, ecSqlCardBuchungen = KacdAr, kacgsql = Kacg,
             la = Kala, dalnenor = Kali, katgsql = Katg, katgtisql = KatgTi,
-            kawpsql = Kawp, kawzsql = Kawz, StockTransferLine = Kawz,
+            kawpsql = Kawp, kawzsql = Kawz, StockTransferLine = Kalk,
             TIRAUM = KatpRaum, IXVAZA = KatpIxvaza, TIBITMAP = KatpBitm, Tischplan = KatpBitm,
             KAZI = Kazi, TIKE = Kaketi, KALOCK = Kalock
         }

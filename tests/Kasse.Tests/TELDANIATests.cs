@@ -240,6 +240,8 @@ namespace Kasse.Tests
         public void WareneingangBuchtBelegHistorieUndBestand()
         {
             Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde, filler) VALUES (10, 0, 6, 0, 0, 0, '')");
+            // Ein Wareneingang von heute hat schon die erste Nummer
+            Sql("INSERT INTO kawzsql (wzbenr, wzdatum, wzart, wzbelegnr, wzlinr, filler) VALUES (0, ?, 'R', 90001, 1, '')", DateTime.Today.ToString("yyMMdd"));
             List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(Erfassen("4"));
             Schritte.Add(f =>
             {
@@ -255,8 +257,8 @@ namespace Kasse.Tests
             });
             Bedienen(true, Schritte.ToArray());
 
-            Assert.Equal(12.0, Convert.ToDouble(Sql("SELECT wzbrutto FROM kawzsql WHERE wzart = 'R' AND wzbelegnr = 90001 AND wzlinr = 1")), 3);
-            Assert.Equal(4.0, Convert.ToDouble(Sql("SELECT wpmengeinant FROM kawpsql WHERE wpart = 'R' AND wpbelegnr = 90001 AND wparnr = 10")), 3);
+            Assert.Equal(12.0, Convert.ToDouble(Sql("SELECT wzbrutto FROM kawzsql WHERE wzart = 'R' AND wzbelegnr = 90002 AND wzlinr = 1")), 3);
+            Assert.Equal(4.0, Convert.ToDouble(Sql("SELECT wpmengeinant FROM kawpsql WHERE wpart = 'R' AND wpbelegnr = 90002 AND wparnr = 10")), 3);
             Assert.Equal(4.0, Convert.ToDouble(Sql("SELECT lkbestveraendinkle FROM kalksql WHERE lkekarnr3 = 10 AND lklagernrnum3 = 0")), 3);
             Assert.Equal(10.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 0")), 3);
         }
