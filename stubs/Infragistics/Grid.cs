@@ -396,6 +396,15 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow AddNew()
         {
             if (grid == null || grid.BindingView == null) return null;
+            if (Relation != null)
+            {
+                // Unterband: die neue Zeile hängt an der aktiven Zeile des Elternbands
+                DataRow kind = Relation.ChildTable.NewRow();
+                DataRow eltern = ((DataRowView)grid.ActiveRow.ListObject).Row;
+                for (int k = 0; k < Relation.ChildColumns.Length; k++) kind[Relation.ChildColumns[k]] = eltern[Relation.ParentColumns[k]];
+                Relation.ChildTable.Rows.Add(kind);
+                return null;
+            }
             // Über die Tabelle: unter Mono zeigt DataView.AddNew die Zeile sonst zweimal
             DataRow zeile = grid.BindingView.Table.NewRow();
             grid.BindingView.Table.Rows.Add(zeile);
@@ -863,7 +872,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridChildBand(UltraGridRow parent, UltraGridBand band, DataView view)
         {
             Band = band;
-            Rows = new RowsCollection(parent.grid, band, view.Cast<DataRowView>().Select((d, i) => new UltraGridRow(parent.grid, band, null, d, parent, i)).ToList(), parent);
+            Rows = new RowsCollection(parent.grid, band, () => view.Cast<DataRowView>().Select((d, i) => new UltraGridRow(parent.grid, band, null, d, parent, i)).ToList(), parent);
         }
         public UltraGridBand Band { get; private set; }
         public RowsCollection Rows { get; private set; }
@@ -874,20 +883,20 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGrid grid;
         private readonly UltraGridBand band;
-        private readonly List<UltraGridRow> feste;
+        private readonly Func<List<UltraGridRow>> feste;
 
-        internal RowsCollection(UltraGrid grid, UltraGridBand band, List<UltraGridRow> feste, UltraGridRow parentRow) { this.grid = grid; this.band = band; this.feste = feste; ParentRow = parentRow; }
+        internal RowsCollection(UltraGrid grid, UltraGridBand band, Func<List<UltraGridRow>> feste, UltraGridRow parentRow) { this.grid = grid; this.band = band; this.feste = feste; ParentRow = parentRow; }
 
         public UltraGridRow ParentRow { get; private set; }
 
         public UltraGridBand Band { get { return band ?? (grid.DisplayLayout.Bands.Count > 0 ? grid.DisplayLayout.Bands[0] : null); } }
-        public int Count { get { return feste != null ? feste.Count : grid.DgvZeilen.Count - (grid.AllowUserToAddRows ? 1 : 0); } }
+        public int Count { get { return feste != null ? feste().Count : grid.DgvZeilen.Count - (grid.AllowUserToAddRows ? 1 : 0); } }
         public int VisibleRowCount { get { return this.Count(r => !r.HiddenResolved); } }
         public int FilteredInRowCount { get { return VisibleRowCount; } }
         public ColumnFiltersCollection ColumnFilters { get { return Band.ColumnFilters; } }
         public UltraGridRow FilterRow { get { return grid.FilterZeile; } }
 
-        public UltraGridRow this[int index] { get { if (feste != null) return feste[index]; if (index < 0 || index >= Count) throw new ArgumentOutOfRangeException("index"); return Zeile(index); } }
+        public UltraGridRow this[int index] { get { if (feste != null) return feste()[index]; if (index < 0 || index >= Count) throw new ArgumentOutOfRangeException("index"); return Zeile(index); } }
 
         internal UltraGridRow Zeile(int index) { return grid.Zeile(grid.DgvZeilen[index]); }
         internal void Entfernen(DataGridViewRow zeile) { grid.DgvZeilen.Remove(zeile); }

@@ -122,7 +122,7 @@ namespace Kasse.Tests
         }
 
         [Fact]
-        public void GruppenVerschiebenUndSpeichern()
+        public void GruppenAnlegenVerschiebenUndSpeichern()
         {
             Sql("INSERT INTO kakakusql (kakukurz, kakuindex, kakuindexug, kakukurzbez, kakubez, kakubeil, kakupreisanzeigenppc, kakuzeile2, kakugesperrt, filler) VALUES ('MITT', 2, 0, 'HAUP', 'Hauptgerichte', '', 0, 0, 0, '')");
             Sql("INSERT INTO kakakusql (kakukurz, kakuindex, kakuindexug, kakukurzbez, kakubez, kakubeil, kakupreisanzeigenppc, kakuzeile2, kakugesperrt, filler) VALUES ('MITT', 1, 1, 'SUPP', 'Suppen', '', 0, 0, 0, '')");
@@ -139,6 +139,12 @@ namespace Kasse.Tests
                     if (f != frm || g.Rows.Count != 2) return false;
                     Assert.Equal("VOR", g.Rows[0].Cells[2].Value);
                     Assert.Equal("SUPP", g.Rows[0].ChildBands[0].Rows[0].Cells[3].Value);
+                    Feld<Button>(frm, "btnSparteNeu").PerformClick();
+                    g.Rows[2].Cells[2].Value = "DESS";
+                    g.Rows[2].Cells[3].Value = "Desserts";
+                    Feld<Button>(frm, "btnUntergruppeNeu").PerformClick();
+                    g.Rows[2].ChildBands[0].Rows[0].Cells[3].Value = "EIS";
+                    g.Rows[2].ChildBands[0].Rows[0].Cells[4].Value = "Eis";
                     g.Rows[1].Activate();
                     Klick(f, "btnUp");
                     return true;
@@ -169,6 +175,8 @@ namespace Kasse.Tests
             Assert.Equal("VOR", Sql("SELECT RTRIM(kakukurzbez) FROM kakakusql WHERE kakukurz = 'MITT' AND kakuindex = 2 AND kakuindexug = 0"));
             // Die Untergruppe wandert mit ihrer Hauptgruppe
             Assert.Equal("SUPP", Sql("SELECT RTRIM(kakukurzbez) FROM kakakusql WHERE kakukurz = 'MITT' AND kakuindex = 2 AND kakuindexug = 1"));
+            Assert.Equal("Desserts", Sql("SELECT RTRIM(kakubez) FROM kakakusql WHERE kakukurz = 'MITT' AND kakuindex = 3 AND kakuindexug = 0"));
+            Assert.Equal("Eis", Sql("SELECT RTRIM(kakubez) FROM kakakusql WHERE kakukurz = 'MITT' AND kakuindex = 3 AND kakuindexug = 1"));
         }
 
         private Func<Form, bool> Menue(string Name)
