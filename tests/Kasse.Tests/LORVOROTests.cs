@@ -6,7 +6,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using DorraVo;
 using kahelp;
+using Pervasive.Data.SqlClient;
 using Xunit;
 
 namespace Kasse.Tests
@@ -17,53 +19,42 @@ namespace Kasse.Tests
     /// </summary>
     public abstract class ModulTestBasis : IDisposable
     {
-        internal static readonly string SpaltenText = " bdsqlname bdsqlcode bdsqlcode2 bdsqlprotkette bdsqlinventurkette bdsqlerlaubtewsnr bdsqlkarte bdsqlkurzschank ";
-        internal static readonly string Spalten = "bderbtrechte bderbtrechtevonbd bdheutebarkassiert bdsqlabrsatisch bdsqladruebersicht bdsqlai bdsqlalletiabrechnen bdsqlanzahlung bdsqlautotizuordnung bdsqlbedentgelt bdsqlbelegtetidruck bdsqlbestand bdsqlbr bdsqlbs bdsqlccjourn bdsqlchef bdsqlchipauf bdsqlchipdat bdsqlchiploe bdsqlcode bdsqlcode2 bdsqlcommis bdsqlerlaubtewsnr bdsqlev bdsqlfassung bdsqlfassungaufla0 bdsqlinventurkette bdsqlistbestand bdsqlkarte bdsqlkartei bdsqlkartenwechsel bdsqlketteumsatz0 bdsqlku bdsqlkurzschank bdsqllabestnichtaend bdsqlladenr bdsqlmaison bdsqlmenuebestuebern bdsqlminus bdsqlmwstre bdsqlname bdsqlnureigeneti bdsqlpe bdsqlpersonalnr bdsqlpgm bdsqlpreisaenderung bdsqlprotkette bdsqlrabattart bdsqlraumgestaltung bdsqlrechnung bdsqlrekorraendernza bdsqlrekorraendheute bdsqlrekorransfrueh bdsqlrekorransheute bdsqlrekorrrgstorno bdsqlsc bdsqlschankanabmeld bdsqlschanktimode bdsqlscreenshot bdsqlsofortkorr bdsqlsperrestoumbu bdsqlstammgaanzeigen bdsqltigestaltung bdsqltireservierung bdsqltiuebergabe bdsqltiuebernahme bdsqltiverschieben bdsqlumbuaufsati bdsqlumbulager bdsqlumbulavorgabe bdsqlumbulavorgaben bdsqlumbulavorgabev bdsqlumbuti bdsqlumbutimitbon bdsqlumbuzi bdsqlumsatzabfrage bdsqlvorgaberaumnr bdsqlvorgabetinr bdsqlvw bdsqlwareneingang bdsqlzinr bdsqlzwbonsb bdsqlzwrechnung bdsqlsond bdtiplanstartmodus bdsqlabgerechnet";
-
-        internal readonly Kassenumgebung umgebung = new Kassenumgebung();
-        internal readonly Form parent = new Form();
-        internal clsKahelp help;
+        internal readonly string Verzeichnis = Path.Combine(Path.GetTempPath(), "modul-" + Guid.NewGuid().ToString("N"));
+        private readonly string sAltesVerzeichnis = Environment.CurrentDirectory;
+        internal readonly clsSqlHandler sqlHandler;
+        internal readonly clsKahelp help;
         private readonly List<Form> Fenster = new List<Form>();
 
+        /// <summary>
+        /// Wie der Kassen-Wirt: Arbeitsplatz 1, Datenbank mit Tabellenprüfung aus PARAM.INI
+        /// </summary>
         protected ModulTestBasis()
         {
-            List<string> liste = new List<string>();
-            foreach (string s in Spalten.Split(' '))
-                liste.Add(s + (SpaltenText.Contains(" " + s + " ") ? " CHAR(50)" : " INTEGER"));
-            Tabelle("lorvoro", "bdsqlkurz INTEGER, " + string.Join(", ", liste), "bdsqlkurz");
-            Tabelle("kabdtisql", "bdtisqlkurz INTEGER, bdtisqlzeilennr INTEGER, bdtisqltischvon BIGINT, bdtisqltischbis BIGINT, bdtisqlpreisebene INTEGER", "bdtisqlkurz, bdtisqlzeilennr");
-            Tabelle("kabdrasql", "bdrasqlkurz INTEGER, bdrasqlZeilenNr INTEGER, bdrasqlRabattStaffel INTEGER", "bdrasqlkurz, bdrasqlZeilenNr");
-            Tabelle("kabdbxsql", "bdbxnr INTEGER, bdbxbenr INTEGER, bdbxzeilennr INTEGER", "bdbxnr, bdbxbenr, bdbxzeilennr");
-            Tabelle("obvaro", "kakurz CHAR(4), kabez CHAR(20), kazeile2 INTEGER, kalagerkarte INTEGER, kaekarte INTEGER, katigr INTEGER, kagesperrt INTEGER", "kakurz");
-            Sql("CREATE TABLE lorvorofilter (filterid INTEGER, filtername CHAR(50), colsort CHAR(100), colname CHAR(50), coloperator CHAR(500), collogicaloperator CHAR(10), colvalue CHAR(500), colhidden CHAR(5), standard INTEGER)");
-            foreach (string s in new[] { "faname CHAR(30)", "fabetriebsverwaltung INTEGER", "fabetriebsart INTEGER", "fafilverwexportarwg INTEGER" })
-                Sql("ALTER TABLE kafasql ADD " + s);
-            foreach (string s in new[] { "fapbenr INTEGER", "fapausgabea4 INTEGER", "fapsb INTEGER" })
-                Sql("ALTER TABLE kafapsql ADD " + s);
-            Sql("UPDATE kafasql SET faname = 'Gasthof', fabetriebsverwaltung = 0, fabetriebsart = 0, fafilverwexportarwg = 0");
-            Sql("UPDATE kafapsql SET fapbenr = 1, fapausgabea4 = 1, fapsb = 0");
-            Tabelle("kabesql", "besqlnr INTEGER", "besqlnr");
-            Sql("INSERT INTO kabesql (besqlnr, filler) VALUES (1, '')");
-            Sql("INSERT INTO kabesql (besqlnr, filler) VALUES (2, '')");
-            Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname, bdsqlcode, bdsqlcode2, bdsqlchef, bderbtrechtevonbd, filler) VALUES (1, 'Anna', '111', '', 1, 0, '')");
+            Directory.CreateDirectory(Path.Combine(Verzeichnis, "PSQL"));
+            Directory.CreateDirectory(Path.Combine(Verzeichnis, "c:", "mfserver"));
+            Environment.CurrentDirectory = Verzeichnis;
+            Environment.SetEnvironmentVariable("PSQL_DATA", Path.Combine(Verzeichnis, "PSQL"));
+            File.WriteAllText("PARAM.INI", "[SQL]\r\nSQLSERVER=localhost\r\nSQLDATENBANK=KASSE;./PSQL;./PSQL\r\n");
+            sqlHandler = new clsSqlHandler("1", 0, Verzeichnis);
+            sqlHandler.OpenDatabase(1);
+            help = sqlHandler.help;
+            Sql("INSERT INTO kafasql (fakey, faname) VALUES ('FA', 'Gasthof')");
+            Sql("INSERT INTO kafapsql (fapwsnr, fapbenr, fapausgabea4) VALUES (1, 1, 1)");
+            Sql("INSERT INTO kabesql (besqlnr) VALUES (1), (2)");
+            Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname, bdsqlcode, bdsqlchef) VALUES (1, 'Anna', '111', 1)");
         }
 
         public void Dispose()
         {
-            parent.Dispose();
-            umgebung.Dispose();
+            sqlHandler.CloseDB_Connection();
+            Environment.CurrentDirectory = sAltesVerzeichnis;
+            try { Directory.Delete(Verzeichnis, true); } catch { }
         }
 
-        internal void Tabelle(string Name, string Spaltenliste, string Schluessel)
+        internal object Sql(string sSQL)
         {
-            Sql("DROP TABLE " + Name);
-            Sql("CREATE TABLE " + Name + " (" + Spaltenliste + ", filler CHAR(10))");
-            Sql("CREATE UNIQUE INDEX key0 ON " + Name + " (" + Schluessel + ")");
-        }
-
-        internal object Sql(string sSQL, params object[] werte)
-        {
-            return umgebung.Sql(umgebung.con, sSQL, werte);
+            using (PsqlCommand cmd = new PsqlCommand(sSQL, sqlHandler.con))
+                return sSQL.StartsWith("SELECT") ? cmd.ExecuteScalar() : cmd.ExecuteNonQuery();
         }
 
         internal static T Feld<T>(object o, string sName)
@@ -125,13 +116,13 @@ namespace Kasse.Tests
         /// Öffnet den Dialog und gibt jedem Schritt das jeweils oberste Fenster, bis der Schritt
         /// es bedient hat (true). Bleibt ein Schritt offen, schlägt der Test fehl
         /// </summary>
-        internal void Bedienen(Func<DialogResult> Oeffnen, params Func<Form, bool>[] Schritte)
+        internal void Bedienen(Action Oeffnen, params Func<Form, bool>[] Schritte)
         {
             // Unter Mono schliesst SplashScreenClose das Wartefenster auf seinem eigenen Thread nicht:
             // ein schon "vorhandenes" Wartefenster mit beendetem Thread ersetzt es
             System.Threading.Thread leer = new System.Threading.Thread(() => { });
             leer.Start();
-            help.GetType().GetField("splash", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(help, new formSplashScreen(string.Empty));
+            help.GetType().GetField("splash", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(help, new kahelp.formSplashScreen(string.Empty));
             help.GetType().GetField("splashthread", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(help, leer);
             int i = 0;
             Exception fehler = null;
@@ -182,12 +173,11 @@ namespace Kasse.Tests
     /// </summary>
     public class LORVOROTests : ModulTestBasis
     {
-        private LORVORO.formLORVORO frm;
+        private LORVORO.formLORVORO frm { get { return Feld<LORVORO.formLORVORO>(sqlHandler, "frmKabd"); } }
 
         private void Liste(string Code, params Func<Form, bool>[] Schritte)
         {
-            help = help ?? umgebung.Kahelp("001");
-            Bedienen(() => (frm = new LORVORO.formLORVORO(umgebung.con, umgebung.Verzeichnis + "\\psql\\", umgebung.PRSTART, help, "001", parent)).form_show(Code), Schritte);
+            Bedienen(() => sqlHandler.ShowBediener(false, Code), Schritte);
         }
 
         private UltraGrid Grid()
@@ -215,9 +205,9 @@ namespace Kasse.Tests
         public void BedienerBearbeitenKopierenLoeschen()
         {
             Sql("UPDATE lorvoro SET bdsqlrechnung = 1 WHERE bdsqlkurz = 1");
-            Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname, bdsqlcode, bdsqlcode2, bderbtrechte, bderbtrechtevonbd, filler) VALUES (3, 'Carl', '333', '', 1, 1, '')");
-            Sql("INSERT INTO kabdtisql (bdtisqlkurz, bdtisqlzeilennr, bdtisqltischvon, bdtisqltischbis, bdtisqlpreisebene, filler) VALUES (1, 1, 100, 150, 1, '')");
-            Sql("INSERT INTO kabdbxsql (bdbxnr, bdbxbenr, bdbxzeilennr, filler) VALUES (3, 0, 1, '')");
+            Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname, bdsqlcode, bdsqlcode2, bderbtrechte, bderbtrechtevonbd) VALUES (3, 'Carl', '333', '', 1, 1)");
+            Sql("INSERT INTO kabdtisql (bdtisqlkurz, bdtisqlzeilennr, bdtisqltischvon, bdtisqltischbis, bdtisqlpreisebene) VALUES (1, 1, 100, 150, 1)");
+            Sql("INSERT INTO kabdbxsql (bdbxnr, bdbxbenr, bdbxzeilennr) VALUES (3, 0, 1)");
             Form details = null;
             Liste(string.Empty,
                 Zeile(1, "btnLoeschen"),
@@ -280,7 +270,7 @@ namespace Kasse.Tests
         [Fact]
         public void FiltervorlageSpeichernUndAlsStandardLaden()
         {
-            Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname, bdsqlcode, bdsqlcode2, bderbtrechte, bderbtrechtevonbd, filler) VALUES (2, 'Bert', '', '', 0, 0, '')");
+            Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname, bdsqlcode, bdsqlcode2, bderbtrechte, bderbtrechtevonbd) VALUES (2, 'Bert', '', '', 0, 0)");
             Liste(string.Empty,
                 f =>
                 {
@@ -334,8 +324,8 @@ namespace Kasse.Tests
         [Fact]
         public void AusgabeAlsBerichtUndAusgewaehlteSpalten()
         {
-            Directory.CreateDirectory(Path.Combine(umgebung.Verzeichnis, "Reports"));
-            File.WriteAllText(Path.Combine(umgebung.Verzeichnis, "Reports", "DA4_Bediener.drabelio"),
+            Directory.CreateDirectory(Path.Combine(Verzeichnis, "Reports"));
+            File.WriteAllText(Path.Combine(Verzeichnis, "Reports", "DA4_Bediener.drabelio"),
                 "<Report Name=\"Bediener\"><Page Name=\"Page1\"><ReportTitleBand Name=\"ReportTitleBand1\"><Text Name=\"Text1\" Text=\"Bedienerliste\" /></ReportTitleBand><DataBand Name=\"DataBand1\" /></Page>" +
                 "<DataSource Name=\"lorvoro\"><Column Name=\"Nr\" Type=\"System.Int32\" /><Column Name=\"Name\" /></DataSource></Report>");
             string sBericht = null;
@@ -429,14 +419,14 @@ namespace Kasse.Tests
                     return true;
                 });
 
-            Assert.Contains("Anna", File.ReadAllText(Path.Combine(umgebung.Verzeichnis, "Bediener.xls")));
-            Assert.Contains("Anna", File.ReadAllText(Path.Combine(umgebung.Verzeichnis, "Bediener.pdf")));
+            Assert.Contains("Anna", File.ReadAllText(Path.Combine(Verzeichnis, "Bediener.xls")));
+            Assert.Contains("Anna", File.ReadAllText(Path.Combine(Verzeichnis, "Bediener.pdf")));
         }
 
         [Fact]
         public void CodeZuordnen()
         {
-            Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname, bdsqlcode, bdsqlcode2, bderbtrechte, bderbtrechtevonbd, filler) VALUES (2, 'Bert', '', '4711', 0, 0, '')");
+            Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname, bdsqlcode, bdsqlcode2, bderbtrechte, bderbtrechtevonbd) VALUES (2, 'Bert', '', '4711', 0, 0)");
             Liste("4711",
                 Zeile(1, "btnCode1"),
                 Meldung("Code ist bereits vergeben", DialogResult.OK),
@@ -445,7 +435,7 @@ namespace Kasse.Tests
 
             Assert.Equal("4711", Sql("SELECT RTRIM(bdsqlcode) FROM lorvoro WHERE bdsqlkurz = 2"));
             // Das Zuordnen eines Codes meldet den anderen Betrieben nichts
-            Assert.False(File.Exists(Path.Combine(umgebung.Verzeichnis, "wrbd02.chk")));
+            Assert.False(File.Exists(Path.Combine(Verzeichnis, "wrbd02.chk")));
             Assert.Equal("111", Sql("SELECT RTRIM(bdsqlcode) FROM lorvoro WHERE bdsqlkurz = 1"));
         }
 
@@ -504,8 +494,8 @@ namespace Kasse.Tests
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT bdsqlrechnung FROM lorvoro WHERE bdsqlkurz = 7")));
             Assert.Equal(20L, Convert.ToInt64(Sql("SELECT bdtisqltischbis FROM kabdtisql WHERE bdtisqlkurz = 7 AND bdtisqlzeilennr = 1")));
             // Beim Schliessen erhalten die anderen Betriebe ihre Prüfdatei, der eigene (1) nicht
-            Assert.True(File.Exists(Path.Combine(umgebung.Verzeichnis, "wrbd02.chk")));
-            Assert.False(File.Exists(Path.Combine(umgebung.Verzeichnis, "wrbd01.chk")));
+            Assert.True(File.Exists(Path.Combine(Verzeichnis, "wrbd02.chk")));
+            Assert.False(File.Exists(Path.Combine(Verzeichnis, "wrbd01.chk")));
         }
     }
 }

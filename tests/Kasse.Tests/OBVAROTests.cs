@@ -10,25 +10,19 @@ namespace Kasse.Tests
     /// </summary>
     public class OBVAROTests : ModulTestBasis
     {
-        private OBVARO.formOBVARO frm;
+        private OBVARO.formOBVARO frm { get { return Feld<OBVARO.formOBVARO>(sqlHandler, "frmKaka"); } }
 
         public OBVAROTests()
         {
-            Tabelle("obvaro", "kakurz CHAR(4), kabez CHAR(20), kazeile2 INTEGER, kalagerkarte INTEGER, kaekarte INTEGER, katigr INTEGER, kagesperrt INTEGER", "kakurz");
-            Tabelle("kakaeksql", "kaekkurz CHAR(4), kaekzeilennr INTEGER, kaekdatv INTEGER, kaekdatb INTEGER, kaekwotag INTEGER, kaekuhrzv INTEGER, kaekuhrzb INTEGER, kaekprebene INTEGER, kaekarkz CHAR(4)", "kaekkurz, kaekzeilennr");
-            Tabelle("kakakusql", "kakukurz CHAR(4), kakuindex INTEGER, kakuindexug INTEGER, kakukurzbez CHAR(4), kakubez CHAR(20), kakubeil CHAR(4), kakupreisanzeigenppc INTEGER, kakuzeile2 INTEGER, kakugesperrt INTEGER", "kakukurz, kakuindex, kakuindexug");
-            Tabelle("kakabssql", "kabskurz CHAR(4), kabswsnr INTEGER, kabsnr INTEGER", "kabskurz, kabswsnr");
-            Tabelle("katgsql", "tgnr INTEGER, tgbez CHAR(30)", "tgnr");
             Sql("INSERT INTO obvaro (kakurz, kabez, kazeile2, kalagerkarte, kaekarte, katigr, kagesperrt, filler) VALUES ('MITT', 'Mittag', 0, 0, 1, 0, 0, '')");
             Sql("INSERT INTO kakakusql (kakukurz, kakuindex, kakuindexug, kakukurzbez, kakubez, kakubeil, kakupreisanzeigenppc, kakuzeile2, kakugesperrt, filler) VALUES ('MITT', 1, 0, 'VOR', 'Vorspeisen', '', 0, 0, 0, '')");
-            Sql("INSERT INTO kakaeksql (kaekkurz, kaekzeilennr, kaekdatv, kaekdatb, kaekwotag, kaekuhrzv, kaekuhrzb, kaekprebene, kaekarkz, filler) VALUES ('MITT', 2, 0, 0, 2, 1130, 1430, 3, '', '')");
+            Sql("INSERT INTO kakaeksql (kaekkurz, kaekzeilennr, kaekdatv, kaekdatb, kaekwotag, kaekuhrzv, kaekuhrzb, kaekprebene, kaekarkz) VALUES ('MITT', 2, 0, 0, 2, 1130, 1430, 3, '')");
             Sql("INSERT INTO kakabssql (kabskurz, kabswsnr, kabsnr, filler) VALUES ('MITT', 1, 4, '')");
         }
 
         private void Karten(params Func<Form, bool>[] Schritte)
         {
-            help = help ?? umgebung.Kahelp("001");
-            Bedienen(() => (frm = new OBVARO.formOBVARO(umgebung.con, umgebung.Verzeichnis + "\\psql\\", umgebung.PRSTART, help, "001", parent)).form_show(), Schritte);
+            Bedienen(() => sqlHandler.ShowKarten(false), Schritte);
         }
 
         private UltraGrid Grid(string Name)
@@ -202,11 +196,6 @@ namespace Kasse.Tests
         [Fact]
         public void UntergruppenfarbenAnlegenUndAendern()
         {
-            string sSpalten = "id INTEGER";
-            foreach (string s in "space 0 1 2 3 4 5 6 7 8 9 a b c d e f g h i j k l m n o p q r s t u v w x y z".Split(' '))
-                sSpalten += ", untergruppe_" + s + " INTEGER";
-            Sql("CREATE TABLE obvarofarben (" + sSpalten + ", karten INTEGER, beilagen INTEGER)");
-            Sql("CREATE UNIQUE INDEX key0 ON obvarofarben (id)");
             Karten(
                 Menue("farbenToolStripMenuItem"),
                 f =>
@@ -254,8 +243,8 @@ namespace Kasse.Tests
                 f =>
                 {
                     if (f != frm) return false;
-                    System.IO.Directory.CreateDirectory(System.IO.Path.Combine(umgebung.Verzeichnis, "Reports"));
-                    System.IO.File.WriteAllText(System.IO.Path.Combine(umgebung.Verzeichnis, "Reports", "DA4_Karten.drabelio"),
+                    System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Verzeichnis, "Reports"));
+                    System.IO.File.WriteAllText(System.IO.Path.Combine(Verzeichnis, "Reports", "DA4_Karten.drabelio"),
                         "<Report Name=\"Karten\"><Page Name=\"Page1\"><ReportTitleBand Name=\"ReportTitleBand1\"><Text Name=\"Text1\" Text=\"Karten\" /></ReportTitleBand><DataBand Name=\"DataBand1\" /></Page>" +
                         "<DataSource Name=\"Hauptgruppen\" /></Report>");
                     Klick(f, "btnAusgabe");
