@@ -14,8 +14,8 @@ using Xunit;
 namespace Kasse.Tests
 {
     /// <summary>
-    /// Frische Datenbank mit den Tabellen der Bediener und Karten und die Bedienung modaler
-    /// Fenster, wie ein Benutzer sie sieht
+    /// Frische Datenbank, wie der Kassen-Wirt sie anlegt, und die Bedienung modaler Fenster,
+    /// wie ein Benutzer sie sieht
     /// </summary>
     public abstract class ModulTestBasis : IDisposable
     {
@@ -25,9 +25,7 @@ namespace Kasse.Tests
         internal readonly clsKahelp help;
         private readonly List<Form> Fenster = new List<Form>();
 
-        /// <summary>
-        /// Wie der Kassen-Wirt: Arbeitsplatz 1, Datenbank mit Tabellenprüfung aus PARAM.INI
-        /// </summary>
+        // Wie der Kassen-Wirt: Arbeitsplatz 1, Datenbank mit Tabellenprüfung aus PARAM.INI
         protected ModulTestBasis()
         {
             Directory.CreateDirectory(Path.Combine(Verzeichnis, "PSQL"));
@@ -201,24 +199,24 @@ namespace Kasse.Tests
             };
         }
 
+        private Func<Form, bool> ListeSchliessen(int Zeilen)
+        {
+            return f =>
+            {
+                if (f != frm || Grid().Rows.Count != Zeilen) return false;
+                Klick(f, "btnSchliessen");
+                return true;
+            };
+        }
+
         [Fact]
-        public void BedienerBearbeitenKopierenLoeschen()
+        public void BedienerBearbeitenMitRechtenUndRevier()
         {
             Sql("UPDATE lorvoro SET bdsqlrechnung = 1 WHERE bdsqlkurz = 1");
-            Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname, bdsqlcode, bdsqlcode2, bderbtrechte, bderbtrechtevonbd) VALUES (3, 'Carl', '333', '', 1, 1)");
             Sql("INSERT INTO kabdtisql (bdtisqlkurz, bdtisqlzeilennr, bdtisqltischvon, bdtisqltischbis, bdtisqlpreisebene) VALUES (1, 1, 100, 150, 1)");
-            Sql("INSERT INTO kabdbxsql (bdbxnr, bdbxbenr, bdbxzeilennr) VALUES (3, 0, 1)");
             Form details = null;
             Liste(string.Empty,
-                Zeile(1, "btnLoeschen"),
-                Meldung("Andere Bediener erben Berechtigungen von diesem Bediener", DialogResult.OK),
-                Zeile(3, "btnLoeschen"),
-                Meldung("\"3: Carl\" löschen?", DialogResult.Yes),
-                f =>
-                {
-                    if (f != frm || Grid().Rows.Count != 1) return false;
-                    return Zeile(1, "btnBearbeiten")(f);
-                },
+                Zeile(1, "btnBearbeiten"),
                 f =>
                 {
                     if (!(f is LORVORO.formLORVOROdetails)) return false;
@@ -228,6 +226,7 @@ namespace Kasse.Tests
                     Assert.True(Feld<UltraCheckEditor>(f, "ucbRechnung").Checked);
                     Assert.Equal("150", Feld<TextBox>(f, "xtbRevierBis1").Text);
                     Setze(f, "tbName", "Anna Berg", "xtbRevierBis1", "190");
+                    Feld<UltraCheckEditor>(f, "ucbRechnung").Checked = false;
                     Klick(f, "btnSpeichern");
                     return true;
                 },
@@ -237,34 +236,58 @@ namespace Kasse.Tests
                     Klick(f, "btnSchliessen");
                     return true;
                 },
+                ListeSchliessen(1));
+
+            Assert.Equal("Anna Berg", Sql("SELECT RTRIM(bdsqlname) FROM lorvoro WHERE bdsqlkurz = 1"));
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT bdsqlrechnung FROM lorvoro WHERE bdsqlkurz = 1")));
+        }
+
+        [Fact]
+        public void BedienerKopieren()
+        {
+            Sql("UPDATE lorvoro SET bdsqlrechnung = 1 WHERE bdsqlkurz = 1");
+            Sql("INSERT INTO kabdtisql (bdtisqlkurz, bdtisqlzeilennr, bdtisqltischvon, bdtisqltischbis, bdtisqlpreisebene) VALUES (1, 1, 100, 150, 1)");
+            Form kopieren = null;
+            Liste(string.Empty,
                 Zeile(1, "btnKopieren"),
                 f =>
                 {
                     if (!(f is LORVORO.formLORVOROkopieren)) return false;
-                    details = f;
+                    kopieren = f;
                     Setze(f, "xtbNr", "9");
                     Klick(f, "btnOK");
                     return true;
                 },
                 f =>
                 {
-                    if (f != details || Feld<TextBox>(f, "xtbNr").Text != string.Empty) return false;
+                    if (f != kopieren || Feld<TextBox>(f, "xtbNr").Text != string.Empty) return false;
                     f.Close();
                     return true;
                 },
-                f =>
-                {
-                    if (f != frm || Grid().Rows.Count != 2) return false;
-                    Klick(f, "btnSchliessen");
-                    return true;
-                });
+                ListeSchliessen(2));
+
+            Assert.Equal("Bediener 9", Sql("SELECT RTRIM(bdsqlname) FROM lorvoro WHERE bdsqlkurz = 9"));
+            Assert.Equal("9", Sql("SELECT RTRIM(bdsqlcode) FROM lorvoro WHERE bdsqlkurz = 9"));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT bdsqlrechnung FROM lorvoro WHERE bdsqlkurz = 9")));
+            Assert.Equal(150L, Convert.ToInt64(Sql("SELECT bdtisqltischbis FROM kabdtisql WHERE bdtisqlkurz = 9 AND bdtisqlzeilennr = 1")));
+        }
+
+        [Fact]
+        public void BedienerLoeschen()
+        {
+            Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname, bdsqlcode, bderbtrechte, bderbtrechtevonbd) VALUES (3, 'Carl', '333', 1, 1)");
+            Sql("INSERT INTO kabdtisql (bdtisqlkurz, bdtisqlzeilennr, bdtisqltischvon, bdtisqltischbis, bdtisqlpreisebene) VALUES (3, 1, 100, 150, 1)");
+            Sql("INSERT INTO kabdbxsql (bdbxnr, bdbxbenr, bdbxzeilennr) VALUES (3, 0, 1)");
+            Liste(string.Empty,
+                Zeile(1, "btnLoeschen"),
+                Meldung("Andere Bediener erben Berechtigungen von diesem Bediener", DialogResult.OK),
+                Zeile(3, "btnLoeschen"),
+                Meldung("\"3: Carl\" löschen?", DialogResult.Yes),
+                ListeSchliessen(1));
 
             Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM lorvoro WHERE bdsqlkurz = 3")));
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kabdtisql")));
             Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kabdbxsql")));
-            Assert.Equal("Anna Berg", Sql("SELECT RTRIM(bdsqlname) FROM lorvoro WHERE bdsqlkurz = 1"));
-            Assert.Equal("Bediener 9", Sql("SELECT RTRIM(bdsqlname) FROM lorvoro WHERE bdsqlkurz = 9"));
-            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT bdsqlrechnung FROM lorvoro WHERE bdsqlkurz = 9")));
-            Assert.Equal(190L, Convert.ToInt64(Sql("SELECT bdtisqltischbis FROM kabdtisql WHERE bdtisqlkurz = 9 AND bdtisqlzeilennr = 1")));
         }
 
         [Fact]

@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
@@ -31,14 +33,57 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void KartenListeMitZeitfenstern()
+        {
+            Sql("INSERT INTO obvaro (kakurz, kabez) VALUES ('ABND', 'Abend')");
+            Karten(
+                f =>
+                {
+                    if (f != frm || Grid("ultraGrid1").ActiveRow == null) return false;
+                    Assert.Equal("ABND", Grid("ultraGrid1").ActiveRow.Cells[0].Value);
+                    Assert.False(Feld<CheckBox>(frm, "ucbElektrKarte").Checked);
+                    Grid("ultraGrid1").Rows[1].Activate();
+                    Assert.True(Feld<CheckBox>(frm, "ucbElektrKarte").Checked);
+                    Assert.Equal("3", Feld<Control>(frm, "xtbPreis2").Text);
+                    Assert.Equal(new TimeSpan(14, 30, 0), Feld<UltraDateTimeEditor>(frm, "uDateTimeBis2").DateTime.TimeOfDay);
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+        }
+
+        [Fact]
+        public void BonsteuerungVerknuepfen()
+        {
+            Karten(
+                Menue("verknuepfungKarteUndBonsteuerungToolStripMenuItem"),
+                f =>
+                {
+                    if (!(f is OBVARO.formOBVARObs)) return false;
+                    DataTable tbl = (DataTable)Feld<DataGridView>(f, "dgvBs").DataSource;
+                    Assert.Equal(4, Convert.ToInt32(tbl.Rows[0]["Bonsteuerung"]));
+                    tbl.Rows[0]["Bonsteuerung"] = 5;
+                    tbl.Rows.Add("mitt", 2, 7);
+                    Klick(f, "btnSpeichern");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal(5L, Convert.ToInt64(Sql("SELECT kabsnr FROM kakabssql WHERE kabskurz = 'MITT' AND kabswsnr = 1")));
+            Assert.Equal(7L, Convert.ToInt64(Sql("SELECT kabsnr FROM kakabssql WHERE kabskurz = 'MITT' AND kabswsnr = 2")));
+        }
+
+        [Fact]
         public void KarteDuplizieren()
         {
             Karten(
                 f =>
                 {
                     if (f != frm || Feld<UltraGrid>(frm, "ultraGrid1").ActiveRow == null) return false;
-                    Assert.Equal(1, Feld<UltraGrid>(frm, "ultraGrid1").Rows.Count);
-                    Assert.Equal("3", Feld<Control>(frm, "xtbPreis2").Text);
                     Feld<ToolStripMenuItem>(frm, "karteDuplizierenToolStripMenuItem").Owner.BeginInvoke(new Action(Feld<ToolStripMenuItem>(frm, "karteDuplizierenToolStripMenuItem").PerformClick));
                     return true;
                 },
