@@ -279,6 +279,7 @@ namespace DorraVo
             { "faprotbetragkomma", "CHAR", "50", "", "false" },
             { "faprotelprebenehotel", "INTEGER", "", "", "false" },
             { "faprotmengekomma", "CHAR", "50", "", "false" },
+            { "fatischplanaenderung", "CHAR", "8", "", "false" },
         };
         internal static readonly string[,] sArrayKafaX =
         {

@@ -4,12 +4,11 @@ using System.Windows.Forms;
 namespace AlmeDex
 {
     /// <summary>
-    /// Zustand Tischplan: öffnet den Tischplan (043) und schickt den gewählten Tisch an die Kasse (OK|Tischnummer), T-FUNKT für die Funktionen, sonst C.
+    /// Zustand Tischplan: öffnet den Tischplan (043) über clsSqlHandler.ShowTischplan und schickt den gewählten Tisch an die Kasse (OK|Tischnummer), T-FUNKT für die Funktionen, T-KE für die Abmeldung, sonst C.
     /// </summary>
     public class clsTischplan : IKassePelrivexState
     {
         private PelrivexKasseDevice _MKD;
-        private Tischplan.formTischplan _tischplan;
 
         public clsTischplan(PelrivexKasseDevice mkd)
         {
@@ -28,14 +27,26 @@ namespace AlmeDex
         {
             try
             {
+                DataTischplan td = new DataTischplan(mkd.KasseDaten.DboxTischplanDaten);
+                int com;
+                int.TryParse(("" + mkd.KasseDaten.ChipLeserCom).ToUpper().Replace("COM", ""), out com);
                 mkd.KasseDaten.TischplanIsOpen = true;
-                _tischplan = new Tischplan.formTischplan(clsVariablen.sqlHandler.con, clsVariablen.sqlHandler.DataPath, clsVariablen.PrStart, clsVariablen.sqlHandler.help, mkd.WS, mkd.KasseDaten.MaskeMain);
-                _tischplan.ShowDialog();
+                // Der Tischplan öffnet über der Hintergrundmaske, wie die anderen Programme des sqlHandler
+                clsVariablen.sqlHandler.FormHauptmaske = clsVariablen.Hintergrundmaske;
+                clsVariablen.sqlHandler.ShowTischplan(mkd.KasseDaten.TischplanButtonsAktualisieren, mkd.KasseDaten.SchlossAktiviert, td.Tischgestaltung, td.Raumgestaltung,
+                    td.Tischverschieben, td.MitZimmerstarten, td.Zimmergrafischstarten, td.Stammgaestegrafischstarten, td.AlleBedieneraufjedenTi, td.Mittischbelegungstarten,
+                    td.Screenshot_erlauben, td.Uebungskellner, td.Rekorr, td.Nureigenetische, td.Nureigenetischeonoff, td.TiReservierung, td.ShowButtonKartei,
+                    td.ShowButtonZimmer, td.EnableOrderCardReaderButton, td.ShowLockButton, td.Raumnummer, (double)td.Vorgabetischnummer, td.Bedienerkurzbez,
+                    td.Bedienerkurzbez2, td.Bedienername, td.Bonsteuerung == 0 ? string.Empty : td.Bonsteuerung.ToString(), td.TimeOutTische,
+                    !td.Stammgastalphabetisch, 0, com, mkd.KasseDaten.ChipBaud);
+                mkd.KasseDaten.TischplanButtonsAktualisieren = false;
                 mkd.KasseDaten.TischplanIsOpen = false;
-                if (_tischplan.ReturnValue == Tischplan.formTischplan.enumReturnValue.TischOeffnen)
-                    KassePelrivexFilePCOM.WriteKasseFile("OK", _tischplan.TischNr, mkd.WS);
-                else if (_tischplan.ReturnValue == Tischplan.formTischplan.enumReturnValue.Funktionen)
+                if (clsVariablen.sqlHandler.TelvevexReturnValue == Tischplan.formTischplan.enumReturnValue.TischOeffnen)
+                    KassePelrivexFilePCOM.WriteKasseFile("OK", clsVariablen.sqlHandler.TelvevexTischNr, mkd.WS);
+                else if (clsVariablen.sqlHandler.TelvevexReturnValue == Tischplan.formTischplan.enumReturnValue.Funktionen)
                     KassePelrivexFilePCOM.WriteKasseFile("T-FUNKT", mkd.WS);
+                else if (clsVariablen.sqlHandler.TelvevexReturnValue == Tischplan.formTischplan.enumReturnValue.Abmeldung)
+                    KassePelrivexFilePCOM.WriteKasseFile("T-KE", mkd.WS);
                 else
                     KassePelrivexFilePCOM.WriteKasseFile("C", mkd.WS);
             }
@@ -74,8 +85,8 @@ namespace AlmeDex
 
         public void CloseMask(PelrivexKasseDevice mkd)
         {
-            if (_tischplan != null && !_tischplan.IsDisposed)
-                _tischplan.Close();
+            if (clsVariablen.sqlHandler.TelvevexForm != null && clsVariablen.sqlHandler.TelvevexForm.Visible)
+                clsVariablen.sqlHandler.TelvevexForm.Close();
             mkd.KasseDaten.TischplanIsOpen = false;
         }
 

@@ -256,5 +256,30 @@ namespace Kasse.Tests
             Klicke(box, "OK");
             Assert.Equal(new[] { "OK", "OK|" + liste.Items[1].Text + "|" }, Antworten(2));
         }
+
+        /// <summary>
+        /// Nach der Anmeldung öffnet die Kasse den Tischplan; den Firmensatz FA, den der Tischplan liest,
+        /// schreibt die Kasse bei ihrer Einrichtung, hier der Test, während die Anmeldung offen ist.
+        /// </summary>
+        [Fact]
+        public void TischplanSchicktDenGewaehltenTisch()
+        {
+            Starte(Init + "?INIT-DORRAVO\n1\n--\n?OPEN-PSQL\n1\n--\n?OPEN-BTRIEVE\n--\n?SHOW-DBOXCODE\n" + Anmeldung + "\n--\n"
+                + "?SHOW-DBOXTISCHPLAN\n0000000000000000000000|1||5|0|Anna|||120|261215\n--\n");
+            DBoxCode code = Maske<DBoxCode>();
+            using (Pervasive.Data.SqlClient.PsqlConnection con = new Pervasive.Data.SqlClient.PsqlConnection("Server Name=localhost;Database Name=KASSE;"))
+            using (Pervasive.Data.SqlClient.PsqlCommand cmd = new Pervasive.Data.SqlClient.PsqlCommand("INSERT INTO kafasql (fakey) VALUES (?)", con))
+            {
+                con.Open();
+                cmd.Parameters.Add(new Pervasive.Data.SqlClient.PsqlParameter("@fakey", "FA"));
+                cmd.ExecuteNonQuery();
+            }
+            Eingeben(code, "txtPassword", "5");
+            Klicke(code, "OK");
+            Tischplan.formTischplan plan = Maske<Tischplan.formTischplan>();
+            Eingeben(plan, "xtbTischNr", "14");
+            plan.Invoke(new Action(Bedienung.Feld<Button>(plan, "btnOK").PerformClick));
+            Assert.Equal(new[] { "OK|5|", "OK|0000000000001400|" }, Antworten(6).Skip(4));
+        }
     }
 }
