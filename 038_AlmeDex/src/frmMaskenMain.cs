@@ -323,6 +323,9 @@ namespace AlmeDex
                 {
                     sCode = id;
                     KassePelrivexFilePCOM.WriteKasseFile("OK", id, _MKD.WS);
+                    // Mit dem Schlüssel ist der Bediener angemeldet: die Schlossmaske geht weg
+                    if (_MKD.KasseDaten.ActualForm is DboxSchluessel)
+                        ((DboxSchluessel)_MKD.KasseDaten.ActualForm).OnThreadEvent();
                 }
             }
             schloss.HandleOutgoingData();

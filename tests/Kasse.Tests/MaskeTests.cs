@@ -169,7 +169,7 @@ namespace Kasse.Tests
             {
                 SpinWait.SpinUntil(() => File.Exists(schloss), 5000);
                 Starte(Init + "?SHOW-DBOXCODE\n100|1|COM7|9600|8|1|N|||260101|0|0600|0|0\n--\n");
-                Maske<DboxSchluessel>();
+                DboxSchluessel maske = Maske<DboxSchluessel>();
                 byte[] id = System.Text.Encoding.ASCII.GetBytes("00004711");
                 byte pruefsumme = 0;
                 foreach (byte b in id) pruefsumme ^= b;
@@ -179,6 +179,7 @@ namespace Kasse.Tests
                     leitung.Write(new byte[] { pruefsumme, 13 }, 0, 2);
                 }
                 Assert.Equal(new[] { "OK", "OK|00004711|" }, Antworten(2));
+                Assert.True(SpinWait.SpinUntil(() => !maske.Visible, 5000));
             }
             finally
             {
@@ -280,6 +281,39 @@ namespace Kasse.Tests
             Eingeben(plan, "xtbTischNr", "14");
             plan.Invoke(new Action(Bedienung.Feld<Button>(plan, "btnOK").PerformClick));
             Assert.Equal(new[] { "OK|5|", "OK|0000000000001400|" }, Antworten(6).Skip(4));
+        }
+
+        /// <summary>
+        /// Liegt das Kassendatum zurück, bietet die Anmeldung den Tageswechsel an (K-ENDE) und danach
+        /// die Hauptmaske den automatischen Tagesabschluss (STARTTW mit ihrer Lage).
+        /// </summary>
+        [Fact]
+        public void TageswechselInAnmeldungUndHauptmaske()
+        {
+            string gestern = DateTime.Today.AddDays(-1).ToString("yyMMdd");
+            Starte(Init + Datenbank + "?SHOW-DBOXCODE\n100|||||||||" + gestern + "|1|0000|0|0\n--\n"
+                + "?SHOW-DBOXHAUPTMASKE\n010000000|.|.|Kasse 1|+|0|+|0|" + gestern + "|0000\n--\n");
+            Klicke(Maske<frmInfo>(), "OK");
+            Assert.Equal("K-ENDE", Antworten(5)[4]);
+            Klicke(Maske<frmInfo>(), "OK");
+            Assert.StartsWith("STARTTW|", Antworten(6)[5]);
+        }
+
+        /// <summary>
+        /// Herunterfahren und Neustart zeigt die Hauptmaske, wenn die Kasse sie beim erneuten Anzeigen
+        /// einschaltet (Parameter 9 und 10); beide Wünsche gehen an die Kasse.
+        /// </summary>
+        [Fact]
+        public void HerunterfahrenUndNeustartGehenAnDieKasse()
+        {
+            string daten = "|.|.|Kasse 1|+|0|+|0|" + DateTime.Today.ToString("yyMMdd") + "|2359\n--\n";
+            Starte(Init + Datenbank + "?SHOW-DBOXHAUPTMASKE\n00000000000" + daten + "SHOW-DBOXHAUPTMASKE\n00000000011" + daten);
+            AlmeDex.Forms.frmHauptmaske haupt = Maske<AlmeDex.Forms.frmHauptmaske>();
+            Klicke(haupt, "Passwort");
+            Maske<AlmeDex.Forms.frmHauptmaske>(f => Bedienung.Feld<Button>(f, "btnShutdown").Visible && Bedienung.Feld<Button>(f, "btnRestart").Visible);
+            haupt.Invoke(new Action(Bedienung.Feld<Button>(haupt, "btnRestart").PerformClick));
+            haupt.Invoke(new Action(Bedienung.Feld<Button>(haupt, "btnShutdown").PerformClick));
+            Assert.Equal(new[] { "PASSWORT", "RESTART", "SHUTDOWN" }, Antworten(7).Skip(4));
         }
     }
 }
