@@ -96,7 +96,10 @@ namespace Kassa
             string antwort;
             try
             {
-                antwort = File.ReadAllText(_antwortDatei, Ansi).TrimEnd('\r', '\n').Replace(Environment.NewLine, "|").Replace("\n", "|");
+                antwort = File.ReadAllText(_antwortDatei, Ansi);
+                // Leer: die Maske hat die Datei angelegt, aber noch nicht geschrieben
+                if (antwort.Length == 0) return;
+                antwort = antwort.TrimEnd('\r', '\n').Replace(Environment.NewLine, "|").Replace("\n", "|");
                 File.Delete(_antwortDatei);
             }
             catch (IOException)
