@@ -1,5 +1,3 @@
-using System;
-
 namespace DorraVo
 {
     /// <summary>
@@ -13,12 +11,7 @@ namespace DorraVo
 
         public void UdpateStatusText(string StatusText)
         {
-            if (this.InvokeRequired)
-            {
-                this.BeginInvoke(new Action<string>(UdpateStatusText), StatusText);
-                return;
-            }
-            label1.Text = StatusText;
+            sStatusTextNeu = StatusText;
         }
     }
 }

@@ -14,6 +14,8 @@ namespace kahelp
         /// <summary>Gesetzt, sobald das Fenster auf seinem Thread steht</summary>
         internal readonly System.Threading.ManualResetEvent Angezeigt = new System.Threading.ManualResetEvent(false);
         protected Label label1;
+        /// <summary>Neuer Statustext von einem anderen Thread; die Schleife in ShowSplashScreen zeigt ihn</summary>
+        protected volatile string sStatusTextNeu;
 
         /// <summary>
         /// Deckt das Fenster des Aufrufers ab
@@ -56,12 +58,18 @@ namespace kahelp
             this.Show();
             // Erst gezeichnet, dann geht der Aufrufer weiter: zwei Threads, die zugleich zeichnen, verträgt Mono nicht
             this.Refresh();
-            System.Windows.Forms.Application.DoEvents();
             Angezeigt.Set();
-            // Eigene Nachrichtenschleife des Wartefensters, bis CloseSplashScreen die Marke setzt
+            // Das Wartefenster holt keine Nachrichten ab: unter Mono nähme ein zweiter Thread dem Fenster des
+            // Aufrufers seine Ereignisse weg. Es zeigt nur einen neuen Statustext, bis CloseSplashScreen die Marke setzt
             while (!CloseSplashScreenFlag)
             {
-                System.Windows.Forms.Application.DoEvents();
+                string sText = sStatusTextNeu;
+                if (sText != null)
+                {
+                    sStatusTextNeu = null;
+                    label1.Text = sText;
+                    label1.Refresh();
+                }
                 System.Threading.Thread.Sleep(50);
             }
             Close();
