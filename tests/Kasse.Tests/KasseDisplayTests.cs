@@ -43,6 +43,10 @@ namespace Kasse.Tests
 
         public void Dispose()
         {
+            // Geschlossene, nicht freigegebene Dialoge lösen sich von ihrem Besitzer, solange der noch besteht
+            // (sonst tut es Monos Finalizer nach dessen Ende und bricht ab)
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                foreach (Form o in f.OwnedForms) o.Dispose();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             DisplayConnectionPvsw.conn.Close();
             Environment.CurrentDirectory = sAlt;
