@@ -208,6 +208,11 @@ namespace AlmeDex
                     _MKD.SetState(_MKD.GetBonierfenster);
                     _MKD.CreateMask();
                     break;
+                case clsInstructions.REFRESHARBUTTONSPREISE:
+                    kd.Daten2 = daten;
+                    kd.BonierBefehleEnum = BonierBefehle.RefreshPreise;
+                    _MKD.GetBonierfenster.HandleDaten(_MKD);
+                    break;
                 case clsInstructions.SHOWDBOX3BUTTONS:
                     kd.Daten2 = daten;
                     _MKD.SetState(_MKD.GetDbox2Buttons);

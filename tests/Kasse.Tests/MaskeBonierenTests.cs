@@ -1,0 +1,50 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using AlmeDex;
+using Xunit;
+
+namespace Kasse.Tests
+{
+    /// <summary>
+    /// Das Bonierfenster, von der Kasse geöffnet (SHOW-DBOXBONIEREN): Karten und Sparten aus
+    /// karten1.txt, Artikel aus arstatus.fil, die Preise schickt die Kasse auf PREISE?.
+    /// </summary>
+    public partial class MaskeTests
+    {
+        // Felder 0-25 Knopfcodes, 26 Tisch mal 100, 29 Preisebene, 30 Bediener, 31 Karte, 32 Datum,
+        // 33 Bedienername, 34 Mwst, 36 Bedienerkurzbezeichnung
+        private static readonly string Bonieren = "?INIT-FORMS\n--\n?SHOW-DBOXBONIEREN\n" + string.Join("|", Enumerable.Repeat("0", 26))
+            + "|1250|||||REST|" + DateTime.Today.ToString("yyMMdd") + "|Kellner 12|20||12\n--\n";
+
+        private void Artikeldateien()
+        {
+            System.Text.Encoding ansi = System.Text.Encoding.GetEncoding(1252);
+            File.WriteAllLines(Path.Combine(verzeichnis, "karten1.txt"), new[] { "V|REST|Restaurant||SP1|Speisen||", "V|REST|Restaurant||SP2|Getränke||" }, ansi);
+            File.WriteAllLines(Path.Combine(verzeichnis, "arstatus.fil"), new[] {
+                "V|SP1|00042|Schnitzel|0|0|1|1250|0|0|0|0|0|0|0|0|Stk|0|0|0",
+                "V|SP1|00043|Gulasch|0|0|2|980|0|0|0|0|0|0|0|0|Stk|0|0|0",
+                "V|SP2|00101|Bier|0|0|3|350|0|0|0|0|0|0|0|0|Stk|0|0|0" }, ansi);
+        }
+
+        private static Sysbytes.ControlLibrary.SBButton Artikel(Form f, string arbez)
+        {
+            return (Sysbytes.ControlLibrary.SBButton)f.Invoke(new Func<Sysbytes.ControlLibrary.SBButton>(() =>
+                Bedienung.Alle<Sysbytes.ControlLibrary.SBButton>(f).FirstOrDefault(b => b.Text.StartsWith(arbez))));
+        }
+
+        [Fact]
+        public void ArtikelWirdBoniert()
+        {
+            Artikeldateien();
+            Starte(Init + Bonieren + "REFRESH-ARBUTTONS-PREISE\n1250|980\n--\n");
+            DboxBonieren bon = Maske<DboxBonieren>(f => Artikel(f, "Schnitzel") != null);
+            Assert.Equal(new[] { "OK", "OK", "PREISE?|SP1|" }, Antworten(3));
+            Assert.Null(Artikel(bon, "Bier"));
+            Eingeben(bon, "txtEingabe", "2");
+            bon.Invoke(new Action(() => Artikel(bon, "Schnitzel").PerformClick()));
+            Assert.Equal("BONIERUNG|00000|+|00002000|0000000000042|00000|SP1|0000|", Antworten(4)[3]);
+        }
+    }
+}
