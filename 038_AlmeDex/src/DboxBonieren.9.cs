@@ -1875,15 +1875,64 @@ namespace AlmeDex
             isPreiseRefreshAktiv = false;
         }
 
+        /// <summary>
+        /// The button's code (its Tag) as the two digits of the PBTXTNR command, e.g. "08".
+        /// </summary>
+        private string GetTextNrButton(object sender)
+        {
+            return string.Format("{0:D2}", int.Parse(GetOnlyNrButton(sender)));
+        }
+
+        private string GetOnlyNrButton(object sender)
+        {
+            Button b = (Button)sender;
+            return b.Tag == null ? string.Empty : b.Tag.ToString();
+        }
+
+        /// <summary>
+        /// The selected order line, counted from 1, as two digits.
+        /// </summary>
+        private string GetZeilenummer()
+        {
+            return string.Format("{0:D2}", lstPositionen.SelectedIndices[0] + 1);
+        }
+
+        /// <summary>
+        /// Shows the order lines the till sent (ListeBonierteArtikel), one field a column, the
+        /// position as Tag; with sutisch the table subtotal too.
+        /// </summary>
+        private void RefreshBonierteArtikel(bool sutisch)
+        {
+            lstPositionen.Items.Clear();
+            if (_MKD.KasseDaten.ListeBonierteArtikel == null) return;
+            foreach (string zeile in _MKD.KasseDaten.ListeBonierteArtikel)
+            {
+                string[] items = zeile.Split('|');
+                if (items[0].Contains("TINR")) continue;
+                ListViewItem lvi = new ListViewItem(items[0]);
+                for (int i = 1; i < lstPositionen.Columns.Count; i++)
+                    lvi.SubItems.Add(i < items.Length ? items[i] : string.Empty);
+                lvi.Tag = items[0].Trim();
+                lstPositionen.Items.Add(lvi);
+            }
+            if (sutisch) RefreshSuTisch_Explicit();
+        }
+
+        /// <summary>
+        /// The till has taken the last booking or storno and sends the table again.
+        /// </summary>
+        public void RefreshBonierungen()
+        {
+            RefreshBonierteArtikel(true);
+            isBonierungAktiv = false;
+            isStornoAktiv = false;
+            isUpDown = false;
+        }
+
         private clsChipDetails GetChipDetails(long benutzer) { return null; }
         private int CheckChip(long benutzer) { return 0; }
-        private string GetTextNrButton(object sender) { return string.Empty; }
-        private string GetOnlyNrButton(object sender) { return string.Empty; }
-        private string GetZeilenummer() { return string.Empty; }
-        private void RefreshBonierteArtikel(bool alle) { }
         private void SetAenderungVisible(bool sichtbar) { }
 
-        public void RefreshBonierungen() { }
         public void RefreshBedienerName(string name, string nummer) { }
         public void RefreshArButtons() { }
         public void RefreshSutisch() { }

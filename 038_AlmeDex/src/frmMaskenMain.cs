@@ -208,6 +208,11 @@ namespace AlmeDex
                     _MKD.SetState(_MKD.GetBonierfenster);
                     _MKD.CreateMask();
                     break;
+                case clsInstructions.REFRESHTISCH:
+                    kd.ListeBonierteArtikel = liste;
+                    kd.Daten = "REFRESH";
+                    _MKD.GetBonierfenster.HandleMask2(_MKD);
+                    break;
                 case clsInstructions.REFRESHARBUTTONSPREISE:
                     kd.Daten2 = daten;
                     kd.BonierBefehleEnum = BonierBefehle.RefreshPreise;

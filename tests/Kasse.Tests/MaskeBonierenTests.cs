@@ -13,9 +13,9 @@ namespace Kasse.Tests
     /// </summary>
     public partial class MaskeTests
     {
-        // Felder 0-25 Knopfcodes, 26 Tisch mal 100, 29 Preisebene, 30 Bediener, 31 Karte, 32 Datum,
+        // Felder 0-25 Knopfcodes (8 Storno), 26 Tisch mal 100, 29 Preisebene, 30 Bediener, 31 Karte, 32 Datum,
         // 33 Bedienername, 34 Mwst, 36 Bedienerkurzbezeichnung
-        private static readonly string Bonieren = "?INIT-FORMS\n--\n?SHOW-DBOXBONIEREN\n" + string.Join("|", Enumerable.Repeat("0", 26))
+        private static readonly string Bonieren = "?INIT-FORMS\n--\n?SHOW-DBOXBONIEREN\n" + "0|0|0|0|0|0|0|8|" + string.Join("|", Enumerable.Repeat("0", 18))
             + "|1250|||||REST|" + DateTime.Today.ToString("yyMMdd") + "|Kellner 12|20||12\n--\n";
 
         private void Artikeldateien()
@@ -45,6 +45,21 @@ namespace Kasse.Tests
             Eingeben(bon, "txtEingabe", "2");
             bon.Invoke(new Action(() => Artikel(bon, "Schnitzel").PerformClick()));
             Assert.Equal("BONIERUNG|00000|+|00002000|0000000000042|00000|SP1|0000|", Antworten(4)[3]);
+        }
+
+        /// <summary>
+        /// Die Kasse schickt den Tisch (REFRESH-TISCH); Storno schickt die gewählte Zeile.
+        /// </summary>
+        [Fact]
+        public void StornoDerGewaehltenZeile()
+        {
+            Artikeldateien();
+            Starte(Init + Bonieren + "REFRESH-TISCH\nTINR|1250\n00001|+|2|00042|Schnitzel|25.00|N||||||+|3480\n00002|+|1|00043|Gulasch|9.80|N||||||+|3480\n--\n");
+            DboxBonieren bon = Maske<DboxBonieren>(f => Bedienung.Feld<ListView>(f, "lstPositionen").Items.Count == 2);
+            ListView liste = Bedienung.Feld<ListView>(bon, "lstPositionen");
+            bon.Invoke(new Action(() => liste.Items[1].Selected = true));
+            Klicke(bon, "Storno");
+            Assert.Equal("PBTXTNR08|02|", Antworten(4)[3]);
         }
     }
 }
