@@ -1949,7 +1949,18 @@ namespace AlmeDex
         public void ShowDboxIstbestand() { }
         public void ShowDboxLagerBestand() { }
         public void ShowDboxMengeSplitten() { }
-        public void ShowDboxProduktInfo() { }
+        /// <summary>
+        /// The till's article data in Daten2; the dialog answers the till itself.
+        /// </summary>
+        public void ShowDboxProduktInfo()
+        {
+            isProduktInfoAktiv = true;
+            using (frmProduktInfo frm = new frmProduktInfo(_MKD))
+            {
+                frm.ShowDialog();
+            }
+            isProduktInfoAktiv = false;
+        }
         public void ShowDboxRabatt() { }
         public void ShowDboxWaageStatus(bool gelesen) { }
         public void ShowDboxZaDisp() { }

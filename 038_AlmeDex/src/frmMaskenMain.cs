@@ -214,9 +214,10 @@ namespace AlmeDex
                     _MKD.GetBonierfenster.HandleMask2(_MKD);
                     break;
                 case clsInstructions.REFRESHARBUTTONSPREISE:
-                    kd.Daten2 = daten;
-                    kd.BonierBefehleEnum = BonierBefehle.RefreshPreise;
-                    _MKD.GetBonierfenster.HandleDaten(_MKD);
+                    HandleBonieren(BonierBefehle.RefreshPreise, daten);
+                    break;
+                case clsInstructions.SHOWDBOXPRODUKTINFO:
+                    HandleBonieren(BonierBefehle.ShowProduktInfo, daten);
                     break;
                 case clsInstructions.SHOWDBOX3BUTTONS:
                     kd.Daten2 = daten;
@@ -260,6 +261,16 @@ namespace AlmeDex
             _MKD.KasseDaten.Daten = befehl;
             _MKD.SetState(_MKD.GetHauptmaske);
             _MKD.GetHauptmaske.HandleDaten(_MKD);
+        }
+
+        /// <summary>
+        /// Ein Befehl der Kasse an das Bonierfenster, die Daten in Daten2.
+        /// </summary>
+        private void HandleBonieren(BonierBefehle befehl, string daten)
+        {
+            _MKD.KasseDaten.Daten2 = daten;
+            _MKD.KasseDaten.BonierBefehleEnum = befehl;
+            _MKD.GetBonierfenster.HandleDaten(_MKD);
         }
 
         private static int GetModus(string daten)

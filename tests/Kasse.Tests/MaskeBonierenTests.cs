@@ -61,5 +61,16 @@ namespace Kasse.Tests
             Klicke(bon, "Storno");
             Assert.Equal("PBTXTNR08|02|", Antworten(4)[3]);
         }
+
+        [Fact]
+        public void ProduktInfoFragtNachDemBestand()
+        {
+            Artikeldateien();
+            Starte(Init + Bonieren + "SHOW-DBOXPRODUKTINFO\n1|00042|Schnitzel|Wiener Schnitzel|1250|Kalb|Panade\n--\n");
+            frmProduktInfo info = Maske<frmProduktInfo>();
+            Assert.Equal("42", (string)info.Invoke(new Func<string>(() => Bedienung.Feld<Label>(info, "lblArnr").Text)));
+            Klicke(info, "Bestand");
+            Assert.Equal("BESTAND", Antworten(4)[3]);
+        }
     }
 }
