@@ -13,9 +13,9 @@ namespace Kasse.Tests
     /// </summary>
     public partial class MaskeTests
     {
-        // Felder 0-25 Knopfcodes (8 Storno), 26 Tisch mal 100, 29 Preisebene, 30 Bediener, 31 Karte, 32 Datum,
+        // Felder 0-25 Knopfcodes (8 Storno, 33 Gang), 26 Tisch mal 100, 29 Preisebene, 30 Bediener, 31 Karte, 32 Datum,
         // 33 Bedienername, 34 Mwst, 36 Bedienerkurzbezeichnung
-        private static readonly string Bonieren = "?INIT-FORMS\n--\n?SHOW-DBOXBONIEREN\n" + "0|0|0|0|0|0|0|8|" + string.Join("|", Enumerable.Repeat("0", 18))
+        private static readonly string Bonieren = "?INIT-FORMS\n--\n?SHOW-DBOXBONIEREN\n" + "0|0|0|0|0|0|0|8|33|" + string.Join("|", Enumerable.Repeat("0", 17))
             + "|1250|||||REST|" + DateTime.Today.ToString("yyMMdd") + "|Kellner 12|20||12\n--\n";
 
         private void Artikeldateien()
@@ -25,7 +25,8 @@ namespace Kasse.Tests
             File.WriteAllLines(Path.Combine(verzeichnis, "arstatus.fil"), new[] {
                 "V|SP1|00042|Schnitzel|0|0|1|1250|0|0|0|0|0|0|0|0|Stk|0|0|0",
                 "V|SP1|00043|Gulasch|0|0|2|980|0|0|0|0|0|0|0|0|Stk|0|0|0",
-                "V|SP2|00101|Bier|0|0|3|350|0|0|0|0|0|0|0|0|Stk|0|0|0" }, ansi);
+                "V|SP2|00101|Bier|0|0|3|350|0|0|0|0|0|0|0|0|Stk|0|0|0",
+                "V|GANG|09903|3. Gang|0|0|1|0|0|0|0|0|0|0|0|0|Stk|0|0|0" }, ansi);
         }
 
         private static Sysbytes.ControlLibrary.SBButton Artikel(Form f, string arbez)
@@ -71,6 +72,24 @@ namespace Kasse.Tests
             Assert.Equal("42", (string)info.Invoke(new Func<string>(() => Bedienung.Feld<Label>(info, "lblArnr").Text)));
             Klicke(info, "Bestand");
             Assert.Equal("BESTAND", Antworten(4)[3]);
+        }
+
+        /// <summary>
+        /// Ohne Eingabe öffnet Gang die Übersicht der Gänge (Artikel 9900-9999); der gewählte geht
+        /// als Bonierung an die Kasse.
+        /// </summary>
+        [Fact]
+        public void GangAusDerUebersicht()
+        {
+            Artikeldateien();
+            Starte(Init + Bonieren);
+            DboxBonieren bon = Maske<DboxBonieren>();
+            bon.BeginInvoke(new Action(() => Bedienung.Alle<Button>(bon).First(b => b.Text == "Gang").PerformClick()));
+            DboxGaenge gaenge = Maske<DboxGaenge>();
+            ListView liste = Bedienung.Feld<ListView>(gaenge, "lstBeilagen");
+            gaenge.Invoke(new Action(() => liste.Items[0].Selected = true));
+            Klicke(gaenge, "Gang übernehmen");
+            Assert.Equal("BONIERUNG|00000|+|00001000|09903|00000|0|0000|", Antworten(4)[3]);
         }
     }
 }
