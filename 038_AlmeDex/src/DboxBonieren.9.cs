@@ -1942,7 +1942,16 @@ namespace AlmeDex
         public void ShowArText() { }
         public void ShowDboxAenderung() { }
         public void ShowDboxAnzahlung() { }
-        public void ShowDboxBeilagen() { }
+        /// <summary>
+        /// The side dishes the till sent (BeilagenListe); the dialog answers the till itself.
+        /// </summary>
+        public void ShowDboxBeilagen()
+        {
+            using (DboxBeilagen dbx = new DboxBeilagen(_MKD))
+            {
+                dbx.ShowDialog();
+            }
+        }
         public void ShowDboxChipAufwerten() { }
         public void ShowDboxChipVerwaltung() { }
         public void ShowDboxFax() { }

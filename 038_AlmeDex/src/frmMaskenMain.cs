@@ -216,6 +216,10 @@ namespace AlmeDex
                 case clsInstructions.REFRESHARBUTTONSPREISE:
                     HandleBonieren(BonierBefehle.RefreshPreise, daten);
                     break;
+                case clsInstructions.SHOWDBOXBEILAGENGRUPPE:
+                    kd.BeilagenListe = liste;
+                    HandleBonieren(BonierBefehle.ShowBeilagen, daten);
+                    break;
                 case clsInstructions.SHOWDBOXPRODUKTINFO:
                     HandleBonieren(BonierBefehle.ShowProduktInfo, daten);
                     break;

@@ -91,5 +91,23 @@ namespace Kasse.Tests
             Klicke(gaenge, "Gang übernehmen");
             Assert.Equal("BONIERUNG|00000|+|00001000|09903|00000|0|0000|", Antworten(4)[3]);
         }
+
+        /// <summary>
+        /// Die Kasse schickt die Beilagen (Mindest- und Höchstmenge 1); ein zweites Plus wird
+        /// zurückgenommen, OK schickt jede Zeile mit ihrer Menge.
+        /// </summary>
+        [Fact]
+        public void BeilagenHoechstensBisZurHoechstmenge()
+        {
+            Artikeldateien();
+            Starte(Init + Bonieren + "SHOW-DBOXBEILAGENGRUPPE\n00017|Pommes|250|1|1\n00018|Reis|0|1|1\n--\n");
+            DboxBeilagen beilagen = Maske<DboxBeilagen>();
+            ListView liste = Bedienung.Feld<ListView>(beilagen, "lstBeilagen");
+            beilagen.Invoke(new Action(() => liste.Items[0].Selected = true));
+            beilagen.Invoke(new Action(() => Bedienung.Feld<Button>(beilagen, "btnPlus").PerformClick()));
+            beilagen.Invoke(new Action(() => Bedienung.Feld<Button>(beilagen, "btnPlus").PerformClick()));
+            beilagen.Invoke(new Action(() => Bedienung.Feld<Button>(beilagen, "btnOK").PerformClick()));
+            Assert.Equal("OK|00001|00017||00000|00018|", Antworten(4)[3]);
+        }
     }
 }
