@@ -1923,7 +1923,7 @@ namespace AlmeDex
         /// </summary>
         public void RefreshBonierungen()
         {
-            RefreshBonierteArtikel(true);
+            RefreshBonierteArtikel(false);
             isBonierungAktiv = false;
             isStornoAktiv = false;
             isUpDown = false;
@@ -1935,8 +1935,18 @@ namespace AlmeDex
 
         public void RefreshBedienerName(string name, string nummer) { }
         public void RefreshArButtons() { }
-        public void RefreshSutisch() { }
-        public void RefreshSutisch2() { }
+        /// <summary>
+        /// The table's subtotal has changed; it comes with the next REFRESH of the table.
+        /// </summary>
+        public void RefreshSutisch()
+        {
+            isRefreshSutisch = true;
+        }
+
+        public void RefreshSutisch2()
+        {
+            RefreshSuTisch_Explicit();
+        }
         public void ShowAlter() { }
         public void ShowArDisp() { }
         public void ShowArText() { }

@@ -55,7 +55,7 @@ namespace Kasse.Tests
         public void StornoDerGewaehltenZeile()
         {
             Artikeldateien();
-            Starte(Init + Bonieren + "REFRESH-TISCH\nTINR|1250\n00001|+|2|00042|Schnitzel|25.00|N||||||+|3480\n00002|+|1|00043|Gulasch|9.80|N||||||+|3480\n--\n");
+            Starte(Init + Bonieren + "REFRESH-TISCH\nTINR|1250\n00001|+|2|00042|Schnitzel|25.00|N|||||+|3480\n00002|+|1|00043|Gulasch|9.80|N|||||+|3480\n--\n");
             DboxBonieren bon = Maske<DboxBonieren>(f => Bedienung.Feld<ListView>(f, "lstPositionen").Items.Count == 2);
             ListView liste = Bedienung.Feld<ListView>(bon, "lstPositionen");
             bon.Invoke(new Action(() => liste.Items[1].Selected = true));
@@ -108,6 +108,18 @@ namespace Kasse.Tests
             beilagen.Invoke(new Action(() => Bedienung.Feld<Button>(beilagen, "btnPlus").PerformClick()));
             beilagen.Invoke(new Action(() => Bedienung.Feld<Button>(beilagen, "btnOK").PerformClick()));
             Assert.Equal("OK|00001|00017||00000|00018|", Antworten(4)[3]);
+        }
+
+        /// <summary>
+        /// REFRESH-SUTISCH meldet eine neue Tischsumme; sie kommt mit dem nächsten REFRESH-TISCH.
+        /// </summary>
+        [Fact]
+        public void TischsummeMitDemNaechstenTisch()
+        {
+            Artikeldateien();
+            Starte(Init + Bonieren + "REFRESH-SUTISCH\n--\nREFRESH-TISCH\nTINR|1300\n00001|+|2|00042|Schnitzel|25.00|N|||||+|3480\n--\n");
+            DboxBonieren bon = Maske<DboxBonieren>(f => Bedienung.Feld<Label>(f, "lblTischnummer").Text == "13.00");
+            Assert.Equal("34.80", (string)bon.Invoke(new Func<string>(() => Bedienung.Feld<Label>(bon, "lblSuTisch").Text)));
         }
     }
 }
