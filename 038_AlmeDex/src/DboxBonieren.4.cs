@@ -42,7 +42,7 @@ namespace AlmeDex
                 SuspendLayout();
                 pnArtikel.Controls.Clear();
                 //lade gewünschte artikel-ar-tastenbelgung 
-                var path2 = @"c:\mfserver\kaar2-nurku-" + clsVariablen.Workstation + @".txt";
+                var path2 = (@"c:\mfserver\kaar2-nurku-" + clsVariablen.Workstation + @".txt").Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
                 // Runs before the select, with the category and the per-workstation file path.
                 clsHelpFunc.LoadArtikelArButtons(path2, sparte);

@@ -1934,7 +1934,15 @@ namespace AlmeDex
         private void SetAenderungVisible(bool sichtbar) { }
 
         public void RefreshBedienerName(string name, string nummer) { }
-        public void RefreshArButtons() { }
+        /// <summary>
+        /// Like RefreshPreise, but the category's articles come from the workstation's own file
+        /// (kaar2-nurku) and Daten2 holds their stock.
+        /// </summary>
+        public void RefreshArButtons()
+        {
+            DisplayArtikelArButtons(arSparteDisp, arNextSite);
+            isPreiseRefreshAktiv = false;
+        }
         /// <summary>
         /// The table's subtotal has changed; it comes with the next REFRESH of the table.
         /// </summary>

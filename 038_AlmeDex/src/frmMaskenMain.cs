@@ -220,6 +220,9 @@ namespace AlmeDex
                     kd.BeilagenListe = liste;
                     HandleBonieren(BonierBefehle.ShowBeilagen, daten);
                     break;
+                case clsInstructions.REFRESHARBUTTONS:
+                    HandleBonieren(BonierBefehle.RefreshArButtons, daten);
+                    break;
                 case clsInstructions.REFRESHSUTISCH:
                     HandleBonieren(BonierBefehle.RefreshSutisch, daten);
                     break;

@@ -15,7 +15,7 @@ namespace Kasse.Tests
     {
         // Felder 0-25 Knopfcodes (8 Storno, 33 Gang), 26 Tisch mal 100, 29 Preisebene, 30 Bediener, 31 Karte, 32 Datum,
         // 33 Bedienername, 34 Mwst, 36 Bedienerkurzbezeichnung
-        private static readonly string Bonieren = "?INIT-FORMS\n--\n?SHOW-DBOXBONIEREN\n" + "0|0|0|0|0|0|0|8|33|" + string.Join("|", Enumerable.Repeat("0", 17))
+        private static readonly string Bonieren = Datenbank + "?INIT-FORMS\n--\n?SHOW-DBOXBONIEREN\n" + "0|0|0|0|0|0|0|8|33|" + string.Join("|", Enumerable.Repeat("0", 17))
             + "|1250|||||REST|" + DateTime.Today.ToString("yyMMdd") + "|Kellner 12|20||12\n--\n";
 
         private void Artikeldateien()
@@ -41,11 +41,11 @@ namespace Kasse.Tests
             Artikeldateien();
             Starte(Init + Bonieren + "REFRESH-ARBUTTONS-PREISE\n1250|980\n--\n");
             DboxBonieren bon = Maske<DboxBonieren>(f => Artikel(f, "Schnitzel") != null);
-            Assert.Equal(new[] { "OK", "OK", "PREISE?|SP1|" }, Antworten(3));
+            Assert.Equal("PREISE?|SP1|", Antworten(6)[5]);
             Assert.Null(Artikel(bon, "Bier"));
             Eingeben(bon, "txtEingabe", "2");
             bon.Invoke(new Action(() => Artikel(bon, "Schnitzel").PerformClick()));
-            Assert.Equal("BONIERUNG|00000|+|00002000|0000000000042|00000|SP1|0000|", Antworten(4)[3]);
+            Assert.Equal("BONIERUNG|00000|+|00002000|0000000000042|00000|SP1|0000|", Antworten(7)[6]);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace Kasse.Tests
             ListView liste = Bedienung.Feld<ListView>(bon, "lstPositionen");
             bon.Invoke(new Action(() => liste.Items[1].Selected = true));
             Klicke(bon, "Storno");
-            Assert.Equal("PBTXTNR08|02|", Antworten(4)[3]);
+            Assert.Equal("PBTXTNR08|02|", Antworten(7)[6]);
         }
 
         [Fact]
@@ -71,7 +71,7 @@ namespace Kasse.Tests
             frmProduktInfo info = Maske<frmProduktInfo>();
             Assert.Equal("42", (string)info.Invoke(new Func<string>(() => Bedienung.Feld<Label>(info, "lblArnr").Text)));
             Klicke(info, "Bestand");
-            Assert.Equal("BESTAND", Antworten(4)[3]);
+            Assert.Equal("BESTAND", Antworten(7)[6]);
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace Kasse.Tests
             ListView liste = Bedienung.Feld<ListView>(gaenge, "lstBeilagen");
             gaenge.Invoke(new Action(() => liste.Items[0].Selected = true));
             Klicke(gaenge, "Gang übernehmen");
-            Assert.Equal("BONIERUNG|00000|+|00001000|09903|00000|0|0000|", Antworten(4)[3]);
+            Assert.Equal("BONIERUNG|00000|+|00001000|09903|00000|0|0000|", Antworten(7)[6]);
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace Kasse.Tests
             beilagen.Invoke(new Action(() => Bedienung.Feld<Button>(beilagen, "btnPlus").PerformClick()));
             beilagen.Invoke(new Action(() => Bedienung.Feld<Button>(beilagen, "btnPlus").PerformClick()));
             beilagen.Invoke(new Action(() => Bedienung.Feld<Button>(beilagen, "btnOK").PerformClick()));
-            Assert.Equal("OK|00001|00017||00000|00018|", Antworten(4)[3]);
+            Assert.Equal("OK|00001|00017||00000|00018|", Antworten(7)[6]);
         }
 
         /// <summary>
@@ -120,6 +120,20 @@ namespace Kasse.Tests
             Starte(Init + Bonieren + "REFRESH-SUTISCH\n--\nREFRESH-TISCH\nTINR|1300\n00001|+|2|00042|Schnitzel|25.00|N|||||+|3480\n--\n");
             DboxBonieren bon = Maske<DboxBonieren>(f => Bedienung.Feld<Label>(f, "lblTischnummer").Text == "13.00");
             Assert.Equal("34.80", (string)bon.Invoke(new Func<string>(() => Bedienung.Feld<Label>(bon, "lblSuTisch").Text)));
+        }
+
+        /// <summary>
+        /// REFRESH-ARBUTTONS-NURKU zeigt die Artikel der Sparte aus der Datei des Arbeitsplatzes.
+        /// </summary>
+        [Fact]
+        public void ArtikelAusDerDateiDesArbeitsplatzes()
+        {
+            Artikeldateien();
+            Directory.CreateDirectory(Path.Combine(verzeichnis, "c:", "mfserver"));
+            File.WriteAllLines(Path.Combine(verzeichnis, "c:", "mfserver", "kaar2-nurku-1.txt"), new[] { "V|SP1|00077|Tagesteller|0|0|1|890|0|0|0|0|0|0|0|0|Stk|0|0|0" });
+            Starte(Init + Bonieren + "REFRESH-ARBUTTONS-NURKU\n5\n--\n");
+            DboxBonieren bon = Maske<DboxBonieren>(f => Artikel(f, "Tagesteller") != null);
+            Assert.Null(Artikel(bon, "Schnitzel"));
         }
     }
 }
