@@ -246,10 +246,6 @@ namespace AlmeDex
             this.pnFunktionen.Controls.Add(this.btnMwst);
             this.pnFunktionen.Controls.Add(this.btnEdit);
             this.pnFunktionen.Controls.Add(this.btnSchließen);
-            this.pnFunktionen.Controls.Add(this.btnPGMBack);
-            this.pnFunktionen.Controls.Add(this.btnArtikelstamm);
-            this.pnFunktionen.Controls.Add(this.btnAddArtikel);
-            this.pnFunktionen.Controls.Add(this.btnDelArtikel);
             this.pnFunktionen.Controls.Add(this.btnAr);
             this.pnFunktionen.Controls.Add(this.btnRabatt);
             this.pnFunktionen.Controls.Add(this.btnBestellvorschlag);
@@ -1187,7 +1183,7 @@ namespace AlmeDex
             // 
             // btnPGMBack
             // 
-            this.btnPGMBack.Location = new System.Drawing.Point(94, 104);
+            this.btnPGMBack.Location = new System.Drawing.Point(2, 710);
             this.btnPGMBack.Name = "btnPGMBack";
             this.btnPGMBack.Size = new System.Drawing.Size(92, 50);
             this.btnPGMBack.Text = "Zurück";
@@ -1196,7 +1192,7 @@ namespace AlmeDex
             // 
             // btnArtikelstamm
             // 
-            this.btnArtikelstamm.Location = new System.Drawing.Point(188, 104);
+            this.btnArtikelstamm.Location = new System.Drawing.Point(287, 710);
             this.btnArtikelstamm.Name = "btnArtikelstamm";
             this.btnArtikelstamm.Size = new System.Drawing.Size(92, 50);
             this.btnArtikelstamm.Text = "Artikelstamm";
@@ -1205,7 +1201,7 @@ namespace AlmeDex
             // 
             // btnAddArtikel
             // 
-            this.btnAddArtikel.Location = new System.Drawing.Point(282, 104);
+            this.btnAddArtikel.Location = new System.Drawing.Point(97, 710);
             this.btnAddArtikel.Name = "btnAddArtikel";
             this.btnAddArtikel.Size = new System.Drawing.Size(92, 50);
             this.btnAddArtikel.Text = "Artikel hinzufügen";
@@ -1266,7 +1262,11 @@ namespace AlmeDex
             // dvArtikel
             // 
             this.dvArtikel.Location = new System.Drawing.Point(0, 80);
+            this.dvArtikel.AllowUserToAddRows = false;
+            this.dvArtikel.AllowUserToDeleteRows = false;
             this.dvArtikel.Name = "dvArtikel";
+            this.dvArtikel.ReadOnly = true;
+            this.dvArtikel.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dvArtikel.Size = new System.Drawing.Size(475, 380);
             this.dvArtikel.SelectionChanged += new System.EventHandler(this.dvArtikel_SelectionChanged);
             this.dvArtikel.RowStateChanged += new System.Windows.Forms.DataGridViewRowStateChangedEventHandler(this.dvArtikel_RowStateChanged);
@@ -1581,7 +1581,7 @@ namespace AlmeDex
             // 
             // btnDelArtikel
             // 
-            this.btnDelArtikel.Location = new System.Drawing.Point(376, 104);
+            this.btnDelArtikel.Location = new System.Drawing.Point(192, 710);
             this.btnDelArtikel.Name = "btnDelArtikel";
             this.btnDelArtikel.Size = new System.Drawing.Size(92, 50);
             this.btnDelArtikel.Text = "Artikel löschen";
@@ -1823,6 +1823,10 @@ namespace AlmeDex
             this.Controls.Add(this.pnInfo);
             this.Controls.Add(this.pnMBDisp);
             this.Controls.Add(this.pnAddArtikel);
+            this.Controls.Add(this.btnArtikelstamm);
+            this.Controls.Add(this.btnDelArtikel);
+            this.Controls.Add(this.btnAddArtikel);
+            this.Controls.Add(this.btnPGMBack);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.KeyPreview = true;
             this.Name = "DboxBonieren";

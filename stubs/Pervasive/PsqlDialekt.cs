@@ -32,6 +32,7 @@ namespace Pervasive.Data.SqlClient
                 t = Regex.Replace(t, @"\s+IN\s+DICTIONARY\b", string.Empty, I);
                 t = Regex.Replace(t, @"\bNOT\s+MODIFIABLE\s+", string.Empty, I);
                 t = Regex.Replace(t, @"\bISNULL\s*\(", "IFNULL(", I);
+                t = Regex.Replace(t, @"\bLCASE\s*\(", "LOWER(", I);
                 return t;
             });
             s = Regex.Replace(s, @"^(CREATE\s+TABLE\s+\w+)\s+USING\s+'[^']*'", "$1", I);

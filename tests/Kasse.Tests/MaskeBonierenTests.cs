@@ -13,9 +13,9 @@ namespace Kasse.Tests
     /// </summary>
     public partial class MaskeTests
     {
-        // Felder 0-25 Knopfcodes (8 Storno, 33 Gang), 26 Tisch mal 100, 29 Preisebene, 30 Bediener, 31 Karte, 32 Datum,
+        // Felder 0-25 Knopfcodes (8 Storno, 33 Gang, 22 Sammeln, 24 PGM), 26 Tisch mal 100, 29 Preisebene, 30 Bediener, 31 Karte, 32 Datum,
         // 33 Bedienername, 34 Mwst, 36 Bedienerkurzbezeichnung
-        private static readonly string Bonieren = Datenbank + "?INIT-FORMS\n--\n?SHOW-DBOXBONIEREN\n" + "0|0|0|0|0|0|0|8|33|" + string.Join("|", Enumerable.Repeat("0", 17))
+        private static readonly string Bonieren = Datenbank + "?INIT-FORMS\n--\n?SHOW-DBOXBONIEREN\n" + "0|0|0|0|0|0|0|8|33|22|24|" + string.Join("|", Enumerable.Repeat("0", 15))
             + "|1250|||||REST|" + DateTime.Today.ToString("yyMMdd") + "|Kellner 12|20||12\n--\n";
 
         private void Artikeldateien()
@@ -134,6 +134,43 @@ namespace Kasse.Tests
             Starte(Init + Bonieren + "REFRESH-ARBUTTONS-NURKU\n5\n--\n");
             DboxBonieren bon = Maske<DboxBonieren>(f => Artikel(f, "Tagesteller") != null);
             Assert.Null(Artikel(bon, "Schnitzel"));
+        }
+
+        /// <summary>
+        /// Im PGM-Modus sucht „Artikel hinzufügen“ im Artikelstamm (obrovik); der gefundene Artikel
+        /// geht mit dem getippten Knopf an die Kasse.
+        /// </summary>
+        [Fact]
+        public void ArtikelsucheImPgmModus()
+        {
+            Artikeldateien();
+            Starte(Init + Bonieren.Replace("?OPEN-PSQL\n0\n", "?OPEN-PSQL\n1\n") + "REFRESH-ARBUTTONS-PREISE\n1250|980\n--\n");
+            DboxBonieren bon = Maske<DboxBonieren>(f => Artikel(f, "Gulasch") != null);
+            bon.Invoke(new Action(() =>
+            {
+                foreach (object[] artikel in new[] { new object[] { 42, "Schnitzel" }, new object[] { 43, "Gulasch" } })
+                {
+                    Pervasive.Data.SqlClient.PsqlCommand cmd = new Pervasive.Data.SqlClient.PsqlCommand("INSERT INTO obrovik (arnr, arbez, areinkauf, arinaktiv) VALUES (?, ?, 0, 0)", clsVariablen.psqlCon);
+                    foreach (object wert in artikel)
+                    {
+                        System.Data.Common.DbParameter p = cmd.CreateParameter();
+                        p.Value = wert;
+                        cmd.Parameters.Add(p);
+                    }
+                    cmd.ExecuteNonQuery();
+                }
+            }));
+            // Knöpfe wirken erst, wenn das Fenster nicht mehr lädt
+            System.Threading.SpinWait.SpinUntil(() => !(bool)bon.Invoke(new Func<bool>(() => Bedienung.Feld<bool>(bon, "isLoading"))), 10000);
+            Klicke(bon, "PGM");
+            // die Suche meldet einen Fehler in einem eigenen Fenster: nicht darauf warten
+            bon.BeginInvoke(new Action(() => Bedienung.Alle<Button>(bon).First(b => b.Text == "Artikel hinzufügen").PerformClick()));
+            bon.BeginInvoke(new Action(() => Bedienung.Feld<TextBox>(bon, "txtSelectArbez").Text = "schn"));
+            DataGridView gefunden = Bedienung.Feld<DataGridView>(bon, "dvArtikel");
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => (int)bon.Invoke(new Func<int>(() => gefunden.Rows.Count)) == 1, 10000));
+            bon.Invoke(new Action(() => gefunden.Rows[0].Selected = true));
+            bon.Invoke(new Action(() => Artikel(bon, "Gulasch").PerformClick()));
+            Assert.Equal(new[] { "PBTXTNR24", "ADDARTIKEL|00042|00043|" }, Antworten(8).Skip(6));
         }
     }
 }
