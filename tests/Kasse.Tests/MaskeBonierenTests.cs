@@ -172,5 +172,23 @@ namespace Kasse.Tests
             bon.Invoke(new Action(() => Artikel(bon, "Gulasch").PerformClick()));
             Assert.Equal(new[] { "PBTXTNR24", "ADDARTIKEL|00042|00043|" }, Antworten(8).Skip(6));
         }
+
+        /// <summary>
+        /// Menge x Artikelnummer über die Eingabe: mehr als 999 wird verworfen, 2x42 geht an die Kasse.
+        /// </summary>
+        [Fact]
+        public void MengeMalArtikelnummer()
+        {
+            Artikeldateien();
+            Starte(Init + Bonieren);
+            DboxBonieren bon = Maske<DboxBonieren>();
+            System.Threading.SpinWait.SpinUntil(() => !(bool)bon.Invoke(new Func<bool>(() => Bedienung.Feld<bool>(bon, "isLoading"))), 10000);
+            Eingeben(bon, "txtEingabe", "1000x42");
+            bon.Invoke(new Action(() => Bedienung.Feld<Button>(bon, "btnAnzg").PerformClick()));
+            Assert.Equal(string.Empty, (string)bon.Invoke(new Func<string>(() => Bedienung.Feld<TextBox>(bon, "txtEingabe").Text)));
+            Eingeben(bon, "txtEingabe", "2x42");
+            bon.Invoke(new Action(() => Bedienung.Feld<Button>(bon, "btnAnzg").PerformClick()));
+            Assert.Equal(new[] { "PREISE?|SP1|", "BONIERUNG|00000|+|00002000|0000000000042|00000||0000|" }, Antworten(7).Skip(5));
+        }
     }
 }
