@@ -240,6 +240,11 @@ namespace AlmeDex
                     _MKD.SetState(_MKD.GetRekorr);
                     _MKD.CreateMask();
                     break;
+                case clsInstructions.REFRESHREDISP:
+                case clsInstructions.RETOURDATREDISP:
+                    kd.Daten = befehl == clsInstructions.RETOURDATREDISP ? "RETOURDAT" : befehl;
+                    _MKD.GetRekorr.HandleDaten(_MKD);
+                    break;
                 case clsInstructions.SHOWDBOXZDAT:
                     kd.Daten = "SHOWDBOXZDAT";
                     kd.Daten2 = daten;
@@ -256,6 +261,17 @@ namespace AlmeDex
                     kd.Daten = daten;
                     _MKD.SetState(_MKD.GetBelegteTische);
                     _MKD.CreateMask();
+                    break;
+                case clsInstructions.SHOWDBOXTISCHFUNKTIONEN:
+                    kd.Daten = daten;
+                    _MKD.SetState(_MKD.GetDboxFunktionen);
+                    _MKD.CreateMask();
+                    break;
+                case clsInstructions.REFRESHBONSTATUS:
+                case clsInstructions.SHOWDBOXMESSAGESENDEN:
+                    kd.Daten = befehl == clsInstructions.REFRESHBONSTATUS ? "BONSTATUS" : "SHOWMESSAGE";
+                    kd.Daten2 = daten;
+                    _MKD.GetDboxFunktionen.HandleDaten(_MKD);
                     break;
                 case clsInstructions.DELMASKE:
                     _MKD.GetState().CloseMask(_MKD);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using AlmeDex;
 using Xunit;
@@ -65,6 +66,38 @@ namespace Kasse.Tests
             tische.Invoke(new Action(() => liste.Items[0].Selected = true));
             Klicke(tische, "OK");
             Assert.Equal(new[] { "OK", "OK|0000000000001250|0012|" }, Antworten(2));
+        }
+
+        /// <summary>
+        /// Die Korrektur zeigt die Liste der Kasse und bleibt nach der Wahl offen, bis die Kasse
+        /// sie mit RETOURDATREDISP schließt.
+        /// </summary>
+        [Fact]
+        public void RechnungskorrekturWahlUndRetour()
+        {
+            Starte(Init + "?SHOW-DBOXREDISP\n--\n?REFRESH-DBOXREDISP\n0001234|Müller|12,50\n0001235|Meier|8,00\n--\nRETOURDATREDISP\n--\n");
+            DBoxRekorr rekorr = Maske<DBoxRekorr>(f => Bedienung.Feld<ListView>(f, "lstRekorr").Items.Count == 2);
+            rekorr.Invoke(new Action(() => Bedienung.Feld<ListView>(rekorr, "lstRekorr").Items[1].Selected = true));
+            Klicke(rekorr, "OK");
+            Assert.Equal(new[] { "OK", "OK", "OK|0001235|" }, Antworten(3));
+            Assert.True(SpinWait.SpinUntil(() => !(bool)rekorr.Invoke(new Func<bool>(() => rekorr.Visible)), 30000));
+        }
+
+        /// <summary>
+        /// Die Rechte zeigen nur "Umsatz bisher"; die Zahlungsliste der Kasse füllt die Liste, die es
+        /// öffnet, und Abbrechen kehrt ohne Tisch zurück.
+        /// </summary>
+        [Fact]
+        public void FunktionenMitUmsatzBisher()
+        {
+            Starte(Init + "?SHOW-DBOXTISCHFUNKTIONEN\n00000000000100000|\n--\n?SHOW-DBOXZLDISP\n01|EUR|+|1250\n02|EUR|-|300\n--\n");
+            DboxFunktionen funktionen = Maske<DboxFunktionen>();
+            Assert.False((bool)funktionen.Invoke(new Func<bool>(() => Bedienung.Alle<Button>(funktionen).Find(b => b.Text == "Sammelrechnung").Visible)));
+            funktionen.BeginInvoke(new Action(() => Bedienung.Alle<Button>(funktionen).Find(b => b.Text == "Umsatz bisher").PerformClick()));
+            DboxZlDisp umsatz = Maske<DboxZlDisp>(f => Bedienung.Feld<ListView>(f, "lstZlDisp").Items.Count == 2);
+            Klicke(umsatz, "Schließen");
+            Klicke(funktionen, "Abbrechen");
+            Assert.Equal(new[] { "OK", "T-UMSATZ", "C", "T-TI|0000000000000000|" }, Antworten(4));
         }
     }
 }
