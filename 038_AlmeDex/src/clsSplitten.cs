@@ -109,7 +109,9 @@ namespace AlmeDex
                     break;
                 case "SHOW-TISCH":
                     DboxTischUmbuchen _tisch = new DboxTischUmbuchen(mkd);
-                    _tisch.ShowDialog();
+                    // Bad data already cancelled and closed the dialog in its constructor.
+                    if (!_tisch.IsDisposed)
+                        _tisch.ShowDialog();
                     // The table dialog is modal, so the command is cleared only after it closes,
                     // and the method returns early since the shared clearing below is not needed.
                     mkd.KasseDaten.Daten = string.Empty;

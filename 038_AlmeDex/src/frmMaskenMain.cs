@@ -273,6 +273,11 @@ namespace AlmeDex
                     kd.Daten2 = daten;
                     _MKD.GetDboxFunktionen.HandleDaten(_MKD);
                     break;
+                case clsInstructions.SHOWDBOXTISCHUMBUCHEN:
+                    kd.Daten = "SHOW-TISCH";
+                    kd.Daten2 = daten;
+                    _MKD.GetDboxSplitten.HandleDaten(_MKD);
+                    break;
                 case clsInstructions.DELMASKE:
                     _MKD.GetState().CloseMask(_MKD);
                     break;

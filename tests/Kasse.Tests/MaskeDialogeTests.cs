@@ -99,5 +99,20 @@ namespace Kasse.Tests
             Klicke(funktionen, "Abbrechen");
             Assert.Equal(new[] { "OK", "T-UMSATZ", "C", "T-TI|0000000000000000|" }, Antworten(4));
         }
+
+        /// <summary>
+        /// Daten ohne Tische brechen das Umbuchen mit C ab; sonst steht der Zieltisch der Kasse
+        /// vorbelegt da, und OK schickt ihn.
+        /// </summary>
+        [Fact]
+        public void TischUmbuchenOhneUndMitDaten()
+        {
+            Starte(Init + "?SHOW-DBOXTISCHUMBUCHEN\n1\n--\n?SHOW-DBOXTISCHUMBUCHEN\n110|700|1250\n--\n");
+            Assert.Equal(new[] { "OK", "C" }, Antworten(2));
+            DboxTischUmbuchen umbuchen = Maske<DboxTischUmbuchen>();
+            Assert.Contains("7", (string)umbuchen.Invoke(new Func<string>(() => Bedienung.Feld<Label>(umbuchen, "lblaktTi").Text)));
+            Klicke(umbuchen, "OK");
+            Assert.Equal(new[] { "OK", "C", "OK|0000000000001250|" }, Antworten(3));
+        }
     }
 }
