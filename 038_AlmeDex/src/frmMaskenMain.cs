@@ -278,6 +278,23 @@ namespace AlmeDex
                     kd.Daten2 = daten;
                     _MKD.GetDboxSplitten.HandleDaten(_MKD);
                     break;
+                case clsInstructions.SHOWDBOXWEDISPR:
+                    kd.Daten = "WEDISPR";
+                    _MKD.SetState(_MKD.GetRekorr);
+                    _MKD.CreateMask();
+                    break;
+                case clsInstructions.REFRESHDBOXWEDISPR:
+                case clsInstructions.RETOURDATWEDISPR:
+                    kd.Daten = befehl == clsInstructions.REFRESHDBOXWEDISPR ? "WEDISPR" : "WEDISPRRETOUR";
+                    _MKD.GetRekorr.HandleMask2(_MKD);
+                    break;
+                case clsInstructions.SHOWDBOXGAUMSATZ:
+                case clsInstructions.REFRESHGAUMSATZ:
+                case clsInstructions.RETOURDATGAUMSATZDISP:
+                    kd.Daten = befehl == clsInstructions.SHOWDBOXGAUMSATZ ? "UMSATZ" : befehl == clsInstructions.REFRESHGAUMSATZ ? "REFRESHUMSATZ" : "RETOURUMSATZ";
+                    _MKD.SetState(_MKD.GetRechnungsDruck);
+                    _MKD.GetRechnungsDruck.HandleDaten(_MKD);
+                    break;
                 case clsInstructions.DELMASKE:
                     _MKD.GetState().CloseMask(_MKD);
                     break;

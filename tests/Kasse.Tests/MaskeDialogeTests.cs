@@ -114,5 +114,25 @@ namespace Kasse.Tests
             Klicke(umbuchen, "OK");
             Assert.Equal(new[] { "OK", "C", "OK|0000000000001250|" }, Antworten(3));
         }
+
+        [Fact]
+        public void RetourenWahlUndRetour()
+        {
+            Starte(Init + "?SHOW-DBOXWEDISPR\n--\n?REFRESH-DBOXWEDISPR\n4711|Rotwein|2\n--\nRETOURDATWEDISPR\n--\n");
+            DBoxWedispR retouren = Maske<DBoxWedispR>(f => Bedienung.Feld<ListView>(f, "lstDaten").Items.Count == 1);
+            retouren.Invoke(new Action(() => Bedienung.Feld<ListView>(retouren, "lstDaten").Items[0].Selected = true));
+            Klicke(retouren, "OK");
+            Assert.Equal(new[] { "OK", "OK", "OK|4711|" }, Antworten(3));
+            Assert.True(SpinWait.SpinUntil(() => !(bool)retouren.Invoke(new Func<bool>(() => retouren.Visible)), 30000));
+        }
+
+        [Fact]
+        public void UmsaetzeDesGastes()
+        {
+            Starte(Init + "SHOW-DBOXGAUMSATZDISP\n--\nREFRESH-DBOXGAUMSATZDISP\n261201|Zimmer 12|125,00\n--\n");
+            DBoxGAUmsatz umsatz = Maske<DBoxGAUmsatz>(f => Bedienung.Feld<ListView>(f, "lstDaten").Items.Count == 1);
+            Klicke(umsatz, "Abbrechen");
+            Assert.Equal(new[] { "OK", "C" }, Antworten(2));
+        }
     }
 }
