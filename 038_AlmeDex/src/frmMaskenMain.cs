@@ -295,6 +295,15 @@ namespace AlmeDex
                     _MKD.SetState(_MKD.GetRechnungsDruck);
                     _MKD.GetRechnungsDruck.HandleDaten(_MKD);
                     break;
+                case clsInstructions.SHOWDBOXINTERNEKONTEN:
+                    _MKD.SetState(_MKD.GetInterneKonten);
+                    _MKD.CreateMask();
+                    break;
+                case clsInstructions.SHOWDBOXGADISP:
+                    kd.Daten = daten;
+                    _MKD.SetState(_MKD.GetDboxGadisp);
+                    _MKD.CreateMask();
+                    break;
                 case clsInstructions.DELMASKE:
                     _MKD.GetState().CloseMask(_MKD);
                     break;

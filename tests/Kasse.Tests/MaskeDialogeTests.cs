@@ -134,5 +134,40 @@ namespace Kasse.Tests
             Klicke(umsatz, "Abbrechen");
             Assert.Equal(new[] { "OK", "C" }, Antworten(2));
         }
+
+        [Fact]
+        public void InterneKontenWahl()
+        {
+            Starte(Init + "?SHOW-DBOXKIDISP\n0001|Personal\n0002|Werbung\n--\n");
+            DboxInterneKonten konten = Maske<DboxInterneKonten>();
+            konten.Invoke(new Action(() => Bedienung.Feld<ListView>(konten, "lstKonten").Items[1].Selected = true));
+            Klicke(konten, "OK");
+            Assert.Equal(new[] { "OK", "OK|0002|" }, Antworten(2));
+        }
+
+        /// <summary>
+        /// Die Gästekartei liest KAGASQL; OK ohne Gast gibt einen Hinweis, mit Gast gehen
+        /// Kurzbezeichnung und Tisch an die Kasse.
+        /// </summary>
+        [Fact]
+        public void GaestekarteiOhneUndMitWahl()
+        {
+            File.WriteAllText(Path.Combine(verzeichnis, "PARAM.INI"), "[SQL]\nSQLDB=1\nSQLSERVER=localhost\nSQLDATENBANK=KASSE;./PSQL;./PSQL\n");
+            // OPEN-PSQL 1 legt die Tabellen an, wie beim Start der Kasse
+            Starte(Init + Datenbank.Replace("?OPEN-PSQL\n0", "?OPEN-PSQL\n1"));
+            Antworten(4);
+            using (Pervasive.Data.SqlClient.PsqlCommand cmd = new Pervasive.Data.SqlClient.PsqlCommand("INSERT INTO kagasql (gasqlkurz, gasqlnachname, gasqlvorname, " +
+                "gasqlname2, gasqlstr, gasqlstaat, gasqlplz, gasqlort, gasqltinrka, gasqlgesperrt) VALUES ('MUE', 'Müller', 'Hans', '', 'Hauptstr. 1', 'D', '80331', 'München', 12, 0)", clsVariablen.sqlHandler.con))
+                cmd.ExecuteNonQuery();
+            File.WriteAllLines(Path.Combine(verzeichnis, "code-maske1.txt"), new[] { "SHOW-DBOXGADISP", "0|K|" }, System.Text.Encoding.GetEncoding(1252));
+            DboxGaDisp kartei = Maske<DboxGaDisp>(f => Bedienung.Feld<DataGridView>(f, "dgGaeste").Rows.Count == 1);
+            DataGridView gaeste = Bedienung.Feld<DataGridView>(kartei, "dgGaeste");
+            kartei.Invoke(new Action(gaeste.ClearSelection));
+            kartei.BeginInvoke(new Action(() => Bedienung.Alle<Button>(kartei).Find(b => b.Text == "OK").PerformClick()));
+            Klicke(Maske<frmShowMessageBox>(), "OK");
+            kartei.Invoke(new Action(() => gaeste.Rows[0].Selected = true));
+            Klicke(kartei, "OK");
+            Assert.Equal("OK|MUE|0000000000001200|XX|", Antworten(5)[4]);
+        }
     }
 }
