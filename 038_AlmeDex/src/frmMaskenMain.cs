@@ -304,6 +304,24 @@ namespace AlmeDex
                     _MKD.SetState(_MKD.GetDboxGadisp);
                     _MKD.CreateMask();
                     break;
+                case clsInstructions.REFRESHSPLITT1:
+                    _MKD.GetDboxSplitten.HandleMask(_MKD);
+                    break;
+                case clsInstructions.SHOWDBOXSPLITT:
+                    _MKD.SetState(_MKD.GetDboxSplitten);
+                    _MKD.CreateMask();
+                    break;
+                case clsInstructions.INSERTLISTITEMSPLITT1:
+                case clsInstructions.INSERTLISTITEMSPLITT2:
+                case clsInstructions.UPDATELISTITEMSPLITT1:
+                case clsInstructions.UPDATELISTITEMSPLITT2:
+                case clsInstructions.DELETELISTITEMSPLITT1:
+                case clsInstructions.DELETELISTITEMSPLITT2:
+                    // INSERT-LISTITEMSPLITT1 gives INS1, DELETE-LISTITEMSPLITT2 DEL2
+                    kd.Daten = befehl.Substring(0, 3) + befehl.Substring(befehl.Length - 1);
+                    kd.Daten2 = daten;
+                    _MKD.GetDboxSplitten.HandleDaten(_MKD);
+                    break;
                 case clsInstructions.DELMASKE:
                     _MKD.GetState().CloseMask(_MKD);
                     break;

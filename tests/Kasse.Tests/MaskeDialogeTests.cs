@@ -169,5 +169,28 @@ namespace Kasse.Tests
             Klicke(kartei, "OK");
             Assert.Equal("OK|MUE|0000000000001200|XX|", Antworten(5)[4]);
         }
+
+        /// <summary>
+        /// Die Kasse schickt die Positionen und verschiebt die gewählte: Einfügen rechts, Ändern
+        /// und Löschen links; eine zweite Wahl zählt erst, wenn die Kasse die Maske wieder zeigt.
+        /// </summary>
+        [Fact]
+        public void RechnungSplitten()
+        {
+            Starte(Init + "REFRESH-SPLITT1\n0001|+|0002|Bier\n0002|+|0001|Wein\n--\n?SHOW-DBOXSPLITT\n--\n" +
+                "INSERT-LISTITEMSPLITT2\n0001|+|0001|Bier\n--\nUPDATE-LISTITEMSPLITT1\n0001|+|0001|Bier\n--\nDELETE-LISTITEMSPLITT1\n0002\n--\n?SHOW-DBOXSPLITT\n--\n");
+            DboxSplitten splitten = Maske<DboxSplitten>();
+            ListView links = Bedienung.Feld<ListView>(splitten, "lstSplitt1");
+            ListView rechts = Bedienung.Feld<ListView>(splitten, "lstSplitt2");
+            System.Reflection.MethodInfo klick = typeof(DboxSplitten).GetMethod("lstSplitt_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            splitten.Invoke(new Action(() => { links.Items[0].Selected = true; klick.Invoke(splitten, new object[] { links, EventArgs.Empty }); }));
+            splitten.Invoke(new Action(() => klick.Invoke(splitten, new object[] { links, EventArgs.Empty })));
+            Assert.Equal(new[] { "OK", "OK|0001|1|" }, Antworten(2));
+            Assert.True(SpinWait.SpinUntil(() => (int)splitten.Invoke(new Func<int>(() => links.Items.Count)) == 1, 30000));
+            Assert.Equal("0001", (string)splitten.Invoke(new Func<string>(() => links.Items[0].SubItems[2].Text)));
+            Assert.Equal(1, (int)splitten.Invoke(new Func<int>(() => rechts.Items.Count)));
+            Klicke(splitten, "Fertig");
+            Assert.Equal(new[] { "OK", "OK|0001|1|", "OK|0|0|" }, Antworten(3));
+        }
     }
 }
