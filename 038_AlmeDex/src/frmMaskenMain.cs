@@ -322,6 +322,16 @@ namespace AlmeDex
                     kd.Daten2 = daten;
                     _MKD.GetDboxSplitten.HandleDaten(_MKD);
                     break;
+                case clsInstructions.SHOWDBOXHKS:
+                    kd.Daten = "HKS";
+                    _MKD.SetState(_MKD.GetRechnungsDruck);
+                    _MKD.GetRechnungsDruck.HandleDaten(_MKD);
+                    break;
+                case clsInstructions.SHOWDBOXTISCHUEB:
+                    kd.Daten = daten;
+                    _MKD.SetState(_MKD.GetDboxBedUebergabe);
+                    _MKD.CreateMask();
+                    break;
                 case clsInstructions.DELMASKE:
                     _MKD.GetState().CloseMask(_MKD);
                     break;

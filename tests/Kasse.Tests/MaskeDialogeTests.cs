@@ -192,5 +192,34 @@ namespace Kasse.Tests
             Klicke(splitten, "Fertig");
             Assert.Equal(new[] { "OK", "OK|0001|1|", "OK|0|0|" }, Antworten(3));
         }
+
+        [Fact]
+        public void AnzeigeDerKasseBestaetigen()
+        {
+            Starte(Init + "?SHOW-DBOXHKS\nBetrag|12,50\nWährung|EUR\n--\n");
+            frmShowDboxHks hks = Maske<frmShowDboxHks>();
+            Assert.Contains("Währung|EUR", (string)hks.Invoke(new Func<string>(() => Bedienung.Texte(hks))));
+            Klicke(hks, "OK");
+            Assert.Equal(new[] { "OK", "OK" }, Antworten(2));
+        }
+
+        /// <summary>
+        /// Die Kasse fragt erst den Bediener, dann den Tisch ab; ein Tisch, der keine Zahl ist,
+        /// wird nicht geschickt.
+        /// </summary>
+        [Fact]
+        public void TischUebergabeFeldFuerFeld()
+        {
+            Starte(Init + "?SHOW-DBOXTISCHUEB\nBEDIENER\n--\n?SHOW-DBOXTISCHUEB\nTISCH\n--\n");
+            DboxBedienerTischUebergabe uebergabe = Maske<DboxBedienerTischUebergabe>();
+            Eingeben(uebergabe, "txtBediener", "0007");
+            Klicke(uebergabe, "OK");
+            Assert.True(SpinWait.SpinUntil(() => (bool)uebergabe.Invoke(new Func<bool>(() => Bedienung.Feld<TextBox>(uebergabe, "txtTisch").Enabled)), 30000));
+            Eingeben(uebergabe, "txtTisch", "zwölf");
+            Klicke(uebergabe, "OK");
+            Eingeben(uebergabe, "txtTisch", "12");
+            Klicke(uebergabe, "OK");
+            Assert.Equal(new[] { "OK", "OK|0007|", "OK|0000000000001200|" }, Antworten(3));
+        }
     }
 }
