@@ -332,6 +332,12 @@ namespace AlmeDex
                     _MKD.SetState(_MKD.GetDboxBedUebergabe);
                     _MKD.CreateMask();
                     break;
+                case clsInstructions.SHOWDBOXADRESSEREDRUCK:
+                    kd.Daten = "ADRESSE";
+                    kd.Daten2 = daten;
+                    _MKD.SetState(_MKD.GetRechnungsDruck);
+                    _MKD.GetRechnungsDruck.HandleDaten(_MKD);
+                    break;
                 case clsInstructions.DELMASKE:
                     _MKD.GetState().CloseMask(_MKD);
                     break;

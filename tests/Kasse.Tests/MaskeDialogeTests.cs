@@ -221,5 +221,15 @@ namespace Kasse.Tests
             Klicke(uebergabe, "OK");
             Assert.Equal(new[] { "OK", "OK|0007|", "OK|0000000000001200|" }, Antworten(3));
         }
+
+        [Fact]
+        public void AdresseFuerDenRechnungsdruck()
+        {
+            Starte(Init + "?SHOW-DBOXADRESSEREDRUCK\nFirma Beispiel|Hans Müller|Hauptstr. 1|80331 München\n--\n");
+            AlmeDex.Forms.frmShowAdresse2 adresse = Maske<AlmeDex.Forms.frmShowAdresse2>();
+            adresse.Invoke(new Action(() => Bedienung.Alle<TextBox>(adresse)[1].Text = "Eva Müller"));
+            Klicke(adresse, "OK");
+            Assert.Equal(new[] { "OK", "OK|Firma Beispiel|Eva Müller|Hauptstr. 1|80331 München||" }, Antworten(2));
+        }
     }
 }
