@@ -76,8 +76,8 @@ namespace Kasse.Tests
         public void RechnungskorrekturWahlUndRetour()
         {
             Starte(Init + "?SHOW-DBOXREDISP\n--\n?REFRESH-DBOXREDISP\n0001234|Müller|12,50\n0001235|Meier|8,00\n--\nRETOURDATREDISP\n--\n");
-            DBoxRekorr rekorr = Maske<DBoxRekorr>(f => Bedienung.Feld<ListView>(f, "lstRekorr").Items.Count == 2);
-            rekorr.Invoke(new Action(() => Bedienung.Feld<ListView>(rekorr, "lstRekorr").Items[1].Selected = true));
+            DBoxRekorr rekorr = Maske<DBoxRekorr>(f => Bedienung.Feld<ListView>(f, "lstDaten").Items.Count == 2);
+            rekorr.Invoke(new Action(() => Bedienung.Feld<ListView>(rekorr, "lstDaten").Items[1].Selected = true));
             Klicke(rekorr, "OK");
             Assert.Equal(new[] { "OK", "OK", "OK|0001235|" }, Antworten(3));
             Assert.True(SpinWait.SpinUntil(() => !(bool)rekorr.Invoke(new Func<bool>(() => rekorr.Visible)), 30000));
