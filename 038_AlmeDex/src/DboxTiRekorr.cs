@@ -1,17 +1,15 @@
-using System.Windows.Forms;
-
 namespace AlmeDex
 {
     /// <summary>
-    /// Noch offen (Dialog der Bonierung bzw. der Funktionen): nur, was die Aufrufer zum Übersetzen brauchen.
+    /// Tischkorrektur (SHOW-DBOXTIREKORR): die Kasse schickt den Tisch in der Datenzeile, die
+    /// Eingabe ist die der Retr; OK schickt den eingegebenen Tisch (OK|Tisch|), Abbrechen ein C.
     /// </summary>
-    public partial class DboxTiRekorr : Form
+    public partial class DboxTiRekorr : Forms.frmShowDboxRetr
     {
-        private PelrivexKasseDevice _MKD;
-
         public DboxTiRekorr(PelrivexKasseDevice mkd)
+            : base(mkd)
         {
-            _MKD = mkd;
+            this.Text = "Tischkorrektur";
         }
     }
 }

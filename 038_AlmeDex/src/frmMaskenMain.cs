@@ -250,6 +250,10 @@ namespace AlmeDex
                     kd.Daten2 = daten;
                     _MKD.GetRekorr.HandleDaten(_MKD);
                     break;
+                case clsInstructions.SHOWDBOXTIREKORR:
+                    kd.Daten2 = daten;
+                    _MKD.GetRekorr.HandleMask(_MKD);
+                    break;
                 case clsInstructions.SHOWDBOXRETR:
                 case clsInstructions.SHOWDBOXRETRZI:
                     kd.Daten = befehl == clsInstructions.SHOWDBOXRETRZI ? "RETRZI" : string.Empty;

@@ -231,5 +231,16 @@ namespace Kasse.Tests
             Klicke(adresse, "OK");
             Assert.Equal(new[] { "OK", "OK|Firma Beispiel|Eva Müller|Hauptstr. 1|80331 München||" }, Antworten(2));
         }
+
+        [Fact]
+        public void TischkorrekturSchicktDenTisch()
+        {
+            Starte(Init + "?SHOW-DBOXTIREKORR\n12\n--\n");
+            DboxTiRekorr korrektur = Maske<DboxTiRekorr>();
+            Assert.Equal("12", (string)korrektur.Invoke(new Func<string>(() => Bedienung.Feld<TextBox>(korrektur, "txtRetr").Text)));
+            Eingeben(korrektur, "txtRetr", "14");
+            Klicke(korrektur, "OK");
+            Assert.Equal(new[] { "OK", "OK|14|" }, Antworten(2));
+        }
     }
 }
