@@ -342,6 +342,24 @@ namespace AlmeDex
                     _MKD.SetState(_MKD.GetRechnungsDruck);
                     _MKD.GetRechnungsDruck.HandleDaten(_MKD);
                     break;
+                case clsInstructions.SHOWDBOXGSVERKAUF:
+                case clsInstructions.SHOWDBOXGSVERKAUFGADISP:
+                case clsInstructions.SHOWDBOXGSVERKAUFGADISPSA:
+                case clsInstructions.SHOWDBOXGSVERKAUFX3000:
+                case clsInstructions.SHOWDBOXGSVERKAUFGADISPX3000:
+                case clsInstructions.SHOWDBOXGSVERKAUFGADISPSAX3000:
+                    // SHOW-DBOXADR-GSVKINCERT-GADISP gives ADRESSEGADISP-GSVERKAUF, SHOW-DBOXADR-GSVKINTERN ADRESSE-GSVERKAUFX3000
+                    string[] befehlTeile = befehl.Split('-');
+                    kd.Daten = "ADRESSE" + (befehlTeile.Length > 3 ? befehlTeile[3] : string.Empty) + "-GSVERKAUF" + (befehlTeile[2].EndsWith("INTERN") ? "X3000" : string.Empty);
+                    kd.Daten2 = daten;
+                    _MKD.SetState(_MKD.GetRechnungsDruck);
+                    _MKD.GetRechnungsDruck.HandleDaten(_MKD);
+                    break;
+                case clsInstructions.SETFOCUSDBOXADRESSEGSVK:
+                case clsInstructions.SETFOCUSDBOXADRESSEGSVKX3000:
+                    kd.Daten = befehl == clsInstructions.SETFOCUSDBOXADRESSEGSVK ? "SETFOCUSADRESSEGSVK" : "SETFOCUSADRESSEGSVKX3000";
+                    _MKD.GetRechnungsDruck.HandleDaten(_MKD);
+                    break;
                 case clsInstructions.DELMASKE:
                     _MKD.GetState().CloseMask(_MKD);
                     break;

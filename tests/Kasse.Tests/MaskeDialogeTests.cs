@@ -242,5 +242,17 @@ namespace Kasse.Tests
             Klicke(korrektur, "OK");
             Assert.Equal(new[] { "OK", "OK|14|" }, Antworten(2));
         }
+
+        /// <summary>
+        /// Mit der Gästekartei legt die Kasse die Adresse nur an; erst SETFOCUS zeigt sie.
+        /// </summary>
+        [Fact]
+        public void AdresseFuerDenGutscheinverkauf()
+        {
+            Starte(Init + "SHOW-DBOXADR-GSVKINCERT-GADISP\nGutschein GmbH|Eva Müller\n--\nSETFOCUS-DBOXADR-GSVKINCERT\n--\n");
+            AlmeDex.Forms.frmShowAdresseGSVerkauf adresse = Maske<AlmeDex.Forms.frmShowAdresseGSVerkauf>();
+            Klicke(adresse, "OK");
+            Assert.Equal(new[] { "OK", "OK|Gutschein GmbH|Eva Müller||||" }, Antworten(2));
+        }
     }
 }

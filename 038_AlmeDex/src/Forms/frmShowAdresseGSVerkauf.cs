@@ -1,19 +1,15 @@
-using System.Windows.Forms;
-
 namespace AlmeDex.Forms
 {
     /// <summary>
-    /// Noch offen (Dialog der Bonierung bzw. der Funktionen): nur, was die Aufrufer zum Übersetzen brauchen.
+    /// Adresse für den Gutscheinverkauf (SHOW-DBOXADR-GSVKINCERT[-GADISP|-GADISPSA]; die Kasse zeigt
+    /// sie mit SETFOCUS-DBOXADR-GSVKINCERT): Zeilen und Antwort wie beim Rechnungsdruck.
     /// </summary>
-    public partial class frmShowAdresseGSVerkauf : Form
+    public partial class frmShowAdresseGSVerkauf : frmShowAdresse2
     {
-        private PelrivexKasseDevice _MKD;
-
         public frmShowAdresseGSVerkauf(PelrivexKasseDevice mkd)
+            : base(mkd)
         {
-            _MKD = mkd;
+            this.Text = "Adresse Gutscheinverkauf";
         }
-
-        public bool isWindowShown;
     }
 }

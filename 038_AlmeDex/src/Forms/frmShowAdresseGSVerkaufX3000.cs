@@ -1,19 +1,16 @@
-using System.Windows.Forms;
-
 namespace AlmeDex.Forms
 {
     /// <summary>
-    /// Noch offen (Dialog der Bonierung bzw. der Funktionen): nur, was die Aufrufer zum Übersetzen brauchen.
+    /// Adresse für den internen Gutscheinverkauf (SHOW-DBOXADR-GSVKINTERN, SHOW-DBOXADR-GSVKXINTERN-
+    /// GADISP[SA]; die Kasse zeigt sie mit SETFOCUS-DBOXADR-GSVKINTERN): Zeilen und Antwort wie beim
+    /// Rechnungsdruck.
     /// </summary>
-    public partial class frmShowAdresseGSVerkaufX3000 : Form
+    public partial class frmShowAdresseGSVerkaufX3000 : frmShowAdresse2
     {
-        private PelrivexKasseDevice _MKD;
-
         public frmShowAdresseGSVerkaufX3000(PelrivexKasseDevice mkd)
+            : base(mkd)
         {
-            _MKD = mkd;
+            this.Text = "Adresse Gutscheinverkauf intern";
         }
-
-        public bool isWindowShown;
     }
 }
