@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using AlmeDex;
@@ -253,6 +254,27 @@ namespace Kasse.Tests
             AlmeDex.Forms.frmShowAdresseGSVerkauf adresse = Maske<AlmeDex.Forms.frmShowAdresseGSVerkauf>();
             Klicke(adresse, "OK");
             Assert.Equal(new[] { "OK", "OK|Gutschein GmbH|Eva Müller||||" }, Antworten(2));
+        }
+
+        /// <summary>
+        /// Knopf 29 der Bonierung; eine Eingabe, die keine Nummer ist, schickt nichts.
+        /// </summary>
+        [Fact]
+        public void ManuelleKartennummer()
+        {
+            Artikeldateien();
+            Starte(Init + Bonieren.Replace("?SHOW-DBOXBONIEREN\n0|", "?SHOW-DBOXBONIEREN\n29|") + "REFRESH-ARBUTTONS-PREISE\n1250|980\n--\n");
+            // die Knöpfe der Bonierung gehen erst, wenn ihr Zeitgeber das Laden beendet
+            DboxBonieren bon = Maske<DboxBonieren>(f => Artikel(f, "Schnitzel") != null && !Bedienung.Feld<bool>(f, "isLoading"));
+            bon.BeginInvoke(new Action(() => Bedienung.Alle<Button>(bon).First(b => b.Text == "man. Kartennummer").PerformClick()));
+            frmShowDboxChipManuell karte = Maske<frmShowDboxChipManuell>();
+            Eingeben(karte, "txtKartennummer", "47a1");
+            Klicke(karte, "OK");
+            Assert.True((bool)karte.Invoke(new Func<bool>(() => karte.Visible)));
+            Eingeben(karte, "txtKartennummer", "4711");
+            Klicke(karte, "OK");
+            string chipstatus = "CHIPSTATUS|1|4711              |000|000|000|000000000000004711|000000000|000000000||0|";
+            Assert.True(SpinWait.SpinUntil(() => kassa.Antworten.Contains(chipstatus), 30000));
         }
     }
 }
