@@ -104,6 +104,8 @@ namespace AlmeDex
                     break;
                 case clsInstructions.INITIALIZE:
                     kd.SetInitData(daten);
+                    // The reader letter comes with INIT; the ordering screen builds its reader on the next load.
+                    clsVariablen.InitDevicesAgain = true;
                     if (clsVariablen.Hintergrundmaske == null)
                     {
                         clsVariablen.Hintergrundmaske = new DboxStart(kd);
@@ -228,6 +230,13 @@ namespace AlmeDex
                     break;
                 case clsInstructions.SHOWDBOXPRODUKTINFO:
                     HandleBonieren(BonierBefehle.ShowProduktInfo, daten);
+                    break;
+                case clsInstructions.CHIPABBUCHEN:
+                    HandleBonieren(BonierBefehle.ChipAbbuchen, daten);
+                    break;
+                case clsInstructions.SHOWDBOXCCTRX:
+                    using (frmShowDboxPepper pepper = new frmShowDboxPepper(_MKD, daten))
+                        pepper.ShowDialog();
                     break;
                 case clsInstructions.SHOWDBOX3BUTTONS:
                     kd.Daten2 = daten;

@@ -1,5 +1,6 @@
 // Stand-in for the Kaufmann MR1 chip reader (ActiveX, IKaufmannActiveXLeser); not the maker's code.
-// No reader is attached here: opening, polling and reading answer "no reader".
+// A reader with no chip on it: polling answers "no chip" until a test lays one on (ChipAuflegen).
+// Reading copies the chip's user number, price list, value and UID; writing adds or takes the amount.
 namespace IKaufmannActiveXLeser
 {
     public enum Mr1ErrorResults
@@ -7,13 +8,18 @@ namespace IKaufmannActiveXLeser
         Noerror = 0,
         Mr1Noerror = 0,
         MR1_OK = 0,
-        KeinLeser = 1
+        KeinLeser = 1,
+        KeinChip = 2
     }
 
     public class KaufmannMR1
     {
         private string _com;
         private bool _nurUid;
+        private string chipUid;
+        private int chipBenutzer;
+        private int chipPreisliste;
+        private int chipWert;
 
         public KaufmannMR1(string com, bool nurUid)
         {
@@ -30,12 +36,47 @@ namespace IKaufmannActiveXLeser
         public int PriceList { get; private set; }
         public string ErrorText { get; private set; }
 
-        public Mr1ErrorResults OpenReader() { return KeinLeser(); }
-        public Mr1ErrorResults Poll() { return KeinLeser(); }
-        public Mr1ErrorResults ReadChipInfo() { return KeinLeser(); }
-        public Mr1ErrorResults ReadValue() { return KeinLeser(); }
-        public Mr1ErrorResults WriteValue(int amount, bool isPlus, string uid) { return KeinLeser(); }
-        public bool CheckSnr(int snr) { return false; }
+        /// <summary>Legt einen Chip auf den Leser (nur Tests); uid null nimmt ihn wieder weg.</summary>
+        public void ChipAuflegen(string uid, int benutzer, int preisliste, int wert)
+        {
+            chipUid = uid;
+            chipBenutzer = benutzer;
+            chipPreisliste = preisliste;
+            chipWert = wert;
+        }
+
+        public Mr1ErrorResults OpenReader() { return Mr1ErrorResults.MR1_OK; }
+
+        public Mr1ErrorResults Poll() { return chipUid == null ? KeinChip() : Mr1ErrorResults.MR1_OK; }
+
+        public Mr1ErrorResults ReadChipInfo()
+        {
+            if (chipUid == null) return KeinChip();
+            ChipUid = chipUid;
+            UserNumber = chipBenutzer;
+            PriceList = chipPreisliste;
+            return ReadValue();
+        }
+
+        public Mr1ErrorResults ReadValue()
+        {
+            if (chipUid == null) return KeinChip();
+            ChipValue = ChipValueRow = chipWert;
+            return Mr1ErrorResults.MR1_OK;
+        }
+
+        public Mr1ErrorResults WriteValue(int amount, bool isPlus, string uid)
+        {
+            if (chipUid == null || chipUid != uid) return KeinChip();
+            chipWert += isPlus ? amount : -amount;
+            return Mr1ErrorResults.MR1_OK;
+        }
+
+        /// <summary>Liest den aufgelegten Chip und vergleicht seine Benutzernummer.</summary>
+        public bool CheckSnr(int snr)
+        {
+            return ReadChipInfo() == Mr1ErrorResults.MR1_OK && UserNumber == snr;
+        }
 
         public void InitChipValues()
         {
@@ -48,10 +89,10 @@ namespace IKaufmannActiveXLeser
             return "0|" + UserNumber + "|" + ChipValue + "|" + ChipUid;
         }
 
-        private Mr1ErrorResults KeinLeser()
+        private Mr1ErrorResults KeinChip()
         {
-            ErrorText = "kein Leser an " + _com;
-            return Mr1ErrorResults.KeinLeser;
+            ErrorText = "kein Chip auf dem Leser an " + _com;
+            return Mr1ErrorResults.KeinChip;
         }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the Pepper EFT terminal library (PepperAssembly); not the maker's code.
-// No terminal is attached here: the library answers every call with the result code "no terminal"
-// and empty card data.
+// A terminal that answers every call with what a test has set (SetzeAntwort); until then it answers
+// "no terminal" with empty card data. It approves nothing by itself.
 namespace PepperAssembly
 {
     public class EftResult
@@ -8,9 +8,12 @@ namespace PepperAssembly
         /// <summary>Ergebniscode "kein Terminal".</summary>
         public const int KeinTerminal = -1;
 
-        public int getResultCode() { return KeinTerminal; }
+        internal int ergebniscode = KeinTerminal;
+        internal string anzeigetext = "kein Terminal angeschlossen";
 
-        public string getDisplayText() { return "kein Terminal angeschlossen"; }
+        public int getResultCode() { return ergebniscode; }
+
+        public string getDisplayText() { return anzeigetext; }
     }
 
     public class EftOpenResult : EftResult { }
@@ -21,9 +24,9 @@ namespace PepperAssembly
 
     public class EftStatusResult : EftResult
     {
-        public string getStatusCode() { return KeinTerminal.ToString(); }
+        public string getStatusCode() { return ergebniscode.ToString(); }
 
-        public string getTermDisplayBuffer() { return string.Empty; }
+        public string getTermDisplayBuffer() { return anzeigetext; }
     }
 
     public class EftOpenParam
@@ -50,27 +53,36 @@ namespace PepperAssembly
         public void setCardInformation(string cardInfo) { }
     }
 
+    /// <summary>Die Kartendaten in der Reihenfolge der Getter.</summary>
     public class EftTrxResult : EftResult
     {
-        public string getCardName() { return string.Empty; }
-        public string getCardNbr() { return string.Empty; }
-        public string getCardType() { return string.Empty; }
-        public string getCardExpDate() { return string.Empty; }
-        public string getTrxRefNbrOut() { return string.Empty; }
-        public string getTrxDate() { return string.Empty; }
-        public string getTrxTime() { return string.Empty; }
-        public string getAuthNbr() { return string.Empty; }
-        public string getTerminalId() { return string.Empty; }
-        public string getBookkeepPeriod() { return string.Empty; }
-        public string getContractNbr() { return string.Empty; }
-        public string getReferralText() { return string.Empty; }
-        public string getReceiptSignature() { return string.Empty; }
-        public string getJournalLevel() { return string.Empty; }
+        internal string[] karte = new string[14];
+
+        private string Feld(int i) { return karte.Length > i && karte[i] != null ? karte[i] : string.Empty; }
+
+        public string getCardType() { return Feld(0); }
+        public string getCardName() { return Feld(1); }
+        public string getCardNbr() { return Feld(2); }
+        public string getCardExpDate() { return Feld(3); }
+        public string getTrxRefNbrOut() { return Feld(4); }
+        public string getTrxDate() { return Feld(5); }
+        public string getTrxTime() { return Feld(6); }
+        public string getAuthNbr() { return Feld(7); }
+        public string getTerminalId() { return Feld(8); }
+        public string getBookkeepPeriod() { return Feld(9); }
+        public string getContractNbr() { return Feld(10); }
+        public string getReferralText() { return Feld(11); }
+        public string getReceiptSignature() { return Feld(12); }
+        public string getJournalLevel() { return Feld(13); }
     }
 
     public class Pepper
     {
         private static Pepper instance;
+
+        private int ergebniscode = EftResult.KeinTerminal;
+        private string anzeigetext = "kein Terminal angeschlossen";
+        private string[] karte = new string[14];
 
         public static Pepper getInstance()
         {
@@ -79,14 +91,38 @@ namespace PepperAssembly
             return instance;
         }
 
-        public EftOpenResult EftOpen(EftOpenParam param) { return new EftOpenResult(); }
+        /// <summary>
+        /// Was das Terminal auf jeden folgenden Aufruf antwortet (nur Tests); karte sind die Daten
+        /// einer Transaktion: Typ, Name, Nummer, Ablauf, Referenz, Datum, Zeit, Autorisierung,
+        /// Terminal, Buchungsperiode, Vertrag, Referral-Text, Belegsignatur, Journalstufe.
+        /// </summary>
+        public void SetzeAntwort(int ergebniscode, string anzeigetext, params string[] karte)
+        {
+            this.ergebniscode = ergebniscode;
+            this.anzeigetext = anzeigetext;
+            this.karte = karte;
+        }
 
-        public EftCloseResult EftClose() { return new EftCloseResult(); }
+        private T Antwort<T>(T result) where T : EftResult
+        {
+            result.ergebniscode = ergebniscode;
+            result.anzeigetext = anzeigetext;
+            return result;
+        }
 
-        public EftStatusResult EftStatus(EftStatusParam param) { return new EftStatusResult(); }
+        public EftOpenResult EftOpen(EftOpenParam param) { return Antwort(new EftOpenResult()); }
 
-        public EftTrxResult EftTrx(EftTrxParam param) { return new EftTrxResult(); }
+        public EftCloseResult EftClose() { return Antwort(new EftCloseResult()); }
 
-        public EftUtilityResult EftUtility(EftUtilityParam param) { return new EftUtilityResult(); }
+        public EftStatusResult EftStatus(EftStatusParam param) { return Antwort(new EftStatusResult()); }
+
+        public EftTrxResult EftTrx(EftTrxParam param)
+        {
+            EftTrxResult result = Antwort(new EftTrxResult());
+            result.karte = karte;
+            return result;
+        }
+
+        public EftUtilityResult EftUtility(EftUtilityParam param) { return Antwort(new EftUtilityResult()); }
     }
 }

@@ -190,5 +190,51 @@ namespace Kasse.Tests
             bon.Invoke(new Action(() => Bedienung.Feld<Button>(bon, "btnAnzg").PerformClick()));
             Assert.Equal(new[] { "PREISE?|SP1|", "BONIERUNG|00000|+|00002000|0000000000042|00000||0000|" }, Antworten(7).Skip(5));
         }
+
+        /// <summary>
+        /// Kaufmann-Leser (Z) nur mit UID: Chip liest den aufgelegten Chip und schickt CHIPSTATUS2;
+        /// die Kasse schickt CHIPWERTAENDERN (Benutzer|-|Betrag), die Maske bucht ab und meldet OK.
+        /// </summary>
+        [Fact]
+        public void ChipAbbuchenMitDemKaufmannLeser()
+        {
+            Artikeldateien();
+            Starte(Init.Replace("000|", "00000000001|").Replace("Kasse\n", "Kasse|Z|COM1|9600|8\n") + Bonieren.Replace("BONIEREN\n0|", "BONIEREN\n20|")
+                + "?REFRESH-ARBUTTONS-PREISE\n1250|980\n--\nCHIPWERTAENDERN\n4711|-|1200\n--\n");
+            DboxBonieren bon = Maske<DboxBonieren>(f => Artikel(f, "Schnitzel") != null);
+            System.Threading.SpinWait.SpinUntil(() => !(bool)bon.Invoke(new Func<bool>(() => Bedienung.Feld<bool>(bon, "isPreiseRefreshAktiv") || Bedienung.Feld<bool>(bon, "isLoading"))), 10000);
+            clsVariablen.m_ChipKaufmann.ChipAuflegen("04A1B2C3", 4711, 1, 5000);
+            Klicke(bon, "Chip");
+            Assert.Equal(new[] { "CHIPSTATUS2|0|4711|5000|04A1B2C3|", "OK" }, Antworten(8).Skip(6));
+            Assert.Equal(3800, clsVariablen.m_ChipKaufmann.ChipValue);
+        }
+
+        /// <summary>
+        /// Evis-Leser (E): CHIPWERTAENDERN (Benutzer|Vorzeichen|neuer Wert) prüft den aufgelegten Chip,
+        /// schreibt den Wert und meldet OK, wenn er zurückgelesen stimmt; ein anderer Chip gibt C.
+        /// </summary>
+        [Fact]
+        public void ChipAbbuchenMitDemEvisLeser()
+        {
+            Artikeldateien();
+            clsEvisDll.ChipAuflegen(4711, 1, 2, 3, 5000, 10000);
+            Starte(Init.Replace("Kasse\n", "Kasse|E|1|9600|8\n") + Bonieren + "?CHIPWERTAENDERN\n4712|-|3800\n--\n?CHIPWERTAENDERN\n4711|-|3800\n--\n");
+            Assert.Equal(new[] { "C|Ein Fehler ist aufgetreten: Wollen sie den Vorgang wiederholen?|", "OK" }, Antworten(8).Skip(6));
+            Assert.Equal(3800u, clsVariablen.m_ChipEvis.Value);
+        }
+
+        /// <summary>
+        /// Pepper-Terminal (INIT-Kennzeichen 9): SHOW-DBOXCCTRX bucht den Betrag über das Terminal ab;
+        /// nach seiner Antwort schickt OK die Kartendaten an die Kasse.
+        /// </summary>
+        [Fact]
+        public void PepperTransaktionUeberDenDialog()
+        {
+            PepperAssembly.Pepper.getInstance().SetzeAntwort(0, "Transaktion OK", "VISA", "Visa", "4111xxxx1111", "1228", "000777", "151226", "1205", "A1B2C3", "T1", "P1", "V1", "", "", "7");
+            Starte(Init.Replace("000|", "0000000001|") + "?INIT-FORMS\n--\n?SHOW-DBOXCCTRX\n10|+|0001250|EUR|1234\n--\n");
+            frmShowDboxPepper pepper = Maske<frmShowDboxPepper>(f => Bedienung.Feld<Button>(f, "btnOK").Visible);
+            Klicke(pepper, "OK");
+            Assert.Equal("OK|VISA|Visa|4111xxxx1111|1228|000777|151226|1205|A1B2C3|||007|", Antworten(3)[2]);
+        }
     }
 }

@@ -61,7 +61,15 @@ namespace Kasse.Tests
             kassaThread = new Thread(() => kassa.Ausfuehren(Kassa.Kassa.LeseSkript(datei), stop));
             kassaThread.IsBackground = true;
             kassaThread.Start();
-            maske = new Thread(() => typeof(frmMaskenMain).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "1" } }));
+            maske = new Thread(() =>
+            {
+                // Monos WindowsFormsSynchronizationContext schickt Post (BackgroundWorker) an ein Steuerelement des ersten UI-Threads
+                Control post = new Control();
+                post.CreateControl();
+                typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, post);
+                typeof(frmMaskenMain).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "1" } });
+                post.Dispose();
+            });
             maske.SetApartmentState(ApartmentState.STA);
             maske.IsBackground = true;
             maske.Start();
