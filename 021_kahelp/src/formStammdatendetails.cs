@@ -27,7 +27,7 @@ namespace kahelp
         /// True while a record that does not yet exist is being entered; it selects INSERT versus
         /// UPDATE on save.
         /// </summary>
-        protected bool bNeuanlage = false;
+        private bool bNeuanlage = false;
 
         private string sTitel;
         private string sTabelle;
@@ -43,7 +43,7 @@ namespace kahelp
         private string sNeuerSchluessel;
         private bool bFesterSchluessel;
         private clsKahelp.Table eTabelle;
-        protected kalog.clsKalog.enumTabellen eProtokoll;
+        private kalog.clsKalog.enumTabellen eProtokoll;
         private kalock.clsKalock.enumTabellen eSperre;
 
         protected System.Windows.Forms.GroupBox uGroupBox1;

@@ -18,7 +18,6 @@ namespace kahelp
         public static PsqlConnection _con;
         public PsqlCommand cmd;
         private PsqlDataAdapter _da;
-        private DataTable tbl;
 
         public static string sDataPath;
         public static string sPRSTART;
@@ -56,7 +55,6 @@ namespace kahelp
             cmd = new PsqlCommand();
             cmd.Connection = _con;
             _da = new PsqlDataAdapter();
-            tbl = new DataTable();
 
             sDataPath = DataPath;
             sPRSTART = PRSTART;
@@ -106,7 +104,7 @@ namespace kahelp
                 cmd.CommandText = ListenSQL();
                 cmd.Parameters.Clear();
                 _da.SelectCommand = cmd;
-                tbl = new DataTable();
+                DataTable tbl = new DataTable();
                 _da.Fill(tbl);
                 ultraGrid1.DataSource = tbl;
 
