@@ -54,14 +54,14 @@ namespace AlmeDex
             }
         }
 
-        private void btnOK_Click(object sender, EventArgs e)
+        protected virtual void btnOK_Click(object sender, EventArgs e)
         {
             if (lstDaten.SelectedItems.Count == 0)
                 return;
             KassePelrivexFilePCOM.WriteKasseFile("OK", lstDaten.SelectedItems[0].Text.Trim(), _MKD.WS);
         }
 
-        private void btnAbbrechen_Click(object sender, EventArgs e)
+        protected virtual void btnAbbrechen_Click(object sender, EventArgs e)
         {
             KassePelrivexFilePCOM.WriteKasseFile("C", _MKD.WS);
             this.Close();

@@ -141,7 +141,7 @@ namespace Kasse.Tests
         {
             Starte(Init + "?SHOW-DBOXKIDISP\n0001|Personal\n0002|Werbung\n--\n");
             DboxInterneKonten konten = Maske<DboxInterneKonten>();
-            konten.Invoke(new Action(() => Bedienung.Feld<ListView>(konten, "lstKonten").Items[1].Selected = true));
+            konten.Invoke(new Action(() => Bedienung.Feld<ListView>(konten, "lstDaten").Items[1].Selected = true));
             Klicke(konten, "OK");
             Assert.Equal(new[] { "OK", "OK|0002|" }, Antworten(2));
         }
