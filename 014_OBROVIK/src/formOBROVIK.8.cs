@@ -757,7 +757,7 @@ namespace OBROVIK
                 }
             }
 
-            formColumnChooser frmColumnChooser = new formColumnChooser(sArrayColumnChooser, this);
+            DALNENOR.formColumnChooser frmColumnChooser = new DALNENOR.formColumnChooser(sArrayColumnChooser, ultraGrid1);
             // The height allows 90 pixels of frame plus 19 per row, and is capped so at least 100
             // pixels of the primary screen stay free. For example, 40 rows give 850; on a 768-high
             // screen this is capped to 668.

@@ -2310,7 +2310,7 @@ namespace LORVORO
                 ColumnHidden[i, 1] = ultraGrid1.DisplayLayout.Bands[0].Columns[i].Hidden;
             }
 
-            formColumnChooser frm = new formColumnChooser(ColumnHidden, this);
+            DALNENOR.formColumnChooser frm = new DALNENOR.formColumnChooser(ColumnHidden, ultraGrid1);
 
             int iHeight = 90 + (iColumnCount * 19);
             if (Screen.PrimaryScreen.Bounds.Height - iHeight < 100) iHeight = Screen.PrimaryScreen.Bounds.Height - 100;

@@ -7,18 +7,18 @@ namespace DALNENOR
 {
 	public class formColumnChooser : System.Windows.Forms.Form
 	{
-		formDALNENOR _form;
+		Infragistics.Win.UltraWinGrid.UltraGrid _grid;
 		private Infragistics.Win.UltraWinListView.UltraListView ulvColumns;
 		private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceSelect;
 		private bool bCheckStateChanged = false;
 		private int iULVcount = 0;
 		private System.ComponentModel.IContainer components = null;
 
-		public formColumnChooser ( object[ , ] ColumnArray, formDALNENOR form )
+		public formColumnChooser ( object[ , ] ColumnArray, Infragistics.Win.UltraWinGrid.UltraGrid grid )
 		{
 			InitializeComponent();
 
-			_form = form;
+			_grid = grid;
 			for ( int i = 0; i < ColumnArray.GetLength( 0 ); i++ )
 			{
 				String ulvName = ColumnArray[ i, 0 ].ToString();
@@ -68,11 +68,11 @@ namespace DALNENOR
 			{
 				// Item keys are the column names, which must match column keys in band 0 of the
 				// grid.
-				_form.ultraGrid1.DisplayLayout.Bands[ 0 ].Columns[ item.Key ].Hidden = true;
+				_grid.DisplayLayout.Bands[ 0 ].Columns[ item.Key ].Hidden = true;
 			}
 			else
 			{
-				_form.ultraGrid1.DisplayLayout.Bands[ 0 ].Columns[ item.Key ].Hidden = false;
+				_grid.DisplayLayout.Bands[ 0 ].Columns[ item.Key ].Hidden = false;
 			}
 		}
 

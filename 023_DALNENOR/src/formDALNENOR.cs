@@ -72,7 +72,7 @@ namespace DALNENOR
                 ColumnHidden[i, 1] = ultraGrid1.DisplayLayout.Bands[0].Columns[i].Hidden;
             }
 
-            formColumnChooser frm = new formColumnChooser(ColumnHidden, this);
+            formColumnChooser frm = new formColumnChooser(ColumnHidden, ultraGrid1);
             frm.Height = 90 + (iColumnCount * 19);
             frm.ShowDialog();
             frm.Dispose();
