@@ -17,7 +17,7 @@ namespace OBROVIK
         #region "SPEZIALFUNCTIONEN"
         private void btnFormatInfo_Click(object sender, EventArgs e)
         {
-            formOBROVIKinfoFormat helpFormatInfo = new formOBROVIKinfoFormat();
+            ZENLAVIO.formZENLAVIOinfoFormat helpFormatInfo = new ZENLAVIO.formZENLAVIOinfoFormat();
             helpFormatInfo.ShowDialog();
         }
         private void Felder_leeren()
