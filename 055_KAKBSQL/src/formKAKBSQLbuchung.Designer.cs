@@ -218,8 +218,8 @@ namespace KAKBSQL
             this.Name = "formKAKBSQLbuchung";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Kassabuch-Buchungen";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formKAKBSQLbuchung_FormClosing);
-            this.Shown += new System.EventHandler(this.formKAKBSQLbuchung_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formStammdatendetails_FormClosing);
+            this.Shown += new System.EventHandler(this.formStammdatendetails_Shown);
             this.uGroupBox1.ResumeLayout(false);
             this.uGroupBox1.PerformLayout();
             this.ResumeLayout(false);
@@ -227,9 +227,7 @@ namespace KAKBSQL
 
         #endregion
 
-        private System.Windows.Forms.GroupBox uGroupBox1;
         private System.Windows.Forms.Label lblNr;
-        private System.Windows.Forms.TextBox tbNr;
         private System.Windows.Forms.Label lblKassabuch;
         private System.Windows.Forms.TextBox tbKassabuch;
         private System.Windows.Forms.Label lblDatum;
@@ -240,7 +238,6 @@ namespace KAKBSQL
         private System.Windows.Forms.TextBox tbText;
         private System.Windows.Forms.Label lblBetrag;
         private System.Windows.Forms.TextBox tbBetrag;
-        private System.Windows.Forms.Button btnNeu;
         private System.Windows.Forms.Button btnSpeichern;
         private System.Windows.Forms.Button btnSchliessen;
     }

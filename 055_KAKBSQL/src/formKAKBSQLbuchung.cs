@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using Pervasive.Data.SqlClient;
 using kahelp;
 
@@ -8,338 +7,74 @@ namespace KAKBSQL
     /// <summary>
     /// Buchung: 0 opens a new record, any other value opens that record in edit mode.
     /// </summary>
-    public partial class formKAKBSQLbuchung : Form
+    public partial class formKAKBSQLbuchung : formStammdatendetails
     {
-        #region definitions
-        private string sSQL;
-        private PsqlCommand cmd;        //set in constructor / gets reference to formKAKBSQL.cmd
-        private PsqlDataReader _dr;
-        private int iNr = 0;
-
-        private formKAKBSQL _form;
-        private bool bAlreadyFocused = false;
-        /// <summary>
-        /// True while a record that does not yet exist is being entered; it selects INSERT versus
-        /// UPDATE on save.
-        /// </summary>
-        private bool bNeuanlage = false;
-        #endregion
-
         public formKAKBSQLbuchung(formKAKBSQL form, int Nr)
+            : base(form, "Kassabuch-Buchungen", "kakbbusql", "kbbunr", 0, "0", clsKahelp.Table.KakbBu,
+                kalog.clsKalog.enumTabellen.Kassabuch, kalock.clsKalock.enumTabellen.KassabuchBuchung)
         {
-            _form = form;
-            cmd = _form.cmd;
-
             InitializeComponent();
 
-            if (Nr == 0)
-            {
-                SetToStatusNeu(true);
-            }
-            else
-            {
-                SetToStatusBearbeiten(Nr, true);
-                Felder_fuellen();
-            }
+            Oeffnen(Nr == 0 ? null : Nr.ToString());
         }
 
-        private void formKAKBSQLbuchung_Shown(object sender, EventArgs e)
+        protected override string Felder_SQL()
         {
-            // The list form is hidden while the details dialog is shown.
-            _form.Hide();
+            return "kbbukbnr, kbbudatum, kbbukonr, RTRIM(kbbutext), kbbubetrag";
         }
 
-        #region SetToStatus
-        private void SetToStatusNeu(bool ErsterAufruf)
+        protected override void Felder_setzen(PsqlDataReader dr)
         {
-            if (!ErsterAufruf)
-            {
-                //Satz im alten Modus wieder entsperren
-                formKAKBSQL.help.kalock.Delete_lock(iNr.ToString("00000000"), kalock.clsKalock.enumTabellen.KassabuchBuchung);
+            tbKassabuch.Text = dr.GetValue(1).ToString();
+            tbDatum.Text = dr.GetValue(2).ToString();
+            tbKonto.Text = dr.GetValue(3).ToString();
+            tbText.Text = dr.GetValue(4).ToString();
+            tbBetrag.Text = Convert.ToDecimal(dr.GetValue(5)).ToString("0.00##");
+        }
 
-                Felder_leeren();
-            }
-
-            bNeuanlage = true;
-            // 0 marks "no record held", so FormClosing releases no lock.
-            iNr = 0;
-
-            this.Text = "Kassabuch-Buchungen - Neu";
-
-            tbNr.Text = "0";
-            tbNr.Enabled = true;
-
-            btnNeu.Visible = false;
+        protected override void Felder_vorbelegen()
+        {
             tbKassabuch.Text = "0";
             tbDatum.Text = formKAKBSQL.help.KassendatumYYMMDD;
             tbKonto.Text = "0";
             tbBetrag.Text = "0";
-
-            tbNr.SelectAll();
         }
 
-        private void SetToStatusBearbeiten(int Nr, bool ErsterAufruf)
+        protected override bool Eingaben_pruefen()
         {
-            iNr = Nr;
-
-            // On the first call the list has taken the lock; after saving a new record it is taken
-            // here for the number now shown.
-            if (!ErsterAufruf) formKAKBSQL.help.kalock.Try_insert_lock(iNr.ToString("00000000"), kalock.clsKalock.enumTabellen.KassabuchBuchung, true);
-
-            bNeuanlage = false;
-
-            this.Text = "Kassabuch-Buchungen - Bearbeiten";
-
-            // The number is the key used in the UPDATE's WHERE clause, so it cannot be edited once
-            // the record exists.
-            tbNr.Enabled = false;
-
-            btnNeu.Visible = true;
-        }
-        #endregion
-
-        private void Felder_fuellen()
-        {
-            sSQL = "SELECT kbbunr, kbbukbnr, kbbudatum, kbbukonr, RTRIM(kbbutext), kbbubetrag FROM kakbbusql WHERE kbbunr = ?";
-            try
-            {
-                cmd.CommandText = sSQL;
-                cmd.Parameters.Clear();
-                cmd.Parameters.Add("kbbunr", PsqlDbType.Integer).Value = iNr;
-                _dr = cmd.ExecuteReader();
-
-                // A record that is gone switches to new-record mode and asks the list to refresh
-                // instead of showing stale data.
-                if (!_dr.Read())
-                {
-                    _dr.Close();
-                    formKAKBSQL.help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.Kassabuch, "Datensatz ist nicht mehr vorhanden!", MessageBoxButtons.OK);
-                    SetToStatusNeu(false);
-                    formKAKBSQL.bRefresh = true;
-                    return;
-                }
-
-                tbNr.Text = _dr.GetValue(0).ToString();
-                tbKassabuch.Text = _dr.GetValue(1).ToString();
-                tbDatum.Text = _dr.GetValue(2).ToString();
-                tbKonto.Text = _dr.GetValue(3).ToString();
-                tbText.Text = _dr.GetValue(4).ToString();
-                tbBetrag.Text = Convert.ToDecimal(_dr.GetValue(5)).ToString("0.00##");
-                _dr.Close();
-            }
-            catch (PsqlException ex)
-            {
-                formKAKBSQL.help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.Kassabuch, ex, MessageBoxButtons.OK);
-            }
-            catch (System.Exception ex)
-            {
-                formKAKBSQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.Kassabuch, ex, MessageBoxButtons.OK);
-            }
-        }
-
-        private void Nr_pruefen()
-        {
-            // The duplicate check only applies to new records; 0 is the placeholder for "no number
-            // yet".
-            if (!bNeuanlage || tbNr.Text == "0" || tbNr.Text == String.Empty) return;
-
-            try
-            {
-                formKAKBSQL.help.BtrvRec[clsKahelp.Table.KakbBu]["kbbunr"] = tbNr.Text;
-
-                // A return value of 0 means the key was found, i.e. the number is already taken.
-                if (formKAKBSQL.help.BtrvRec[clsKahelp.Table.KakbBu].Read(BtLib.Operation.GetEqual) == 0)
-                {
-                    formKAKBSQL.help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.Kassabuch, "Nummer " + tbNr.Text + " ist bereits vergeben!", MessageBoxButtons.OK);
-                    tbNr.Text = "0";
-                    tbNr.Focus();
-                }
-            }
-            catch (BtLib.Exception ex)
-            {
-                formKAKBSQL.help.log.Show_MessageBox_BtrieveException(kalog.clsKalog.enumTabellen.Kassabuch, ex, MessageBoxButtons.OK);
-            }
-            catch (System.Exception ex)
-            {
-                formKAKBSQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.Kassabuch, ex, MessageBoxButtons.OK);
-            }
-        }
-
-        /// <summary>
-        /// An empty number field counts as 0; anything else that is not a number keeps the dialog
-        /// open with the focus on the field.
-        /// </summary>
-        private bool Zahl_pruefen(TextBox tb, bool Dezimal)
-        {
-            int i;
-            decimal d;
-            if (tb.Text.Trim() == String.Empty)
-                tb.Text = "0";
-            if (Dezimal ? decimal.TryParse(tb.Text, out d) : int.TryParse(tb.Text, out i))
-                return true;
-            formKAKBSQL.help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.Kassabuch, "Bitte eine Zahl eingeben", MessageBoxButtons.OK);
-            tb.Focus();
-            return false;
-        }
-
-        private void btnNeu_Click(object sender, EventArgs e)
-        {
-            SetToStatusNeu(false);
-        }
-
-        private void btnSpeichern_Click(object sender, EventArgs e)
-        {
-            #region check
-            // The empty check runs first so int.Parse never sees an empty string.
-            int iNeu;
-            if (!int.TryParse(tbNr.Text, out iNeu) || iNeu <= 0)
-            {
-                tbNr.Text = "0";
-                tbNr.Focus();
-                return;
-            }
             if (tbText.Text.Trim() == String.Empty)
             {
                 tbText.Text = String.Empty;
                 tbText.Focus();
-                return;
+                return false;
             }
-            if (!Zahl_pruefen(tbKassabuch, false)) return;
-            if (!Zahl_pruefen(tbDatum, false)) return;
-            if (!Zahl_pruefen(tbKonto, false)) return;
-            if (!Zahl_pruefen(tbBetrag, true)) return;
-            #endregion
-
-            try
-            {
-                if (bNeuanlage)
-                {
-                    sSQL = "INSERT INTO kakbbusql (kbbunr, kbbukbnr, kbbudatum, kbbukonr, kbbutext, kbbubetrag, " + formKAKBSQL.help.BtrvFiller[clsKahelp.Table.KakbBu] + ") VALUES (?, ?, ?, ?, ?, ?, ?)";
-                    cmd.CommandText = sSQL;
-                    cmd.Parameters.Clear();
-                    cmd.Parameters.Add("kbbunr", PsqlDbType.Integer).Value = iNeu;
-                }
-                else
-                {
-                    sSQL = "UPDATE kakbbusql SET kbbukbnr = ?, kbbudatum = ?, kbbukonr = ?, kbbutext = ?, kbbubetrag = ? WHERE kbbunr = ?";
-                    cmd.CommandText = sSQL;
-                    cmd.Parameters.Clear();
-                }
-
-                cmd.Parameters.Add("kbbukbnr", PsqlDbType.Integer).Value = int.Parse(tbKassabuch.Text);
-                cmd.Parameters.Add("kbbudatum", PsqlDbType.Integer).Value = int.Parse(tbDatum.Text);
-                cmd.Parameters.Add("kbbukonr", PsqlDbType.Integer).Value = int.Parse(tbKonto.Text);
-                cmd.Parameters.Add("kbbutext", PsqlDbType.Char, 40).Value = tbText.Text;
-                cmd.Parameters.Add("kbbubetrag", PsqlDbType.Decimal).Value = decimal.Parse(tbBetrag.Text);
-                // Placeholders are positional: INSERT ends with the filler, UPDATE with the key of
-                // the WHERE clause.
-                if (bNeuanlage)
-                    cmd.Parameters.Add("Filler", PsqlDbType.Char).Value = String.Empty;
-                else
-                    cmd.Parameters.Add("kbbunr", PsqlDbType.Integer).Value = iNr;
-
-                cmd.ExecuteNonQuery();
-            }
-            catch (PsqlException ex)
-            {
-                // -4994: the number is already taken
-                if (ex.Number == -4994)
-                {
-                    formKAKBSQL.help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.Kassabuch, "Nummer bereits vergeben!", MessageBoxButtons.OK);
-                    tbNr.Text = "0";
-                    tbNr.Focus();
-                }
-                else
-                    formKAKBSQL.help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.Kassabuch, ex, MessageBoxButtons.OK);
-                return;
-            }
-            catch (System.Exception ex)
-            {
-                formKAKBSQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.Kassabuch, ex, MessageBoxButtons.OK);
-                return;
-            }
-
-            // A newly saved record switches to edit mode and is locked; iNewRow passes its
-            // number to the list form.
-            if (bNeuanlage)
-            {
-                formKAKBSQL.iNewRow = iNeu;
-                SetToStatusBearbeiten(iNeu, false);
-            }
-
-            // Tells the list form to reload its rows.
-            formKAKBSQL.bRefresh = true;
+            if (!Zahl_pruefen(tbKassabuch, false)) return false;
+            if (!Zahl_pruefen(tbDatum, false)) return false;
+            if (!Zahl_pruefen(tbKonto, false)) return false;
+            if (!Zahl_pruefen(tbBetrag, true)) return false;
+            return true;
         }
 
-        private void btnSchliessen_Click(object sender, EventArgs e)
+        protected override string[] Spalten()
         {
-            this.Close();
+            return new string[] { "kbbukbnr", "kbbudatum", "kbbukonr", "kbbutext", "kbbubetrag" };
         }
 
-        private void formKAKBSQLbuchung_FormClosing(object sender, FormClosingEventArgs e)
+        protected override void Werte_hinzufuegen()
         {
-            try
-            {
-                // Only a held record has a lock to release; window state is saved in every case.
-                if (iNr > 0)
-                {
-                    formKAKBSQL.help.kalock.Delete_lock(iNr.ToString("00000000"), kalock.clsKalock.enumTabellen.KassabuchBuchung);
-                }
-            }
-            catch (PsqlException ex)
-            {
-                formKAKBSQL.help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.Kassabuch, ex, MessageBoxButtons.OK);
-            }
-            catch (System.Exception ex)
-            {
-                formKAKBSQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.Kassabuch, ex, MessageBoxButtons.OK);
-            }
-            finally
-            {
-                formKAKBSQL.help.SetWindowStateLocationSize(false, _form, this);
-            }
+            cmd.Parameters.Add("kbbukbnr", PsqlDbType.Integer).Value = int.Parse(tbKassabuch.Text);
+            cmd.Parameters.Add("kbbudatum", PsqlDbType.Integer).Value = int.Parse(tbDatum.Text);
+            cmd.Parameters.Add("kbbukonr", PsqlDbType.Integer).Value = int.Parse(tbKonto.Text);
+            cmd.Parameters.Add("kbbutext", PsqlDbType.Char, 40).Value = tbText.Text;
+            cmd.Parameters.Add("kbbubetrag", PsqlDbType.Decimal).Value = decimal.Parse(tbBetrag.Text);
         }
 
-        private void Felder_leeren()
+        /// <summary>
+        /// Bookings are locked with eight digits
+        /// </summary>
+        protected override string Sperrindex(string Nr)
         {
-            foreach (Control c in uGroupBox1.Controls)
-            {
-                if (c is TextBox)
-                    c.Text = String.Empty;
-                if (c is CheckBox)
-                    ((CheckBox)c).Checked = false;
-            }
-        }
-
-        private void textBox_Leave(object sender, EventArgs e)
-        {
-            // Reset so the next entry into a field selects all again.
-            bAlreadyFocused = false;
-
-            // Leaving the number field runs the duplicate check right away instead of waiting for
-            // save.
-            if (sender == tbNr)
-                Nr_pruefen();
-        }
-
-        private void textBox_Enter(object sender, EventArgs e)
-        {
-            // Keyboard entry selects all at once; with a mouse button down, the click would undo
-            // the selection, so MouseUp does it instead.
-            if (Control.MouseButtons == MouseButtons.None)
-            {
-                ((TextBox)sender).SelectAll();
-                bAlreadyFocused = true;
-            }
-        }
-
-        private void textBox_MouseUp(object sender, MouseEventArgs e)
-        {
-            if (!bAlreadyFocused && ((TextBox)sender).SelectionLength == 0)
-            {
-                bAlreadyFocused = true;
-                ((TextBox)sender).SelectAll();
-            }
+            return Convert.ToInt32(Nr).ToString("00000000");
         }
     }
 }
