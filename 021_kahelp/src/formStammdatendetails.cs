@@ -127,6 +127,18 @@ namespace kahelp
         {
         }
 
+        /// <summary>
+        /// Rows of other tables that belong to the record: read after it, saved after it in the same
+        /// try, so an error there keeps the dialog as it is
+        /// </summary>
+        protected virtual void Zeilen_fuellen(string Nr)
+        {
+        }
+
+        protected virtual void Zeilen_speichern(string Nr)
+        {
+        }
+
         protected virtual string Sperrindex(string Nr)
         {
             return Nr;
@@ -216,6 +228,7 @@ namespace kahelp
                 tbNr.Text = _dr.GetValue(0).ToString();
                 Felder_setzen(_dr);
                 _dr.Close();
+                Zeilen_fuellen(sNr);
             }
             catch (PsqlException ex)
             {
@@ -324,6 +337,7 @@ namespace kahelp
                     Schluessel_hinzufuegen(sNr);
 
                 cmd.ExecuteNonQuery();
+                Zeilen_speichern(sNeu);
             }
             catch (PsqlException ex)
             {
@@ -389,7 +403,7 @@ namespace kahelp
             }
         }
 
-        private void Felder_leeren()
+        protected virtual void Felder_leeren()
         {
             foreach (Control c in uGroupBox1.Controls)
             {

@@ -493,8 +493,8 @@ namespace KAWGSQL
             this.Name = "formKAWGSQLdetails";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Warengruppen";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formKAWGSQLdetails_FormClosing);
-            this.Shown += new System.EventHandler(this.formKAWGSQLdetails_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.formStammdatendetails_FormClosing);
+            this.Shown += new System.EventHandler(this.formStammdatendetails_Shown);
             this.uGroupBox1.ResumeLayout(false);
             this.uGroupBox1.PerformLayout();
             this.uGroupBoxEbenen.ResumeLayout(false);
@@ -504,10 +504,8 @@ namespace KAWGSQL
 
         #endregion
 
-        private System.Windows.Forms.GroupBox uGroupBox1;
         private System.Windows.Forms.GroupBox uGroupBoxEbenen;
         private System.Windows.Forms.Label lblNr;
-        private System.Windows.Forms.TextBox tbNr;
         private System.Windows.Forms.Label lblBezeichnung;
         private System.Windows.Forms.TextBox tbBezeichnung;
         private System.Windows.Forms.Label lblHauptgruppe;
@@ -541,7 +539,6 @@ namespace KAWGSQL
         private System.Windows.Forms.TextBox tbEbene8;
         private System.Windows.Forms.Label lblEbene9;
         private System.Windows.Forms.TextBox tbEbene9;
-        private System.Windows.Forms.Button btnNeu;
         private System.Windows.Forms.Button btnSpeichern;
         private System.Windows.Forms.Button btnSchliessen;
     }
