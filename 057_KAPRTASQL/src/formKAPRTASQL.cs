@@ -2,15 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using System.Drawing.Printing;
-using System.IO;
 using System.Windows.Forms;
 using DorraVo;
-using Infragistics.Win.UltraWinEditors;
 using kahelp;
 using kalog;
 using Pervasive.Data.SqlClient;
-using Stimulsoft.Report;
 
 namespace KAPRTASQL
 {
@@ -18,30 +14,14 @@ namespace KAPRTASQL
     /// Tagesabschluss (StartProgVS 2400): Umsatz, Zahlungsarten und (laut Firmenstamm) Steuer
     /// des Zeitraums aus dem Protokoll. Die Rückgabe an die Kasse steht in TagesabschlussRueckgabe.
     /// </summary>
-    public partial class formKAPRTASQL : Form
+    public partial class formKAPRTASQL : formAuswertung
     {
         #region GLOBALE VARIABLEN
-        private PsqlConnection _con;
-        private PsqlCommand cmd;
-        private PsqlDataAdapter _da;
-        private DataSet _ds;
-        private StiReport rpt;
-        private string sDataPath;
-        private string sReportPath;
-        private string sFileName;
         private string sPRSTART;
-        private clsKahelp help;
-        public static string sMyWSNR;
-        public Form _formParent;
-        private int iPasswortEbeneAktiv;
-        private int iKopien = 1;
-        private bool bDatenhaltung, bAufrufPersonal, bDatenexport, bAufrufKasse;
+        private bool bDatenhaltung, bAufrufPersonal, bDatenexport;
         private TA_Rueck _TagesabschlussRueckgabe = TA_Rueck.KeineAktion;
         private string sFidelioBedAbgerechnet, sFidelioDatumVon, sFidelioDatumBis, sDatenexportDatumVon, sDatenexportDatumBis;
-        private UltraDateTimeEditor udtDatumVon, udtDatumBis;
         private CheckBox ucbDatenhaltung, ucbAufrufPersonal, ucbDatenexport;
-        private RadioButton rbAusgabeBildschirm, rbAusgabeDrucker;
-        private Button btnAusgabe, btnSchliessen;
         #endregion
 
         public TA_Rueck TagesabschlussRueckgabe { get { return _TagesabschlussRueckgabe; } }
@@ -52,42 +32,18 @@ namespace KAPRTASQL
         public string DatenexportDatumBis { get { return sDatenexportDatumBis; } }
 
         public formKAPRTASQL(PsqlConnection con, string DataPath, string PRSTART, clsKahelp kahelp, string WSNR, Form formParent)
+            : base(con, DataPath, kahelp, WSNR, formParent, clsKalog.enumTabellen.Tagesabschluss)
         {
-            _con = con;
-            cmd = new PsqlCommand();
-            cmd.Connection = _con;
-            cmd.CommandTimeout = 60000;
-            _da = new PsqlDataAdapter();
-            _ds = new DataSet();
-            sDataPath = DataPath;
-            sReportPath = sDataPath.Remove(sDataPath.ToUpper().LastIndexOf("PSQL")) + @"Reports\";
             sPRSTART = PRSTART;
-            help = kahelp;
-            sMyWSNR = WSNR;
-            _formParent = formParent;
-            if (_formParent != null) help.SetWindowStateLocationSize(true, _formParent, this);
             InitializeComponent();
         }
 
         private void InitializeComponent()
         {
-            udtDatumVon = new UltraDateTimeEditor() { Location = new Point(110, 12) };
-            udtDatumBis = new UltraDateTimeEditor() { Location = new Point(110, 40) };
             ucbDatenhaltung = new CheckBox() { Text = "Datenhaltung", Location = new Point(12, 70), Width = 130 };
             ucbAufrufPersonal = new CheckBox() { Text = "Tageslauf", Location = new Point(150, 70), Width = 130 };
             ucbDatenexport = new CheckBox() { Text = "Datenexport", Location = new Point(12, 95), Width = 130 };
-            rbAusgabeBildschirm = new RadioButton() { Text = "Bildschirm", Location = new Point(12, 125), Checked = true };
-            rbAusgabeDrucker = new RadioButton() { Text = "Drucker", Location = new Point(130, 125) };
-            btnAusgabe = new Button() { Text = "Ausgabe", Location = new Point(12, 160) };
-            btnSchliessen = new Button() { Text = "Schließen", Location = new Point(130, 160) };
-            btnAusgabe.Click += new EventHandler(btnAusgabe_Click);
-            btnSchliessen.Click += delegate { Close(); };
-            Controls.AddRange(new Control[] { new Label() { Text = "Datum von", Location = new Point(12, 15) }, udtDatumVon,
-                new Label() { Text = "Datum bis", Location = new Point(12, 43) }, udtDatumBis,
-                ucbDatenhaltung, ucbAufrufPersonal, ucbDatenexport, rbAusgabeBildschirm, rbAusgabeDrucker, btnAusgabe, btnSchliessen });
-            Text = "Tagesabschluss";
-            ClientSize = new Size(300, 200);
-            Shown += new EventHandler(formKAPRTASQL_Shown);
+            Felder_anlegen("Tagesabschluss", 125, ucbDatenhaltung, ucbAufrufPersonal, ucbDatenexport);
         }
 
         /// <summary>
@@ -109,52 +65,19 @@ namespace KAPRTASQL
             return ShowDialog();
         }
 
-        private DateTime Datum(string sJJMMTT)
-        {
-            DateTime dt;
-            if (DateTime.TryParseExact(sJJMMTT, "yyMMdd", null, System.Globalization.DateTimeStyles.None, out dt)) return dt;
-            return help.KassendatumDateTime;
-        }
-
-        private void formKAPRTASQL_Shown(object sender, EventArgs e)
-        {
-            if (_formParent != null) _formParent.Hide();
-            if (bAufrufKasse)
-            {
-                Ausgabe();
-                Close();
-            }
-        }
-
-        private void btnAusgabe_Click(object sender, EventArgs e)
-        {
-            btnAusgabe.Enabled = false;
-            Ausgabe();
-            btnAusgabe.Enabled = true;
-        }
-
         /// <summary>
         /// Datenhaltung teilt die Mengen der Tage in Einzelmengen und vergibt die Belegnummern neu;
         /// der Tageslauf lässt offene Tische bar abrechnen, wenn der Firmenstamm es verlangt; der
         /// Datenexport schreibt das BMF-Journal in den Fibu-Pfad und meldet den Zeitraum zurück.
         /// </summary>
-        private void Ausgabe()
+        protected override void Ausgabe()
         {
             bDatenhaltung = ucbDatenhaltung.Checked;
             bAufrufPersonal = ucbAufrufPersonal.Checked;
             bDatenexport = ucbDatenexport.Checked;
             DateTime dtVon = udtDatumVon.DateTime.Date, dtBis = udtDatumBis.DateTime.Date;
-            if (dtVon > dtBis)
-            {
-                help.log.Show_MessageBox(clsKalog.enumTabellen.Tagesabschluss, "Datum von liegt nach Datum bis", MessageBoxButtons.OK);
-                return;
-            }
-            sFileName = (sReportPath + "DBO_AuswTagesabschluss.drabelio").Replace('\\', Path.DirectorySeparatorChar);
-            if (!File.Exists(sFileName))
-            {
-                help.log.Show_MessageBox(clsKalog.enumTabellen.Tagesabschluss, "Datei nicht vorhanden: " + sFileName, MessageBoxButtons.OK);
-                return;
-            }
+            if (!Zeitraum_pruefen()) return;
+            if (!Bericht_pruefen("DBO_AuswTagesabschluss.drabelio")) return;
             List<object> lst = help.TagesabschlussParameter;
             if (bDatenhaltung)
             {
@@ -185,11 +108,7 @@ namespace KAPRTASQL
                     using (KAPRSTSQL.formKAPRSTSQL frmSteuer = new KAPRSTSQL.formKAPRSTSQL(_con, sDataPath, sPRSTART, help, sMyWSNR, null))
                         _ds.Merge(frmSteuer.GetDataset(dtVon, dtBis));
                 }
-                _ds.Tables.Add("StatischeFelder");
-                _ds.Tables["StatischeFelder"].Columns.Add("Lizenzname", typeof(string));
-                _ds.Tables["StatischeFelder"].Columns.Add("DatumVon", typeof(DateTime));
-                _ds.Tables["StatischeFelder"].Columns.Add("DatumBis", typeof(DateTime));
-                _ds.Tables["StatischeFelder"].Rows.Add(help.FaName, dtVon, dtBis);
+                StatischeFelder_hinzufuegen();
 
                 if (Convert.ToBoolean(lst[20]) && Convert.ToBoolean(lst[21]))
                 {
@@ -204,26 +123,7 @@ namespace KAPRTASQL
                 return;
             }
 
-            try
-            {
-                PrinterSettings printer = new PrinterSettings();
-                printer.Copies = (short)iKopien;
-                rpt = new StiReport();
-                rpt.Load(sFileName);
-                rpt.RegData(_ds);
-                rpt.Render(true);
-                if (rbAusgabeBildschirm.Checked) rpt.Show(_formParent);
-                else
-                {
-                    rpt.PrinterSettings.ShowDialog = false;
-                    rpt.Print(printer);
-                }
-            }
-            catch (Exception ex)
-            {
-                help.log.Show_MessageBox_Exception(clsKalog.enumTabellen.Tagesabschluss, ex, MessageBoxButtons.OK);
-                return;
-            }
+            if (!Bericht_ausgeben(true)) return;
 
             if (bDatenexport)
             {
