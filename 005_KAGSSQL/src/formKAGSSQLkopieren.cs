@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using kahelp;
@@ -12,7 +11,7 @@ namespace KAGSSQL
 	/// charged in the master data (gssatzart 5) that charge too, with the full value as rest.
 	/// Bookings are not copied.
 	/// </summary>
-	public class formKAGSSQLkopieren : Form
+	public class formKAGSSQLkopieren : formKAGSSQLdialog
 	{
 		private string sNrAlt;
 		private bool bSatzart5;
@@ -25,8 +24,6 @@ namespace KAGSSQL
 		private Label lblNrAlt;
 		private XTextBox.XTextBox xtbNrNeu;
 		private Button btnOK;
-		private Button btnAbbrechen;
-		private IContainer components = null;
 
 		public formKAGSSQLkopieren (formKAGSSQL form, string nr, bool satzart5)
 		{
@@ -79,25 +76,11 @@ namespace KAGSSQL
 			this.Close ();
 		}
 
-		private void btnAbbrechen_Click (object sender, EventArgs e)
-		{
-			this.Close ();
-		}
-
-		protected override void Dispose (bool disposing)
-		{
-			if (disposing && (components != null)) {
-				components.Dispose ();
-			}
-			base.Dispose (disposing);
-		}
-
 		private void InitializeComponent ()
 		{
 			this.lblNrAlt = new Label ();
 			this.xtbNrNeu = new XTextBox.XTextBox ();
 			this.btnOK = new Button ();
-			this.btnAbbrechen = new Button ();
 			this.SuspendLayout ();
 			//
 			// lblNrAlt
@@ -121,34 +104,16 @@ namespace KAGSSQL
 			//
 			this.btnOK.Location = new Point (116, 76);
 			this.btnOK.Name = "btnOK";
-			this.btnOK.Size = new Size (110, 40);
 			this.btnOK.TabIndex = 2;
 			this.btnOK.Text = "OK";
 			this.btnOK.Click += new EventHandler (this.btnOK_Click);
 			//
-			// btnAbbrechen
-			//
-			this.btnAbbrechen.Location = new Point (232, 76);
-			this.btnAbbrechen.Name = "btnAbbrechen";
-			this.btnAbbrechen.Size = new Size (110, 40);
-			this.btnAbbrechen.TabIndex = 3;
-			this.btnAbbrechen.Text = "Abbrechen";
-			this.btnAbbrechen.Click += new EventHandler (this.btnAbbrechen_Click);
-			//
 			// formKAGSSQLkopieren
 			//
 			this.AcceptButton = this.btnOK;
-			this.ClientSize = new Size (354, 128);
 			this.Controls.Add (this.lblNrAlt);
 			this.Controls.Add (this.xtbNrNeu);
-			this.Controls.Add (this.btnOK);
-			this.Controls.Add (this.btnAbbrechen);
-			this.FormBorderStyle = FormBorderStyle.FixedDialog;
-			this.MaximizeBox = false;
-			this.MinimizeBox = false;
-			this.Name = "formKAGSSQLkopieren";
-			this.StartPosition = FormStartPosition.CenterParent;
-			this.Text = "Gutschein kopieren";
+			Rahmen_anlegen (this.btnOK, "formKAGSSQLkopieren", "Gutschein kopieren", new Size (354, 128));
 			this.ResumeLayout (false);
 		}
 	}

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Pervasive.Data.SqlClient;
@@ -15,7 +14,7 @@ namespace KAGSSQL
 	/// (gssatzart 5). Once a voucher is used its value stays. sNr holds the saved number,
 	/// empty when the dialog was left without saving.
 	/// </summary>
-	public class formKAGSSQLneu : Form
+	public class formKAGSSQLneu : formKAGSSQLdialog
 	{
 		private formKAGSSQL _form;
 		private PsqlCommand cmd;
@@ -46,8 +45,6 @@ namespace KAGSSQL
 		private XTextBox.XTextBox xtbWert;
 		private Label lblRestwert;
 		private Button btnSpeichern;
-		private Button btnAbbrechen;
-		private IContainer components = null;
 
 		public formKAGSSQLneu (formKAGSSQL form)
 		{
@@ -237,19 +234,6 @@ namespace KAGSSQL
 			cmd.ExecuteNonQuery ();
 		}
 
-		private void btnAbbrechen_Click (object sender, EventArgs e)
-		{
-			this.Close ();
-		}
-
-		protected override void Dispose (bool disposing)
-		{
-			if (disposing && (components != null)) {
-				components.Dispose ();
-			}
-			base.Dispose (disposing);
-		}
-
 		private void InitializeComponent ()
 		{
 			this.lblNr = new Label ();
@@ -270,7 +254,6 @@ namespace KAGSSQL
 			this.xtbWert = new XTextBox.XTextBox ();
 			this.lblRestwert = new Label ();
 			this.btnSpeichern = new Button ();
-			this.btnAbbrechen = new Button ();
 			this.SuspendLayout ();
 			//
 			// lblNr
@@ -419,22 +402,11 @@ namespace KAGSSQL
 			this.btnSpeichern.Click += new EventHandler (this.btnSpeichern_Click);
 			this.btnSpeichern.Location = new Point (226, 272);
 			this.btnSpeichern.Name = "btnSpeichern";
-			this.btnSpeichern.Size = new Size (110, 40);
 			this.btnSpeichern.TabIndex = 17;
 			this.btnSpeichern.Text = "Speichern";
 			//
-			// btnAbbrechen
-			//
-			this.btnAbbrechen.Click += new EventHandler (this.btnAbbrechen_Click);
-			this.btnAbbrechen.Location = new Point (342, 272);
-			this.btnAbbrechen.Name = "btnAbbrechen";
-			this.btnAbbrechen.Size = new Size (110, 40);
-			this.btnAbbrechen.TabIndex = 18;
-			this.btnAbbrechen.Text = "Abbrechen";
-			//
 			// formKAGSSQLneu
 			//
-			this.ClientSize = new Size (464, 324);
 			this.Controls.Add (this.lblNr);
 			this.Controls.Add (this.xtbNr);
 			this.Controls.Add (this.lblTyp);
@@ -452,14 +424,7 @@ namespace KAGSSQL
 			this.Controls.Add (this.lblWert);
 			this.Controls.Add (this.xtbWert);
 			this.Controls.Add (this.lblRestwert);
-			this.Controls.Add (this.btnSpeichern);
-			this.Controls.Add (this.btnAbbrechen);
-			this.FormBorderStyle = FormBorderStyle.FixedDialog;
-			this.MaximizeBox = false;
-			this.MinimizeBox = false;
-			this.Name = "formKAGSSQLneu";
-			this.StartPosition = FormStartPosition.CenterParent;
-			this.Text = "Gutschein";
+			Rahmen_anlegen (this.btnSpeichern, "formKAGSSQLneu", "Gutschein", new Size (464, 324));
 			this.ResumeLayout (false);
 		}
 	}
