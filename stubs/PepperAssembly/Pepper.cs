@@ -22,11 +22,48 @@ namespace PepperAssembly
 
     public class EftUtilityResult : EftResult { }
 
+    public class EftInitializeLibraryResult : EftResult { }
+
+    public class EftConfigDriverResult : EftResult { }
+
+    public class EftCleanupDriverResult : EftResult { }
+
+    public class EftFinalizeLibraryResult : EftResult { }
+
     public class EftStatusResult : EftResult
     {
         public string getStatusCode() { return ergebniscode.ToString(); }
 
         public string getTermDisplayBuffer() { return anzeigetext; }
+    }
+
+    public class EftInitializeLibraryParam
+    {
+        public EftInitializeLibraryParam(int param) { }
+    }
+
+    /// <summary>Die Einstellungen des Treibers; das Terminal hier braucht keine.</summary>
+    public class EftConfigDriverParam
+    {
+        public void setComPort(ushort comPort) { }
+        public void setIPAddress(string ipAddress) { }
+        public void setPayTermType(ushort payTermType) { }
+        public void setLanguageCode(ushort languageCode) { }
+        public void setCashRegisterNbr(int cashRegisterNbr) { }
+        public void setReceiptFormat(string receiptFormat) { }
+        public void setMbxFileSw(int mbxFileSw) { }
+        public void setMbxCompanyId(string mbxCompanyId) { }
+        public void setMbxShopId(string mbxShopId) { }
+        public void setMbxPosId(string mbxPosId) { }
+        public void setMbxFile(string mbxFile) { }
+        public void setOpenPrintFile(string datei) { }
+        public void setClosePrintFile(string datei) { }
+        public void setTrxPrintFile(string datei) { }
+        public void setCCTrxPrintFile(string datei) { }
+        public void setDiffPrintFile(string datei) { }
+        public void setEodPrintFile(string datei) { }
+        public void setJourPrintFile(string datei) { }
+        public void setIniPrintFile(string datei) { }
     }
 
     public class EftOpenParam
@@ -109,6 +146,14 @@ namespace PepperAssembly
             result.anzeigetext = anzeigetext;
             return result;
         }
+
+        public EftInitializeLibraryResult EftInitializeLibrary(EftInitializeLibraryParam param) { return Antwort(new EftInitializeLibraryResult()); }
+
+        public EftConfigDriverResult EftConfigDriver(EftConfigDriverParam param) { return Antwort(new EftConfigDriverResult()); }
+
+        public EftCleanupDriverResult EftCleanupDriver() { return Antwort(new EftCleanupDriverResult()); }
+
+        public EftFinalizeLibraryResult EftFinalizeLibrary() { return Antwort(new EftFinalizeLibraryResult()); }
 
         public EftOpenResult EftOpen(EftOpenParam param) { return Antwort(new EftOpenResult()); }
 
