@@ -238,6 +238,15 @@ namespace AlmeDex
                     using (frmShowDboxPepper pepper = new frmShowDboxPepper(_MKD, daten))
                         pepper.ShowDialog();
                     break;
+                case clsInstructions.SHOWDBOXCCTRXOK:
+                    using (frmShowDboxPepper pepper = new frmShowDboxPepper(_MKD, daten, true))
+                        pepper.ShowDialog();
+                    break;
+                case clsInstructions.SHOWDBOXCCTERMINALJOURNAL:
+                    // Daten "1": der Tagesabschluss der Kasse, das Journal läuft ohne Bestätigung
+                    using (frmShowDboxPepper pepper = new frmShowDboxPepper(_MKD, true, daten.Trim() == "1"))
+                        pepper.ShowDialog();
+                    break;
                 case clsInstructions.SHOWDBOX3BUTTONS:
                     kd.Daten2 = daten;
                     _MKD.SetState(_MKD.GetDbox2Buttons);
