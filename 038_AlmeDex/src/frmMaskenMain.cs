@@ -136,6 +136,9 @@ namespace AlmeDex
                     clsHelpFunc.LoadChipDetails();
                     if (clsVariablen.eftPepper && clsVariablen.pepperHandler == null)
                         clsVariablen.pepperHandler = new MaskeEFTPepper.clsPepperAssemblyHandler();
+                    if (clsVariablen.eftElPay && clsVariablen.elPayInterface == null)
+                        clsVariablen.elPayInterface = new KasseElPayInterface.cElPayInterface(_MKD.WS, clsVariablen.ElPayClient, clsVariablen.GetPathOfKasse(true), clsVariablen.GetPathOfKasse(true),
+                            clsVariablen.GetPathOfKasse(true), kd.Produktname, Application.ProductVersion, frmShowDboxElPay.Druckbreite);
                     clsVariablen.initFormsInitialised = true;
                     KassePelrivexFilePCOM.WriteKasseFile("OK", _MKD.WS);
                     break;
@@ -235,8 +238,12 @@ namespace AlmeDex
                     HandleBonieren(BonierBefehle.ChipAbbuchen, daten);
                     break;
                 case clsInstructions.SHOWDBOXCCTRX:
-                    using (frmShowDboxPepper pepper = new frmShowDboxPepper(_MKD, daten))
-                        pepper.ShowDialog();
+                    if (clsVariablen.eftElPay)
+                        using (frmShowDboxElPay elPay = new frmShowDboxElPay(_MKD, daten))
+                            elPay.ShowDialog();
+                    else
+                        using (frmShowDboxPepper pepper = new frmShowDboxPepper(_MKD, daten))
+                            pepper.ShowDialog();
                     break;
                 case clsInstructions.SHOWDBOXCCTRXOK:
                     using (frmShowDboxPepper pepper = new frmShowDboxPepper(_MKD, daten, true))
