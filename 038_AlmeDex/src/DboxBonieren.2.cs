@@ -332,6 +332,7 @@ namespace AlmeDex
 
 
                     }
+                    SetPollingModeChipLeser();
                 }
                 // The panel and button geometry is captured only on the first Show, before
                 // anything moves them, so later code always has the designer values to return to.

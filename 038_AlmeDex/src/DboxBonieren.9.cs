@@ -1933,8 +1933,25 @@ namespace AlmeDex
             isUpDown = false;
         }
 
-        private clsChipDetails GetChipDetails(long benutzer) { return null; }
-        private int CheckChip(long benutzer) { return 0; }
+        private clsChipDetails GetChipDetails(long benutzer)
+        {
+            return Forms.frmReadChip.GetChipDetails(benutzer);
+        }
+
+        /// <summary>
+        /// The chip's entry in the chip master (LoadChipDetails): 1 not there or locked, 2 debited
+        /// (its balance is checked against the table), 3 valid without debit; 0 without a chip master.
+        /// </summary>
+        private int CheckChip(long benutzer)
+        {
+            if (clsVariablen.tabChipDetails == null || clsVariablen.tabChipDetails.Rows.Count == 0)
+                return 0;
+            System.Data.DataRow[] row = clsVariablen.tabChipDetails.Select("chipnr = " + benutzer);
+            if (row.Length == 0 || row[0]["gesperrt"].ToString() == "1")
+                return 1;
+            string abbuchen = row[0]["abbuchen"].ToString();
+            return abbuchen == "1" || abbuchen == "2" || abbuchen == "3" ? 2 : 3;
+        }
         private void SetAenderungVisible(bool sichtbar) { }
 
         public void RefreshBedienerName(string name, string nummer) { }

@@ -426,7 +426,7 @@ namespace AlmeDex.Forms
         /// is found or the lookup throws; the exception is logged and not passed on. Callers treat
         /// null the same as an account without internal booking.
         /// </summary>
-        private clsChipDetails GetChipDetails(long chipnr)
+        internal static clsChipDetails GetChipDetails(long chipnr)
         {
             try
             {
