@@ -164,7 +164,6 @@ namespace AlmeDex
                  * Default.intCOM = 1, BaudRate = 1200, Data bits=7, Parity = Even, Stop bits =1, */
 
               
-                serialPort.ReceivedBytesThreshold = 3;
               
 
                 // Exactly one handler is attached, depending on isDebugSipass. Both handlers share
@@ -173,6 +172,8 @@ namespace AlmeDex
                     serialPort.DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived_neu);
                 else
                     serialPort.DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived);
+                // Set after the handler: Mono does not implement the threshold and throws here.
+                serialPort.ReceivedBytesThreshold = 3;
                
             }
             catch (Exception ex)

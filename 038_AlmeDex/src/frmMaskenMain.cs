@@ -126,6 +126,7 @@ namespace AlmeDex
                     if (daten.Trim().Length > 0)
                         clsVariablen.BtrvDataPath = daten.Trim();
                     clsVariablen.btrvAccess = new BtrvAccessIxvaza.BtrvAccessIxvaza(clsVariablen.BtrvDataPath);
+                    clsVariablen.btrvAccess.OpenDatenbank();
                     KassePelrivexFilePCOM.WriteKasseFile("OK", _MKD.WS);
                     break;
                 case clsInstructions.INITFORMS:

@@ -26,6 +26,34 @@ namespace Kasse.Tests
         }
 
         /// <summary>
+        /// Eine serielle Leitung als Pseudo-Terminal-Paar von socat: die eine Seite liegt als COM7 im
+        /// Arbeitsverzeichnis, auf die andere schreibt der Test als Leser. Mono meldet DataReceived nie:
+        /// Empfangen löst es für die Schnittstelle des Lesers aus.
+        /// </summary>
+        private System.Diagnostics.Process Leitung()
+        {
+            System.Diagnostics.Process socat = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("socat",
+                "pty,raw,echo=0,link=" + Path.Combine(verzeichnis, "COM7") + " pty,raw,echo=0,link=" + Path.Combine(verzeichnis, "leser")) { UseShellExecute = false });
+            System.Threading.SpinWait.SpinUntil(() => File.Exists(Path.Combine(verzeichnis, "leser")), 5000);
+            return socat;
+        }
+
+        /// <summary>Schreibt als Leser auf die Leitung; sie bleibt offen, sonst beendet socat die Verbindung.</summary>
+        private static void Senden(FileStream leser, string text)
+        {
+            byte[] bytes = System.Text.Encoding.ASCII.GetBytes(text);
+            leser.Write(bytes, 0, bytes.Length);
+            leser.Flush();
+            System.Threading.Thread.Sleep(300);
+        }
+
+        private static void Empfangen(System.IO.Ports.SerialPort port)
+        {
+            typeof(System.IO.Ports.SerialPort).GetMethod("OnDataReceived", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null,
+                new[] { typeof(System.IO.Ports.SerialDataReceivedEventArgs) }, null).Invoke(port, new object[] { null });
+        }
+
+        /// <summary>
         /// Microtronic-Leser (M): der Zugangsschlüssel kommt aus maske.ini; das Bonierfenster fragt den
         /// Leser ab, schickt für den aufgelegten Chip CHIPSTATUS, und CHIPWERTAENDERN (Seriennummer|-|neuer
         /// Wert) schreibt den Wert auf den Chip.
@@ -54,6 +82,79 @@ namespace Kasse.Tests
             BonierenBereit();
             clsVariablen.m_gatadvanced.KarteEinlegen(4711, 2500);
             Assert.Equal("CHIPSTATUS|1|4711|000|000|000|000000000000004711|000002500|000000000||0|", Antworten(7)[6]);
+        }
+
+        /// <summary>
+        /// Ordercard-Leser (C) an COM7: die gelesene Karte (Nummer hexadezimal mit Prüfsumme) geht mit
+        /// dem Saldo aus dem Chipkonto als CHIPSTATUS an die Kasse.
+        /// </summary>
+        [Fact]
+        public void KarteAmOrdercardLeser()
+        {
+            System.Diagnostics.Process socat = Leitung();
+            try
+            {
+                Artikeldateien();
+                // Btrieve findet die Datenbank des Ordners an ihrem Wörterbuch; das Chipkonto liest die Maske dort
+                File.WriteAllText(Path.Combine(verzeichnis, "PSQL", "variant.ddf"), string.Empty);
+                Starte(LeserInit("C|7") + Bonieren.Replace("?OPEN-PSQL\n0\n--\n", "?OPEN-PSQL\n1\n--\n?SHOW-DBOXCODE\n" + Anmeldung + "\n--\n")
+                    + "?REFRESH-ARBUTTONS-PREISE\n1250|980\n--\n");
+                DBoxCode code = Maske<DBoxCode>();
+                // Das Chipkonto (GetKacd) liest Spalten, die das Schema von kacdsql (DorraVo clsSpalten) noch nicht anlegt
+                using (Pervasive.Data.SqlClient.PsqlConnection con = new Pervasive.Data.SqlClient.PsqlConnection("Server Name=localhost;Database Name=KASSE;"))
+                {
+                    con.Open();
+                    foreach (string spalte in new[] { "cdname", "cdabbuchen", "cddatum", "cduhrz", "cdsaldoeingestellt" })
+                        new Pervasive.Data.SqlClient.PsqlCommand("ALTER TABLE kacdsql ADD " + spalte + " CHAR(50)", con).ExecuteNonQuery();
+                }
+                Eingeben(code, "txtPassword", "5");
+                Klicke(code, "OK");
+                BonierenBereit();
+                using (FileStream leser = new FileStream(Path.Combine(verzeichnis, "leser"), FileMode.Open, FileAccess.Write))
+                    Senden(leser, "ACK_CMD_OC_ON\nEVT_OC_READ_0000001267_97\n");
+                Empfangen(Bedienung.Feld<System.IO.Ports.SerialPort>(Bedienung.Feld<object>(clsVariablen._ordercard, "_driver"), "_serial"));
+                Assert.Equal("CHIPSTATUS|1|4711              |000|000|000|000000000000004711|000000000|000000000||0|", Antworten(8)[7]);
+            }
+            finally
+            {
+                socat.Kill();
+                socat.WaitForExit();
+            }
+        }
+
+        /// <summary>
+        /// Sipass-Leser (S) an COM7 (1200 Baud, 7E1): auf die Abfrage des Lesers kommt ein Ausweis
+        /// (STX, '`', Ziffern als '`'+Ziffer, XOR-Prüfsumme, ETX); seine Nummer geht als CHIPSTATUS an die Kasse.
+        /// </summary>
+        [Fact]
+        public void AusweisAmSipassLeser()
+        {
+            System.Diagnostics.Process socat = Leitung();
+            try
+            {
+                Artikeldateien();
+                Starte(LeserInit("S|7") + Bonieren + "?REFRESH-ARBUTTONS-PREISE\n1250|980\n--\n");
+                BonierenBereit();
+                string rahmen = "\u0002`a```" + "````dgaa";
+                char pruefsumme = (char)0;
+                foreach (char c in rahmen) pruefsumme ^= c;
+                using (FileStream leser = new FileStream(Path.Combine(verzeichnis, "leser"), FileMode.Open, FileAccess.Write))
+                {
+                    Senden(leser, rahmen.Substring(0, 3));
+                    System.IO.Ports.SerialPort port = Bedienung.Feld<System.IO.Ports.SerialPort>(clsVariablen.m_ChipSipass, "serialPort");
+                    System.Threading.Thread empfang = new System.Threading.Thread(() => Empfangen(port));
+                    empfang.Start();
+                    System.Threading.Thread.Sleep(50);
+                    Senden(leser, rahmen.Substring(3) + pruefsumme + "\u0003");
+                    empfang.Join();
+                }
+                Assert.Equal("CHIPSTATUS|1|0|000|000|000|0000004711|000000000|000000000||0|", Antworten(7)[6]);
+            }
+            finally
+            {
+                socat.Kill();
+                socat.WaitForExit();
+            }
         }
     }
 }
