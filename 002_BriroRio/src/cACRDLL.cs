@@ -6,7 +6,7 @@ namespace BriroRio
 	/// <summary>
 	/// Die Schnittstelle der Komponente: Methoden von _cACRDLL, Ereignisse von __cACRDLL.
 	/// </summary>
-	[ComImport, Guid("2236A2F2-118C-4F5F-AF00-19FFB2691E3F"), CoClass(typeof(cACRDLLClass))]
+	[ComImport, Guid("2236A2F2-118C-4F5F-AF00-19FFB2691E3F"), CoClass(typeof(cACRDLLServer))]
 	public interface cACRDLL : _cACRDLL, __cACRDLL_Event
 	{
 	}

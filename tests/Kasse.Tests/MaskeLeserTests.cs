@@ -156,5 +156,22 @@ namespace Kasse.Tests
                 socat.WaitForExit();
             }
         }
+
+        /// <summary>
+        /// Inform-Leser (F, über den COM-Server cACRDLL): die aufgelegte Karte geht als CHIPSTATUS an die
+        /// Kasse; CHIPWERTAENDERN (Karte|-|Betrag in Cent) bucht den Betrag über den Leser ab, der Hinweis
+        /// steht, bis der Leser das Ergebnis meldet, dann OK.
+        /// </summary>
+        [Fact]
+        public void ChipAbbuchenMitDemInformLeser()
+        {
+            Artikeldateien();
+            Starte(LeserInit("F|1") + Bonieren + "?REFRESH-ARBUTTONS-PREISE\n1250|980\n--\n?CHIPWERTAENDERN\n4711|-|1200\n--\n");
+            BonierenBereit();
+            BriroRio.cACRDLLServer leser = Bedienung.Feld<BriroRio.cACRDLLServer>(clsVariablen.informACR89QOT, "_informACR");
+            leser.KarteAuflegen("4711", 25.00m);
+            Assert.Equal(new[] { "CHIPSTATUS|1|4711|000|000|000|000000000000004711|000002500|000000000||0|", "OK" }, Antworten(8).Skip(6));
+            Assert.Equal(13.00m, leser.Saldo);
+        }
     }
 }
