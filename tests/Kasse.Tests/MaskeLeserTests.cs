@@ -26,6 +26,33 @@ namespace Kasse.Tests
         }
 
         /// <summary>
+        /// Das Bonierfenster mit dem Chipkonto der Kasse (kacdsql über Btrieve): die Kasse legt die
+        /// Datenbank an, und während die Anmeldung offen ist, legt der Test das Konto an.
+        /// </summary>
+        private static string MitChipkonto
+        {
+            get { return Bonieren.Replace("?OPEN-PSQL\n0\n--\n", "?OPEN-PSQL\n1\n--\n?SHOW-DBOXCODE\n" + Anmeldung + "\n--\n"); }
+        }
+
+        private void Chipkonto(params string[] chips)
+        {
+            // Btrieve findet die Datenbank des Ordners an ihrem Wörterbuch
+            File.WriteAllText(Path.Combine(verzeichnis, "PSQL", "variant.ddf"), string.Empty);
+            DBoxCode code = Maske<DBoxCode>();
+            using (Pervasive.Data.SqlClient.PsqlConnection con = new Pervasive.Data.SqlClient.PsqlConnection("Server Name=localhost;Database Name=KASSE;"))
+            {
+                con.Open();
+                // Spalten, die GetKacd liest und das Schema von kacdsql (DorraVo clsSpalten) noch nicht anlegt
+                foreach (string spalte in new[] { "cdname", "cdabbuchen", "cddatum", "cduhrz", "cdsaldoeingestellt" })
+                    new Pervasive.Data.SqlClient.PsqlCommand("ALTER TABLE kacdsql ADD " + spalte + " CHAR(50)", con).ExecuteNonQuery();
+                foreach (string chip in chips)
+                    new Pervasive.Data.SqlClient.PsqlCommand("INSERT INTO kacdsql (cdnr, cdname, cdgesperrt, cdabbuchen, cdsaldo) VALUES (" + chip + ")", con).ExecuteNonQuery();
+            }
+            Eingeben(code, "txtPassword", "5");
+            Klicke(code, "OK");
+        }
+
+        /// <summary>
         /// Eine serielle Leitung als Pseudo-Terminal-Paar von socat: die eine Seite liegt als COM7 im
         /// Arbeitsverzeichnis, auf die andere schreibt der Test als Leser. Mono meldet DataReceived nie:
         /// Empfangen löst es für die Schnittstelle des Lesers aus.
@@ -95,20 +122,8 @@ namespace Kasse.Tests
             try
             {
                 Artikeldateien();
-                // Btrieve findet die Datenbank des Ordners an ihrem Wörterbuch; das Chipkonto liest die Maske dort
-                File.WriteAllText(Path.Combine(verzeichnis, "PSQL", "variant.ddf"), string.Empty);
-                Starte(LeserInit("C|7") + Bonieren.Replace("?OPEN-PSQL\n0\n--\n", "?OPEN-PSQL\n1\n--\n?SHOW-DBOXCODE\n" + Anmeldung + "\n--\n")
-                    + "?REFRESH-ARBUTTONS-PREISE\n1250|980\n--\n");
-                DBoxCode code = Maske<DBoxCode>();
-                // Das Chipkonto (GetKacd) liest Spalten, die das Schema von kacdsql (DorraVo clsSpalten) noch nicht anlegt
-                using (Pervasive.Data.SqlClient.PsqlConnection con = new Pervasive.Data.SqlClient.PsqlConnection("Server Name=localhost;Database Name=KASSE;"))
-                {
-                    con.Open();
-                    foreach (string spalte in new[] { "cdname", "cdabbuchen", "cddatum", "cduhrz", "cdsaldoeingestellt" })
-                        new Pervasive.Data.SqlClient.PsqlCommand("ALTER TABLE kacdsql ADD " + spalte + " CHAR(50)", con).ExecuteNonQuery();
-                }
-                Eingeben(code, "txtPassword", "5");
-                Klicke(code, "OK");
+                Starte(LeserInit("C|7") + MitChipkonto + "?REFRESH-ARBUTTONS-PREISE\n1250|980\n--\n");
+                Chipkonto();
                 BonierenBereit();
                 using (FileStream leser = new FileStream(Path.Combine(verzeichnis, "leser"), FileMode.Open, FileAccess.Write))
                     Senden(leser, "ACK_CMD_OC_ON\nEVT_OC_READ_0000001267_97\n");
@@ -172,6 +187,22 @@ namespace Kasse.Tests
             leser.KarteAuflegen("4711", 25.00m);
             Assert.Equal(new[] { "CHIPSTATUS|1|4711|000|000|000|000000000000004711|000002500|000000000||0|", "OK" }, Antworten(8).Skip(6));
             Assert.Equal(13.00m, leser.Saldo);
+        }
+
+        /// <summary>
+        /// Ein im Chipkonto gesperrter Chip am abgefragten Evis-Leser (E): das Bonierfenster hört auf
+        /// abzufragen, zeigt es an und meldet den Chip der Kasse.
+        /// </summary>
+        [Fact]
+        public void GesperrterChipAmEvisLeser()
+        {
+            Artikeldateien();
+            clsEvisDll.ChipAuflegen(4711, 1, 2, 3, 5000, 10000);
+            Starte(LeserInit("E|1") + MitChipkonto + "?REFRESH-ARBUTTONS-PREISE\n1250|980\n--\n");
+            Chipkonto("4711, 'Anna', '1', '3', 50");
+            DboxBonieren bon = BonierenBereit();
+            Assert.StartsWith("CHIPSTATUS|", Antworten(8)[7]);
+            Assert.Equal("Chip nicht vorhanden oder gesperrt", (string)bon.Invoke(new Func<string>(() => Bedienung.Feld<Label>(bon, "lblChip").Text)));
         }
     }
 }
