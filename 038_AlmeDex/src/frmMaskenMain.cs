@@ -362,6 +362,11 @@ namespace AlmeDex
                     _MKD.SetState(_MKD.GetDboxBedUebergabe);
                     _MKD.CreateMask();
                     break;
+                case clsInstructions.SHOWDBOXREDRUCK:
+                    kd.Daten2 = daten;
+                    _MKD.SetState(_MKD.GetRechnungsDruck);
+                    _MKD.CreateMask();
+                    break;
                 case clsInstructions.SHOWDBOXADRESSEREDRUCK:
                     kd.Daten = "ADRESSE";
                     kd.Daten2 = daten;

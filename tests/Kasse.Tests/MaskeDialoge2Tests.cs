@@ -1,0 +1,107 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using AlmeDex;
+using Xunit;
+
+namespace Kasse.Tests
+{
+    /// <summary>
+    /// Rechnungsdruck und die Aufgaben der Funktionen, jede vom Befehl der Kasse geöffnet; die
+    /// Antwort landet in der Datei der Kasse.
+    /// </summary>
+    public partial class MaskeTests
+    {
+        private const string Funktionen = "SHOW-DBOXTISCHFUNKTIONEN\n11111111111111111|\n--\n";
+
+        /// <summary>
+        /// Die Kasse fragt, ob die Rechnung gedruckt wird; mit Adresse fragt sie danach die Adresse ab.
+        /// </summary>
+        [Fact]
+        public void RechnungsdruckMitAdresse()
+        {
+            Starte(Init + "?SHOW-DBOXREDRUCK\n12,50\n--\n?SHOW-DBOXADRESSEREDRUCK\nFirma Beispiel|Hans Müller\n--\n");
+            DboxRechnung rechnung = Maske<DboxRechnung>();
+            Assert.Contains("12,50", (string)rechnung.Invoke(new Func<string>(() => Bedienung.Texte(rechnung))));
+            Klicke(rechnung, "Mit Adresse");
+            AlmeDex.Forms.frmShowAdresse2 adresse = Maske<AlmeDex.Forms.frmShowAdresse2>();
+            Klicke(adresse, "OK");
+            Assert.Equal(new[] { "OK", "ADRESSE", "OK|Firma Beispiel|Hans Müller||||" }, Antworten(3));
+        }
+
+        /// <summary>
+        /// Sammelrechnung, Bedienerabrechnung und Terminaljournal gehen als Befehl an die Kasse, die
+        /// die Funktionen danach neu zeigt.
+        /// </summary>
+        [Fact]
+        public void FunktionenSchickenIhreBefehle()
+        {
+            Starte(Init + "?" + Funktionen + "?" + Funktionen + "?" + Funktionen);
+            DboxFunktionen funktionen = null;
+            foreach (string knopf in new[] { "Sammelrechnung", "Bedienerabrechnung", "Terminaljournal" })
+            {
+                DboxFunktionen vorher = funktionen;
+                funktionen = Maske<DboxFunktionen>(f => f != vorher);
+                Klicke(funktionen, knopf);
+            }
+            Assert.Equal(new[] { "OK", "T-SATI", "T-BEDABR", "T-CCJOUR" }, Antworten(4));
+        }
+
+        /// <summary>
+        /// Die Bonsteuerung zeigt den Status, den die Kasse schickt; fehlt er in den Daten der
+        /// Funktionen, kehrt die Maske ohne Tisch zurück.
+        /// </summary>
+        [Fact]
+        public void BonsteuerungZeigtDenStatusDerKasse()
+        {
+            Starte(Init + "?" + Funktionen + "?REFRESH-BONSTATUS\n: EIN\n--\nSHOW-DBOXTISCHFUNKTIONEN\n11111111111111111\n--\n");
+            DboxFunktionen funktionen = Maske<DboxFunktionen>();
+            Klicke(funktionen, "Bonsteuerung");
+            Label bonst = Bedienung.Feld<Label>(funktionen, "lblBonst");
+            Assert.True(SpinWait.SpinUntil(() => (string)funktionen.Invoke(new Func<string>(() => bonst.Text)) == "Bonsteuerung: EIN", 30000));
+            Klicke(funktionen, "Bonsteuerung");
+            Assert.Equal(new[] { "OK", "T-BONST", "T-BONST", "T-TI|0000000000000000|" }, Antworten(4));
+            Assert.True(SpinWait.SpinUntil(() => funktionen.IsClosed, 30000));
+        }
+
+        /// <summary>
+        /// Nachricht senden: die Kasse schickt die Bediener; die Nachricht landet in
+        /// message&lt;Bediener&gt;.txt und messages.log, ohne Text gibt es einen Hinweis.
+        /// </summary>
+        [Fact]
+        public void NachrichtAnEinenBediener()
+        {
+            Starte(Init + "?" + Funktionen + "?SHOW-DBOXMESSAGESENDEN\n0007|Anna\n0012|Bernd\n--\n");
+            Klicke(Maske<DboxFunktionen>(), "Nachricht senden");
+            DboxMessageSenden senden = Maske<DboxMessageSenden>();
+            senden.Invoke(new Action(() => Bedienung.Feld<ListView>(senden, "lstBediener").Items[0].Selected = true));
+            senden.BeginInvoke(new Action(() => Bedienung.Feld<Button>(senden, "btnSend").PerformClick()));
+            Meldung("keine Nachricht", DialogResult.OK);
+            Eingeben(senden, "txtMessage", "Tisch 12 abholen");
+            Klicke(senden, "Senden");
+            Klicke(senden, "Zurück");
+            Assert.Equal(new[] { "OK", "T-MESS", "OK" }, Antworten(3));
+            Assert.EndsWith(">> Tisch 12 abholen", File.ReadAllLines(Path.Combine(verzeichnis, "message0007.txt")).Single());
+            Assert.EndsWith(">> Tisch 12 abholen", File.ReadAllLines(Path.Combine(verzeichnis, "messages.log")).Single());
+        }
+
+        /// <summary>
+        /// Eine Meldung ohne CR nimmt OK nur mit der Maus an: ein Klick ohne Maus (Enter) schickt nichts.
+        /// </summary>
+        [Fact]
+        public void MeldungOhneCrNurMitDerMaus()
+        {
+            Starte(Init + "?MBOX-O-W-OHNECR\nBon wird gedruckt\n--\n");
+            frmShowMessageBox meldung = Maske<frmShowMessageBox>();
+            Button ok = Bedienung.Feld<Button>(meldung, "btnOK");
+            Klicke(meldung, "OK");
+            Assert.True((bool)meldung.Invoke(new Func<bool>(() => meldung.Visible)));
+            Assert.Equal(new[] { "OK" }, kassa.Antworten);
+            System.Reflection.MethodInfo mausklick = typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            meldung.Invoke(new Action(() => mausklick.Invoke(ok, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) })));
+            Assert.Equal(new[] { "OK", "OK" }, Antworten(2));
+        }
+    }
+}
