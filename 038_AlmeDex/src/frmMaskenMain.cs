@@ -368,7 +368,10 @@ namespace AlmeDex
                     _MKD.CreateMask();
                     break;
                 case clsInstructions.SHOWDBOXADRESSEREDRUCK:
-                    kd.Daten = "ADRESSE";
+                case clsInstructions.SHOWDBOXADRESSEREDRUCKGADISP:
+                case clsInstructions.SHOWDBOXADRESSEREDRUCKGADISPSA:
+                    // SHOW-DBOXADRESSEREDRUCK-GADISP gives ADRESSEGADISP: the address waits for SETFOCUS-DBOXADRESSEREDRUCK
+                    kd.Daten = "ADRESSE" + befehl.Substring(clsInstructions.SHOWDBOXADRESSEREDRUCK.Length).Replace("-", string.Empty);
                     kd.Daten2 = daten;
                     _MKD.SetState(_MKD.GetRechnungsDruck);
                     _MKD.GetRechnungsDruck.HandleDaten(_MKD);
@@ -389,6 +392,10 @@ namespace AlmeDex
                 case clsInstructions.SETFOCUSDBOXADRESSEGSVK:
                 case clsInstructions.SETFOCUSDBOXADRESSEGSVKX3000:
                     kd.Daten = befehl == clsInstructions.SETFOCUSDBOXADRESSEGSVK ? "SETFOCUSADRESSEGSVK" : "SETFOCUSADRESSEGSVKX3000";
+                    _MKD.GetRechnungsDruck.HandleDaten(_MKD);
+                    break;
+                case clsInstructions.SETFOCUSDBOXADRESSEREDRUCK:
+                    kd.Daten = "SETFOCUSADRESSE";
                     _MKD.GetRechnungsDruck.HandleDaten(_MKD);
                     break;
                 case clsInstructions.DELMASKE:

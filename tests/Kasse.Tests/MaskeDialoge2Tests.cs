@@ -17,12 +17,14 @@ namespace Kasse.Tests
         private const string Funktionen = "SHOW-DBOXTISCHFUNKTIONEN\n11111111111111111|\n--\n";
 
         /// <summary>
-        /// Die Kasse fragt, ob die Rechnung gedruckt wird; mit Adresse fragt sie danach die Adresse ab.
+        /// Die Kasse fragt, ob die Rechnung gedruckt wird; mit Adresse legt sie danach die Adresse neben
+        /// der Gästekartei an und zeigt sie mit SETFOCUS.
         /// </summary>
         [Fact]
         public void RechnungsdruckMitAdresse()
         {
-            Starte(Init + "?SHOW-DBOXREDRUCK\n12,50\n--\n?SHOW-DBOXADRESSEREDRUCK\nFirma Beispiel|Hans Müller\n--\n");
+            Starte(Init + "?SHOW-DBOXREDRUCK\n12,50\n--\nSHOW-DBOXADRESSEREDRUCK-GADISP\nFirma Beispiel|Hans Müller\n--\n" +
+                "SETFOCUS-DBOXADRESSEREDRUCK\n--\n");
             DboxRechnung rechnung = Maske<DboxRechnung>();
             Assert.Contains("12,50", (string)rechnung.Invoke(new Func<string>(() => Bedienung.Texte(rechnung))));
             Klicke(rechnung, "Mit Adresse");
