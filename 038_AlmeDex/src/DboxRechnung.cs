@@ -13,7 +13,6 @@ namespace AlmeDex
     {
         private PelrivexKasseDevice _MKD;
         private Label lblText = new Label();
-        private bool isClosingOK = false;
 
         public DboxRechnung(PelrivexKasseDevice mkd)
         {
@@ -37,24 +36,12 @@ namespace AlmeDex
                 b.Click += new EventHandler(btnAntwort_Click);
                 this.Controls.Add(b);
             }
-            this.FormClosing += new FormClosingEventHandler(DboxRechnung_FormClosing);
         }
 
         private void btnAntwort_Click(object sender, EventArgs e)
         {
             KassePelrivexFilePCOM.WriteKasseFile(((Button)sender).Tag.ToString(), _MKD.WS);
-            isClosingOK = true;
             this.Close();
-        }
-
-        /// <summary>
-        /// Ohne Antwort geht die Frage nicht zu.
-        /// </summary>
-        private void DboxRechnung_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (!isClosingOK)
-                e.Cancel = true;
-            isClosingOK = false;
         }
     }
 }
