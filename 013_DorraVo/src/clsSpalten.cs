@@ -1395,6 +1395,11 @@ namespace DorraVo
             { "cdnachname", "CHAR", "50", "", "false" },
             { "cdsaldo", "DECIMAL", "15", "4", "false" },
             { "cdvorname", "CHAR", "50", "", "false" },
+            { "cdname", "CHAR", "50", "", "false" },
+            { "cdabbuchen", "CHAR", "50", "", "false" },
+            { "cddatum", "CHAR", "50", "", "false" },
+            { "cduhrz", "CHAR", "50", "", "false" },
+            { "cdsaldoeingestellt", "CHAR", "50", "", "false" },
         };
         internal static readonly string[,] sArrayKacdar =
         {

@@ -42,9 +42,6 @@ namespace Kasse.Tests
             using (Pervasive.Data.SqlClient.PsqlConnection con = new Pervasive.Data.SqlClient.PsqlConnection("Server Name=localhost;Database Name=KASSE;"))
             {
                 con.Open();
-                // Spalten, die GetKacd liest und das Schema von kacdsql (DorraVo clsSpalten) noch nicht anlegt
-                foreach (string spalte in new[] { "cdname", "cdabbuchen", "cddatum", "cduhrz", "cdsaldoeingestellt" })
-                    new Pervasive.Data.SqlClient.PsqlCommand("ALTER TABLE kacdsql ADD " + spalte + " CHAR(50)", con).ExecuteNonQuery();
                 foreach (string chip in chips)
                     new Pervasive.Data.SqlClient.PsqlCommand("INSERT INTO kacdsql (cdnr, cdname, cdgesperrt, cdabbuchen, cdsaldo) VALUES (" + chip + ")", con).ExecuteNonQuery();
             }
