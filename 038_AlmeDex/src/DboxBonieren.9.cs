@@ -2010,16 +2010,69 @@ namespace AlmeDex
             isProduktInfoAktiv = false;
         }
         public void ShowDboxRabatt() { }
-        public void ShowDboxWaageStatus(bool gelesen) { }
-        public void ShowDboxZaDisp() { }
+        /// <summary>
+        /// The till's news from the scale for the open scale dialog; WAAGE-GELESEN closes it.
+        /// </summary>
+        public void ShowDboxWaageStatus(bool gelesen)
+        {
+            if (showDboxWaage != null && !showDboxWaage.IsDisposed)
+                showDboxWaage.SetStatus(_MKD.KasseDaten.Daten2, gelesen);
+        }
+        /// <summary>
+        /// The payment types of the workstation's ZA file; the dialog answers the till itself.
+        /// </summary>
+        public void ShowDboxZaDisp()
+        {
+            using (DboxZlDisp zadisp = new DboxZlDisp(_MKD, true))
+            {
+                zadisp.ShowDialog();
+            }
+        }
         public void ShowDboxZaehlerstand() { }
         public void ShowDboxZwRe() { }
-        public void ShowMbDisp() { }
+        /// <summary>
+        /// The till's menu orders (KasseList, one "number|quantity|name" a line, format inferred) in
+        /// place of the articles; OK sends the chosen number, Abbrechen a C.
+        /// </summary>
+        public void ShowMbDisp()
+        {
+            lstMBDisp.Items.Clear();
+            foreach (string zeile in _MKD.KasseDaten.KasseList)
+            {
+                string[] items = (zeile + "||").Split('|');
+                ListViewItem lvi = new ListViewItem(items[1].Trim());
+                lvi.SubItems.Add(items[2].Trim());
+                lvi.Tag = items[0].Trim();
+                lstMBDisp.Items.Add(lvi);
+            }
+            pnArtikel.Visible = false;
+            pnMBDisp.Visible = true;
+        }
         public void ShowPgm() { }
-        public void ShowPreis() { }
+        /// <summary>
+        /// The price the till asks for; the dialog answers the till itself.
+        /// </summary>
+        public void ShowPreis()
+        {
+            using (showDboxPreis = new DboxPreis(_MKD))
+            {
+                showDboxPreis.ShowDialog();
+            }
+            showDboxPreis = null;
+        }
         public void ShowRechnungTeilen() { }
         public void ShowStornoGrund() { }
         public void ShowStornoMenge() { }
-        public void ShowWaage() { }
+        /// <summary>
+        /// The scale dialog stays open for the till's status commands until the weight is read.
+        /// </summary>
+        public void ShowWaage()
+        {
+            using (showDboxWaage = new DboxWaage(_MKD))
+            {
+                showDboxWaage.ShowDialog();
+            }
+            showDboxWaage = null;
+        }
     }
 }

@@ -3,13 +3,15 @@ using System.Windows.Forms;
 namespace AlmeDex
 {
     /// <summary>
-    /// Noch offen (Dialog der Bonierung bzw. der Funktionen): nur, was die Aufrufer zum Übersetzen brauchen.
+    /// Preiseingabe des Bonierfensters (SHOW-DBOXPREIS), die gemeinsame Eingabemaske mit dem Text
+    /// der Kasse: OK schickt den eingegebenen Preis (OK|Preis), Abbrechen ein C; die Kasse prüft ihn.
     /// </summary>
-    public partial class DboxPreis : Form
+    public partial class DboxPreis : frmEingabeMaske
     {
         private PelrivexKasseDevice _MKD;
 
         public DboxPreis(PelrivexKasseDevice mkd)
+            : base(mkd.WS, "Preis", "Bitte Preis eingeben: " + mkd.KasseDaten.Daten2, false)
         {
             _MKD = mkd;
         }

@@ -238,6 +238,28 @@ namespace AlmeDex
                 case clsInstructions.CHIPABBUCHEN:
                     HandleBonieren(BonierBefehle.ChipAbbuchen, daten);
                     break;
+                case clsInstructions.SHOWDBOXPREIS:
+                    HandleBonieren(BonierBefehle.ShowPreis, daten);
+                    break;
+                case clsInstructions.SHOWDBOXWAAGE:
+                    HandleBonieren(BonierBefehle.ShowWaage, daten);
+                    break;
+                case clsInstructions.SHOWDBOXWAAGESTATUS:
+                    HandleBonieren(BonierBefehle.ShowWaageStatus, daten);
+                    break;
+                case clsInstructions.WAAGEGELESEN:
+                    HandleBonieren(BonierBefehle.WaageGelesen, daten);
+                    break;
+                case clsInstructions.SHOWDBOXZADISP:
+                    HandleBonieren(BonierBefehle.ShowZadisp, daten);
+                    break;
+                case clsInstructions.SHOWDBOXMBDISP:
+                    HandleBonieren(BonierBefehle.MBDisp, daten);
+                    break;
+                case clsInstructions.SHOWDBOXLADISP:
+                    using (DboxZlDisp lager = new DboxZlDisp(_MKD))
+                        lager.ShowDialog();
+                    break;
                 case clsInstructions.SHOWDBOXCCTRX:
                     if (clsVariablen.eftElPay)
                         using (frmShowDboxElPay elPay = new frmShowDboxElPay(_MKD, daten))
