@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-
 namespace AlmeDex
 {
     /// <summary>
@@ -8,12 +6,9 @@ namespace AlmeDex
     /// </summary>
     public partial class DboxPreis : frmEingabeMaske
     {
-        private PelrivexKasseDevice _MKD;
-
         public DboxPreis(PelrivexKasseDevice mkd)
             : base(mkd.WS, "Preis", "Bitte Preis eingeben: " + mkd.KasseDaten.Daten2, false)
         {
-            _MKD = mkd;
         }
     }
 }

@@ -38,7 +38,8 @@ namespace Kasse.Tests
             Assert.Equal("C", Antworten(7)[6]);
             Assert.True(SpinWait.SpinUntil(() => File.ReadAllText(Path.Combine(verzeichnis, "kassa1.log")).Contains("-> WAAGE-GELESEN")
                 && !File.Exists(Path.Combine(verzeichnis, "code-maske1.txt")), 10000));
-            Assert.True(SpinWait.SpinUntil(() => !Application.OpenForms.OfType<DboxWaage>().Any(f => f.Visible), 10000));
+            frmMaskenMain main = Maske<frmMaskenMain>(f => true);
+            Assert.True(SpinWait.SpinUntil(() => (bool)main.Invoke(new Func<bool>(() => !Application.OpenForms.OfType<DboxWaage>().Any(f => f.Visible))), 10000));
         }
 
         [Fact]
