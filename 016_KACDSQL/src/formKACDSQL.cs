@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using Pervasive.Data.SqlClient;
 using Infragistics.Win.UltraWinGrid;
@@ -14,7 +12,7 @@ namespace KACDSQL
     /// formKACDSQLkopieren, delete a number range through formKACDSQLcdloeschen. Opened from the
     /// guest card it hands the chosen chip number back in ChipNr.
     /// </summary>
-    public partial class formKACDSQL : Form
+    public class formKACDSQL : formStammdatenliste
     {
         #region Variablendefinition
         /// <summary>
@@ -22,46 +20,32 @@ namespace KACDSQL
         /// </summary>
         public enum AufrufAus { Modul, FormKAGASQLDetails }
 
-        public static PsqlConnection _con;
-        private string sSQL;
-        public PsqlCommand cmd;
-        private PsqlDataAdapter _da;
-        private DataTable tbl;
-
-        public static string sDataPath;
-        public static string sPRSTART;
-        public static string sMyWSNR;
-
-        public static clsKahelp help;
         public static string sGroupSep = System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberGroupSeparator;
 
-        public Form _formParent;
         private AufrufAus aufruf = AufrufAus.Modul;
 
         /// <summary>
         /// Chip number taken over with btnUebernehmen; 0 if the form was left without one.
         /// </summary>
         public long ChipNr = 0;
+
+        private Button btnKopieren;
+        private Button btnUebernehmen;
         #endregion
 
         public formKACDSQL(PsqlConnection con, string DataPath, string PRSTART, clsKahelp kahelp, string WSNR, Form formParent)
+            : base(con, DataPath, PRSTART, kahelp, WSNR, formParent)
         {
-            _con = con;
-            cmd = new PsqlCommand();
-            cmd.Connection = _con;
-            _da = new PsqlDataAdapter();
-            tbl = new DataTable();
-
-            sDataPath = DataPath;
-            sPRSTART = PRSTART;
-            help = kahelp;
-            sMyWSNR = WSNR;
-            _formParent = formParent;
-
-            help.SplashScreenShow(_formParent.Location, _formParent.Size);
-            help.SetWindowStateLocationSize(true, _formParent, this);
-
-            InitializeComponent();
+            // Kopieren and Übernehmen stand in the places of Neu and Bearbeiten; Löschen deletes a range
+            this.Controls.Remove(this.btnNeu);
+            this.Controls.Remove(this.btnBearbeiten);
+            this.btnKopieren = Knopf_hinzufuegen("btnKopieren", "Kopieren", 12, 2, new EventHandler(this.btnKopieren_Click));
+            this.btnUebernehmen = Knopf_hinzufuegen("btnUebernehmen", "Übernehmen", 136, 3, new EventHandler(this.btnUebernehmen_Click));
+            this.btnUebernehmen.Visible = false;
+            this.btnLoeschen.Text = "Bereich löschen";
+            this.Name = "formKACDSQL";
+            this.Text = "Chipdetails";
+            eProtokoll = enumTabellen.CANTEENCD_CDET_X;
         }
 
         /// <summary>
@@ -86,44 +70,31 @@ namespace KACDSQL
             return ShowDialog();
         }
 
-        private void formKACDSQL_Load(object sender, EventArgs e)
+        protected override void formStammdatenliste_Load(object sender, EventArgs e)
         {
             if (aufruf == AufrufAus.Modul)
                 ultraGrid1_refresh();
         }
 
-        private void formKACDSQL_Shown(object sender, EventArgs e)
+        protected override void formStammdatenliste_Shown(object sender, EventArgs e)
         {
             if (aufruf == AufrufAus.Modul)
                 _formParent.Hide();
             help.SplashScreenClose();
         }
 
-        private void ultraGrid1_refresh()
+        protected override string ListenSQL()
         {
-            sSQL = "SELECT cdnr AS Nr, cdchipgrnr AS Chipgruppe, RTRIM(cdnachname) AS Nachname, RTRIM(cdvorname) AS Vorname, " +
+            return "SELECT cdnr AS Nr, cdchipgrnr AS Chipgruppe, RTRIM(cdnachname) AS Nachname, RTRIM(cdvorname) AS Vorname, " +
                 "cdsaldo AS Saldo, CAST(cdgesperrt AS BIT) AS Gesperrt FROM " + help.DB_NameEX_CD + "kacdsql ORDER BY cdnr";
-            try
-            {
-                cmd.CommandText = sSQL;
-                cmd.Parameters.Clear();
-                _da.SelectCommand = cmd;
-                tbl.Clear();
-                _da.Fill(tbl);
-                ultraGrid1.DataSource = tbl;
+        }
 
-                lblDatensaetze.Text = "Anzahl Datensätze: " + ultraGrid1.Rows.Count.ToString();
-            }
-            catch (PsqlException ex)
-            {
-                help.SplashScreenClose();
-                help.log.Show_MessageBox_PSQLException(enumTabellen.CANTEENCD_CDET_X, ex, MessageBoxButtons.OK);
-            }
-            catch (Exception ex)
-            {
-                help.SplashScreenClose();
-                help.log.Show_MessageBox_Exception(enumTabellen.CANTEENCD_CDET_X, ex, MessageBoxButtons.OK);
-            }
+        /// <summary>
+        /// The chip details have no details form (no Neu and Bearbeiten)
+        /// </summary>
+        protected override Form Details(string sNr)
+        {
+            return null;
         }
 
         private void btnKopieren_Click(object sender, EventArgs e)
@@ -140,7 +111,7 @@ namespace KACDSQL
                 ultraGrid1_refresh();
         }
 
-        private void btnLoeschen_Click(object sender, EventArgs e)
+        protected override void btnLoeschen_Click(object sender, EventArgs e)
         {
             formKACDSQLcdloeschen frm = new formKACDSQLcdloeschen(this);
             frm.ShowDialog();
@@ -160,21 +131,16 @@ namespace KACDSQL
             this.Close();
         }
 
-        private void ultraGrid1_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
+        protected override void ultraGrid1_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
         {
             if (aufruf == AufrufAus.FormKAGASQLDetails)
                 btnUebernehmen_Click(sender, e);
         }
 
-        private void btnSchliessen_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        private void formKACDSQL_FormClosing(object sender, FormClosingEventArgs e)
+        protected override void formStammdatenliste_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (aufruf == AufrufAus.Modul)
-                help.SetWindowStateLocationSize(false, _formParent, this);
+                base.formStammdatenliste_FormClosing(sender, e);
         }
     }
 }

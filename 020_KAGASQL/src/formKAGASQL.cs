@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Pervasive.Data.SqlClient;
@@ -16,28 +15,15 @@ namespace KAGASQL
     /// through formKAGASQLdetails, the salutation table through formKAGASQLanreden and the
     /// renaming of a short code through formKAGASQLkurbezumbenennen.
     /// </summary>
-    public partial class formKAGASQL : Form
+    public class formKAGASQL : formStammdatenliste
     {
         #region Variablendefinition
-        public static PsqlConnection _con;
-        private string sSQL;
-        public PsqlCommand cmd;
         public PsqlDataAdapter _da;
-        private DataTable tbl;
 
-        public static string sDataPath;
-        public static string sPRSTART;
-        public static string sMyWSNR;
         public static string sFaName;
 
-        public static clsKahelp help;
         public static bool bSB_Modus = false;
 
-        /// <summary>
-        /// Set by the dialogs after a save; the list reloads and activates sNewRow.
-        /// </summary>
-        public static bool bRefresh = false;
-        public static string sNewRow = string.Empty;
         public static PictureBox pictureBoxSave;
 
         /// <summary>
@@ -54,7 +40,6 @@ namespace KAGASQL
             { "gasqlmwebene", "MwStEbene" }, { "gasqlrabbetr", "RabattBetrag" }, { "gasqlrabstandard", "RabattStandard" },
             { "gasqlstammga", "Stammgast" }, { "gasqlgesperrt", "Gesperrt" }, { "gasqlakonto", "AkontoAb" }, { "gasqlrahmen", "Rahmen" } };
 
-        public Form _formParent;
         public bool bAufrufAusBoniersystem = false;
         private bool bAuswahl = false;
 
@@ -69,26 +54,27 @@ namespace KAGASQL
         public int iOrdercardBaud = 0;
         public Ordercard.frmOrdercard formOrdercard;
         public KACDSQL.formKACDSQL _formKacd;
+
+        private Button btnAnreden;
+        private Button btnUmbenennen;
         #endregion
 
         public formKAGASQL(PsqlConnection con, string DataPath, string PRSTART, clsKahelp kahelp, string WSNR, Form formParent)
+            : base(con, DataPath, PRSTART, kahelp, WSNR, formParent)
         {
-            _con = con;
-            cmd = new PsqlCommand();
-            cmd.Connection = _con;
             _da = new PsqlDataAdapter();
-            tbl = new DataTable();
 
-            sDataPath = DataPath;
-            sPRSTART = PRSTART;
-            help = kahelp;
-            sMyWSNR = WSNR;
-            _formParent = formParent;
-
-            help.SplashScreenShow(_formParent.Location, _formParent.Size);
-            help.SetWindowStateLocationSize(true, _formParent, this);
-
-            InitializeComponent();
+            // Anreden and Umbenennen follow Neu and Bearbeiten; guests are not deleted here
+            this.Controls.Remove(this.btnLoeschen);
+            this.btnAnreden = Knopf_hinzufuegen("btnAnreden", "Anreden", 260, 4, new EventHandler(this.btnAnreden_Click));
+            this.btnUmbenennen = Knopf_hinzufuegen("btnUmbenennen", "Umbenennen", 384, 5, new EventHandler(this.btnUmbenennen_Click));
+            this.btnSchliessen.TabIndex = 6;
+            this.Name = "formKAGASQL";
+            this.Text = "Gästekartei";
+            eProtokoll = enumTabellen.KAGASQL;
+            eSperre = clsKalock.enumTabellen.gasqlke;
+            sSchluesselSpalte = "Kurzbez";
+            bTextSchluessel = true;
 
             pictureBoxSave = new PictureBox();
             pictureBoxSave.Size = new Size(100, 100);
@@ -125,7 +111,7 @@ namespace KAGASQL
             return ShowDialog();
         }
 
-        private void formKAGASQL_Load(object sender, EventArgs e)
+        protected override void formStammdatenliste_Load(object sender, EventArgs e)
         {
             bSB_Modus = help.SB_Modus;
             sFaName = help.FaName;
@@ -133,38 +119,11 @@ namespace KAGASQL
             this.FormBorderStyle = bAufrufAusBoniersystem ? FormBorderStyle.None : FormBorderStyle.Sizable;
         }
 
-        private void formKAGASQL_Shown(object sender, EventArgs e)
+        protected override string ListenSQL()
         {
-            _formParent.Hide();
-            help.SplashScreenClose();
-        }
-
-        private void ultraGrid1_refresh()
-        {
-            sSQL = "SELECT RTRIM(gasqlkurz) AS Kurzbez, RTRIM(gasqlnachname) AS Nachname, RTRIM(gasqlvorname) AS Vorname, " +
+            return "SELECT RTRIM(gasqlkurz) AS Kurzbez, RTRIM(gasqlnachname) AS Nachname, RTRIM(gasqlvorname) AS Vorname, " +
                 "RTRIM(gasqlort) AS Ort, CAST(gasqltinrka AS INTEGER) AS Sammeltisch, RTRIM(gasqlkartennr) AS ChipNr FROM " +
                 help.DB_NameEX_GA + "kagasql ORDER BY gasqlkurz";
-            try
-            {
-                cmd.CommandText = sSQL;
-                cmd.Parameters.Clear();
-                _da.SelectCommand = cmd;
-                tbl.Clear();
-                _da.Fill(tbl);
-                ultraGrid1.DataSource = tbl;
-
-                lblDatensaetze.Text = "Anzahl Datensätze: " + ultraGrid1.Rows.Count.ToString();
-            }
-            catch (PsqlException ex)
-            {
-                help.SplashScreenClose();
-                help.log.Show_MessageBox_PSQLException(enumTabellen.KAGASQL, ex, MessageBoxButtons.OK);
-            }
-            catch (Exception ex)
-            {
-                help.SplashScreenClose();
-                help.log.Show_MessageBox_Exception(enumTabellen.KAGASQL, ex, MessageBoxButtons.OK);
-            }
         }
 
         private void Zeile_aktivieren(string Kurzbez)
@@ -180,27 +139,20 @@ namespace KAGASQL
         }
 
         /// <summary>
-        /// Opens the guest card; an empty code means a new guest. For an existing guest the lock
-        /// is taken here, the details form releases it on close.
+        /// The guest card; null means a new guest. For an existing guest the list takes the lock,
+        /// the details form releases it on close.
         /// </summary>
-        private void Details_zeigen(string Kurzbez)
+        protected override Form Details(string sNr)
         {
-            if (Kurzbez != string.Empty && !help.kalock.Try_insert_lock(Kurzbez, clsKalock.enumTabellen.gasqlke, true))
-                return;
+            return new formKAGASQLdetails(this);
+        }
 
-            sNewRow = Kurzbez;
-            formKAGASQLdetails formDetails = new formKAGASQLdetails(this);
-            help.SetWindowStateLocationSize(true, this, formDetails);
-            formDetails.form_show(Kurzbez);
-            formDetails.Dispose();
-            this.Show();
-
-            if (bRefresh)
-            {
-                bRefresh = false;
-                ultraGrid1_refresh();
-            }
-            Zeile_aktivieren(sNewRow);
+        /// <summary>
+        /// The guest card loads its guest on showing; an empty code means a new guest
+        /// </summary>
+        protected override void Details_anzeigen(Form formDetails, string sNr)
+        {
+            ((formKAGASQLdetails)formDetails).form_show(sNr ?? string.Empty);
         }
 
         private bool Zeile_gewaehlt()
@@ -211,18 +163,7 @@ namespace KAGASQL
             return false;
         }
 
-        private void btnNeu_Click(object sender, EventArgs e)
-        {
-            Details_zeigen(string.Empty);
-        }
-
-        private void btnBearbeiten_Click(object sender, EventArgs e)
-        {
-            if (Zeile_gewaehlt())
-                Details_zeigen(ultraGrid1.ActiveRow.Cells["Kurzbez"].Value.ToString());
-        }
-
-        private void ultraGrid1_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
+        protected override void ultraGrid1_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
         {
             if (bAuswahl)
             {
@@ -230,7 +171,7 @@ namespace KAGASQL
                 this.Close();
             }
             else
-                btnBearbeiten_Click(sender, e);
+                base.ultraGrid1_DoubleClickRow(sender, e);
         }
 
         private void btnAnreden_Click(object sender, EventArgs e)
@@ -255,16 +196,6 @@ namespace KAGASQL
                 Zeile_aktivieren(formUmbenennen.sKurzbezNeu ?? string.Empty);
             }
             formUmbenennen.Dispose();
-        }
-
-        private void btnSchliessen_Click(object sender, EventArgs e)
-        {
-            this.Close();
-        }
-
-        private void formKAGASQL_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            help.SetWindowStateLocationSize(false, _formParent, this);
         }
     }
 }

@@ -68,6 +68,24 @@ namespace kahelp
             InitializeComponent();
         }
 
+        /// <summary>
+        /// A further button of the module in the row of Neu, Bearbeiten and Löschen
+        /// </summary>
+        protected Button Knopf_hinzufuegen(string sName, string sText, int x, int iTabIndex, EventHandler Klick)
+        {
+            Button btn = new Button();
+            btn.Anchor = btnNeu.Anchor;
+            btn.Font = btnNeu.Font;
+            btn.Location = new System.Drawing.Point(x, btnNeu.Top);
+            btn.Name = sName;
+            btn.Size = btnNeu.Size;
+            btn.TabIndex = iTabIndex;
+            btn.Text = sText;
+            btn.Click += Klick;
+            this.Controls.Add(btn);
+            return btn;
+        }
+
         protected abstract string ListenSQL();
 
         protected abstract Form Details(string sNr);
@@ -86,12 +104,21 @@ namespace kahelp
         {
         }
 
+        /// <summary>
+        /// Shows the details form modally; a module whose details form loads its record on showing
+        /// hands the key on (null for a new record)
+        /// </summary>
+        protected virtual void Details_anzeigen(Form formDetails, string sNr)
+        {
+            formDetails.ShowDialog();
+        }
+
         protected virtual void formStammdatenliste_Load(object sender, EventArgs e)
         {
             ultraGrid1_refresh();
         }
 
-        private void formStammdatenliste_Shown(object sender, EventArgs e)
+        protected virtual void formStammdatenliste_Shown(object sender, EventArgs e)
         {
             _formParent.Hide();
             help.SplashScreenClose();
@@ -138,7 +165,7 @@ namespace kahelp
             iNewRow = sNr == null || bTextSchluessel ? 0 : Convert.ToInt32(sNr);
             Form formDetails = Details(sNr);
             help.SetWindowStateLocationSize(true, this, formDetails);
-            formDetails.ShowDialog();
+            Details_anzeigen(formDetails, sNr);
             formDetails.Dispose();
             this.Show();
 
@@ -171,12 +198,12 @@ namespace kahelp
                 Details_zeigen(ultraGrid1.ActiveRow.Cells[sSchluesselSpalte].Value.ToString());
         }
 
-        private void ultraGrid1_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
+        protected virtual void ultraGrid1_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
         {
             btnBearbeiten_Click(sender, e);
         }
 
-        private void btnLoeschen_Click(object sender, EventArgs e)
+        protected virtual void btnLoeschen_Click(object sender, EventArgs e)
         {
             if (ultraGrid1.ActiveRow == null || ultraGrid1.ActiveRow.Index < 0)
             {
@@ -208,7 +235,7 @@ namespace kahelp
             this.Close();
         }
 
-        private void formStammdatenliste_FormClosing(object sender, FormClosingEventArgs e)
+        protected virtual void formStammdatenliste_FormClosing(object sender, FormClosingEventArgs e)
         {
             help.SetWindowStateLocationSize(false, _formParent, this);
         }
