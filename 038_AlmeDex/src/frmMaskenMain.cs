@@ -420,6 +420,21 @@ namespace AlmeDex
                     kd.Daten = "SETFOCUSADRESSE";
                     _MKD.GetRechnungsDruck.HandleDaten(_MKD);
                     break;
+                case clsInstructions.SHOWDBOXKEDISP:
+                    _MKD.SetState(_MKD.GetDboxKedisp);
+                    _MKD.CreateMask();
+                    break;
+                // Zimmerliste; der Name folgt den anderen Listen der Kasse (KEDISP, KIDISP, GADISP), die Daten sind die Schalter der Maske
+                case "SHOW-DBOXZIDISP":
+                    kd.Daten = daten;
+                    _MKD.SetState(_MKD.GetZimmerList);
+                    _MKD.CreateMask();
+                    break;
+                case clsInstructions.SHOWREPORT:
+                    kd.Daten = "BILDSCHIRM";
+                    kd.Daten2 = daten;
+                    _MKD.GetRekorr.HandleDaten(_MKD);
+                    break;
                 case clsInstructions.DELMASKE:
                     _MKD.GetState().CloseMask(_MKD);
                     break;
