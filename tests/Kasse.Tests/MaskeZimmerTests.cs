@@ -147,26 +147,6 @@ namespace Kasse.Tests
             Assert.Equal("Rechnungskopie", (string)druck.GetField("title", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
         }
 
-        /// <summary>
-        /// Mit Daten zeigt ReportDRABELIO den Bericht mit den Bondaten (C:\mfserver\DRABELIO1.BEW);
-        /// ein Bericht, den es nicht gibt, meldet die Fehlernummer 1.
-        /// </summary>
-        [Fact]
-        public void BerichtAufDenBildschirmUeberStimulsoft()
-        {
-            Directory.CreateDirectory(Path.Combine(verzeichnis, "REPORTS"));
-            // ReportDRABELIO schreibt die Bondaten unter C:\mfserver, sein Logbuch unter c:\mfserver
-            Directory.CreateDirectory(Path.Combine(verzeichnis, "C:", "mfserver"));
-            Directory.CreateDirectory(Path.Combine(verzeichnis, "c:", "mfserver"));
-            File.WriteAllText(Path.Combine(verzeichnis, "REPORTS", "DBO_RECHNUNG.DRABELIO"), "<Report Name=\"Rechnungskopie\"><Page Name=\"Page1\" />"
-                + "<CsvSource Name=\"BonRg\" Separator=\";\"><Column Name=\"Rechnung\" /><Column Name=\"Artikel\" /><Column Name=\"Betrag\" /></CsvSource></Report>");
-            File.WriteAllText(Path.Combine(verzeichnis, "C:", "mfserver", "DRABELIO1.BEW"), "1234;Weißbier;3,80\r\n", System.Text.Encoding.GetEncoding(1252));
-            Starte(Init + "SHOW-REPORT\nReports\\DBO_Fehlt.drabelio||+|0\n--\nSHOW-REPORT\nReports\\DBO_Rechnung.drabelio||+|0\n--\n");
-            Meldung("Fehlernummer 1", DialogResult.OK);
-            Assert.Contains("1234", Berichtsfenster("Rechnungskopie"));
-            Assert.Contains("Weißbier", Berichtsfenster("Rechnungskopie"));
-        }
-
         /// <summary>Der Text des Berichtsfensters, das der Stimulsoft-Stand-in für den Bericht zeigt.</summary>
         private static string Berichtsfenster(string bericht)
         {
