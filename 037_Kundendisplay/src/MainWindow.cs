@@ -13,6 +13,7 @@ using System.Diagnostics.Eventing.Reader;
 using System.Windows.Threading;
 using System.Windows.Interop;
 using System.Windows.Media.Animation;
+using Pelrivex.Kasse.Display;
 
 
 namespace Kundendisplay
