@@ -18,6 +18,26 @@ namespace DorraVo
             return new List<string> { "CHAR", "VARCHAR", "INTEGER", "SMALLINT", "BIGINT", "DECIMAL", "BIT", "DOUBLE" };
         }
 
+        // Vorgabezeilen der Nachschlagetabellen, die kein Programm beschreibt: Staat, Titel, Ort
+        internal static readonly string[,] sVorgabeStaaten =
+        {
+            { "A", "Österreich" },
+            { "D", "Deutschland" },
+            { "CH", "Schweiz" },
+            { "I", "Italien" },
+        };
+        internal static readonly string[,] sVorgabeTitel =
+        {
+            { "01", "Dr.", "Dr." },
+            { "02", "Prof.", "Prof." },
+            { "03", "Mag.", "Mag." },
+        };
+        internal static readonly string[,] sVorgabeOrte =
+        {
+            { "1", "Wien", "1010", "A" },
+            { "2", "München", "80331", "D" },
+            { "3", "Zürich", "8001", "CH" },
+        };
         internal static readonly string[,] sArrayKalock =
         {
             { "locksqlkey", "CHAR", "30", "", "false" },
@@ -37,9 +57,9 @@ namespace DorraVo
             { "faauswfrueherausn", "CHAR", "50", "", "false" },
             { "faauswfrueherdatum", "INTEGER", "", "", "false" },
             { "faautoean", "INTEGER", "", "", "false" },
-            { "faautoeanarnrb", "CHAR", "50", "", "false" },
-            { "faautoeanarnrv", "CHAR", "50", "", "false" },
-            { "faautoeanpraefix", "CHAR", "50", "", "false" },
+            { "faautoeanarnrb", "INTEGER", "", "", "false" },
+            { "faautoeanarnrv", "INTEGER", "", "", "false" },
+            { "faautoeanpraefix", "INTEGER", "", "", "false" },
             { "fabdabrbedentgelt", "INTEGER", "", "", "false" },
             { "fabdabrfile", "INTEGER", "", "", "false" },
             { "fabdabrhausbelege", "INTEGER", "", "", "false" },
@@ -48,7 +68,7 @@ namespace DorraVo
             { "fabdabrschicht", "INTEGER", "", "", "false" },
             { "fabdabrstornobons", "INTEGER", "", "", "false" },
             { "fabdabrwg", "INTEGER", "", "", "false" },
-            { "fabdabrzeiterfassung", "CHAR", "50", "", "false" },
+            { "fabdabrzeiterfassung", "INTEGER", "", "", "false" },
             { "fabdabrzimmersumme", "INTEGER", "", "", "false" },
             { "fabdabrzusammenf", "INTEGER", "", "", "false" },
             { "fabdanmeldcheftische", "INTEGER", "", "", "false" },
@@ -58,11 +78,11 @@ namespace DorraVo
             { "fabetriebsart", "INTEGER", "", "", "false" },
             { "fabetriebsverwaltung", "INTEGER", "", "", "false" },
             { "fabetriebsverwarbx", "INTEGER", "", "", "false" },
-            { "fabonbetriebpruefen", "CHAR", "50", "", "false" },
+            { "fabonbetriebpruefen", "INTEGER", "", "", "false" },
             { "fabonierlimit", "INTEGER", "", "", "false" },
             { "fabonlimarnr", "INTEGER", "", "", "false" },
-            { "fabonlimhinwabbetr", "DECIMAL", "15", "4", "false" },
-            { "fabonlimsperreabbetr", "DECIMAL", "15", "4", "false" },
+            { "fabonlimhinwabbetr", "INTEGER", "", "", "false" },
+            { "fabonlimsperreabbetr", "INTEGER", "", "", "false" },
             { "fabonlimtinr", "INTEGER", "", "", "false" },
             { "fabonlimzakurz", "CHAR", "50", "", "false" },
             { "fabrprebene", "CHAR", "1", "", "false" },
@@ -75,8 +95,8 @@ namespace DorraVo
             { "faduplikatfassung", "INTEGER", "", "", "false" },
             { "faduplikatki", "INTEGER", "", "", "false" },
             { "faekvk", "INTEGER", "", "", "false" },
-            { "faersterstischkartei", "CHAR", "50", "", "false" },
-            { "faerstertischname", "CHAR", "50", "", "false" },
+            { "faersterstischkartei", "INTEGER", "", "", "false" },
+            { "faerstertischname", "INTEGER", "", "", "false" },
             { "faevprebene", "CHAR", "1", "", "false" },
             { "faevprozvonpreis1", "DECIMAL", "15", "4", "false" },
             { "fafaprebene", "CHAR", "1", "", "false" },
@@ -93,7 +113,7 @@ namespace DorraVo
             { "fafilverwimpexp_arsc", "INTEGER", "", "", "false" },
             { "fafilverwimpexp_ka", "INTEGER", "", "", "false" },
             { "fagasort", "INTEGER", "", "", "false" },
-            { "fagsgueltiganztage", "CHAR", "50", "", "false" },
+            { "fagsgueltiganztage", "INTEGER", "", "", "false" },
             { "fahotel", "INTEGER", "", "", "false" },
             { "fahotelcheckoutpruef", "INTEGER", "", "", "false" },
             { "fahotelfideliokst", "CHAR", "50", "", "false" },
@@ -170,10 +190,10 @@ namespace DorraVo
             { "famodulkassabuch", "INTEGER", "", "", "false" },
             { "famodulkdisp", "INTEGER", "", "", "false" },
             { "famodullagerbasis", "INTEGER", "", "", "false" },
-            { "famodullagereinkauf", "DECIMAL", "15", "4", "false" },
+            { "famodullagereinkauf", "INTEGER", "", "", "false" },
             { "famodullivemonitor", "INTEGER", "", "", "false" },
             { "famodulmarketing", "INTEGER", "", "", "false" },
-            { "famodulmb", "CHAR", "50", "", "false" },
+            { "famodulmb", "INTEGER", "", "", "false" },
             { "famodulmobileinv", "INTEGER", "", "", "false" },
             { "famodulsc_addimat", "INTEGER", "", "", "false" },
             { "famodulsc_din66019", "INTEGER", "", "", "false" },
@@ -228,7 +248,7 @@ namespace DorraVo
             { "fataausgprobetrstand", "INTEGER", "", "", "false" },
             { "fatabd", "INTEGER", "", "", "false" },
             { "fatabdabr", "INTEGER", "", "", "false" },
-            { "fatabdabrcopies", "CHAR", "50", "", "false" },
+            { "fatabdabrcopies", "INTEGER", "", "", "false" },
             { "fatabdabrdetails", "INTEGER", "", "", "false" },
             { "fatabdeigeneseite", "INTEGER", "", "", "false" },
             { "fatabon0", "INTEGER", "", "", "false" },
@@ -255,8 +275,8 @@ namespace DorraVo
             { "fataziprorg", "INTEGER", "", "", "false" },
             { "fatibar989formular", "CHAR", "50", "", "false" },
             { "fatibarformular", "CHAR", "50", "", "false" },
-            { "fatinrb", "CHAR", "50", "", "false" },
-            { "fatinrv", "CHAR", "50", "", "false" },
+            { "fatinrb", "BIGINT", "", "", "false" },
+            { "fatinrv", "BIGINT", "", "", "false" },
             { "fatischueb", "INTEGER", "", "", "false" },
             { "fatouchaktualtrans", "INTEGER", "", "", "false" },
             { "faumsatzueb", "INTEGER", "", "", "false" },
@@ -276,29 +296,39 @@ namespace DorraVo
             { "faposregetr", "INTEGER", "", "", "false" },
             { "faposzwregetr", "INTEGER", "", "", "false" },
             { "fapreis1verw", "INTEGER", "", "", "false" },
-            { "faprotbetragkomma", "CHAR", "50", "", "false" },
+            { "faprotbetragkomma", "INTEGER", "", "", "false" },
             { "faprotelprebenehotel", "INTEGER", "", "", "false" },
-            { "faprotmengekomma", "CHAR", "50", "", "false" },
+            { "faprotmengekomma", "INTEGER", "", "", "false" },
             { "fatischplanaenderung", "CHAR", "8", "", "false" },
+            { "famodullagerkontr", "INTEGER", "", "", "false" },
+            { "famodultires", "INTEGER", "", "", "false" },
+            { "faomletztearaenddate", "INTEGER", "", "", "false" },
+            { "faomletztearaendtime", "INTEGER", "", "", "false" },
+            { "faomletztebdaenddate", "INTEGER", "", "", "false" },
+            { "faomletztebdaendtime", "INTEGER", "", "", "false" },
+            { "faomletztegaaenddate", "INTEGER", "", "", "false" },
+            { "faomletztegaaendtime", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKafaX =
         {
             { "faxzeilennr", "INTEGER", "", "", "false" },
-            { "faxbeginnartikel", "CHAR", "50", "", "false" },
+            { "faxbeginnartikel", "INTEGER", "", "", "false" },
             { "faxdrtext", "VARCHAR", "250", "", "false" },
-            { "faxendeartikel", "CHAR", "50", "", "false" },
-            { "faxminutenproeinheit", "CHAR", "50", "", "false" },
-            { "faxpseudozimmerb", "CHAR", "50", "", "false" },
-            { "faxpseudozimmerv", "CHAR", "50", "", "false" },
+            { "faxendeartikel", "INTEGER", "", "", "false" },
+            { "faxminutenproeinheit", "INTEGER", "", "", "false" },
+            { "faxpseudozimmerb", "INTEGER", "", "", "false" },
+            { "faxpseudozimmerv", "INTEGER", "", "", "false" },
             { "faxrabattgruppe", "DOUBLE", "", "", "false" },
-            { "faxtoleranz", "CHAR", "50", "", "false" },
-            { "faxzeitprebene1", "CHAR", "50", "", "false" },
-            { "faxzeitprebene2", "CHAR", "50", "", "false" },
-            { "faxzeitprebene3", "CHAR", "50", "", "false" },
-            { "faxzeittinrb", "CHAR", "50", "", "false" },
-            { "faxzeittinrv", "CHAR", "50", "", "false" },
-            { "faxzimmerkontob", "CHAR", "50", "", "false" },
-            { "faxzimmerkontov", "CHAR", "50", "", "false" },
+            { "faxtoleranz", "INTEGER", "", "", "false" },
+            { "faxzeitprebene1", "INTEGER", "", "", "false" },
+            { "faxzeitprebene2", "INTEGER", "", "", "false" },
+            { "faxzeitprebene3", "INTEGER", "", "", "false" },
+            { "faxzeittinrb", "BIGINT", "", "", "false" },
+            { "faxzeittinrv", "BIGINT", "", "", "false" },
+            { "faxzimmerkontob", "INTEGER", "", "", "false" },
+            { "faxzimmerkontov", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
                 };
         internal static readonly string[,] sArrayKafaLw =
         {
@@ -313,6 +343,7 @@ namespace DorraVo
             { "falwmarketing", "CHAR", "50", "", "false" },
             { "falwschankkredit", "CHAR", "50", "", "false" },
             { "falwwawi", "CHAR", "50", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
                 };
         internal static readonly string[,] sArrayKafaNr =
         {
@@ -320,6 +351,7 @@ namespace DorraVo
             { "fanrbonr", "INTEGER", "", "", "false" },
             { "fanrlfnr", "INTEGER", "", "", "false" },
             { "fanrrenrstandard", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKafaE =
         {
@@ -338,6 +370,7 @@ namespace DorraVo
             { "faupberechtigung7", "INTEGER", "", "", "false" },
             { "faupberechtigung8", "INTEGER", "", "", "false" },
             { "faupberechtigung9", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKafaSt =
         {
@@ -359,6 +392,7 @@ namespace DorraVo
             { "fastaimw", "INTEGER", "", "", "false" },
             { "fastaibd", "INTEGER", "", "", "false" },
             { "fastscmw", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKafaWae =
         {
@@ -372,6 +406,7 @@ namespace DorraVo
             { "fawaekurz6", "CHAR", "3", "", "false" },
             { "fawaekurz7", "CHAR", "3", "", "false" },
             { "fawaekurz8", "CHAR", "3", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKafaP =
         {
@@ -379,7 +414,7 @@ namespace DorraVo
             { "fap_os_rgbutton", "INTEGER", "", "", "false" },
             { "fapalttab", "INTEGER", "", "", "false" },
             { "fapausgabea4", "INTEGER", "", "", "false" },
-            { "fapautobd", "CHAR", "50", "", "false" },
+            { "fapautobd", "INTEGER", "", "", "false" },
             { "fapautoboniermaske", "INTEGER", "", "", "false" },
             { "fapautoloetisch", "INTEGER", "", "", "false" },
             { "fapautotizizuordnung", "INTEGER", "", "", "false" },
@@ -400,18 +435,18 @@ namespace DorraVo
             { "fapcccom", "CHAR", "50", "", "false" },
             { "fapccip", "CHAR", "50", "", "false" },
             { "fapchip", "INTEGER", "", "", "false" },
-            { "fapchipcom", "CHAR", "50", "", "false" },
+            { "fapchipcom", "INTEGER", "", "", "false" },
             { "fapchiphks", "INTEGER", "", "", "false" },
             { "fapchipnuruid", "INTEGER", "", "", "false" },
-            { "fapchipordercardart", "CHAR", "50", "", "false" },
+            { "fapchipordercardart", "INTEGER", "", "", "false" },
             { "fapchippreisumrechn", "INTEGER", "", "", "false" },
             { "fapckimportar", "INTEGER", "", "", "false" },
             { "fapcopydatumkasseoff", "INTEGER", "", "", "false" },
             { "fapdatumtermjournal", "CHAR", "50", "", "false" },
             { "fapdisplay", "INTEGER", "", "", "false" },
             { "fapdisplaycom", "CHAR", "50", "", "false" },
-            { "fapdisplayohnepreis", "DECIMAL", "15", "4", "false" },
-            { "fapdisplaypreisbetr", "DECIMAL", "15", "4", "false" },
+            { "fapdisplayohnepreis", "INTEGER", "", "", "false" },
+            { "fapdisplaypreisbetr", "INTEGER", "", "", "false" },
             { "fapdisplaytext", "VARCHAR", "250", "", "false" },
             { "fapdruckerkasseoff", "CHAR", "50", "", "false" },
             { "fapeingabeplz", "INTEGER", "", "", "false" },
@@ -458,7 +493,7 @@ namespace DorraVo
             { "fapladeoeffnenman", "INTEGER", "", "", "false" },
             { "fapladerueckgabewert", "DECIMAL", "15", "4", "false" },
             { "fapladezwang", "INTEGER", "", "", "false" },
-            { "faplanrx", "INTEGER", "", "", "false" },
+            { "faplanrx", "CHAR", "50", "", "false" },
             { "fapletztekartemerken", "INTEGER", "", "", "false" },
             { "faplock", "INTEGER", "", "", "false" },
             { "faplogboniersystem", "INTEGER", "", "", "false" },
@@ -519,8 +554,8 @@ namespace DorraVo
             { "fapschankisb", "INTEGER", "", "", "false" },
             { "fapschankkasmast", "INTEGER", "", "", "false" },
             { "fapschankkreditbed", "INTEGER", "", "", "false" },
-            { "fapschankkreditmenge", "DECIMAL", "15", "4", "false" },
-            { "fapschankmitpreis", "DECIMAL", "15", "4", "false" },
+            { "fapschankkreditmenge", "INTEGER", "", "", "false" },
+            { "fapschankmitpreis", "INTEGER", "", "", "false" },
             { "fapschanktieingabe", "INTEGER", "", "", "false" },
             { "fapschanktifreigabe", "INTEGER", "", "", "false" },
             { "fapschanktisch", "CHAR", "50", "", "false" },
@@ -547,7 +582,7 @@ namespace DorraVo
             { "faptiplan", "INTEGER", "", "", "false" },
             { "faptiplanzi", "INTEGER", "", "", "false" },
             { "faptischgleichzimmer", "INTEGER", "", "", "false" },
-            { "faptischtimeoutfarbe", "CHAR", "50", "", "false" },
+            { "faptischtimeoutfarbe", "INTEGER", "", "", "false" },
             { "faptouchaktual", "INTEGER", "", "", "false" },
             { "faptransfer", "INTEGER", "", "", "false" },
             { "faptransfercom", "CHAR", "50", "", "false" },
@@ -568,6 +603,7 @@ namespace DorraVo
             { "fapzimmerbuchen", "INTEGER", "", "", "false" },
             { "fapzurueckzu", "INTEGER", "", "", "false" },
                     { "fapprebene", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKafaPx =
         {
@@ -577,34 +613,36 @@ namespace DorraVo
             { "fapxaliasdrucker", "CHAR", "50", "", "false" },
             { "fapxbonstbez", "CHAR", "50", "", "false" },
             { "fapxbonstkredit", "CHAR", "50", "", "false" },
-            { "fapxbonstlanr", "INTEGER", "", "", "false" },
+            { "fapxbonstlanr", "CHAR", "50", "", "false" },
             { "fapxbonsttgnr", "INTEGER", "", "", "false" },
             { "fapxeinzugdrucker", "CHAR", "50", "", "false" },
             { "fapxeinzugmillimeter", "INTEGER", "", "", "false" },
             { "fapxparkendrucker", "CHAR", "50", "", "false" },
             { "fapxparkendruckerbez", "CHAR", "50", "", "false" },
             { "fapxstarttrans", "CHAR", "50", "", "false" },
-            { "fapxtiausnahmeb", "CHAR", "50", "", "false" },
-            { "fapxtiausnahmev", "CHAR", "50", "", "false" },
+            { "fapxtiausnahmeb", "INTEGER", "", "", "false" },
+            { "fapxtiausnahmev", "INTEGER", "", "", "false" },
             { "fapxwsnrkredit", "CHAR", "50", "", "false" },
             { "fapxwsnrkredit2", "CHAR", "50", "", "false" },
             { "fapxwsnrprueftrans", "CHAR", "50", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKafaPpr =
         {
             { "fapprwsnr", "INTEGER", "", "", "false" },
             { "fapprzeilennr", "INTEGER", "", "", "false" },
             { "fapprarxdiv", "CHAR", "50", "", "false" },
-            { "fapprdatb", "DATE", "", "", "true" },
-            { "fapprdatv", "DATE", "", "", "true" },
+            { "fapprdatb", "INTEGER", "", "", "false" },
+            { "fapprdatv", "INTEGER", "", "", "false" },
             { "fapprebene", "INTEGER", "", "", "false" },
             { "fapprprebene", "INTEGER", "", "", "false" },
             { "fapprprioritaetar", "INTEGER", "", "", "false" },
             { "fapprprioritaetbd", "INTEGER", "", "", "false" },
             { "fapprprioritaetwsnr", "INTEGER", "", "", "false" },
-            { "fappruhrzb", "TIME", "", "", "true" },
-            { "fappruhrzv", "TIME", "", "", "true" },
+            { "fappruhrzb", "INTEGER", "", "", "false" },
+            { "fappruhrzv", "INTEGER", "", "", "false" },
             { "fapprwotag", "CHAR", "50", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKafaPbs =
         {
@@ -620,7 +658,7 @@ namespace DorraVo
             { "fapbsboart", "CHAR", "50", "", "false" },
             { "fapbsbocopies", "CHAR", "50", "", "false" },
             { "fapbsbodrucker", "CHAR", "50", "", "false" },
-            { "fapbsboeinzelmenge", "DECIMAL", "15", "4", "false" },
+            { "fapbsboeinzelmenge", "INTEGER", "", "", "false" },
             { "fapbsbokomm", "CHAR", "50", "", "false" },
             { "fapbsbomgsamml", "INTEGER", "", "", "false" },
             { "fapbsbomgsammlall", "INTEGER", "", "", "false" },
@@ -662,17 +700,19 @@ namespace DorraVo
             { "fapbszsdrucker", "CHAR", "50", "", "false" },
             { "fapbszw", "CHAR", "50", "", "false" },
             { "fapbszwdrucker", "CHAR", "50", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKafaPcom =
         {
             { "fapcomwsnr", "INTEGER", "", "", "false" },
             { "fapcomzeilennr", "INTEGER", "", "", "false" },
-            { "fapcombaud", "CHAR", "50", "", "false" },
-            { "fapcomdatenbit", "CHAR", "50", "", "false" },
+            { "fapcombaud", "INTEGER", "", "", "false" },
+            { "fapcomdatenbit", "INTEGER", "", "", "false" },
             { "fapcomparitiy", "CHAR", "50", "", "false" },
             { "fapcomprotokoll", "CHAR", "50", "", "false" },
-            { "fapcomstopbit", "CHAR", "50", "", "false" },
-            { "fapcomtimeout", "CHAR", "50", "", "false" },
+            { "fapcomstopbit", "INTEGER", "", "", "false" },
+            { "fapcomtimeout", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaar =
         {
@@ -819,6 +859,8 @@ namespace DorraVo
             { "arwaagetara", "CHAR", "50", "", "false" },
             { "arzeile2", "CHAR", "50", "", "false" },
             { "arzeile3", "CHAR", "50", "", "false" },
+            { "arbestdatum", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaarX =
         {
@@ -829,7 +871,7 @@ namespace DorraVo
             { "arxrezepteinheit", "CHAR", "50", "", "false" },
             { "arxrezeptlanr", "INTEGER", "", "", "false" },
             { "arxbeilarnr", "INTEGER", "", "", "false" },
-            { "arxbeilgr", "INTEGER", "", "", "false" },
+            { "arxbeilgr", "CHAR", "1", "", "false" },
             { "arxbeilgruppe", "CHAR", "50", "", "false" },
             { "arxbeilgruppeanzmax", "INTEGER", "", "", "false" },
             { "arxbeilgruppeanzmin", "INTEGER", "", "", "false" },
@@ -844,7 +886,7 @@ namespace DorraVo
             { "arxfolgeschank", "INTEGER", "", "", "false" },
             { "arxgleicharnr", "INTEGER", "", "", "false" },
             { "arxgleichmenge", "DOUBLE", "", "", "false" },
-            { "arxliarnr", "INTEGER", "", "", "false" },
+            { "arxliarnr", "CHAR", "50", "", "false" },
             { "arxliekp", "DOUBLE", "", "", "false" },
             { "arxlinr", "INTEGER", "", "", "false" },
             { "arxnacharnr", "INTEGER", "", "", "false" },
@@ -858,6 +900,7 @@ namespace DorraVo
             { "arxwgnr", "INTEGER", "", "", "false" },
             { "arxwotag", "INTEGER", "", "", "false" },
             { "arxzapfhahn", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaarPr =
         {
@@ -884,8 +927,9 @@ namespace DorraVo
             { "arproduktinfo", "CHAR", "250", "", "false" },
             { "arprpreis", "DOUBLE", "", "", "false" },
             { "arprpreisbetrag", "DOUBLE", "", "", "false" },
-            { "arprpreisneu", "INTEGER", "", "", "false" },
+            { "arprpreisneu", "DOUBLE", "", "", "false" },
             { "arprpreisprozent", "DOUBLE", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaarLa =
         {
@@ -924,11 +968,13 @@ namespace DorraVo
             { "argrnrbis", "INTEGER", "", "", "false" },
             { "argrnrvon", "INTEGER", "", "", "false" },
             { "argrvk", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaarRz =
         {
             { "arrzbez", "CHAR", "50", "", "false" },
             { "arrzrezeptnr", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaarRzzu =
         {
@@ -939,6 +985,7 @@ namespace DorraVo
             { "arrzzurezeptmenge", "DOUBLE", "", "", "false" },
             { "arrzzurezeptnr", "INTEGER", "", "", "false" },
             { "arrzzuzeilennr", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaarSc =
         {
@@ -947,26 +994,31 @@ namespace DorraVo
             { "arschwund", "CHAR", "50", "", "false" },
             { "arsckreditvariante", "CHAR", "50", "", "false" },
             { "arscti", "CHAR", "50", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaarScar =
         {
             { "arscartransnr", "INTEGER", "", "", "false" },
             { "arscarnr", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaarSczu =
         {
             { "arsczutransnr", "INTEGER", "", "", "false" },
             { "arsczuzeilennr", "INTEGER", "", "", "false" },
             { "arsczukassenarnr", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaarMm =
         {
             { "armmnr", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaarMmzu =
         {
             { "armmzunr", "INTEGER", "", "", "false" },
             { "armmzuzeilennr", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaarPrBz =
         {
@@ -975,11 +1027,13 @@ namespace DorraVo
             { "arprbzbez", "CHAR", "50", "", "false" },
             { "arprbzfilnr", "INTEGER", "", "", "false" },
             { "arprbzprebene", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaarSg =
         {
             { "arsgnr", "INTEGER", "", "", "false" },
             { "arsgbez", "CHAR", "30", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayFilterArtikel =
         {
@@ -1003,19 +1057,21 @@ namespace DorraVo
             { "wgnr", "INTEGER", "", "", "false" },
             { "wgaufschlagartikel", "INTEGER", "", "", "false" },
             { "wgbez", "CHAR", "30", "", "false" },
-            { "wgexportmarketing", "CHAR", "50", "", "false" },
+            { "wgexportmarketing", "INTEGER", "", "", "false" },
             { "wghauptgruppe", "INTEGER", "", "", "false" },
             { "wgkonto", "CHAR", "20", "", "false" },
             { "wgmwkz", "INTEGER", "", "", "false" },
             { "wgnichtanzeigen", "INTEGER", "", "", "false" },
             { "wgrabattartikel", "INTEGER", "", "", "false" },
             { "wgsammelbegriff", "CHAR", "30", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKawgX =
         {
             { "wgxnr", "INTEGER", "", "", "false" },
             { "wgxzeilennr", "INTEGER", "", "", "false" },
             { "wgxbedproz", "DECIMAL", "15", "4", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayFilter =
         {
@@ -1027,12 +1083,13 @@ namespace DorraVo
             { "colsort", "CHAR", "100", "", "false" },
             { "colvalue", "CHAR", "500", "", "false" },
             { "filtername", "CHAR", "50", "", "false" },
-            { "standard", "CHAR", "50", "", "false" },
+            { "standard", "INTEGER", "", "", "false" },
         };
         internal static readonly string[,] sArrayKawh =
         {
             { "whbez", "CHAR", "30", "", "false" },
             { "whnr", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaka =
         {
@@ -1056,6 +1113,7 @@ namespace DorraVo
             { "kaekuhrzb", "INTEGER", "", "", "false" },
             { "kaekuhrzv", "INTEGER", "", "", "false" },
             { "kaekwotag", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKakaku =
         {
@@ -1073,8 +1131,8 @@ namespace DorraVo
         internal static readonly string[,] sArrayKakafarben =
         {
             { "id", "INTEGER", "", "", "false" },
-            { "beilagen", "CHAR", "50", "", "false" },
-            { "karten", "CHAR", "50", "", "false" },
+            { "beilagen", "INTEGER", "", "", "false" },
+            { "karten", "INTEGER", "", "", "false" },
             { "untergruppe_0", "INTEGER", "", "", "false" },
             { "untergruppe_1", "INTEGER", "", "", "false" },
             { "untergruppe_2", "INTEGER", "", "", "false" },
@@ -1124,27 +1182,28 @@ namespace DorraVo
         {
             { "lasqlnr", "INTEGER", "", "", "false" },
             { "lasqlbez", "CHAR", "30", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKalk =
         {
-            { "lkdatum", "CHAR", "6", "", "false" },
-            { "lksortierung", "CHAR", "50", "", "false" },
+            { "lkdatum", "INTEGER", "", "", "false" },
+            { "lksortierung", "INTEGER", "", "", "false" },
             { "lkekarnr", "INTEGER", "", "", "false" },
             { "lksort", "INTEGER", "", "", "false" },
-            { "lkart1", "CHAR", "50", "", "false" },
-            { "lkekarnr1", "CHAR", "50", "", "false" },
-            { "lkdatum1", "CHAR", "6", "", "false" },
-            { "lksort1", "CHAR", "50", "", "false" },
-            { "lklagernrnum2", "CHAR", "50", "", "false" },
-            { "lkekarnr2", "CHAR", "50", "", "false" },
-            { "lkdatum2", "CHAR", "6", "", "false" },
-            { "lksort2", "CHAR", "50", "", "false" },
-            { "lkekarnr3", "CHAR", "50", "", "false" },
-            { "lklagernrnum3", "CHAR", "50", "", "false" },
-            { "lkdatum3", "CHAR", "6", "", "false" },
-            { "lksortierung3", "CHAR", "50", "", "false" },
-            { "lksort3", "CHAR", "50", "", "false" },
-            { "lkwebeleg", "CHAR", "50", "", "false" },
+            { "lkart1", "INTEGER", "", "", "false" },
+            { "lkekarnr1", "INTEGER", "", "", "false" },
+            { "lkdatum1", "INTEGER", "", "", "false" },
+            { "lksort1", "BIGINT", "", "", "false" },
+            { "lklagernrnum2", "INTEGER", "", "", "false" },
+            { "lkekarnr2", "INTEGER", "", "", "false" },
+            { "lkdatum2", "INTEGER", "", "", "false" },
+            { "lksort2", "BIGINT", "", "", "false" },
+            { "lkekarnr3", "INTEGER", "", "", "false" },
+            { "lklagernrnum3", "INTEGER", "", "", "false" },
+            { "lkdatum3", "INTEGER", "", "", "false" },
+            { "lksortierung3", "INTEGER", "", "", "false" },
+            { "lksort3", "BIGINT", "", "", "false" },
+            { "lkwebeleg", "BIGINT", "", "", "false" },
             { "lkwsnr", "INTEGER", "", "", "false" },
             { "lkbediener", "INTEGER", "", "", "false" },
             { "lkbdname", "CHAR", "50", "", "false" },
@@ -1182,6 +1241,7 @@ namespace DorraVo
             { "lkbestandaltinanteil", "DOUBLE", "", "", "false" },
             { "lkbestveraendinant", "DOUBLE", "", "", "false" },
             { "lkbestandneuinanteil", "DOUBLE", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaarBx =
         {
@@ -1193,6 +1253,7 @@ namespace DorraVo
             { "arbxzeilennr", "INTEGER", "", "", "false" },
             { "arbxrestmenge_menge", "DOUBLE", "", "", "false" },
             { "arbxsperretag", "CHAR", "50", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKawz =
         {
@@ -1223,6 +1284,7 @@ namespace DorraVo
             { "wzliname", "CHAR", "50", "", "false" },
             { "wzwsnr", "INTEGER", "", "", "false" },
             { "wzzahlungsdatum", "CHAR", "6", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKawp =
         {
@@ -1248,36 +1310,38 @@ namespace DorraVo
         };
         internal static readonly string[,] sArrayKaketi =
         {
-            { "ketisqlke", "CHAR", "50", "", "false" },
-            { "ketisqltinr", "INTEGER", "", "", "false" },
-            { "ketisqldatum", "DATE", "", "", "true" },
-            { "ketisqleroeffvonke", "CHAR", "50", "", "false" },
-            { "ketisqlname", "CHAR", "50", "", "false" },
             { "ketisqlnrvon", "CHAR", "50", "", "false" },
+            { "ketisqltinr", "DECIMAL", "15", "2", "false" },
+            { "ketisqlsutisch", "DECIMAL", "15", "4", "false" },
+            { "ketisqldatum", "INTEGER", "", "", "false" },
+            { "ketisqlname", "CHAR", "50", "", "false" },
+            { "ketisqluhrz", "INTEGER", "", "", "false" },
+            { "ketisqleroeffvonke", "INTEGER", "", "", "false" },
+            { "ketisqlsperrereko", "INTEGER", "", "", "false" },
+            { "filler1", "CHAR", "10", "", "false" },
+            { "ketisqlke", "INTEGER", "", "", "false" },
             { "ketisqlreart", "CHAR", "50", "", "false" },
-            { "ketisqlsperrereko", "CHAR", "50", "", "false" },
-            { "ketisqlsutisch", "CHAR", "50", "", "false" },
-            { "ketisqluebung", "CHAR", "50", "", "false" },
-            { "ketisqluhrz", "TIME", "", "", "true" },
+            { "filler", "CHAR", "10", "", "false" },
+            { "ketisqluebung", "INTEGER", "", "", "false" },
         };
         internal static readonly string[,] sArrayKabd =
         {
             { "bdsqlkurz", "INTEGER", "", "", "false" },
-            { "bderbtrechte", "CHAR", "50", "", "false" },
-            { "bderbtrechtevonbd", "CHAR", "50", "", "false" },
-            { "bdheutebarkassiert", "CHAR", "50", "", "false" },
-            { "bdsqlabgerechnet", "CHAR", "50", "", "false" },
+            { "bderbtrechte", "INTEGER", "", "", "false" },
+            { "bderbtrechtevonbd", "INTEGER", "", "", "false" },
+            { "bdheutebarkassiert", "DECIMAL", "15", "4", "false" },
+            { "bdsqlabgerechnet", "INTEGER", "", "", "false" },
             { "bdsqlabrsatisch", "INTEGER", "", "", "false" },
             { "bdsqladruebersicht", "INTEGER", "", "", "false" },
-            { "bdsqlai", "CHAR", "50", "", "false" },
+            { "bdsqlai", "INTEGER", "", "", "false" },
             { "bdsqlalletiabrechnen", "INTEGER", "", "", "false" },
             { "bdsqlanzahlung", "INTEGER", "", "", "false" },
             { "bdsqlautotizuordnung", "INTEGER", "", "", "false" },
-            { "bdsqlbedentgelt", "CHAR", "50", "", "false" },
+            { "bdsqlbedentgelt", "INTEGER", "", "", "false" },
             { "bdsqlbelegtetidruck", "INTEGER", "", "", "false" },
             { "bdsqlbestand", "INTEGER", "", "", "false" },
-            { "bdsqlbr", "CHAR", "50", "", "false" },
-            { "bdsqlbs", "CHAR", "50", "", "false" },
+            { "bdsqlbr", "INTEGER", "", "", "false" },
+            { "bdsqlbs", "INTEGER", "", "", "false" },
             { "bdsqlccjourn", "INTEGER", "", "", "false" },
             { "bdsqlchef", "INTEGER", "", "", "false" },
             { "bdsqlchipauf", "INTEGER", "", "", "false" },
@@ -1285,18 +1349,18 @@ namespace DorraVo
             { "bdsqlchiploe", "INTEGER", "", "", "false" },
             { "bdsqlcode", "CHAR", "50", "", "false" },
             { "bdsqlcode2", "CHAR", "50", "", "false" },
-            { "bdsqlcommis", "CHAR", "50", "", "false" },
+            { "bdsqlcommis", "INTEGER", "", "", "false" },
             { "bdsqlerlaubtewsnr", "CHAR", "100", "", "false" },
-            { "bdsqlev", "CHAR", "50", "", "false" },
+            { "bdsqlev", "INTEGER", "", "", "false" },
             { "bdsqlfassung", "INTEGER", "", "", "false" },
             { "bdsqlfassungaufla0", "INTEGER", "", "", "false" },
             { "bdsqlinventurkette", "CHAR", "100", "", "false" },
-            { "bdsqlistbestand", "CHAR", "50", "", "false" },
+            { "bdsqlistbestand", "INTEGER", "", "", "false" },
             { "bdsqlkarte", "CHAR", "4", "", "false" },
             { "bdsqlkartei", "INTEGER", "", "", "false" },
             { "bdsqlkartenwechsel", "INTEGER", "", "", "false" },
-            { "bdsqlketteumsatz0", "CHAR", "50", "", "false" },
-            { "bdsqlku", "CHAR", "50", "", "false" },
+            { "bdsqlketteumsatz0", "INTEGER", "", "", "false" },
+            { "bdsqlku", "INTEGER", "", "", "false" },
             { "bdsqlkurzschank", "CHAR", "50", "", "false" },
             { "bdsqllabestnichtaend", "INTEGER", "", "", "false" },
             { "bdsqlladenr", "INTEGER", "", "", "false" },
@@ -1306,7 +1370,7 @@ namespace DorraVo
             { "bdsqlmwstre", "INTEGER", "", "", "false" },
             { "bdsqlname", "CHAR", "50", "", "false" },
             { "bdsqlnureigeneti", "INTEGER", "", "", "false" },
-            { "bdsqlpe", "CHAR", "50", "", "false" },
+            { "bdsqlpe", "INTEGER", "", "", "false" },
             { "bdsqlpersonalnr", "INTEGER", "", "", "false" },
             { "bdsqlpgm", "INTEGER", "", "", "false" },
             { "bdsqlpreisaenderung", "INTEGER", "", "", "false" },
@@ -1314,12 +1378,12 @@ namespace DorraVo
             { "bdsqlrabattart", "INTEGER", "", "", "false" },
             { "bdsqlraumgestaltung", "INTEGER", "", "", "false" },
             { "bdsqlrechnung", "INTEGER", "", "", "false" },
-            { "bdsqlrekorraendernza", "CHAR", "50", "", "false" },
-            { "bdsqlrekorraendheute", "CHAR", "50", "", "false" },
-            { "bdsqlrekorransfrueh", "CHAR", "50", "", "false" },
-            { "bdsqlrekorransheute", "CHAR", "50", "", "false" },
+            { "bdsqlrekorraendernza", "INTEGER", "", "", "false" },
+            { "bdsqlrekorraendheute", "INTEGER", "", "", "false" },
+            { "bdsqlrekorransfrueh", "INTEGER", "", "", "false" },
+            { "bdsqlrekorransheute", "INTEGER", "", "", "false" },
             { "bdsqlrekorrrgstorno", "INTEGER", "", "", "false" },
-            { "bdsqlsc", "CHAR", "50", "", "false" },
+            { "bdsqlsc", "INTEGER", "", "", "false" },
             { "bdsqlschankanabmeld", "INTEGER", "", "", "false" },
             { "bdsqlschanktimode", "INTEGER", "", "", "false" },
             { "bdsqlscreenshot", "INTEGER", "", "", "false" },
@@ -1343,14 +1407,15 @@ namespace DorraVo
             { "bdsqlumsatzabfrage", "INTEGER", "", "", "false" },
             { "bdsqlvorgaberaumnr", "INTEGER", "", "", "false" },
             { "bdsqlvorgabetinr", "INTEGER", "", "", "false" },
-            { "bdsqlvw", "CHAR", "50", "", "false" },
+            { "bdsqlvw", "INTEGER", "", "", "false" },
             { "bdsqlwareneingang", "INTEGER", "", "", "false" },
-            { "bdsqlzeit", "CHAR", "50", "", "false" },
+            { "bdsqlzeit", "INTEGER", "", "", "false" },
             { "bdsqlzinr", "INTEGER", "", "", "false" },
             { "bdsqlzwbonsb", "INTEGER", "", "", "false" },
             { "bdsqlzwrechnung", "INTEGER", "", "", "false" },
             { "bdtiplanstartmodus", "INTEGER", "", "", "false" },
-            { "bdzeiterfassung", "CHAR", "50", "", "false" },
+            { "bdzeiterfassung", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKabdti =
         {
@@ -1359,24 +1424,28 @@ namespace DorraVo
             { "bdtisqlpreisebene", "INTEGER", "", "", "false" },
             { "bdtisqltischbis", "BIGINT", "", "", "false" },
             { "bdtisqltischvon", "BIGINT", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKabdra =
         {
             { "bdrasqlkurz", "INTEGER", "", "", "false" },
             { "bdrasqlrabattstaffel", "INTEGER", "", "", "false" },
             { "bdrasqlzeilennr", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKabdBx =
         {
-            { "bdbxabgerechnet", "CHAR", "50", "", "false" },
+            { "bdbxabgerechnet", "INTEGER", "", "", "false" },
             { "bdbxbenr", "INTEGER", "", "", "false" },
             { "bdbxnr", "INTEGER", "", "", "false" },
             { "bdbxzeilennr", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKabe =
         {
             { "besqlnr", "INTEGER", "", "", "false" },
             { "besqlbez", "CHAR", "30", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKacg =
         {
@@ -1385,6 +1454,7 @@ namespace DorraVo
             { "cgkostenstellennr", "INTEGER", "", "", "false" },
             { "cgname", "CHAR", "50", "", "false" },
             { "cgpreiskat", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKacd =
         {
@@ -1400,30 +1470,36 @@ namespace DorraVo
             { "cddatum", "CHAR", "50", "", "false" },
             { "cduhrz", "CHAR", "50", "", "false" },
             { "cdsaldoeingestellt", "CHAR", "50", "", "false" },
+            { "cdexportmarketing", "INTEGER", "", "", "false" },
+            { "cdgueltigdatv", "INTEGER", "", "", "false" },
+            { "cdgueltigdatb", "INTEGER", "", "", "false" },
+            { "cdletztekonsumguth", "DECIMAL", "15", "4", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKacdar =
         {
             { "cdarnr", "INTEGER", "", "", "false" },
             { "cdarzeilennr", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaga =
         {
             { "gasqlkurz", "CHAR", "50", "", "false" },
             { "gasqlke", "CHAR", "50", "", "false" },
-            { "gasqltinrka", "CHAR", "50", "", "false" },
+            { "gasqltinrka", "INTEGER", "", "", "false" },
             { "gasqlkartennr", "VARCHAR", "15", "", "false" },
-            { "gasqlakonto", "CHAR", "50", "", "false" },
+            { "gasqlakonto", "DECIMAL", "15", "4", "false" },
             { "gasqlanrede", "CHAR", "2", "", "false" },
             { "gasqlbem", "VARCHAR", "250", "", "false" },
             { "gasqlemail", "CHAR", "50", "", "false" },
-            { "gasqlexportmarketing", "CHAR", "50", "", "false" },
+            { "gasqlexportmarketing", "INTEGER", "", "", "false" },
             { "gasqlfax", "CHAR", "50", "", "false" },
-            { "gasqlgeburtsdatum", "DECIMAL", "15", "4", "false" },
-            { "gasqlgesperrt", "CHAR", "50", "", "false" },
-            { "gasqlkarteab", "CHAR", "50", "", "false" },
-            { "gasqlkarteauf", "CHAR", "50", "", "false" },
-            { "gasqlkonto", "CHAR", "50", "", "false" },
-            { "gasqlkundennr", "INTEGER", "", "", "false" },
+            { "gasqlgeburtsdatum", "INTEGER", "", "", "false" },
+            { "gasqlgesperrt", "INTEGER", "", "", "false" },
+            { "gasqlkarteab", "DECIMAL", "15", "4", "false" },
+            { "gasqlkarteauf", "DECIMAL", "15", "4", "false" },
+            { "gasqlkonto", "INTEGER", "", "", "false" },
+            { "gasqlkundennr", "CHAR", "20", "", "false" },
             { "gasqlmwebene", "INTEGER", "", "", "false" },
             { "gasqlnachname", "CHAR", "50", "", "false" },
             { "gasqlname", "CHAR", "50", "", "false" },
@@ -1434,15 +1510,17 @@ namespace DorraVo
             { "gasqlpostfach", "CHAR", "50", "", "false" },
             { "gasqlpreisebene", "INTEGER", "", "", "false" },
             { "gasqlrabbetr", "DECIMAL", "15", "4", "false" },
-            { "gasqlrabstandard", "CHAR", "50", "", "false" },
-            { "gasqlrahmen", "CHAR", "50", "", "false" },
+            { "gasqlrabstandard", "INTEGER", "", "", "false" },
+            { "gasqlrahmen", "DECIMAL", "15", "4", "false" },
             { "gasqlstaat", "CHAR", "50", "", "false" },
-            { "gasqlstammga", "CHAR", "50", "", "false" },
+            { "gasqlstammga", "INTEGER", "", "", "false" },
             { "gasqlstr", "CHAR", "50", "", "false" },
             { "gasqltel", "CHAR", "50", "", "false" },
-            { "gasqltitel", "CHAR", "50", "", "false" },
-            { "gasqluid", "INTEGER", "", "", "false" },
+            { "gasqltitel", "CHAR", "50", "", "true" },
+            { "gasqluid", "CHAR", "20", "", "false" },
             { "gasqlvorname", "CHAR", "50", "", "false" },
+            { "gasqlverrechnet", "DECIMAL", "15", "4", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayFilterDetails =
         {
@@ -1455,6 +1533,7 @@ namespace DorraVo
             { "gamosqlkurz", "VARCHAR", "8", "", "false" },
             { "gamosqlzeilennr", "DECIMAL", "15", "4", "false" },
             { "gamosqlmotiv", "VARCHAR", "2", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKagara =
         {
@@ -1462,37 +1541,47 @@ namespace DorraVo
             { "garasqlzeilennr", "DECIMAL", "15", "4", "false" },
             { "garasqlrab", "DECIMAL", "15", "4", "false" },
             { "garasqlrabwg", "DECIMAL", "15", "4", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKagaorte =
         {
             { "ortid", "INTEGER", "", "", "false" },
             { "ort", "VARCHAR", "250", "", "false" },
             { "plz", "VARCHAR", "250", "", "false" },
+            { "staatid", "CHAR", "30", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKagamotive =
         {
-            { "motivid", "INTEGER", "", "", "false" },
+            { "motivid", "CHAR", "2", "", "false" },
             { "motiv", "CHAR", "50", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKagatitel =
         {
-            { "titelid", "INTEGER", "", "", "false" },
+            { "titelid", "CHAR", "2", "", "false" },
             { "briefkopf", "CHAR", "60", "", "false" },
+            { "briefanrede", "CHAR", "60", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKagaanreden =
         {
             { "anredeid", "CHAR", "2", "", "false" },
             { "briefkopf", "CHAR", "60", "", "false" },
+            { "briefanrede", "CHAR", "60", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKagastaaten =
         {
             { "staatid", "CHAR", "30", "", "false" },
             { "staat", "CHAR", "50", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKagabem =
         {
             { "gabemsqlkurz", "CHAR", "50", "", "false" },
             { "gabemsqlbemerkung", "LONGVARCHAR", "", "", "true" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKagabm =
         {
@@ -1504,17 +1593,18 @@ namespace DorraVo
             { "kikurz", "CHAR", "2", "", "false" },
             { "kiart", "CHAR", "10", "", "false" },
             { "kibez", "CHAR", "30", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKali =
         {
             { "lisqlnr", "INTEGER", "", "", "false" },
             { "lisqlbem", "VARCHAR", "250", "", "false" },
-            { "lisqldrnetto", "DECIMAL", "15", "4", "false" },
+            { "lisqldrnetto", "INTEGER", "", "", "false" },
             { "lisqlemail", "CHAR", "50", "", "false" },
             { "lisqlfax", "CHAR", "50", "", "false" },
-            { "lisqlimportpfeiffer", "CHAR", "50", "", "false" },
-            { "lisqlkunr", "INTEGER", "", "", "false" },
-            { "lisqlminbest", "CHAR", "50", "", "false" },
+            { "lisqlimportpfeiffer", "INTEGER", "", "", "false" },
+            { "lisqlkunr", "CHAR", "15", "", "false" },
+            { "lisqlminbest", "DECIMAL", "15", "4", "false" },
             { "lisqlname", "CHAR", "50", "", "false" },
             { "lisqlname2", "CHAR", "50", "", "false" },
             { "lisqlort", "CHAR", "50", "", "false" },
@@ -1522,13 +1612,14 @@ namespace DorraVo
             { "lisqlstr", "CHAR", "50", "", "false" },
             { "lisqltel", "CHAR", "50", "", "false" },
             { "lisqlzastandard", "CHAR", "50", "", "false" },
-            { "lisqlziel", "CHAR", "50", "", "false" },
+            { "lisqlziel", "INTEGER", "", "", "false" },
             { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKatg =
         {
             { "tgnr", "INTEGER", "", "", "false" },
             { "tgbez", "CHAR", "30", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKatgti =
         {
@@ -1536,6 +1627,7 @@ namespace DorraVo
             { "tgtizeilennr", "INTEGER", "", "", "false" },
             { "tgtitinrb", "INTEGER", "", "", "false" },
             { "tgtitinrv", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKati =
         {
@@ -1548,12 +1640,13 @@ namespace DorraVo
             { "tiapos", "CHAR", "50", "", "false" },
             { "tiarbez", "CHAR", "50", "", "false" },
             { "tiarnr", "INTEGER", "", "", "false" },
-            { "tibeilhauptartikel", "CHAR", "50", "", "false" },
+            { "tibeilhauptartikel", "INTEGER", "", "", "false" },
             { "tibonsort", "INTEGER", "", "", "false" },
-            { "tigramm", "CHAR", "50", "", "false" },
+            { "tigramm", "INTEGER", "", "", "false" },
             { "timenge", "DECIMAL", "15", "4", "false" },
             { "tipreis", "DECIMAL", "15", "4", "false" },
-            { "tipreisprogramm", "CHAR", "50", "", "false" },
+            { "tipreisprogramm", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKatix =
         {
@@ -1619,6 +1712,10 @@ namespace DorraVo
             { "tischrund", "CHAR", "50", "", "false" },
             { "winkel", "CHAR", "50", "", "false" },
             { "zusatzelement", "CHAR", "50", "", "false" },
+            { "bezeichnung", "VARCHAR", "60", "", "false" },
+            { "tischbutton", "CHAR", "50", "", "false" },
+            { "tischkomma", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKatpsqlraum =
         {
@@ -1630,6 +1727,7 @@ namespace DorraVo
             { "raumschriftart", "CHAR", "50", "", "false" },
             { "schriftfarbe", "CHAR", "50", "", "false" },
             { "schriftgroesse", "CHAR", "50", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKatpsqllabel =
         {
@@ -1657,6 +1755,7 @@ namespace DorraVo
             { "buttony", "INTEGER", "", "", "false" },
             { "raum", "CHAR", "50", "", "false" },
             { "sizemode", "CHAR", "50", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKazi =
         {
@@ -1670,6 +1769,7 @@ namespace DorraVo
             { "ziganr", "CHAR", "20", "", "false" },
             { "zianrede", "CHAR", "50", "", "false" },
             { "ziarra", "CHAR", "50", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKazt =
         {
@@ -1740,9 +1840,16 @@ namespace DorraVo
             { "colorgro2", "INTEGER", "", "", "false" },
             { "mailenablessl", "BIT", "", "", "false" },
         };
+        internal static readonly string[,] sArrayKareszeit =
+        {
+            { "id", "CHAR", "50", "", "false" },
+            { "ganr", "CHAR", "20", "", "false" },
+            { "zeitvon", "TIMESTAMP", "", "", "true" },
+            { "zeitbis", "TIMESTAMP", "", "", "true" },
+        };
         internal static readonly string[,] sArrayKaressqlgainfo =
         {
-            { "id", "INTEGER", "", "", "false" },
+            { "id", "CHAR", "20", "", "false" },
             { "karesgainfo", "VARCHAR", "250", "", "false" },
             { "zeitnfvon", "TIME", "", "", "true" },
             { "zeitnfbis", "TIME", "", "", "true" },
@@ -1861,7 +1968,7 @@ namespace DorraVo
             { "prbobdname", "CHAR", "50", "", "false" },
             { "prbobez", "CHAR", "50", "", "false" },
             { "prbobonr", "INTEGER", "", "", "false" },
-            { "prbogramm", "CHAR", "50", "", "false" },
+            { "prbogramm", "INTEGER", "", "", "false" },
             { "prbokontointern", "CHAR", "50", "", "false" },
             { "prbolanach", "CHAR", "50", "", "false" },
             { "prbolavon", "CHAR", "50", "", "false" },
@@ -1871,14 +1978,15 @@ namespace DorraVo
             { "prbopraend", "CHAR", "50", "", "false" },
             { "prbopreis", "DECIMAL", "15", "4", "false" },
             { "prbopreis1", "DECIMAL", "15", "4", "false" },
-            { "prbopreisprogramm", "CHAR", "50", "", "false" },
+            { "prbopreisprogramm", "INTEGER", "", "", "false" },
             { "prbosort", "INTEGER", "", "", "false" },
             { "prbotinr", "INTEGER", "", "", "false" },
-            { "prbotiumbu", "CHAR", "50", "", "false" },
+            { "prbotiumbu", "INTEGER", "", "", "false" },
             { "prbotrans", "CHAR", "50", "", "false" },
             { "prbouhrz", "TIME", "", "", "true" },
-            { "prboumsneutral", "CHAR", "50", "", "false" },
-            { "prboumsneutral2", "CHAR", "50", "", "false" },
+            { "prboumsneutral", "INTEGER", "", "", "false" },
+            { "prboumsneutral2", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaprbox =
         {
@@ -1886,16 +1994,17 @@ namespace DorraVo
             { "prboxzeilennr", "INTEGER", "", "", "false" },
             { "prboxpauprozent", "DECIMAL", "15", "4", "false" },
             { "prboxpauwgnr", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaprzl =
         {
             { "przlguid", "CHAR", "36", "", "false" },
-            { "przlanzg", "CHAR", "50", "", "false" },
+            { "przlanzg", "INTEGER", "", "", "false" },
             { "przlchipabbuchart", "CHAR", "50", "", "false" },
             { "przlchipbenutzerkat", "INTEGER", "", "", "false" },
             { "przlchipbenutzernr", "INTEGER", "", "", "false" },
-            { "przlchipbetrnach", "CHAR", "50", "", "false" },
-            { "przlchipbetrvor", "CHAR", "50", "", "false" },
+            { "przlchipbetrnach", "DECIMAL", "15", "4", "false" },
+            { "przlchipbetrvor", "DECIMAL", "15", "4", "false" },
             { "przlchipkostenstnr", "INTEGER", "", "", "false" },
             { "przlchippersonalnr", "INTEGER", "", "", "false" },
             { "przlchippreiskat", "INTEGER", "", "", "false" },
@@ -1903,6 +2012,8 @@ namespace DorraVo
             { "przlkonto", "CHAR", "50", "", "false" },
             { "przlreart", "CHAR", "50", "", "false" },
             { "przlrebetr", "DECIMAL", "15", "4", "false" },
+            { "przlkapr2sqlrenraend", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKaprzlqu =
         {
@@ -1912,39 +2023,59 @@ namespace DorraVo
             { "przlqubetr", "DECIMAL", "15", "4", "false" },
             { "przlqufw", "CHAR", "50", "", "false" },
             { "przlqufwkurs", "DECIMAL", "15", "4", "false" },
+            { "przlqubetr3nachk", "DECIMAL", "15", "4", "false" },
+            { "przlquzacode", "INTEGER", "", "", "false" },
+            { "przlquisteingabeanz", "INTEGER", "", "", "false" },
+            { "przlquisteingabebez", "CHAR", "50", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKarp =
         {
-            { "rpdatum", "DATE", "", "", "true" },
+            { "rpdatum", "INTEGER", "", "", "false" },
             { "rprenr", "INTEGER", "", "", "false" },
             { "rpbd2", "INTEGER", "", "", "false" },
             { "rpchef", "INTEGER", "", "", "false" },
-            { "rpgramm", "CHAR", "50", "", "false" },
-            { "rppreisprogramm", "CHAR", "50", "", "false" },
+            { "rpgramm", "INTEGER", "", "", "false" },
+            { "rppreisprogramm", "INTEGER", "", "", "false" },
+            { "rparnr", "INTEGER", "", "", "false" },
+            { "rpbez", "CHAR", "50", "", "false" },
+            { "rpmenge", "DECIMAL", "15", "4", "false" },
+            { "rppreis", "DECIMAL", "15", "4", "false" },
+            { "rppreis1", "DECIMAL", "15", "4", "false" },
+            { "rpbrutto1", "DECIMAL", "15", "4", "false" },
+            { "rpbrutto", "DECIMAL", "15", "4", "false" },
+            { "rpguid", "CHAR", "36", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKarpx =
         {
             { "rpxguid", "CHAR", "36", "", "false" },
             { "rpxzeilennr", "INTEGER", "", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKarz =
         {
-            { "rzdatum", "DATE", "", "", "true" },
+            { "rzdatum", "INTEGER", "", "", "false" },
             { "rzrenr", "INTEGER", "", "", "false" },
-            { "rzadatum", "DATE", "", "", "true" },
+            { "rzadatum", "INTEGER", "", "", "false" },
             { "rzalfnr", "INTEGER", "", "", "false" },
             { "rzbd2", "INTEGER", "", "", "false" },
-            { "rz3datum", "DATE", "", "", "true" },
+            { "rz3datum", "INTEGER", "", "", "false" },
             { "rz3gakurz", "CHAR", "50", "", "false" },
             { "rz3lfnr", "INTEGER", "", "", "false" },
             { "rzchef", "INTEGER", "", "", "false" },
             { "rzgakurz", "CHAR", "50", "", "false" },
             { "rzreart", "CHAR", "50", "", "false" },
-            { "rzstorno", "CHAR", "50", "", "false" },
+            { "rzstorno", "INTEGER", "", "", "false" },
+            { "rzexportmarketing", "INTEGER", "", "", "false" },
+            { "rzbd", "INTEGER", "", "", "false" },
+            { "rzchipuniqueid", "CHAR", "50", "", "false" },
+            { "rztextuhrzeit", "CHAR", "50", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKarzx =
         {
-            { "rzxdatum", "DATE", "", "", "true" },
+            { "rzxdatum", "INTEGER", "", "", "false" },
             { "rzxrenr", "INTEGER", "", "", "false" },
             { "rzxzeilennr", "INTEGER", "", "", "false" },
         };
@@ -2088,11 +2219,13 @@ namespace DorraVo
             { "gsvorname", "CHAR", "30", "", "false" },
             { "gswert", "DECIMAL", "10", "2", "false" },
             { "gswertaenderung", "DECIMAL", "10", "2", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKakb =
         {
             { "kbnr", "INTEGER", "", "", "false" },
             { "kbbez", "CHAR", "30", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKakbX =
         {
@@ -2103,6 +2236,7 @@ namespace DorraVo
         {
             { "kbkonr", "INTEGER", "", "", "false" },
             { "kbkobez", "CHAR", "30", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKakbBu =
         {
@@ -2112,10 +2246,14 @@ namespace DorraVo
             { "kbbukbnr", "INTEGER", "", "", "false" },
             { "kbbukonr", "INTEGER", "", "", "false" },
             { "kbbutext", "CHAR", "40", "", "false" },
+            { "filler", "CHAR", "10", "", "false" },
         };
         internal static readonly string[,] sArrayKatpsqltizu =
         {
             { "id", "INTEGER", "", "", "false" },
+            { "raum", "INTEGER", "", "", "false" },
+            { "tischnummer", "INTEGER", "", "", "false" },
+            { "zusammengelegt", "CHAR", "50", "", "false" },
         };
     }
 }

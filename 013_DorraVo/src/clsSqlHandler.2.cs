@@ -1150,6 +1150,17 @@ namespace DorraVo
 						&& !CreateTableKaressqlgainfo(exitCode1, Online))
 							break;
 
+					//** kareszeitsql *****************************************
+					exitCode1 = CheckTableAndFileStatus(kareszeitsql, false);
+
+					if (exitCode1 == (int)TableExitCodes.RETURN_WITH_FIELD_CHECK
+						&& !CheckTableFields(kareszeitsql, _conExec, sArrayKareszeit, dtColumns))
+							break;
+
+					if (exitCode1 < (int)TableExitCodes.RETURN_WITH_FIELD_CHECK
+						&& !CreateTableKareszeitsql(exitCode1, Online))
+							break;
+
 					//** bondisplay *******************************************
 					exitCode1 = CheckTableAndFileStatus(bondisplay, false);
 					

@@ -225,6 +225,7 @@ namespace DorraVo
 				sSQL = sSQL + Get_SQL_stringForCreateTable(this.sArrayKagaorte, "ortid");
 				cmd.CommandText = sSQL;
 				cmd.ExecuteNonQuery();
+				if (Status != 2) Vorgaben_einfuegen("ortid, ort, plz, staatid", clsSpalten.sVorgabeOrte);
 				return true;
 			}
 			catch(Pervasive.Data.SqlClient.PsqlException ex)
@@ -275,6 +276,7 @@ namespace DorraVo
 				sSQL = "CREATE UNIQUE NOT MODIFIABLE INDEX key0 " + this.sDictionaryIndex + "ON " + this.sTable + " (titelid)";
 				cmd.CommandText = sSQL;
 				cmd.ExecuteNonQuery();
+				if (Status != 2) Vorgaben_einfuegen("titelid, briefkopf, briefanrede", clsSpalten.sVorgabeTitel);
 				return true;
 			}
 			catch(Pervasive.Data.SqlClient.PsqlException ex)
@@ -375,6 +377,7 @@ namespace DorraVo
 				sSQL = "CREATE UNIQUE NOT MODIFIABLE INDEX key0 " + this.sDictionaryIndex + "ON " + this.sTable + " (staatid)";
 				cmd.CommandText = sSQL;
 				cmd.ExecuteNonQuery();
+				if (Status != 2) Vorgaben_einfuegen("staatid, staat", clsSpalten.sVorgabeStaaten);
 				return true;
 			}
 			catch(Pervasive.Data.SqlClient.PsqlException ex)

@@ -114,6 +114,8 @@ namespace DorraVo
         private const string karessql = "karessql";
         private const string karessqlsettings = "karessqlsettings";
         private const string karessqlgainfo = "karessqlgainfo";
+        private const string kareszeitsql = "kareszeitsql";
+        private string[,] sArrayKareszeit;
         private const string bondisplay = "bondisplay";
         private const string bondisplayarchiv = "bondisplayarchiv";
         private const string bondisplayeinst = "bondisplayeinst";
@@ -252,6 +254,21 @@ namespace DorraVo
         #endregion
 
         #region Tabellen anlegen
+        /// <summary>
+        /// Schreibt die Vorgabezeilen in die eben angelegte Tabelle sTable
+        /// </summary>
+        private void Vorgaben_einfuegen(string Spalten, string[,] Zeilen)
+        {
+            cmd.CommandText = "INSERT INTO " + sTable + " (" + Spalten + ") VALUES (" + string.Join(", ", Array.ConvertAll(Spalten.Split(','), s => "?")) + ")";
+            for (int i = 0; i < Zeilen.GetLength(0); i++)
+            {
+                cmd.Parameters.Clear();
+                for (int j = 0; j < Zeilen.GetLength(1); j++) cmd.Parameters.Add(new PsqlParameter("@p" + j, Zeilen[i, j]));
+                cmd.ExecuteNonQuery();
+            }
+            cmd.Parameters.Clear();
+        }
+
         private bool Tabelle1501(Action<clsCheckTables1501> Anlegen)
         {
             tab1501._errorNumber = 0;
@@ -374,7 +391,7 @@ namespace DorraVo
         private bool CreateTableKaarmmzusql(int Status, bool Online) { return CreateTableMitIndizes(Status, Online, bDB_extern_AR, kaarmmzusql, sArrayKaarMmzu, "key0:armmzunr, armmzuzeilennr"); }
         private bool CreateTableKaarprbzsql(int Status, bool Online) { return CreateTableMitIndizes(Status, Online, bDB_extern_AR, kaarprbzsql, sArrayKaarPrBz, "key0:arprbzfilnr, arprbzprebene, arprbzarnrvon"); }
         private bool CreateTableKaarrzsql(int Status, bool Online) { return CreateTableMitIndizes(Status, Online, bDB_extern_AR, kaarrzsql, sArrayKaarRz, "key0:arrzrezeptnr"); }
-        private bool CreateTableKaarrzzusql(int Status, bool Online) { return CreateTableMitIndizes(Status, Online, bDB_extern_AR, kaarrzzusql, sArrayKaarRzzu, "key0:arrzzuarnr, arrzzuzeilennr"); }
+        private bool CreateTableKaarrzzusql(int Status, bool Online) { return CreateTableMitIndizes(Status, Online, bDB_extern_AR, kaarrzzusql, sArrayKaarRzzu, "key0:arrzzuarnr, arrzzurezeptnr, arrzzuzeilennr"); }
         private bool CreateTableKaarsgsql(int Status, bool Online) { return CreateTableMitIndizes(Status, Online, bDB_extern_AR, kaarsgsql, sArrayKaarSg, "key0:arsgnr"); }
         private bool CreateTableKabdBxsql(int Status, bool Online) { return CreateTableMitIndizes(Status, Online, false, kabdbxsql, sArrayKabdBx, "key0:bdbxnr, bdbxbenr, bdbxzeilennr"); }
         private bool CreateTableKagssql(int Status, bool Online) { return CreateTableMitIndizes(Status, Online, bDB_extern_GS, kagssql, sArrayKags, "key0:gsnr, gssort"); }
@@ -382,6 +399,7 @@ namespace DorraVo
         private bool CreateTableKakbXsql(int Status, bool Online) { return CreateTableMitIndizes(Status, Online, false, kakbxsql, sArrayKakbX, "key0:kbxnr, kbxzeilennr"); }
         private bool CreateTableKakbKosql(int Status, bool Online) { return CreateTableMitIndizes(Status, Online, false, kakbkosql, sArrayKakbKo, "key0:kbkonr"); }
         private bool CreateTableKakbBusql(int Status, bool Online) { return CreateTableMitIndizes(Status, Online, false, kakbbusql, sArrayKakbBu, "key0:kbbunr"); }
+        private bool CreateTableKareszeitsql(int Status, bool Online) { return CreateTableMitIndizes(Status, Online, false, kareszeitsql, sArrayKareszeit, "key0:id, ganr"); }
         private bool CreateTableKawhsql(int Status, bool Online) { return CreateTableMitIndizes(Status, Online, bDB_extern_AR, kawhsql, sArrayKawh, "key0:whnr"); }
         #endregion
 

@@ -26,10 +26,10 @@ namespace kahelp
             KatpRaum, KatpIxvaza, KatpBitm, Kazi, Kaze, Kati, Kaketi, Kalock, KalockEX, Kakb, KakbKo, KakbBu,
 
             // Namen, unter denen die Programme dieselben Tabellen ansprechen
-            KAFA = Kafa, kafaenv = Kafa, ArtikelFACKEY = Kafa, Firma = Kafa, APWS_50_Parameter = Kafa,
+            KAFA = Kafa, kafaenv = Kafa, ArtikelFACKEY = Kafa, Firma = Kafa, APWS_50_Parameter = Kafa, fap = Kafa,
             KAFAX = KafaX, kavector = KafaX, ArtikelFAXZEILE = KafaX,
             KAFAST = KafaSt, KAFALW = KafaLw, kafaehp = KafaLw, ArtikelFALW = KafaLw, KAFANR = KafaNr,
-            KAFAP = KafaP, FAP = KafaP, fap = KafaP, fapwsnr = KafaP, Arbeitsplatz = KafaP, APWS_40 = KafaP, Artikelpreise = KafaP,
+            KAFAP = KafaP, FAP = KafaP, fapwsnr = KafaP, Arbeitsplatz = KafaP, APWS_40 = KafaP, Artikelpreise = KafaP,
             FAPX = KafaPx, fapxwsnr = KafaPx, APWS_41 = KafaPx,
             FAPBS = KafaPbs, Formularbeschriftung = KafaPbs,
             FAPR = KafaPpr, ArtikelPreiseplan = KafaPpr,

@@ -60,7 +60,7 @@ namespace Kasse.Tests
             clsSqlHandler sql = Oeffnen();
 
             List<string> tabellen = Spalte(sql.con.GetSchema("Tables"), "Table_Name");
-            Assert.Equal(105, tabellen.Count);
+            Assert.Equal(106, tabellen.Count);
             Assert.Contains("zenlaviofilter", tabellen);
             Assert.Contains("kakbbusql", tabellen);
             Assert.Contains("key2", Spalte(sql.con.GetSchema("Indexes", new string[] { sql.con.Database, "zenlavio" }), "Index_Name"));

@@ -2,68 +2,42 @@ using System;
 using System.IO;
 using kahelp;
 using kalog;
+using DorraVo;
 using Pervasive.Data.SqlClient;
+using readParam;
 using Xunit;
 
 namespace Kasse.Tests
 {
     /// <summary>
-    /// Frisches Arbeitsverzeichnis mit einer neuen Datenbank, in der alle Tabellen stehen,
-    /// die clsKahelp beim Start über BtLib öffnet
+    /// Frisches Arbeitsverzeichnis mit einer neuen Datenbank, wie der Kassen-Wirt sie mit
+    /// "TillHost.exe 0" anlegt: Tabellenprüfung von DorraVo, dann die Einrichtung der Kasse
     /// </summary>
     internal class Kassenumgebung : IDisposable
     {
-        private static readonly string[] Tabellen = {
-            "dalnenor", "kaarbxsql", "kaargrsql", "kaarlasql", "kaarmmsql", "kaarmmzusql", "kaarprbzsql", "kaarprsql", "kaarrzsql",
-            "kaarrzzusql", "kaarscarsql", "kaarscsql", "kaarsczusql", "kaarsgsql", "kaarxsql", "kabdbxsql", "kabdrasql", "kabdtisql",
-            "kabesql", "kacdarsql", "kacdsql", "kacgsql", "kafalwsql", "kafanrsql", "kafapbssql", "kafapcomsql", "kafapprsql",
-            "kafapxsql", "kafastsql", "kafaupsql", "kafawaesql", "kafaxsql", "kagabemsql", "kagamosql", "kagarasql", "kagasql",
-            "kagasqlanreden", "kagasqlmotive", "kagasqlorte", "kagasqlstaaten", "kagasqltitel", "kagssql", "kakabssql", "kakaeksql",
-            "kakakusql", "kakbbusql", "kakbkosql", "kakbsql", "kaketisql", "kakisql", "kalasql", "kalksql", "kaprbosql", "kaprboxsql",
-            "kaprzlqusql", "kaprzlsql", "karpsql", "karpxsql", "karzsql", "katgsql", "katgtisql", "katisql", "katpsqlbitm",
-            "katpsqlraum", "katpsqltipl", "kawgsql", "kawgxsql", "kawhsql", "kawpsql", "kawzsql", "kazasql", "kazatisql", "kazesql",
-            "kazisql", "lorvoro", "obrovik", "obvaro", "zenlavio" };
-
         private readonly string sAltesVerzeichnis = Environment.CurrentDirectory;
         public readonly string Verzeichnis;
         public readonly string DataPath;
         public readonly string PRSTART;
-        public readonly string Datenbank = "kasse" + Guid.NewGuid().ToString("N").Substring(0, 8);
         public readonly PsqlConnection con;
+        private readonly clsSqlHandler sqlHandler;
 
         public Kassenumgebung()
         {
             Verzeichnis = Path.Combine(Path.GetTempPath(), "kasse-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(Verzeichnis, "c:", "mfserver"));
             Directory.CreateDirectory(Path.Combine(Verzeichnis, "prstart"));
-            Directory.CreateDirectory(Path.Combine(Verzeichnis, "psql"));
+            Directory.CreateDirectory(Path.Combine(Verzeichnis, "PSQL"));
             Environment.CurrentDirectory = Verzeichnis;
-            Environment.SetEnvironmentVariable("PSQL_DATA", Path.Combine(Verzeichnis, "psql"));
-            DataPath = Verzeichnis + "\\daten";
+            Environment.SetEnvironmentVariable("PSQL_DATA", Path.Combine(Verzeichnis, "PSQL"));
+            File.WriteAllText("PARAM.INI", "[SQL]\r\nSQLSERVER=localhost\r\nSQLDATENBANK=KASSE;./PSQL;./PSQL\r\n");
             PRSTART = Verzeichnis + "\\prstart";
 
-            using (PsqlConnection server = new PsqlConnection("Server Name=localhost;"))
-            {
-                server.Open();
-                Sql(server, "CREATE DATABASE " + Datenbank + " DICTIONARY_PATH '" + DataPath + "'");
-            }
-            con = new PsqlConnection("Server Name=localhost;Database Name=" + Datenbank + ";");
-            con.Open();
-            foreach (string sTabelle in Tabellen)
-            {
-                Sql(con, "CREATE TABLE " + sTabelle + " (id INTEGER, filler CHAR(10))");
-                Sql(con, "CREATE UNIQUE INDEX key0 ON " + sTabelle + " (id)");
-            }
-            Sql(con, "CREATE TABLE kafasql (fakey CHAR(2), fadatum INTEGER, filler CHAR(10))");
-            Sql(con, "CREATE UNIQUE INDEX key0 ON kafasql (fakey)");
-            Sql(con, "CREATE TABLE kafapsql (fapwsnr INTEGER, fapbez CHAR(30), filler CHAR(10))");
-            Sql(con, "CREATE UNIQUE INDEX key0 ON kafapsql (fapwsnr)");
-            Sql(con, "CREATE TABLE kalocksql (locksqlkey CHAR(40), locksqlwsnr INTEGER, locksqlwsname CHAR(30), locksqlhostname CHAR(64), filler CHAR(10))");
-            Sql(con, "CREATE UNIQUE INDEX key0 ON kalocksql (locksqlkey)");
-            Sql(con, "CREATE INDEX key1 ON kalocksql (locksqlwsnr)");
-            Sql(con, "INSERT INTO kafasql (fakey, fadatum, filler) VALUES (?, ?, '')", "FA", 50312);
-            Sql(con, "INSERT INTO kafapsql (fapwsnr, fapbez, filler) VALUES (?, ?, '')", 1, "Theke");
-            Sql(con, "INSERT INTO kafapsql (fapwsnr, fapbez, filler) VALUES (?, ?, '')", 2, "Büro");
+            sqlHandler = new clsSqlHandler("1", 0, Verzeichnis);
+            sqlHandler.OpenDatabase(1);
+            TillHost.Program.Einrichten(new clsReadParam("PARAM.INI").ConnectionString, 1);
+            con = sqlHandler.con;
+            DataPath = sqlHandler.DataPath;
         }
 
         public object Sql(PsqlConnection verbindung, string sSQL, params object[] werte)
@@ -87,7 +61,7 @@ namespace Kasse.Tests
 
         public void Dispose()
         {
-            con.Close();
+            sqlHandler.CloseDB_Connection();
             Environment.CurrentDirectory = sAltesVerzeichnis;
             Directory.Delete(Verzeichnis, true);
         }
@@ -113,6 +87,7 @@ namespace Kasse.Tests
         {
             using (Kassenumgebung umgebung = new Kassenumgebung())
             {
+                umgebung.Sql(umgebung.con, "UPDATE kafasql SET fadatum = ? WHERE fakey = ?", 50312, "FA");
                 clsKahelp help = umgebung.Kahelp("001");
                 Assert.Equal("050312", help.KassendatumYYMMDD);
 
