@@ -12,6 +12,12 @@ namespace Kasse.Tests
         private readonly Kassenumgebung umgebung = new Kassenumgebung();
         private string sLebtDatei;
 
+        public KalockTests()
+        {
+            umgebung.Sql(umgebung.con, "UPDATE kafapsql SET fapbez = ? WHERE fapwsnr = ?", "Theke", 1);
+            umgebung.Sql(umgebung.con, "INSERT INTO kafapsql (fapwsnr, fapbez) VALUES (?, ?)", 2, "Büro");
+        }
+
         public void Dispose()
         {
             if (sLebtDatei != null) Unloeschbar(sLebtDatei, false);

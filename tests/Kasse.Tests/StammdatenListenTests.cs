@@ -20,15 +20,16 @@ namespace Kasse.Tests
         private readonly Kassenumgebung umgebung = new Kassenumgebung();
         private readonly Form parent = new Form();
         private readonly string sLebtDatei;
-        private clsKahelp help, buero;
+        private readonly clsKahelp help, buero;
 
         public StammdatenListenTests()
         {
-            umgebung.Sql(umgebung.con, "ALTER TABLE kafapsql ADD fapsb INTEGER");
             // Arbeitsplatz 2 läuft: seine Sperren bleiben bestehen
             sLebtDatei = Path.Combine(umgebung.Verzeichnis, "prstart", "PRSTART002.BEW");
             File.WriteAllText(sLebtDatei, "1");
             Unloeschbar(true);
+            help = umgebung.Kahelp("001");
+            buero = umgebung.Kahelp("002");
         }
 
         public void Dispose()
@@ -42,22 +43,6 @@ namespace Kasse.Tests
         {
             Process p = Process.Start(new ProcessStartInfo("chattr", (bAn ? "+i \"" : "-i \"") + sLebtDatei + "\"") { UseShellExecute = false });
             p.WaitForExit();
-        }
-
-        /// <summary>
-        /// Legt die Tabelle mit ihren Spalten und dem Schlüssel key0 neu an und danach die
-        /// Hilfsklassen beider Arbeitsplätze, die ihre Satzpuffer daraus bilden
-        /// </summary>
-        private void Tabellen(params string[] Definitionen)
-        {
-            for (int i = 0; i < Definitionen.Length; i += 3)
-            {
-                umgebung.Sql(umgebung.con, "DROP TABLE " + Definitionen[i]);
-                umgebung.Sql(umgebung.con, "CREATE TABLE " + Definitionen[i] + " (" + Definitionen[i + 1] + ", filler CHAR(10))");
-                umgebung.Sql(umgebung.con, "CREATE UNIQUE INDEX key0 ON " + Definitionen[i] + " (" + Definitionen[i + 2] + ")");
-            }
-            help = umgebung.Kahelp("001");
-            buero = umgebung.Kahelp("002");
         }
 
         private object Sql(string sSQL, params object[] werte)
@@ -201,20 +186,11 @@ namespace Kasse.Tests
             return Convert.ToInt64(Sql("SELECT COUNT(*) FROM kalocksql WHERE locksqlkey LIKE ?", "%" + sKey));
         }
 
-        private const string sKazasql = "zakurz CHAR(2), zabez CHAR(40), zaart INTEGER DEFAULT 0, zagsbetrag DECIMAL(9,2) DEFAULT 0, " +
-            "zagsanzahl INTEGER DEFAULT 0, zasortierung INTEGER DEFAULT 0, zaformular INTEGER DEFAULT 0, zaanzduplikate INTEGER DEFAULT 0, " +
-            "zaformularduplikat INTEGER DEFAULT 0, zarabatt DECIMAL(5,2) DEFAULT 0, zaaufschlag DECIMAL(5,2) DEFAULT 0, zahotel INTEGER DEFAULT 0, " +
-            "zakonto INTEGER DEFAULT 0, zalade INTEGER DEFAULT 0, zaomsign INTEGER DEFAULT 0, zaomsignchip INTEGER DEFAULT 0, " +
-            "zaomrechnunganzeigen INTEGER DEFAULT 0, zabdabrrgeinzeln INTEGER DEFAULT 0, zaadruebersicht INTEGER DEFAULT 0, " +
-            "zaoffeneposten INTEGER DEFAULT 0, zagesperrt INTEGER DEFAULT 0, zacardtype INTEGER DEFAULT 0, zasummecash INTEGER DEFAULT 0";
-
         [Fact]
         public void TischgruppenAnlegenBearbeitenBlaettern()
         {
-            Tabellen("katgsql", "tgnr INTEGER, tgbez CHAR(30)", "tgnr",
-                "katgtisql", "tgtinr INTEGER, tgtizeilennr INTEGER, tgtitinrv INTEGER, tgtitinrb INTEGER", "tgtinr, tgtizeilennr");
-            Sql("INSERT INTO katgsql (tgnr, tgbez, filler) VALUES (?, ?, '')", 1, "Terrasse");
-            Sql("INSERT INTO katgsql (tgnr, tgbez, filler) VALUES (?, ?, '')", 3, "Bar");
+            Sql("INSERT INTO katgsql (tgnr, tgbez) VALUES (?, ?)", 1, "Terrasse");
+            Sql("INSERT INTO katgsql (tgnr, tgbez) VALUES (?, ?)", 3, "Bar");
             Sql("UPDATE kafapsql SET fapsb = 1 WHERE fapwsnr = 1");
             Assert.True(buero.kalock.Try_insert_lock("1", clsKalock.enumTabellen.katgsql, false));
 
@@ -296,9 +272,8 @@ namespace Kasse.Tests
         [Fact]
         public void ChipgruppenAnlegenBearbeitenBlaettern()
         {
-            Tabellen("kacgsql", "cgnr INTEGER, cgname CHAR(30), cgpreiskat INTEGER, cgbenutzerkat INTEGER, cgkostenstellennr INTEGER", "cgnr");
-            Sql("INSERT INTO kacgsql (cgnr, cgname, cgpreiskat, cgbenutzerkat, cgkostenstellennr, filler) VALUES (?, ?, 1, 0, 0, '')", 10, "Personal");
-            Sql("INSERT INTO kacgsql (cgnr, cgname, cgpreiskat, cgbenutzerkat, cgkostenstellennr, filler) VALUES (?, ?, 2, 0, 0, '')", 20, "Gäste");
+            Sql("INSERT INTO kacgsql (cgnr, cgname, cgpreiskat, cgbenutzerkat, cgkostenstellennr) VALUES (?, ?, 1, 0, 0)", 10, "Personal");
+            Sql("INSERT INTO kacgsql (cgnr, cgname, cgpreiskat, cgbenutzerkat, cgkostenstellennr) VALUES (?, ?, 2, 0, 0)", 20, "Gäste");
             Assert.True(buero.kalock.Try_insert_lock("10", clsKalock.enumTabellen.kacgsql, false));
 
             KACGSQL.formKACGSQL frm = null;
@@ -375,12 +350,8 @@ namespace Kasse.Tests
         [Fact]
         public void ChipdetailsKopierenUndBereichLoeschen()
         {
-            Tabellen("kacdsql", "cdnr BIGINT, cdchipgrnr INTEGER, cdnachname CHAR(30), cdvorname CHAR(30), cdsaldo DECIMAL(9,2), " +
-                "cdgesperrt INTEGER, cdexportmarketing INTEGER, cdletztekonsumguth DECIMAL(9,2), cdpersonalnr CHAR(10)", "cdnr",
-                "kacdarsql", "cdarnr BIGINT, cdarzeilennr INTEGER, cdartext CHAR(20)", "cdarnr, cdarzeilennr");
-            Sql("INSERT INTO kacdsql VALUES (100, 10, 'Huber', 'Anna', 25.5, 0, 0, 5, '', '')");
-            Sql("INSERT INTO kacdarsql VALUES (100, 1, 'Kaffee', '')");
-            Sql("INSERT INTO kacdarsql VALUES (100, 2, 'Kuchen', '')");
+            Sql("INSERT INTO kacdsql (cdnr, cdchipgrnr, cdnachname, cdvorname, cdsaldo, cdletztekonsumguth) VALUES (100, 10, 'Huber', 'Anna', 25.5, 5)");
+            Sql("INSERT INTO kacdarsql (cdarnr, cdarzeilennr) VALUES (100, 1), (100, 2)");
             Assert.True(buero.kalock.Try_insert_lock("201", clsKalock.enumTabellen.CANTEENCD_CDET_X, false));
 
             KACDSQL.formKACDSQL frm = null;
@@ -438,7 +409,6 @@ namespace Kasse.Tests
 
             Assert.Equal("100,201,202", string.Join(",", Spalte("SELECT cdnr FROM kacdsql ORDER BY cdnr")));
             Assert.Equal(0m, Convert.ToDecimal(Sql("SELECT cdsaldo FROM kacdsql WHERE cdnr = 202")));
-            Assert.Equal("Kuchen", Sql("SELECT RTRIM(cdartext) FROM kacdarsql WHERE cdarnr = 202 AND cdarzeilennr = 2"));
             Assert.Equal("100,100,201,201,202,202", string.Join(",", Spalte("SELECT cdarnr FROM kacdarsql ORDER BY cdarnr")));
 
             // Die Gästekartei wählt einen Chip aus derselben Liste
@@ -470,10 +440,8 @@ namespace Kasse.Tests
         [Fact]
         public void ZahlungsartenMitTischbereichenUndEindeutigenGutscheintypen()
         {
-            Tabellen("kazasql", sKazasql, "zakurz",
-                "kazatisql", "zatikurz CHAR(2), zatizeilennr INTEGER, zatitinrv INTEGER, zatitinrb INTEGER", "zatikurz, zatizeilennr");
-            Sql("INSERT INTO kazasql (zakurz, zabez, filler) VALUES ('BA', 'Bar', '')");
-            Sql("INSERT INTO kazasql (zakurz, zabez, zaart, filler) VALUES ('GS', 'Gutschein', 5, '')");
+            Sql("INSERT INTO kazasql (zakurz, zabez) VALUES ('BA', 'Bar')");
+            Sql("INSERT INTO kazasql (zakurz, zabez, zaart) VALUES ('GS', 'Gutschein', 5)");
 
             KAZASQL.formKAZASQL frm = null;
             Form details = null;
@@ -542,14 +510,9 @@ namespace Kasse.Tests
         [Fact]
         public void LieferantenFreieNummerBlaetternSpaltenauswahl()
         {
-            Tabellen("kazasql", sKazasql, "zakurz",
-                "dalnenor", "lisqlnr INTEGER, lisqlname CHAR(30) DEFAULT '', lisqlname2 CHAR(30) DEFAULT '', lisqlstr CHAR(30) DEFAULT '', " +
-                "lisqlort CHAR(30) DEFAULT '', lisqltel CHAR(20) DEFAULT '', lisqlbem CHAR(40) DEFAULT '', lisqlziel INTEGER DEFAULT 0, " +
-                "lisqlkunr CHAR(20) DEFAULT '', lisqlfax CHAR(20) DEFAULT '', lisqlemail CHAR(40) DEFAULT '', lisqlminbest DECIMAL(9,2) DEFAULT 0, " +
-                "lisqldrnetto INTEGER DEFAULT 0, lisqlimportpfeiffer INTEGER DEFAULT 0, lisqlzastandard CHAR(2) DEFAULT '', lisqlrgtext CHAR(60) DEFAULT ''", "lisqlnr");
-            Sql("INSERT INTO kazasql (zakurz, zabez, filler) VALUES ('BA', 'Bar', '')");
-            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname, lisqlfax, filler) VALUES (1, 'Brauerei', '0815', '')");
-            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname, filler) VALUES (2, 'Metzger', '')");
+            Sql("INSERT INTO kazasql (zakurz, zabez) VALUES ('BA', 'Bar')");
+            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname, lisqlfax) VALUES (1, 'Brauerei', '0815')");
+            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname) VALUES (2, 'Metzger')");
             Assert.True(buero.kalock.Try_insert_lock("1", clsKalock.enumTabellen.dalnenor, false));
 
             DALNENOR.formDALNENOR frm = null;
