@@ -25,17 +25,8 @@ namespace Kasse.Tests
 
         public KAGSSQLTests()
         {
-            Sql("ALTER TABLE kafasql ADD faname CHAR(30)");
-            Sql("ALTER TABLE kafasql ADD fagsgueltiganztage INTEGER");
-            Sql("ALTER TABLE kafapsql ADD fapausgabea4 INTEGER");
             Sql("UPDATE kafasql SET faname = 'Gasthof Linde', fagsgueltiganztage = 365");
             Sql("UPDATE kafapsql SET fapausgabea4 = 1");
-            Sql("DROP TABLE kagssql");
-            Sql("CREATE TABLE kagssql (gsnr CHAR(13), gssort INTEGER, gstype INTEGER, gsart INTEGER, gsstatus INTEGER, gssatzart INTEGER, " +
-                "gsnachname CHAR(30), gsvorname CHAR(30), gsbemerkung CHAR(60), gsdatum INTEGER, gsuhrz INTEGER, gsdatumgueltigbis INTEGER, " +
-                "gsrenr INTEGER, gsbd INTEGER, gsbd2 INTEGER, gswert DECIMAL(10,2), gswertaenderung DECIMAL(10,2), gsrestwert DECIMAL(10,2), " +
-                "gsteilbar INTEGER, gsgesperrt INTEGER, filler CHAR(10))");
-            Sql("CREATE UNIQUE INDEX key0 ON kagssql (gsnr, gssort)");
             // GS1 nur in den Stammdaten aufgewertet, GS2 zum Teil eingelöst, GS3 nie verkauft
             Gutschein("GS1", 1, 0, 0, 0, 0);
             Gutschein("GS1", 2, 5, 1, 50, 50);
@@ -80,8 +71,8 @@ namespace Kasse.Tests
         private void Gutschein(string sNr, int iSort, int iSatzart, int iStatus, decimal dWert, decimal dRest)
         {
             Sql("INSERT INTO kagssql (gsnr, gssort, gstype, gsart, gsstatus, gssatzart, gsnachname, gsvorname, gsbemerkung, gsdatum, gsuhrz, " +
-                "gsdatumgueltigbis, gsrenr, gsbd, gsbd2, gswert, gswertaenderung, gsrestwert, gsteilbar, gsgesperrt, filler) " +
-                "VALUES (?, ?, 0, 2, ?, ?, 'Berg', 'Sepp', 'Geburtstag', ?, 1230, 271231, 0, 10, 0, ?, ?, ?, 1, 0, '')",
+                "gsdatumgueltigbis, gsrenr, gsbd, gsbd2, gswert, gswertaenderung, gsrestwert, gsteilbar, gsgesperrt) " +
+                "VALUES (?, ?, 0, 2, ?, ?, 'Berg', 'Sepp', 'Geburtstag', ?, 1230, 271231, 0, 10, 0, ?, ?, ?, 1, 0)",
                 sNr, iSort, iStatus, iSatzart, 260101 + iSort, dWert, dWert, dRest);
         }
 
