@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
@@ -17,62 +16,20 @@ namespace Kasse.Tests
     /// </summary>
     public class OBROVIKTests : IDisposable
     {
-        // Tabelle -> Spalten|Schlüssel key0 (die Spalten, die der Artikelstamm liest und schreibt)
-        private static readonly Dictionary<string, string> Schema = new Dictionary<string, string>
-        {
-            { "dalnenor", "lisqlnr INTEGER, lisqlbem CHAR(250), lisqldrnetto DOUBLE, lisqlemail CHAR(50), lisqlfax CHAR(50), lisqlimportpfeiffer CHAR(50), lisqlkunr INTEGER, lisqlminbest CHAR(50), lisqlname CHAR(50), lisqlname2 CHAR(50), lisqlort CHAR(50), lisqlrgtext CHAR(50), lisqlstr CHAR(50), lisqltel CHAR(50), lisqlzastandard CHAR(50), lisqlziel CHAR(50)|lisqlnr" },
-            { "kaarbxsql", "arbxbenr INTEGER, arbxnr INTEGER, arbxrestmenge DOUBLE, arbxrestmengeverw INTEGER, arbxsperrebistagesab INTEGER, arbxzeilennr INTEGER, arbxrestmenge_menge DOUBLE, arbxsperretag CHAR(50)|arbxnr, arbxbenr, arbxzeilennr" },
-            { "kafawaesql", "fawaekey CHAR(5), fawaekleinsteszm1 DOUBLE|fawaekey" },
-            { "kafastsql", "fastkey CHAR(4), fastmwpr1 DOUBLE, fastmwpr2 DOUBLE, fastmwpr3 DOUBLE, fastmwpr4 DOUBLE|fastkey" },
-            { "kafaxsql", "faxzeilennr INTEGER, faxrabattgruppe DOUBLE|faxzeilennr" },
-            { "zenlavio", "prguid CHAR(40), prdatum INTEGER|" },
-            { "kaprbosql", "prboguid CHAR(40), prboarnr INTEGER|" },
-            { "kaargrsql", "argrnr INTEGER, argrbez CHAR(50), argrnrbis INTEGER, argrnrvon INTEGER, argrvk INTEGER|argrnr" },
-            { "kaarlasql", "arlanr INTEGER, arlalagernr INTEGER, arlabestaltinkle DOUBLE, arlabestinkle DOUBLE, arladiffinkle DOUBLE, arlaeinheitengebinde INTEGER, arlagerbestandadd INTEGER, arlagernr INTEGER, arlagernrerlaubtews CHAR(50), arlaistdatum INTEGER, arlaistinkle DOUBLE, arlaminddiinkle DOUBLE, arlaminddoinkle DOUBLE, arlamindfrinkle DOUBLE, arlamindinkle DOUBLE, arlamindmiinkle DOUBLE, arlamindmoinkle DOUBLE, arlamindsainkle DOUBLE, arlamindsoinkle DOUBLE, arlasolldiinkle DOUBLE, arlasolldoinkle DOUBLE, arlasollfrinkle DOUBLE, arlasollinkle DOUBLE, arlasollmiinkle DOUBLE, arlasollmoinkle DOUBLE, arlasollsainkle DOUBLE, arlasollsoinkle DOUBLE|arlanr, arlalagernr" },
-            { "kaarprbzsql", "arprbzarnrbis INTEGER, arprbzarnrvon INTEGER, arprbzbez CHAR(50), arprbzfilnr INTEGER, arprbzprebene INTEGER|arprbzfilnr, arprbzprebene, arprbzarnrvon" },
-            { "kaarprsql", "arprnr INTEGER, arprpreisebene INTEGER, arprfilnr INTEGER, arprebeneumschalt INTEGER, arprebeneumschbon INTEGER, arprebeneumschebene INTEGER, arprebeneumschverb INTEGER, arpreis0erl INTEGER, arpreis0rech INTEGER, arpreis1 DOUBLE, arpreis2 DOUBLE, arpreis3 DOUBLE, arpreis4 DOUBLE, arpreis5 DOUBLE, arpreis6 DOUBLE, arpreis7 DOUBLE, arpreis8 DOUBLE, arpreis9 DOUBLE, arpreisabzugprebene INTEGER, arpreisnachbon INTEGER, arproduktinfo CHAR(250), arprpreis DOUBLE, arprpreisbetrag DOUBLE, arprpreisneu INTEGER, arprpreisprozent DOUBLE|arprnr, arprfilnr, arprpreisebene" },
-            { "kaarrzsql", "arrzbez CHAR(50), arrzrezeptnr INTEGER|arrzrezeptnr" },
-            { "kaarrzzusql", "arrzzuarnr INTEGER, arrzzurezeptarnr INTEGER, arrzzurezepteinheit CHAR(50), arrzzurezeptlanr INTEGER, arrzzurezeptmenge DOUBLE, arrzzurezeptnr INTEGER, arrzzuzeilennr INTEGER|arrzzuarnr, arrzzurezeptnr, arrzzuzeilennr" },
-            { "kaarsczusql", "arsczutransnr INTEGER, arsczukassenarnr INTEGER|" },
-            { "kaarsgsql", "arsgnr INTEGER, arsgbez CHAR(30)|arsgnr" },
-            { "kaarxsql", "arxnr INTEGER, arxzeilennr INTEGER, arxrezeptarnr INTEGER, arxrezeptmenge DOUBLE, arxrezepteinheit CHAR(50), arxrezeptlanr INTEGER, arxbeilarnr INTEGER, arxbeilgr INTEGER, arxbeilgruppe CHAR(50), arxbeilgruppeanzmax INTEGER, arxbeilgruppeanzmin INTEGER, arxbonterminal INTEGER, arxdatb INTEGER, arxdatv INTEGER, arxdiv CHAR(50), arxexporttofil INTEGER, arxfolgearnr INTEGER, arxfolgeart CHAR(50), arxfolgemenge DOUBLE, arxfolgeschank INTEGER, arxgleicharnr INTEGER, arxgleichmenge DOUBLE, arxliarnr INTEGER, arxliekp DOUBLE, arxlinr INTEGER, arxnacharnr INTEGER, arxpauprozent DOUBLE, arxpauwgnr INTEGER, arxprnr INTEGER, arxrabattgruppe INTEGER, arxuhrzb INTEGER, arxuhrzv INTEGER, arxvorarnr INTEGER, arxwgnr INTEGER, arxwotag INTEGER, arxzapfhahn INTEGER|arxnr, arxzeilennr" },
-            { "kabesql", "besqlnr INTEGER, besqlbez CHAR(30)|besqlnr" },
-            { "kakakusql", "kakukurz CHAR(4), kakuindex INTEGER, kakuindexug INTEGER, kakubeil CHAR(4), kakubez CHAR(20), kakugesperrt INTEGER, kakukurzbez CHAR(4), kakupreisanzeigenppc INTEGER, kakuzeile2 INTEGER|kakukurz, kakuindex" },
-            { "kalasql", "lasqlnr INTEGER, lasqlbez CHAR(30)|lasqlnr" },
-            { "kawgsql", "wgnr INTEGER, wgaufschlagartikel INTEGER, wgbez CHAR(30), wgexportmarketing CHAR(50), wghauptgruppe INTEGER, wgkonto CHAR(20), wgmwkz INTEGER, wgnichtanzeigen INTEGER, wgrabattartikel INTEGER, wgsammelbegriff CHAR(30)|wgnr" },
-            { "obrovik", "arnr INTEGER, arbez CHAR(50), arkua2 CHAR(50), arnra2 CHAR(50), arean_a CHAR(20), arean_b CHAR(20), arean_c CHAR(20), arean_d CHAR(20), arean_e CHAR(20), arku_a CHAR(50), arku_b CHAR(50), arku_c CHAR(50), arku_d CHAR(50), arku_e CHAR(50), arku_f CHAR(50), arku_g CHAR(50), arku_h CHAR(50), arku_i CHAR(50), arku_j CHAR(50), arku_k CHAR(50), arku_l CHAR(50), arku_m CHAR(50), arku_n CHAR(50), arsortkzinv CHAR(50), arbeilage INTEGER, arbezlang CHAR(50), arean_f CHAR(50), arean_g CHAR(50), arean_h CHAR(50), arean_i CHAR(50), arean_j CHAR(50), arean_k CHAR(50), arean_l CHAR(50), arean_m CHAR(50), arean_n CHAR(50), arean_o CHAR(50), arean_p CHAR(50), arean_q CHAR(50), arean_r CHAR(50), arean_s CHAR(50), arean_t CHAR(50), areinheit CHAR(50), areinheitoffen CHAR(50), areinkauf INTEGER, arinaktiv INTEGER, arinhalt INTEGER, arinvgesamtgew DOUBLE, arinvgrammverw INTEGER, arinvleergew DOUBLE, arkalkekp DOUBLE, arletztlief CHAR(50), arme CHAR(50), arneutral INTEGER, arneutral2 INTEGER, arrestmenge DOUBLE, arrestmengeverwenden INTEGER, arsperrebistagesab INTEGER, arvorschalttaste INTEGER, arwearnr INTEGER, ar_gs_pruefen INTEGER, ar_gs_vk_incert INTEGER, arbetraggegeben INTEGER, arbezaenderbar INTEGER, arbon CHAR(50), arbonanschankkredit INTEGER, arbonsort CHAR(50), arbusbon INTEGER, arcolor INTEGER, areanprintcode CHAR(50), areanpruefziffer INTEGER, areinheitschwund CHAR(50), arekpreisinventur DOUBLE, arekvkardispvanzeig INTEGER, aretikettedrucken INTEGER, arexportmarketing INTEGER, arinvanzeinheiten DOUBLE, arkalkekpbetrag DOUBLE, arkalkekpprozent DOUBLE, arkdispgangabrufen INTEGER, arkdispvip INTEGER, arkeabr INTEGER, arkredit INTEGER, arku_a_sort INTEGER, arku_a_zeilenumbruch INTEGER, arku_b_sort INTEGER, arku_b_zeilenumbruch INTEGER, arku_c_sort INTEGER, arku_c_zeilenumbruch INTEGER, arku_d_sort INTEGER, arku_d_zeilenumbruch INTEGER, arku_e_sort INTEGER, arku_e_zeilenumbruch INTEGER, arku_f_sort INTEGER, arku_f_zeilenumbruch INTEGER, arku_g_sort INTEGER, arku_g_zeilenumbruch INTEGER, arku_h_sort INTEGER, arku_h_zeilenumbruch INTEGER, arku_i_sort INTEGER, arku_i_zeilenumbruch INTEGER, arku_j_sort INTEGER, arku_j_zeilenumbruch INTEGER, arku_k_sort INTEGER, arku_k_zeilenumbruch INTEGER, arku_l_sort INTEGER, arku_l_zeilenumbruch INTEGER, arku_m_sort INTEGER, arku_m_zeilenumbruch INTEGER, arku_n_sort INTEGER, arku_n_zeilenumbruch INTEGER, arlagerbestandadd INTEGER, arlagernr CHAR(50), arlagernrerlaubtews CHAR(50), armengealspreis INTEGER, armengenach INTEGER, armenuebestellung INTEGER, arminus INTEGER, arnuraufrufbeilagen INTEGER, arprebeneumschalt INTEGER, arprebeneumschbon INTEGER, arprebeneumschebene CHAR(50), arprebeneumschverb INTEGER, arpreis0erl INTEGER, arpreis0rech INTEGER, arpreisabzugprebene INTEGER, arpreisnachbon INTEGER, arproduktinfo CHAR(50), arrabattfaehig INTEGER, arrestmenge_menge DOUBLE, arrezeptleerstandard INTEGER, arrezeptnrverwenden INTEGER, arscanner CHAR(50), arschwund DOUBLE, arsckreditvariante CHAR(50), arscti INTEGER, arsperrbest INTEGER, arsperretag CHAR(50), arsperreuhrzb INTEGER, arsperreuhrzv INTEGER, arwaageartikel INTEGER, arwaagetara CHAR(50), arzeile2 CHAR(50), arzeile3 CHAR(50)|arnr" },
-            { "obrovikfilter", "filterid INTEGER, filtername CHAR(50), colsort CHAR(100), colname CHAR(50), coloperator CHAR(500), collogicaloperator CHAR(10), colvalue CHAR(500), colhidden CHAR(5), details CHAR(500), kartenfilter BIT, filialen CHAR(500), reportname CHAR(50), standard INTEGER, standard_ws CHAR(50)|filterid, colname" },
-            { "obvaro", "kakurz CHAR(4), kabez CHAR(20), kagesperrt INTEGER, kalagerkarte INTEGER, katigr INTEGER, kazeile2 INTEGER|kakurz" },
-            { "obvarofarben", "id INTEGER, beilagen CHAR(50), karten CHAR(50), untergruppe_0 INTEGER, untergruppe_1 INTEGER, untergruppe_2 INTEGER, untergruppe_3 INTEGER, untergruppe_4 INTEGER, untergruppe_5 INTEGER, untergruppe_6 INTEGER, untergruppe_7 INTEGER, untergruppe_8 INTEGER, untergruppe_9 INTEGER, untergruppe_a INTEGER, untergruppe_b INTEGER, untergruppe_c INTEGER, untergruppe_d INTEGER, untergruppe_e INTEGER, untergruppe_f INTEGER, untergruppe_g INTEGER, untergruppe_h INTEGER, untergruppe_i INTEGER, untergruppe_j INTEGER, untergruppe_k INTEGER, untergruppe_l INTEGER, untergruppe_m INTEGER, untergruppe_n INTEGER, untergruppe_o INTEGER, untergruppe_p INTEGER, untergruppe_q INTEGER, untergruppe_r INTEGER, untergruppe_s INTEGER, untergruppe_space INTEGER, untergruppe_t INTEGER, untergruppe_u INTEGER, untergruppe_v INTEGER, untergruppe_w INTEGER, untergruppe_x INTEGER, untergruppe_y INTEGER, untergruppe_z INTEGER|id" },        };
-
         private readonly Kassenumgebung umgebung = new Kassenumgebung();
         private readonly Form parent = new Form();
         private clsKahelp help;
 
         public OBROVIKTests()
         {
-            foreach (KeyValuePair<string, string> t in Schema)
-            {
-                string[] teile = t.Value.Split('|');
-                Sql("DROP TABLE IF EXISTS " + t.Key);
-                Sql("CREATE TABLE " + t.Key + " (" + teile[0] + ", filler CHAR(10))");
-                if (teile[1] != string.Empty) Sql("CREATE UNIQUE INDEX key0 ON " + t.Key + " (" + teile[1] + ")");
-            }
-            foreach (string s in new[] { "faname CHAR(30)", "fainveintragen INTEGER", "famoduletiketten INTEGER", "famobileinv INTEGER", "fabetriebsverwaltung INTEGER", "faartouchprobetrieb INTEGER",
-                "fabetriebsverwarbx INTEGER", "fabetriebsart INTEGER", "fafilverwexportarwg INTEGER", "faautoean INTEGER", "faautoeanarnrv INTEGER", "faautoeanarnrb INTEGER", "faautoeanpraefix INTEGER",
-                "fainveingabechef INTEGER", "fawebestandaendern INTEGER", "faletzteaendarsgdate INTEGER", "faletzteaendarsgtime INTEGER" })
-                Sql("ALTER TABLE kafasql ADD " + s);
-            foreach (string s in new[] { "fapbenr INTEGER", "fapausgabea4 INTEGER", "fapsb INTEGER", "faprezeptnr INTEGER" })
-                Sql("ALTER TABLE kafapsql ADD " + s);
-            Sql("UPDATE kafasql SET faname = 'Gasthof', fainveintragen = 0, famobileinv = 0, fabetriebsverwaltung = 0, fabetriebsart = 0");
-            Sql("UPDATE kafapsql SET fapbenr = 0, fapausgabea4 = 1, fapsb = 0, faprezeptnr = 0");
-            Sql("INSERT INTO kafawaesql (fawaekey, fawaekleinsteszm1, filler) VALUES ('FAWAE', 0.05, '')");
-            Sql("INSERT INTO kafastsql (fastkey, fastmwpr1, fastmwpr2, fastmwpr3, fastmwpr4, filler) VALUES ('FAST', 10, 20, 13, 0, '')");
-            Sql("INSERT INTO kawgsql (wgnr, wgbez, wgmwkz, filler) VALUES (1, 'Getränke', '1', '')");
-            Sql("INSERT INTO kalasql (lasqlnr, lasqlbez, filler) VALUES (1, 'Keller', '')");
-            Sql("INSERT INTO obvarofarben (id, filler) VALUES (1, '')");
-            foreach (string sSpalte in Schema["obvarofarben"].Split('|')[0].Split(','))
-                if (sSpalte.Trim().StartsWith("untergruppe")) Sql("UPDATE obvarofarben SET " + sSpalte.Trim().Split(' ')[0] + " = 0");
+            // Die Tabellen legt die Tabellenprüfung der Kasse an, Firmensatz FA und Arbeitsplatz 1 ihre Einrichtung
+            Sql("UPDATE kafasql SET faname = 'Gasthof' WHERE fakey = 'FA'");
+            Sql("UPDATE kafapsql SET fapausgabea4 = 1 WHERE fapwsnr = 1");
+            Sql("INSERT INTO kafawaesql (fawaekey, fawaekleinsteszm1) VALUES ('FAWAE', 0.05)");
+            Sql("INSERT INTO kafastsql (fastkey, fastmwpr1, fastmwpr2, fastmwpr3, fastmwpr4) VALUES ('FAST', 10, 20, 13, 0)");
+            Sql("INSERT INTO kawgsql (wgnr, wgbez, wgmwkz) VALUES (1, 'Getränke', 1)");
+            Sql("INSERT INTO kalasql (lasqlnr, lasqlbez) VALUES (1, 'Keller')");
+            Sql("INSERT INTO obvarofarben (id) VALUES (1)");
             Artikel(10, "Bier", 1, 3.5);
             Artikel(11, "Wein", 1, 4.2);
             Artikel(20, "Fass Bier", 0, 0);
@@ -92,9 +49,9 @@ namespace Kasse.Tests
 
         private void Artikel(int Nr, string Bez, int WG, double Preis)
         {
-            Sql("INSERT INTO obrovik (arnr, arbez, arme, areinheit, areinheitoffen, areinheitschwund, arinhalt, areinkauf, arinaktiv, filler) VALUES (?, ?, 'Glas', 'ST', 'ST', 'ST', 1, 0, 0, '')", Nr, Bez);
-            Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr, filler) VALUES (?, 1, ?, '')", Nr, WG);
-            if (Preis > 0) Sql("INSERT INTO kaarprsql (arprnr, arprfilnr, arprpreisebene, arprpreis, filler) VALUES (?, 0, 1, ?, '')", Nr, Preis);
+            Sql("INSERT INTO obrovik (arnr, arbez, arme, areinheit, areinheitoffen, areinheitschwund, arinhalt, areinkauf, arinaktiv) VALUES (?, ?, 'Glas', 'ST', 'ST', 'ST', 1, 0, 0)", Nr, Bez);
+            Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr) VALUES (?, 1, ?)", Nr, WG);
+            if (Preis > 0) Sql("INSERT INTO kaarprsql (arprnr, arprfilnr, arprpreisebene, arprpreis) VALUES (?, 0, 1, ?)", Nr, Preis);
         }
 
         private object Sql(string sSQL, params object[] werte)
@@ -221,8 +178,8 @@ namespace Kasse.Tests
             // Betriebsverwaltung mit Touchbelegung je Betrieb: der Arbeitsplatz gehört zu Filiale 1
             Sql("UPDATE kafasql SET fabetriebsverwaltung = 1, faartouchprobetrieb = 1");
             Sql("UPDATE kafapsql SET fapbenr = 1");
-            Sql("INSERT INTO kabesql (besqlnr, besqlbez, filler) VALUES (1, 'Nord', '')");
-            Sql("INSERT INTO kabesql (besqlnr, besqlbez, filler) VALUES (2, 'Süd', '')");
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez) VALUES (1, 'Nord')");
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez) VALUES (2, 'Süd')");
             Sql("UPDATE kaarxsql SET arxexporttofil = (CASE WHEN arxnr = 11 THEN 2 ELSE 1 END)");
             Sql("UPDATE obrovik SET arku_a = 'BI' WHERE arnr = 10");
             Sql("UPDATE obrovik SET arku_b = 'GE' WHERE arnr = 20");
@@ -252,7 +209,7 @@ namespace Kasse.Tests
         [Fact]
         public void ArtikelBearbeitenUndSpeichern()
         {
-            Sql("INSERT INTO kabesql (besqlnr, besqlbez, filler) VALUES (1, 'Filiale', '')");
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez) VALUES (1, 'Filiale')");
             formOBROVIK liste = null;
             Form details = null;
             Bedienen(
@@ -380,10 +337,11 @@ namespace Kasse.Tests
         public void LoeschenNurOhneBuchungInDenLetztenZweiMonaten()
         {
             // Kassendatum 12.03.2005: Bier wurde am 01.03.2005 boniert, Wein im Jahr davor
-            Sql("INSERT INTO zenlavio (prguid, prdatum, filler) VALUES ('a', 50301, '')");
-            Sql("INSERT INTO kaprbosql (prboguid, prboarnr, filler) VALUES ('a', 10, '')");
-            Sql("INSERT INTO zenlavio (prguid, prdatum, filler) VALUES ('b', 40301, '')");
-            Sql("INSERT INTO kaprbosql (prboguid, prboarnr, filler) VALUES ('b', 11, '')");
+            Sql("UPDATE kafasql SET fadatum = 50312 WHERE fakey = 'FA'");
+            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prdatum2, prsort2) VALUES ('a', 50301, 1, 50301, 1)");
+            Sql("INSERT INTO kaprbosql (prboguid, prboarnr) VALUES ('a', 10)");
+            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prdatum2, prsort2) VALUES ('b', 40301, 1, 40301, 1)");
+            Sql("INSERT INTO kaprbosql (prboguid, prboarnr) VALUES ('b', 11)");
             formOBROVIK liste = null;
             Bedienen(
                 f =>
@@ -418,7 +376,7 @@ namespace Kasse.Tests
         [Fact]
         public void IstbestandEintragen()
         {
-            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlaistdatum, arlabestinkle, arlaistinkle, arladiffinkle, arlaeinheitengebinde, filler) VALUES (20, 1, 50301, 10, 10, 0, 0, '')");
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlaistdatum, arlabestinkle, arlaistinkle, arladiffinkle, arlaeinheitengebinde) VALUES (20, 1, 50301, 10, 10, 0, 0)");
             formOBROVIK.bStandardModus = false;
             formOBROVIK liste = null;
             Form details = null;
@@ -468,7 +426,7 @@ namespace Kasse.Tests
         public void MobileInventurVomGeraetEinlesen()
         {
             Sql("UPDATE kafasql SET famobileinv = 1");
-            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlaistdatum, arlabestinkle, arlaistinkle, arladiffinkle, arlaeinheitengebinde, filler) VALUES (20, 1, 50301, 10, 0, 0, 0, '')");
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlaistdatum, arlabestinkle, arlaistinkle, arladiffinkle, arlaeinheitengebinde) VALUES (20, 1, 50301, 10, 0, 0, 0)");
             // Das Gerät ist ein Ordner (RAPI-Stand-in): dort liegt die Zähldatei des Pocket PC
             string sGeraet = Path.Combine(umgebung.Verzeichnis, "device", "Application", "MobileInventur");
             Directory.CreateDirectory(sGeraet);
@@ -538,7 +496,7 @@ namespace Kasse.Tests
         [Fact]
         public void StornogruendePflegen()
         {
-            Sql("INSERT INTO kaarsgsql (arsgnr, arsgbez, filler) VALUES (1, 'Falsch boniert', '')");
+            Sql("INSERT INTO kaarsgsql (arsgnr, arsgbez) VALUES (1, 'Falsch boniert')");
             Bedienen(
                 f =>
                 {
@@ -616,7 +574,7 @@ namespace Kasse.Tests
         [Fact]
         public void AenderungsprogrammNummernPreisformelUndWarengruppe()
         {
-            Sql("INSERT INTO kawgsql (wgnr, wgbez, wgmwkz, filler) VALUES (2, 'Speisen', '2', '')");
+            Sql("INSERT INTO kawgsql (wgnr, wgbez, wgmwkz) VALUES (2, 'Speisen', '2')");
             Form programm = null;
             Bedienen(
                 f =>
@@ -745,10 +703,10 @@ namespace Kasse.Tests
         [Fact]
         public void PreisebenenBezeichnungAufAndereFilialeKopieren()
         {
-            Sql("INSERT INTO kabesql (besqlnr, besqlbez, filler) VALUES (1, 'Nord', '')");
-            Sql("INSERT INTO kabesql (besqlnr, besqlbez, filler) VALUES (2, 'Süd', '')");
-            Sql("INSERT INTO kaarprbzsql (arprbzfilnr, arprbzprebene, arprbzarnrvon, arprbzarnrbis, arprbzbez, filler) VALUES (1, 2, 10, 19, 'Happy Hour', '')");
-            Sql("INSERT INTO kaarprbzsql (arprbzfilnr, arprbzprebene, arprbzarnrvon, arprbzarnrbis, arprbzbez, filler) VALUES (2, 3, 10, 19, 'Alt', '')");
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez) VALUES (1, 'Nord')");
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez) VALUES (2, 'Süd')");
+            Sql("INSERT INTO kaarprbzsql (arprbzfilnr, arprbzprebene, arprbzarnrvon, arprbzarnrbis, arprbzbez) VALUES (1, 2, 10, 19, 'Happy Hour')");
+            Sql("INSERT INTO kaarprbzsql (arprbzfilnr, arprbzprebene, arprbzarnrvon, arprbzarnrbis, arprbzbez) VALUES (2, 3, 10, 19, 'Alt')");
             UltraGrid grid = null;
             Bedienen(
                 f =>
