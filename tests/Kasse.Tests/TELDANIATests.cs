@@ -17,62 +17,22 @@ namespace Kasse.Tests
     /// </summary>
     public class TELDANIATests : IDisposable
     {
-        // Tabelle -> Spalten|Schlüssel (die Spalten, die der Wareneingang liest und schreibt)
-        private static readonly Dictionary<string, string> Schema = new Dictionary<string, string>
-        {
-            { "dalnenor", "lisqlnr INTEGER, lisqlname CHAR(50), lisqlname2 CHAR(50), lisqlstr CHAR(50), lisqlort CHAR(50), lisqltel CHAR(50), lisqlfax CHAR(50), lisqlemail CHAR(50), lisqlkunr INTEGER, lisqlziel CHAR(10), lisqldrnetto INTEGER, lisqlimportpfeiffer INTEGER, lisqlzastandard CHAR(4), lisqlrgtext CHAR(50)|lisqlnr" },
-            { "obrovik", "arnr INTEGER, arbez CHAR(50), arbezlang CHAR(50), arean_a CHAR(20), arean_b CHAR(20), arean_c CHAR(20), arean_d CHAR(20), arean_e CHAR(20), arean_f CHAR(20), arean_g CHAR(20), arean_h CHAR(20), arean_i CHAR(20), arean_j CHAR(20), arean_k CHAR(20), arean_l CHAR(20), arean_m CHAR(20), arean_n CHAR(20), arean_o CHAR(20), arean_p CHAR(20), arean_q CHAR(20), arean_r CHAR(20), arean_s CHAR(20), arean_t CHAR(20), areinheit CHAR(10), areinheitoffen CHAR(10), arinhalt DOUBLE, arme CHAR(10), areinkauf INTEGER, arinaktiv INTEGER, arwearnr INTEGER, aretikettedrucken INTEGER, areanprintcode CHAR(20)|arnr" },
-            { "kaarxsql", "arxnr INTEGER, arxzeilennr INTEGER, arxwgnr INTEGER, arxlinr INTEGER, arxliarnr CHAR(50), arxliekp DOUBLE|arxnr, arxzeilennr" },
-            { "kaarlasql", "arlanr INTEGER, arlalagernr INTEGER, arlabestinkle DOUBLE, arlamindinkle DOUBLE, arlasollinkle DOUBLE, arlaeinheitengebinde INTEGER|arlanr, arlalagernr" },
-            { "kaarprsql", "arprnr INTEGER, arprpreisebene INTEGER, arprfilnr INTEGER, arprpreis DOUBLE|arprnr, arprfilnr, arprpreisebene" },
-            { "kawgsql", "wgnr INTEGER, wgbez CHAR(30), wgmwkz INTEGER|wgnr" },
-            { "kafastsql", "fastkey CHAR(4), fastmwpr1 DOUBLE, fastmwpr2 DOUBLE|fastkey" },
-            { "kalasql", "lasqlnr INTEGER, lasqlbez CHAR(30)|lasqlnr" },
-            { "kabesql", "besqlnr INTEGER, besqlbez CHAR(30)|besqlnr" },
-            { "kazasql", "zakurz CHAR(4), zabez CHAR(30)|zakurz" },
-            { "kalksql", "lkdatum CHAR(6), lksortierung INTEGER, lkekarnr INTEGER, lksort INTEGER, lkart1 INTEGER, lkekarnr1 INTEGER, lkdatum1 CHAR(6), lksort1 INTEGER, lklagernrnum2 INTEGER, lkekarnr2 INTEGER, lkdatum2 CHAR(6), lksort2 INTEGER, " +
-                "lkekarnr3 INTEGER, lklagernrnum3 INTEGER, lkdatum3 CHAR(6), lksortierung3 INTEGER, lksort3 INTEGER, lkwsnr INTEGER, lkbediener INTEGER, lkbdname CHAR(30), lklagernrx CHAR(2), lkumvon CHAR(6), lkumbis CHAR(6), lkgrund CHAR(50), " +
-                "lkinterneskonto INTEGER, lkuhrz CHAR(6), lkpassw INTEGER, lkekarbez CHAR(50), lkekbetragnetto DOUBLE, lkvkarnr INTEGER, lkvkarbez CHAR(50), lkvkmenge DOUBLE, lkwebeleg INTEGER, lkdatensatznichtverw INTEGER, lkekeinheit CHAR(10), " +
-                "lkekinhalt DOUBLE, lktextgebinde CHAR(30), lkekeinhprogebinde INTEGER, lkekme CHAR(10), lkeinheitoffen CHAR(10), lkbestandaltgebinde DOUBLE, lkbestandaltganze DOUBLE, lkbestandaltoffen DOUBLE, lkbestandaltinkle DOUBLE, " +
-                "lkbestveraendgeb DOUBLE, lkbestveraendganze DOUBLE, lkbestveraendoffen DOUBLE, lkbestveraendinkle DOUBLE, lkbestandneugebinde DOUBLE, lkbestandneuganze DOUBLE, lkbestandneuoffen DOUBLE, lkbestandneuinkle DOUBLE, " +
-                "lkbestandaltinanteil DOUBLE, lkbestveraendinant DOUBLE, lkbestandneuinanteil DOUBLE|lkdatum, lksortierung, lkekarnr, lksort" },
-            { "kafalwsql", "falwkey CHAR(4), falwimportls CHAR(100)|falwkey" },
-            { "kawzsql", "wzbenr INTEGER, wzdatum CHAR(6), wzart CHAR(1), wzbelegnr INTEGER, wzbenr1 INTEGER, wzdatum1 CHAR(6), wzlinr INTEGER, wzliname CHAR(50), wzrenr CHAR(20), wztext CHAR(250), wzzart CHAR(4), wzfaelligkeitsdatum CHAR(6), wzzahlungsdatum CHAR(6), wznetto DOUBLE, wzsteuer DOUBLE, wzbrutto DOUBLE, wzbezahlt INTEGER, wzkassendatum CHAR(6), wzlaumbuvonbetr INTEGER, wzlaumbuaufbetr INTEGER, wzlanrx CHAR(2), wzwsnr INTEGER, wzumgebuchtaufbetr INTEGER, wzbereitsgedruckt INTEGER, wzguid CHAR(40), wzumbuinternvonlager CHAR(2), wzumbuinternauflager CHAR(2)|wzbenr, wzdatum, wzart, wzbelegnr" },
-            { "kafapbssql", "fapbswsnr INTEGER, fapbsnr INTEGER, fapbszeilennr INTEGER, fapbsbe CHAR(50), fapbsbedrucker CHAR(50), fapbswe CHAR(50), fapbswedrucker CHAR(50), fapbset CHAR(50), fapbsetdrucker CHAR(50)|fapbswsnr, fapbsnr, fapbszeilennr" },
-            { "kafapxsql", "fapxwsnr INTEGER, fapxzeilennr INTEGER, fapxalias CHAR(50), fapxaliasdrucker CHAR(50)|fapxwsnr, fapxzeilennr" },
-            { "obvaro", "kakurz CHAR(4), kabez CHAR(30)|kakurz" },
-            { "kakakusql", "kakukurz CHAR(4), kakuindex INTEGER, kakuindexug INTEGER, kakukurzbez CHAR(10), kakubez CHAR(30)|kakukurz, kakuindex, kakuindexug" },
-            { "kawpsql", "wpbenr INTEGER, wpdatum CHAR(6), wpart CHAR(1), wpbelegnr INTEGER, wparnr INTEGER, wpbenr1 INTEGER, wpart1 CHAR(1), wparnr1 INTEGER, wpdatum1 CHAR(6), wplinr INTEGER, wpmengeinant DOUBLE, wpnetto DOUBLE, wpmwpr DOUBLE, wpsteuer DOUBLE, wpuebernommen INTEGER, wpetikettegedruckt INTEGER, wpsort INTEGER, wparbez CHAR(50)|wpbenr, wpdatum, wpart, wpbelegnr, wparnr, wpsort" },
-        };
-
         private readonly Kassenumgebung umgebung = new Kassenumgebung();
         private readonly Form parent = new Form();
         private clsKahelp help;
 
         public TELDANIATests()
         {
-            foreach (KeyValuePair<string, string> t in Schema)
-            {
-                string[] teile = t.Value.Split('|');
-                Sql("DROP TABLE IF EXISTS " + t.Key);
-                Sql("CREATE TABLE " + t.Key + " (" + teile[0] + ", filler CHAR(10))");
-                Sql("CREATE UNIQUE INDEX key0 ON " + t.Key + " (" + teile[1] + ")");
-            }
-            // Lagerhistorie: Schlüssel 1 nach Buchungsart, 2 nach Lager, 3 nach Artikel und Lager
-            Sql("CREATE INDEX key1 ON kalksql (lkart1, lkekarnr1, lkdatum1, lksort1)");
-            Sql("CREATE INDEX key2 ON kalksql (lklagernrnum2, lkekarnr2, lkdatum2, lksort2)");
-            Sql("CREATE UNIQUE INDEX key3 ON kalksql (lkekarnr3, lklagernrnum3, lkdatum3, lksortierung3, lksort3)");
-            foreach (string s in new[] { "fawelagerauswahl INTEGER", "fabetriebsart INTEGER", "famoduletiketten INTEGER", "fawebestandaendern INTEGER", "faname CHAR(50)" })
-                Sql("ALTER TABLE kafasql ADD " + s);
+            // Die Tabellen legt die Kasse an (Tabellenprüfung wie TillHost.exe 0), Firmensatz FA und Arbeitsplatz 1 stehen schon
             Sql("UPDATE kafasql SET fawelagerauswahl = 0, fabetriebsart = 0, famoduletiketten = 0, fawebestandaendern = 0, faname = 'Gasthof'");
-            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname, lisqlziel, lisqldrnetto, lisqlimportpfeiffer, lisqlzastandard, lisqlrgtext, filler) VALUES (1, 'Brauerei', '14', 0, 0, 'BA', '', '')");
-            Sql("INSERT INTO kafalwsql (falwkey, falwimportls, filler) VALUES ('FALW', ?, '')", umgebung.Verzeichnis + "\\lieferscheine\\");
-            Sql("INSERT INTO kazasql (zakurz, zabez, filler) VALUES ('BA', 'Bar', '')");
-            Sql("INSERT INTO obrovik (arnr, arbez, arbezlang, areinheit, areinheitoffen, arinhalt, arme, areinkauf, arinaktiv, arwearnr, aretikettedrucken, areanprintcode, arean_a, filler) VALUES (10, 'Bier', '', 'ST', 'ST', 1, 'Kiste', 1, 0, 0, 0, '', '4000000000010', '')");
-            Sql("INSERT INTO kaarprsql (arprnr, arprpreisebene, arprfilnr, arprpreis, filler) VALUES (10, 1, 0, 4.5, '')");
-            Sql("INSERT INTO kawgsql (wgnr, wgbez, wgmwkz, filler) VALUES (1, 'Getränke', 1, '')");
-            Sql("INSERT INTO kafastsql (fastkey, fastmwpr1, fastmwpr2, filler) VALUES ('FAST', 20, 10, '')");
-            Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr, arxlinr, arxliarnr, arxliekp, filler) VALUES (10, 1, 1, 1, 'B-10', 2.5, '')");
+            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname, lisqlziel, lisqldrnetto, lisqlimportpfeiffer, lisqlzastandard, lisqlrgtext) VALUES (1, 'Brauerei', '14', 0, 0, 'BA', '')");
+            Sql("INSERT INTO kafalwsql (falwkey, falwimportls) VALUES ('FALW', ?)", umgebung.Verzeichnis + "\\lieferscheine\\");
+            Sql("INSERT INTO kazasql (zakurz, zabez) VALUES ('BA', 'Bar')");
+            Sql("INSERT INTO obrovik (arnr, arbez, arbezlang, areinheit, areinheitoffen, arinhalt, arme, areinkauf, arinaktiv, arwearnr, aretikettedrucken, areanprintcode, arean_a) VALUES (10, 'Bier', '', 'ST', 'ST', 1, 'Kiste', 1, 0, 0, 0, '', '4000000000010')");
+            Sql("INSERT INTO kaarprsql (arprnr, arprpreisebene, arprfilnr, arprpreis) VALUES (10, 1, 0, 4.5)");
+            Sql("INSERT INTO kawgsql (wgnr, wgbez, wgmwkz) VALUES (1, 'Getränke', 1)");
+            Sql("INSERT INTO kafastsql (fastkey, fastmwpr1, fastmwpr2) VALUES ('FAST', 20, 10)");
+            Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr, arxlinr, arxliarnr, arxliekp) VALUES (10, 1, 1, 1, 'B-10', 2.5)");
             Directory.CreateDirectory(Path.Combine(umgebung.Verzeichnis, "Reports"));
         }
 
@@ -239,9 +199,9 @@ namespace Kasse.Tests
         [Fact]
         public void WareneingangBuchtBelegHistorieUndBestand()
         {
-            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde, filler) VALUES (10, 0, 6, 0, 0, 0, '')");
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde) VALUES (10, 0, 6, 0, 0, 0)");
             // Ein Wareneingang von heute hat schon die erste Nummer
-            Sql("INSERT INTO kawzsql (wzbenr, wzdatum, wzart, wzbelegnr, wzlinr, filler) VALUES (0, ?, 'R', 90001, 1, '')", DateTime.Today.ToString("yyMMdd"));
+            Sql("INSERT INTO kawzsql (wzbenr, wzdatum, wzart, wzbelegnr, wzlinr) VALUES (0, ?, 'R', 90001, 1)", DateTime.Today.ToString("yyMMdd"));
             List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(Erfassen("4"));
             Schritte.Add(f =>
             {
@@ -288,9 +248,9 @@ namespace Kasse.Tests
         public void BestellungAusUebersichtOeffnenUndLoeschen()
         {
             string sHeute = DateTime.Today.ToString("yyMMdd");
-            Sql("INSERT INTO kawzsql (wzbenr, wzdatum, wzart, wzbelegnr, wzlinr, wzliname, wzrenr, wztext, wzzart, wzfaelligkeitsdatum, wzzahlungsdatum, wzbrutto, wzlanrx, wzwsnr, wzlaumbuaufbetr, wzumbuinternvonlager, wzumbuinternauflager, filler) " +
-                "VALUES (0, ?, 'B', 80001, 1, 'Brauerei', 'R-7', 'Fest', 'BA', '0', '0', 12, '00', 1, 0, '', '', '')", sHeute);
-            Sql("INSERT INTO kawpsql (wpbenr, wpdatum, wpart, wpbelegnr, wparnr, wparbez, wpmengeinant, wpnetto, wpsteuer, wpmwpr, wpetikettegedruckt, wpsort, filler) VALUES (0, ?, 'B', 80001, 10, 'Bier', 4, 10, 2, 20, 0, 1, '')", sHeute);
+            Sql("INSERT INTO kawzsql (wzbenr, wzdatum, wzart, wzbelegnr, wzlinr, wzliname, wzrenr, wztext, wzzart, wzfaelligkeitsdatum, wzzahlungsdatum, wzbrutto, wzlanrx, wzwsnr, wzlaumbuaufbetr, wzumbuinternvonlager, wzumbuinternauflager) " +
+                "VALUES (0, ?, 'B', 80001, 1, 'Brauerei', 7, 'Fest', 'BA', '0', '0', 12, '00', 1, 0, '', '')", sHeute);
+            Sql("INSERT INTO kawpsql (wpbenr, wpdatum, wpart, wpbelegnr, wparnr, wparbez, wpmengeinant, wpnetto, wpsteuer, wpmwpr, wpetikettegedruckt, wpsort) VALUES (0, ?, 'B', 80001, 10, 'Bier', 4, 10, 2, 20, 0, 1)", sHeute);
             Bedienen(false,
                 f =>
                 {
@@ -310,7 +270,7 @@ namespace Kasse.Tests
                 f =>
                 {
                     if (!(f is formTELDANIA) || Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
-                    Assert.Equal("R-7", Feld<TextBox>(f, "xtbRgNr").Text);
+                    Assert.Equal("7", Feld<TextBox>(f, "xtbRgNr").Text);
                     Klick(f, "btnRgLoeschen");
                     return true;
                 },
@@ -327,8 +287,8 @@ namespace Kasse.Tests
         [Fact]
         public void UmbuchungZwischenLagernBuchtBeideBestaende()
         {
-            Sql("INSERT INTO kalasql (lasqlnr, lasqlbez, filler) VALUES (1, 'Keller', '')");
-            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde, filler) VALUES (10, 0, 6, 0, 0, 0, '')");
+            Sql("INSERT INTO kalasql (lasqlnr, lasqlbez) VALUES (1, 'Keller')");
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde) VALUES (10, 0, 6, 0, 0, 0)");
             List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>();
             Schritte.Add(f =>
             {
@@ -364,7 +324,7 @@ namespace Kasse.Tests
         {
             Sql("UPDATE kafasql SET famoduletiketten = 1");
             Sql("UPDATE obrovik SET aretikettedrucken = 1");
-            Sql("INSERT INTO kafapbssql (fapbswsnr, fapbsnr, fapbszeilennr, fapbsbe, fapbsbedrucker, fapbswe, fapbswedrucker, fapbset, fapbsetdrucker, filler) VALUES (1, 1, 1, 'A4-BEST1.DRABELIO', '', 'A4-WE1.DRABELIO', '', 'ETIKETT1.DRABELIO', 'Kassendrucker', '')");
+            Sql("INSERT INTO kafapbssql (fapbswsnr, fapbsnr, fapbszeilennr, fapbsbe, fapbsbedrucker, fapbswe, fapbswedrucker, fapbset, fapbsetdrucker) VALUES (1, 1, 1, 'A4-BEST1.DRABELIO', '', 'A4-WE1.DRABELIO', '', 'ETIKETT1.DRABELIO', 'Kassendrucker')");
             Vorlage("A4-WE1.DRABELIO", "WS001");
             Vorlage("ETIKETT1.DRABELIO", "WS001");
             List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(Erfassen("4"));
@@ -400,7 +360,7 @@ namespace Kasse.Tests
         [Fact]
         public void BestellvorschlagFuelltBisZumSollbestand()
         {
-            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde, filler) VALUES (10, 0, 2, 3, 12, 0, '')");
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde) VALUES (10, 0, 2, 3, 12, 0)");
             Bedienen(false,
                 f =>
                 {
@@ -442,8 +402,8 @@ namespace Kasse.Tests
         public void StatistikZeigtWareneingangProArtikel()
         {
             Sql("UPDATE kafasql SET fadatum = 241231");
-            Sql("INSERT INTO kawzsql (wzbenr, wzdatum, wzart, wzbelegnr, wzlinr, wzliname, wzrenr, wzzart, wzbrutto, wzbezahlt, wzlanrx, filler) VALUES (0, '241231', 'R', 90001, 1, 'Brauerei', '7', 'BA', 12, 0, '00', '')");
-            Sql("INSERT INTO kawpsql (wpbenr, wpdatum, wpart, wpbelegnr, wparnr, wparbez, wplinr, wpmengeinant, wpnetto, wpsteuer, wpmwpr, wpsort, filler) VALUES (0, '241231', 'R', 90001, 10, 'Bier', 1, 4, 10, 2, 20, 1, '')");
+            Sql("INSERT INTO kawzsql (wzbenr, wzdatum, wzart, wzbelegnr, wzlinr, wzliname, wzrenr, wzzart, wzbrutto, wzbezahlt, wzlanrx) VALUES (0, '241231', 'R', 90001, 1, 'Brauerei', '7', 'BA', 12, 0, '00')");
+            Sql("INSERT INTO kawpsql (wpbenr, wpdatum, wpart, wpbelegnr, wparnr, wparbez, wplinr, wpmengeinant, wpnetto, wpsteuer, wpmwpr, wpsort) VALUES (0, '241231', 'R', 90001, 10, 'Bier', 1, 4, 10, 2, 20, 1)");
             Vorlage("DA4_WareneingangLieferantArtikel.drabelio", "Reports");
             Form statistik = null;
             Bedienen(true,
@@ -481,12 +441,11 @@ namespace Kasse.Tests
         public void UmbuchungAufAndereFilialeSchreibtDateienInDenFilialordner()
         {
             Sql("UPDATE kafasql SET fabetriebsart = 2");
-            Sql("ALTER TABLE kafapsql ADD fapbenr INTEGER");
             Sql("UPDATE kafapsql SET fapbenr = 1");
-            Sql("INSERT INTO kabesql (besqlnr, besqlbez, filler) VALUES (1, 'Stadt', '')");
-            Sql("INSERT INTO kabesql (besqlnr, besqlbez, filler) VALUES (2, 'Land', '')");
-            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname, lisqlziel, lisqldrnetto, lisqlimportpfeiffer, lisqlzastandard, lisqlrgtext, filler) VALUES (902, 'Filiale Land', '0', 0, 0, 'BA', '', '')");
-            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde, filler) VALUES (10, 0, 6, 0, 0, 0, '')");
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez) VALUES (1, 'Stadt')");
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez) VALUES (2, 'Land')");
+            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname, lisqlziel, lisqldrnetto, lisqlimportpfeiffer, lisqlzastandard, lisqlrgtext) VALUES (902, 'Filiale Land', '0', 0, 0, 'BA', '')");
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde) VALUES (10, 0, 6, 0, 0, 0)");
             string sFiliale = Path.Combine(umgebung.Verzeichnis, "filverw");
             Directory.CreateDirectory(sFiliale);
             List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>();
