@@ -19,29 +19,9 @@ namespace Kasse.Tests
 
         public AuswertungenTagesabschlussTests()
         {
-            u.Tabelle("lorvoro", "bdsqlkurz INTEGER, bdsqlname CHAR(30), bdsqlabgerechnet INTEGER DEFAULT 0", "bdsqlkurz");
-            u.Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname) VALUES (?, ?)", 7, "Anna");
-            u.Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname) VALUES (?, ?)", 8, "Bernd");
-            u.Sql("ALTER TABLE kafapsql ADD fapbdabrmitcode INTEGER DEFAULT 0");
-            u.Tabelle("kafalwsql", "falwkey CHAR(4), falwfibu CHAR(100), falwwawi CHAR(100), falwfilebdabr CHAR(100)", "falwkey");
             u.Sql("INSERT INTO kafalwsql (falwkey, falwfibu, falwwawi, falwfilebdabr) VALUES ('FALW', ?, '', '')", "c:\\mfserver");
-            u.Tabelle("kafastsql", "fastkey CHAR(4), fastmwpr1 DECIMAL(15,4), fastmwpr2 DECIMAL(15,4), fastmwpr3 DECIMAL(15,4), fastmwpr4 DECIMAL(15,4)", "fastkey");
-            u.Sql("INSERT INTO kafastsql VALUES ('FAST', 19, 7, 0, 0)");
-            u.Tabelle("kaarlasql", "arlanr INTEGER, arlalagernr INTEGER, arlabestinkle DECIMAL(15,4), arlaistinkle DECIMAL(15,4)", "arlanr, arlalagernr");
-            u.Sql("INSERT INTO kaarlasql VALUES (10, 1, 100, 95)");
-            u.Sql("INSERT INTO kaarlasql VALUES (20, 2, 20, 20)");
-            // Felder, die das BMF-Journal des Datenexports liest
-            Spalten("zenlavio", "INTEGER DEFAULT 0", "prlfnr przinr prloedatum prloeke prloerenr prloearnr prart prdatum2 prsort2 prpassw prke2 prtinrvorumbuaufint " +
-                "prtinrvorkomma prtinrnachkomma prbukz prbisdatumbmfjournal prdatumcomputer prart3 prdatum3vorbon prsort3 prchef");
-            Spalten("zenlavio", "CHAR(50) DEFAULT ''", "prganr filler");
-            Spalten("kaprbosql", "CHAR(50) DEFAULT ''", "prbotrans");
-            Spalten("kaprbosql", "CHAR(50) DEFAULT '0'", "prbogramm prbokontointern prbolanach prbolavon prbotiumbu prboumsneutral");
-            Spalten("kaprzlsql", "CHAR(50) DEFAULT '0'", "przlkonto przlchipabbuchart przlchipbetrnach przlchipbetrvor");
-            Spalten("kaprzlsql", "INTEGER DEFAULT 0", "przlchipbenutzerkat przlchipbenutzernr przlchipkostenstnr przlchippersonalnr przlchippreiskat przlchipuniqueid");
-            Spalten("kaprzlqusql", "CHAR(50) DEFAULT ''", "przlqufw");
-            Spalten("kaprzlqusql", "DECIMAL(15,4) DEFAULT 0", "przlqufwkurs");
-            u.Tabelle("kaprboxsql", "prboxguid CHAR(36), prboxzeilennr INTEGER, prboxpauwgnr INTEGER, prboxpauprozent DECIMAL(15,4)", "prboxguid, prboxzeilennr");
-            u.Sql("UPDATE kafasql SET fabdabrfile = '0'");
+            u.Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlaistinkle) VALUES (10, 1, 100, 95)");
+            u.Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlaistinkle) VALUES (20, 2, 20, 20)");
             u.help = u.umgebung.Kahelp("1");
 
             // 16.12.24: Anna (7) Bier 2 x 4,50 + Schnitzel 14 bar, Wein 6 mit Karte; Bernd (8) Bier 4,50 bar und ein Stornobon
@@ -55,14 +35,6 @@ namespace Kasse.Tests
         public void Dispose()
         {
             u.Dispose();
-        }
-
-        private void Spalten(string sTabelle, string sTyp, string sNamen)
-        {
-            // Spalten, die die Umgebung schon anlegt, bleiben wie sie sind
-            foreach (string sName in sNamen.Split(' '))
-                try { u.Sql("ALTER TABLE " + sTabelle + " ADD " + sName + " " + sTyp); }
-                catch (Pervasive.Data.SqlClient.PsqlException) { }
         }
 
         private string Kasse(Form frm, Action aufruf)

@@ -13,8 +13,9 @@ using Xunit;
 namespace Kasse.Tests
 {
     /// <summary>
-    /// Kassenumgebung mit den Tabellen des Protokolls und der Auswertungen, einem gebuchten
-    /// Journal und den Berichtsvorlagen im Ordner Reports neben PSQL
+    /// Kassenumgebung mit Zeilen in den Tabellen, die die Auswertungen lesen (Firmenstamm,
+    /// Arbeitsplätze, Bediener, Zahlungsarten, Warengruppen, Artikel), und den Berichtsvorlagen
+    /// im Ordner Reports neben PSQL; Bon() bucht das Journal
     /// </summary>
     internal class Auswertungsumgebung : IDisposable
     {
@@ -23,20 +24,6 @@ namespace Kasse.Tests
         public readonly Form parent = new Form();
         public clsKahelp help;
 
-        private static readonly string[] Textfelder = ("faauswfrueherausn faautoeanpraefix fabdabrfile falizenznr6 faname fastaat fataemail").Split(' ');
-        private static readonly string[] Zahlfelder = ("faartouchprobetrieb faauswfrueherdatum faautoean faautoeanarnrb faautoeanarnrv fabdabrbedentgelt " +
-            "fabdabrhausbelege fabdabristeingabe fabdabristeingabe1x fabdabrschicht fabdabrstornobons fabdabrwg " +
-            "fabdabrzeiterfassung fabdabrzimmersumme fabdabrzusammenf fabetriebsart fabetriebsverwaltung " +
-            "fabetriebsverwarbx fadatum faekvk fafaprebene fafibu fafilverwexportarwg fahotel fainveingabechef " +
-            "fainveintragen fajederaufjedentisch famarketing famobileinv famodulcc famodulcc_kiew " +
-            "famoduletiketten famodulfibu_bmd famodulfibu_sage famodulgsincert famodulgsintern famodulkassabuch " +
-            "famodullagerbasis famodulmarketing famodulwawikost faprotbetragkomma faprotmengekomma " +
-            "fataausgabesumme0 fataausgprobetrstand fatabd fatabdabr fatabdabrcopies fatabdabrdetails " +
-            "fatabdeigeneseite fatabon0 fataderzeitbeiwsnr fataexportkb fatahideneutral fatalisteoffeneti " +
-            "fataprotokollkette fatarabattrechnungen fatasteuerauswertung fatastornobons fatatagesabdrucken " +
-            "fatatibar fatatibardrucken fatatioffen fataverbuchenhotel fataverbuchenhotelrz fatawghgstandard " +
-            "fatazi fataziprorg fawawi fawebestandaendern fawelagerauswahl fawgprotokollkette fazeiterfassung").Split(' ');
-
         public Auswertungsumgebung()
         {
             DataPath = umgebung.Verzeichnis + "\\PSQL\\";
@@ -44,61 +31,26 @@ namespace Kasse.Tests
             foreach (string sDatei in Directory.GetFiles(Path.Combine(Quellordner(), "Reports")))
                 File.Copy(sDatei, Path.Combine(umgebung.Verzeichnis, "Reports", Path.GetFileName(sDatei)));
 
-            Tabelle("kafasql", "fakey CHAR(2), " + string.Join(", ", Textfelder.Select(f => f + " CHAR(60) DEFAULT ''").Concat(Zahlfelder.Select(f => f + " INTEGER DEFAULT 0"))), "fakey");
-            Sql("INSERT INTO kafasql (fakey, faname, fadatum) VALUES (?, ?, ?)", "FA", "Testhaus", 241216);
-            Tabelle("kafastsql", "fastkey CHAR(4), fastmwpr1 DECIMAL(15,4), fastmwpr2 DECIMAL(15,4), fastmwpr3 DECIMAL(15,4), fastmwpr4 DECIMAL(15,4)", "fastkey");
+            Sql("UPDATE kafasql SET faname = ?, fadatum = ? WHERE fakey = ?", "Testhaus", 241216, "FA");
             Sql("INSERT INTO kafastsql (fastkey, fastmwpr1, fastmwpr2, fastmwpr3, fastmwpr4) VALUES (?, ?, ?, ?, ?)", "FAST", 19, 7, 0, 0);
-            Tabelle("kafapsql", "fapwsnr INTEGER, fapbez CHAR(30), fapbenr INTEGER, faprezeptnr INTEGER DEFAULT 0", "fapwsnr");
-            Sql("INSERT INTO kafapsql (fapwsnr, fapbez, fapbenr) VALUES (?, ?, ?)", 1, "Theke", 1);
+            Sql("UPDATE kafapsql SET fapbez = ?, fapbenr = ? WHERE fapwsnr = ?", "Theke", 1, 1);
             Sql("INSERT INTO kafapsql (fapwsnr, fapbez, fapbenr) VALUES (?, ?, ?)", 2, "Terrasse", 2);
-            Tabelle("kafapxsql", "fapxwsnr INTEGER, fapxeinzugdrucker CHAR(50), fapxeinzugmillimeter INTEGER", "fapxwsnr");
-            Tabelle("kabesql", "besqlnr INTEGER, besqlbez CHAR(50)", "besqlnr");
             Sql("INSERT INTO kabesql (besqlnr, besqlbez) VALUES (?, ?)", 1, "Restaurant");
             Sql("INSERT INTO kabesql (besqlnr, besqlbez) VALUES (?, ?)", 2, "Garten");
-            Tabelle("lorvoro", "bdsqlkurz INTEGER, bdsqlname CHAR(30)", "bdsqlkurz");
             Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname) VALUES (?, ?)", 7, "Anna");
             Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname) VALUES (?, ?)", 8, "Bernd");
-            Tabelle("kazasql", "zakurz CHAR(2), zabez CHAR(40), zaart INTEGER, zasortierung INTEGER", "zakurz");
             Sql("INSERT INTO kazasql (zakurz, zabez, zaart, zasortierung) VALUES (?, ?, ?, ?)", "BA", "Bar", 0, 1);
             Sql("INSERT INTO kazasql (zakurz, zabez, zaart, zasortierung) VALUES (?, ?, ?, ?)", "KR", "Kreditkarte", 1, 2);
-            Tabelle("kawgsql", "wgnr INTEGER, wgbez CHAR(50), wghauptgruppe INTEGER, wgmwkz INTEGER, wgnichtanzeigen INTEGER DEFAULT 0", "wgnr");
             Sql("INSERT INTO kawgsql (wgnr, wgbez, wghauptgruppe, wgmwkz) VALUES (?, ?, ?, ?)", 1, "Getränke", 1, 1);
             Sql("INSERT INTO kawgsql (wgnr, wgbez, wghauptgruppe, wgmwkz) VALUES (?, ?, ?, ?)", 2, "Speisen", 1, 1);
             Sql("INSERT INTO kawgsql (wgnr, wgbez, wghauptgruppe, wgmwkz) VALUES (?, ?, ?, ?)", 3, "Tabak", 2, 1);
-            Tabelle("kawhsql", "whnr INTEGER, whbez CHAR(50)", "whnr");
             Sql("INSERT INTO kawhsql (whnr, whbez) VALUES (?, ?)", 1, "Küche und Keller");
             Sql("INSERT INTO kawhsql (whnr, whbez) VALUES (?, ?)", 2, "Sonstiges");
-            Tabelle("obrovik", "arnr INTEGER, arbez CHAR(50), areinkauf INTEGER DEFAULT 0, arneutral INTEGER DEFAULT 0, arneutral2 INTEGER DEFAULT 0, arwaageartikel INTEGER DEFAULT 0, " +
-                "arkalkekp DOUBLE DEFAULT 0, arkalkekpbetrag DOUBLE DEFAULT 0, arkalkekpprozent DOUBLE DEFAULT 0, " + string.Join(", ", "abcdefghijklmn".Select(c => "arku_" + c + " CHAR(4) DEFAULT ''")), "arnr");
-            Tabelle("kaarprsql", "arprnr INTEGER, arprpreisebene INTEGER, arprfilnr INTEGER, arprpreis DECIMAL(15,4)", "arprnr");
-            Tabelle("katgsql", "tgnr INTEGER, tgbez CHAR(50)", "tgnr");
-            Tabelle("katgtisql", "tgtinr INTEGER, tgtitinrv INTEGER, tgtitinrb INTEGER", "tgtinr");
-            Tabelle("obvaro", "kakurz CHAR(4), kabez CHAR(50)", "kakurz");
-            Tabelle("kakakusql", "kakukurz CHAR(4), kakuindex INTEGER, kakuindexug INTEGER, kakukurzbez CHAR(20), kakubez CHAR(50)", "kakukurz, kakuindex");
-            Tabelle("kagasql", "gasqlkurz CHAR(20), gasqlanrede INTEGER, gasqlnachname CHAR(50), gasqlstaat CHAR(50), gasqlort CHAR(50), gasqltinrka INTEGER", "gasqlkurz");
-            Tabelle("kagasqlanreden", "anredeid INTEGER, briefkopf CHAR(50)", "anredeid");
-            Tabelle("kagasqlmotive", "motivid INTEGER, motiv CHAR(50)", "motivid");
-            Tabelle("kalasql", "lasqlnr INTEGER, lasqlbez CHAR(50)", "lasqlnr");
-            Tabelle("kakisql", "kikurz CHAR(2), kibez CHAR(50), kiart CHAR(2)", "kikurz");
-            Tabelle("kacgsql", "cgnr INTEGER, cgname CHAR(50)", "cgnr");
-            Tabelle("kaarxsql", "arxnr INTEGER, arxzeilennr INTEGER, arxwgnr INTEGER, arxpauwgnr INTEGER DEFAULT 0, arxpauprozent DOUBLE DEFAULT 0, arxdiv INTEGER DEFAULT 0, " +
-                "arxlinr INTEGER DEFAULT 0, arxliarnr CHAR(20) DEFAULT ''", "arxnr, arxzeilennr");
             foreach (object[] a in new[] { new object[] { 10, "Bier", 1 }, new object[] { 11, "Wein", 1 }, new object[] { 20, "Schnitzel", 2 } })
             {
                 Sql("INSERT INTO obrovik (arnr, arbez) VALUES (?, ?)", a[0], a[1]);
                 Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr) VALUES (?, ?, ?)", a[0], 1, a[2]);
             }
-            Tabelle("zenlavio", "prguid CHAR(36), prganr CHAR(20) DEFAULT '', filler CHAR(10) DEFAULT '', " + string.Join(", ", ("prdatum prsort prsatzart prloe pruebung prke prwsnr pruhrz " +
-                "prtinr prrenr prlfnr przinr prbisdatumbmfjournal prloedatum prloeke prloerenr prloearnr prart prdatum2 prsort2 prart3 prbukz prchef prdatum3vorbon " +
-                "prdatumcomputer prke2 prpassw prsort3 prtinrnachkomma prtinrvorkomma prtinrvorumbuaufint").Split(' ').Select(f => f + " INTEGER DEFAULT 0")), "prdatum, prsort");
-            Tabelle("kaprbosql", "prboguid CHAR(36), prboarnr INTEGER, prbobez CHAR(50), prbomenge DECIMAL(15,4), prbopreis DECIMAL(15,4), " +
-                "prbomwebene INTEGER, prbopraend CHAR(50) DEFAULT '', prbogramm CHAR(50) DEFAULT '', prbopreisprogramm CHAR(50) DEFAULT '', prbotrans CHAR(50) DEFAULT '', " +
-                "prbokontointern CHAR(50) DEFAULT '', prbolanach CHAR(50) DEFAULT '', prbolavon CHAR(50) DEFAULT '', prbotiumbu CHAR(50) DEFAULT '', prboumsneutral INTEGER DEFAULT 0", "prboguid");
-            Tabelle("kaprboxsql", "prboxguid CHAR(36), prboxzeilennr INTEGER, prboxpauprozent DECIMAL(15,4), prboxpauwgnr INTEGER", "prboxguid, prboxzeilennr");
-            Tabelle("karzsql", "rzdatum INTEGER, rzrenr INTEGER, rzreart CHAR(2) DEFAULT '', rzstorno INTEGER DEFAULT 0", "rzdatum, rzrenr");
-            Tabelle("kaprzlsql", "przlguid CHAR(36), przlreart CHAR(50), przlrebetr DECIMAL(15,4), przlanzg INTEGER, przlkonto CHAR(50) DEFAULT '', " +
-                string.Join(", ", "uniqueid benutzernr personalnr benutzerkat kostenstnr preiskat betrvor betrnach abbuchart".Split(' ').Select(f => "przlchip" + f + " CHAR(50) DEFAULT '0'")), "przlguid");
-            Tabelle("kaprzlqusql", "przlquguid CHAR(36), przlquzeilennr INTEGER, przlquart CHAR(2), przlqubetr DECIMAL(15,4), przlqufw CHAR(3) DEFAULT '', przlqufwkurs DECIMAL(15,4) DEFAULT 0", "przlquguid, przlquzeilennr");
 
             help = umgebung.Kahelp("1");
         }
@@ -109,13 +61,6 @@ namespace Kasse.Tests
         public static string Quellordner([CallerFilePath] string sDatei = "")
         {
             return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(sDatei), "..", ".."));
-        }
-
-        public void Tabelle(string sName, string sSpalten, string sKey0)
-        {
-            Sql("DROP TABLE IF EXISTS " + sName);
-            Sql("CREATE TABLE " + sName + " (" + sSpalten + ")");
-            Sql("CREATE INDEX key0 ON " + sName + " (" + sKey0 + ")");
         }
 
         public object Sql(string sSQL, params object[] werte)
@@ -132,13 +77,13 @@ namespace Kasse.Tests
             foreach (object[] a in artikel)
             {
                 string sGuid = Guid.NewGuid().ToString();
-                Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prsatzart, prloe, pruebung, prke, prwsnr, pruhrz, prtinr, prrenr) VALUES (?, ?, ?, 1, 0, 0, ?, ?, ?, ?, ?)",
-                    sGuid, iDatum, ++iSort, iBediener, iKasse, iUhrzeit, iTisch, iBonNr);
+                Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prdatum2, prsort2, prsatzart, prloe, pruebung, prke, prwsnr, pruhrz, prtinr, prrenr) VALUES (?, ?, ?, ?, ?, 1, 0, 0, ?, ?, ?, ?, ?)",
+                    sGuid, iDatum, ++iSort, iDatum, iSort, iBediener, iKasse, iUhrzeit, iTisch, iBonNr);
                 Sql("INSERT INTO kaprbosql (prboguid, prboarnr, prbobez, prbomenge, prbopreis, prbomwebene) VALUES (?, ?, ?, ?, ?, 1)", sGuid, a[0], a[1], a[2], a[3]);
             }
             string sGuidRg = Guid.NewGuid().ToString();
-            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prsatzart, prloe, pruebung, prke, prwsnr, pruhrz, prtinr, prrenr) VALUES (?, ?, ?, ?, 0, 0, ?, ?, ?, ?, ?)",
-                sGuidRg, iDatum, ++iSort, iSatzartRg, iBediener, iKasse, iUhrzeit, iTisch, iBonNr);
+            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prdatum2, prsort2, prsatzart, prloe, pruebung, prke, prwsnr, pruhrz, prtinr, prrenr) VALUES (?, ?, ?, ?, ?, ?, 0, 0, ?, ?, ?, ?, ?)",
+                sGuidRg, iDatum, ++iSort, iDatum, iSort, iSatzartRg, iBediener, iKasse, iUhrzeit, iTisch, iBonNr);
             Sql("INSERT INTO kaprzlsql (przlguid, przlreart, przlrebetr, przlanzg) VALUES (?, '', 0, 1)", sGuidRg);
             for (int i = 0; i < zahlungen.Length; i++)
                 Sql("INSERT INTO kaprzlqusql (przlquguid, przlquzeilennr, przlquart, przlqubetr) VALUES (?, ?, ?, ?)", sGuidRg, i + 1, zahlungen[i][0], zahlungen[i][1]);
@@ -345,8 +290,7 @@ namespace Kasse.Tests
         [Fact]
         public void Zeiterfassung_NeuBearbeitenLoeschenUnterSperre()
         {
-            u.Tabelle("kazesql", "zecomputerdatum INTEGER, zeuhrz INTEGER, zebdcommiskurz CHAR(4), zebdcommisname CHAR(30), zestatus INTEGER, zesort INTEGER", "zecomputerdatum, zebdcommiskurz, zesort");
-            u.Sql("INSERT INTO kazesql VALUES (?, ?, ?, ?, ?, ?)", 241216, 800, "7", "Anna", 0, 1);
+            u.Sql("INSERT INTO kazesql (zecomputerdatum, zeuhrz, zebdcommiskurz, zebdcommisname, zestatus, zesort) VALUES (?, ?, ?, ?, ?, ?)", 241216, 800, "7", "Anna", 0, 1);
             KAPRZESQL.formKAPRZESQL frm = new KAPRZESQL.formKAPRZESQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent);
             List<string> zustand = new List<string>();
             int iDialog = 0;

@@ -19,8 +19,8 @@ namespace Kasse.Tests
         private static Kassenplatz Arbeitsplatz()
         {
             Kassenplatz k = new Kassenplatz();
-            k.Sql("INSERT INTO kafasql (fakey, fadatum) VALUES ('FA', 261215)");
-            k.Sql("INSERT INTO kafapsql (fapwsnr, fapbez, fapwsart, faplanrx, fapprebene, faptransfer, fapladeanzimpulse) VALUES (1, 'Theke', 1, 1, 3, 16, 4)");
+            k.Sql("UPDATE kafasql SET fadatum = 261215 WHERE fakey = 'FA'");
+            k.Sql("UPDATE kafapsql SET fapbez = 'Theke', fapwsart = 1, faplanrx = 1, fapprebene = 3, faptransfer = 16, fapladeanzimpulse = 4 WHERE fapwsnr = 1");
             k.Sql("INSERT INTO kafapcomsql (fapcomwsnr, fapcomzeilennr, fapcomtimeout) VALUES (1, 1, '500')");
             k.Sql("INSERT INTO kalasql (lasqlnr, lasqlbez) VALUES (1, 'Keller')");
             return k;

@@ -12,21 +12,11 @@ namespace Kasse.Tests
 {
     public class ProtokollFilterTests : IDisposable
     {
-        readonly string sAlt = Environment.CurrentDirectory;
-        readonly string sDir = Path.Combine(Path.GetTempPath(), "protokollfilter-" + Guid.NewGuid().ToString("N"));
-
-        public ProtokollFilterTests()
-        {
-            Directory.CreateDirectory(Path.Combine(sDir, "PSQL"));
-            Environment.CurrentDirectory = sDir;
-            Environment.SetEnvironmentVariable("PSQL_DATA", Path.Combine(sDir, "PSQL"));
-            File.WriteAllText("PARAM.INI", "[SQL]\r\nSQLSERVER=localhost\r\nSQLDATENBANK=KASSE;./PSQL;./PSQL\r\n");
-        }
+        readonly Kassenumgebung umgebung = new Kassenumgebung();
 
         public void Dispose()
         {
-            Environment.CurrentDirectory = sAlt;
-            try { Directory.Delete(sDir, true); } catch { }
+            umgebung.Dispose();
         }
 
         static void Sql(PsqlConnection con, string sql, params object[] werte)
@@ -56,25 +46,14 @@ namespace Kasse.Tests
         [Fact]
         public void Starten_importiert_Berichtskette_mit_Karten_und_Zahlungsarten()
         {
-            using (PsqlConnection con = new PsqlConnection("Server Name=localhost"))
-            {
-                con.Open();
-                Sql(con, "CREATE DATABASE IF NOT EXISTS KASSE DICTIONARY_PATH './PSQL' DATA_PATH './PSQL' ENCODING 'CP1252'");
-                con.ChangeDatabase("KASSE");
-                Sql(con, "CREATE TABLE kakakusql (kakukurz CHAR(4), kakukurzbez CHAR(20))");
-                Sql(con, "CREATE TABLE kazasql (zakurz CHAR(2))");
-                StringBuilder spalten = new StringBuilder("filterid SMALLINT, filtername CHAR(40), datumgrupp BIT, zeitvon TIME, zeitbis TIME");
-                foreach (string s in ("zeitanfangendedatum wochentag bediener commis bedinkluebung artikel artikelkz artikelkzgrupp wg ean tisch tischgruppe tischgruppegrupp bonrgnr karte arbeitsstation betrieb lagervon lagerauf ik ikgrupp preis preisebene kartei zimmer gastnr stundenintervall auswahl2art auswahl2zimmergrupp auswahl2sammeltgrupp auswahl2lager auswahl2rglsmitrgpos auswahl2rglsmitnamen auswahl2rgposnormal auswahl2rgposli auswahl2rgpossr auswahl2bmfpfad zahlungsarten chipgruppe chipbenutzer chippersonalnr chipseriennr chippreiskat chipbenutzerkat chipkostenstelle chipnuraufwertungen chipnurabbuchungen chipnurgeloeschte chipnurabbuchen chipnurnichtabbuchen chipausgabechip chipausgabeartikel auswahl3kassenbon auswahl3nurkredit auswahl3debit auswahl3nurschankbed auswahl4bs auswahl4pe auswahl4ev auswahl4ku auswahl4ai auswahl4vw auswahl4br auswahl4sc auswahl4fa auswahl4umsneutr auswahl4nurumsneutr auswahl4nurpauschal auswahl5art auswahl5kompartsort auswahl5kompartwe auswahl5kompartek auswahl5kompartkasse auswahl5kompartmgtab auswahl5kompartsaldo auswahl5kompwgwe auswahl5kompwgek auswahl5kompwgkasse auswahl5grafbeil auswahl5diagramm ausgabebildschirm").Split(' '))
-                    spalten.Append(", " + s + " VARCHAR(250)");
-                Sql(con, "CREATE TABLE zenlaviofilter (" + spalten + ")");
-                Sql(con, "INSERT INTO zenlaviofilter (filterid, filtername) VALUES (99, 'alt')");
-                Sql(con, "INSERT INTO kakakusql (kakukurz, kakukurzbez) VALUES (?, ?)", "1", "BAR");
-                Sql(con, "INSERT INTO kakakusql (kakukurz, kakukurzbez) VALUES (?, ?)", "2", "VISA");
-                Sql(con, "INSERT INTO kakakusql (kakukurz, kakukurzbez) VALUES (?, ?)", "3", "ZZZ");
-                Sql(con, "INSERT INTO kazasql (zakurz) VALUES (?)", "BA");
-                Sql(con, "INSERT INTO kazasql (zakurz) VALUES (?)", "KR");
-                Sql(con, "INSERT INTO kazasql (zakurz) VALUES (?)", "ZZ");
-            }
+            PsqlConnection con = umgebung.con;
+            Sql(con, "INSERT INTO zenlaviofilter (filterid, filtername) VALUES (99, 'alt')");
+            Sql(con, "INSERT INTO kakakusql (kakukurz, kakukurzbez) VALUES (?, ?)", "1", "BAR");
+            Sql(con, "INSERT INTO kakakusql (kakukurz, kakukurzbez) VALUES (?, ?)", "2", "VISA");
+            Sql(con, "INSERT INTO kakakusql (kakukurz, kakukurzbez) VALUES (?, ?)", "3", "ZZZ");
+            Sql(con, "INSERT INTO kazasql (zakurz) VALUES (?)", "BA");
+            Sql(con, "INSERT INTO kazasql (zakurz) VALUES (?)", "KR");
+            Sql(con, "INSERT INTO kazasql (zakurz) VALUES (?)", "ZZ");
 
             string[] zeile2 = LeereZeile("2", "Bediener 12-15");
             zeile2[2] = "0012"; zeile2[3] = "0015"; zeile2[66] = "B   "; zeile2[67] = "W   "; zeile2[39] = "BA"; zeile2[40] = "KR";
@@ -97,14 +76,10 @@ namespace Kasse.Tests
             }
 
             List<string[]> zeilen = new List<string[]>();
-            using (PsqlConnection con = new PsqlConnection("Server Name=localhost;Database Name=KASSE;"))
-            {
-                con.Open();
-                PsqlDataReader dr = new PsqlCommand("SELECT filterid, filtername, bediener, karte, zahlungsarten, ausgabebildschirm FROM zenlaviofilter ORDER BY filterid", con).ExecuteReader();
-                while (dr.Read())
-                    zeilen.Add(new[] { dr[0].ToString(), dr[1].ToString().Trim(), dr[2].ToString(), dr[3].ToString(), dr[4].ToString(), dr[5].ToString() });
-                dr.Close();
-            }
+            PsqlDataReader dr = new PsqlCommand("SELECT filterid, filtername, bediener, karte, zahlungsarten, ausgabebildschirm FROM zenlaviofilter ORDER BY filterid", con).ExecuteReader();
+            while (dr.Read())
+                zeilen.Add(new[] { dr[0].ToString(), dr[1].ToString().Trim(), dr[2].ToString(), dr[3].ToString(), dr[4].ToString(), dr[5].ToString() });
+            dr.Close();
 
             Assert.Equal(2, zeilen.Count);
             Assert.Equal(new[] { "1", "Alles", "", "", "" }, zeilen[0].Take(5));

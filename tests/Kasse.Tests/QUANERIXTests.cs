@@ -9,7 +9,8 @@ namespace Kasse.Tests
 {
     /// <summary>
     /// Ein Datenordner wie beim Kassen-Wirt: PARAM.INI, Arbeitsplatz 1 angemeldet, Datenbank mit
-    /// Tabellenprüfung angelegt. Der Test trägt seine Daten ein, dann öffnet StartProgVS das Programm
+    /// Tabellenprüfung angelegt und eingerichtet wie mit "TillHost.exe 0" (Firmensatz FA,
+    /// Arbeitsplatz 1). Der Test trägt seine Daten ein, dann öffnet StartProgVS das Programm
     /// </summary>
     internal class Kassenplatz : IDisposable
     {
@@ -27,6 +28,7 @@ namespace Kasse.Tests
             File.WriteAllText("PARAM.INI", "[SQL]\r\nSQLSERVER=localhost\r\nSQLDATENBANK=KASSE;./PSQL;./PSQL\r\n");
             Assert.Equal(0, server.InitDorraVo("1", 0));
             Assert.Equal(0, server.OpenPsql(1));
+            TillHost.Program.Einrichten(new readParam.clsReadParam("PARAM.INI").ConnectionString, 1);
             con = new PsqlConnection("Server Name=localhost;Database Name=KASSE;");
             con.Open();
         }
@@ -69,7 +71,7 @@ namespace Kasse.Tests
         private static Kassenplatz Firmenstamm()
         {
             Kassenplatz k = new Kassenplatz();
-            k.Sql("INSERT INTO kafasql (fakey, fadatum, fatauhrz, faevprebene, faname) VALUES ('FA', 261215, 630, '3', 'Gasthof')");
+            k.Sql("UPDATE kafasql SET fadatum = 261215, fatauhrz = 630, faevprebene = '3', faname = 'Gasthof' WHERE fakey = 'FA'");
             k.Sql("INSERT INTO kafaxsql (faxzeilennr, faxdrtext) VALUES (1, 'Danke für Ihren Besuch')");
             k.Sql("INSERT INTO kafalwsql (falwkey, falwho) VALUES ('FALW', 'C:\\HOTEL\\')");
             return k;

@@ -21,13 +21,6 @@ namespace Kasse.Tests
 
         public ZENLAVIOTests()
         {
-            string[] sGanz = { "wochentag", "auswahl2art", "auswahl5art", "auswahl5kompartsort" };
-            List<string> spalten = new List<string> { "filterid SMALLINT", "filtername CHAR(40)" };
-            foreach (FieldInfo fi in new[] { typeof(formZENLAVIOfilter).GetField("sSpalten", BindingFlags.Static | BindingFlags.NonPublic) })
-                foreach (string s in (string[])fi.GetValue(null))
-                    spalten.Add(s + (s.StartsWith("zeit") && s != "zeitanfangendedatum" ? " TIME" : sGanz.Contains(s) ? " INTEGER" : s == "auswahl5kompartsaldo" ? " DOUBLE" : " VARCHAR(250)"));
-            u.Tabelle("zenlaviofilter", string.Join(", ", spalten), "filterid");
-
             u.Bon(241216, 1200, 7, 1, 5, 1, new[] { new object[] { 10, "Bier", 2, 4.5 }, new object[] { 20, "Schnitzel", 1, 14.0 } }, new[] { new object[] { "BA", 23.0 } });
             u.Bon(241216, 1300, 8, 2, 6, 2, new[] { new object[] { 10, "Bier", 1, 4.5 }, new object[] { 11, "Wein", 1, 6.0 } }, new[] { new object[] { "KR", 10.5 } });
             u.Bon(241215, 2200, 8, 2, 6, 3, new[] { new object[] { 11, "Wein", 3, 6.0 } }, new[] { new object[] { "BA", 18.0 } });
