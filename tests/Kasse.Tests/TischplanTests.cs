@@ -22,36 +22,14 @@ namespace Kasse.Tests
 
         public TischplanTests()
         {
-            foreach (string s in new[] {
-                "kafasql (fakey CHAR(2), fadatum INTEGER, faname CHAR(30), fatischplanaenderung CHAR(8), fatinrv INTEGER, fatinrb INTEGER); (fakey)",
-                "kafapsql (fapwsnr INTEGER, fapbez CHAR(30), faperlaubteraumnrn CHAR(50), faperlaubtetigr CHAR(50)); (fapwsnr)",
-                "katpsqlraum (raumindex INTEGER, raumnummer INTEGER, raumbezeichnung CHAR(30), raumfarbe INTEGER, schriftfarbe INTEGER, raumschriftart CHAR(30), schriftgroesse INTEGER, raucher INTEGER); (raumindex)",
-                "katpsqltipl (id INTEGER, tischnummer INTEGER, raum INTEGER, buttonx INTEGER, buttony INTEGER, sizew INTEGER, sizeh INTEGER, buttontag CHAR(10), tischfarbe INTEGER, tischfarbe2 INTEGER, schriftfarbe INTEGER, schriftgroesse REAL, schriftart CHAR(30), tischrund BIT, winkel INTEGER, sichtbar BIT, personen INTEGER, alternatetable CHAR(50), alternatetable2 CHAR(50), zusatzelement BIT); (id)",
-                "katpsqllabel (id INTEGER, bezeichnung VARCHAR(70), buttonx INTEGER, buttony INTEGER, sizew INTEGER, sizeh INTEGER, labelfarbe INTEGER, labelkursiv BIT, labelfett BIT, labeltag CHAR(10), raum INTEGER, gedreht INTEGER); (id)",
-                "katpsqlbitm (id INTEGER, bezeichnung VARCHAR(60), buttonx INTEGER, buttony INTEGER, buttonw INTEGER, buttonh INTEGER, buttontag CHAR(10), raum INTEGER, sizemode INTEGER); (id)",
-                "kaketisql (ketisqlke INTEGER, ketisqltinr DOUBLE, ketisqlname CHAR(30), ketisqleroeffvonke INTEGER, ketisqlreart CHAR(10), ketisqldatum INTEGER, ketisqluhrz INTEGER, ketisqlsperrereko INTEGER); (ketisqlke, ketisqltinr)",
-                "kabdtisql (bdtisqlkurz INTEGER, bdtisqlzeilennr INTEGER, bdtisqltischvon INTEGER, bdtisqltischbis INTEGER); (bdtisqlkurz, bdtisqlzeilennr)",
-                "kazisql (zizinr INTEGER, zizinrmitnachkomma INTEGER, ziname CHAR(30), zianrede CHAR(20), zitinr INTEGER, ziinfo VARCHAR(250), ziank INTEGER, ziabr INTEGER, ziganr CHAR(10), ziarra CHAR(10))",
-                "kagasql (gasqlkurz CHAR(10), gasqlnachname CHAR(30), gasqlvorname CHAR(30), gasqltinrka INTEGER, gasqlstammga BIT, gasqlgesperrt BIT)",
-                "karessql (id CHAR(36), tablenr INTEGER, datefrom DATE, status CHAR(1), statusbez CHAR(30), timefrom DATETIME, timeto DATETIME, anrede CHAR(20), titel CHAR(20), vorname CHAR(30), name CHAR(30), personen INTEGER, kinder INTEGER, klkinder INTEGER, notiz VARCHAR(250), notizs CHAR(50), hotelgast BIT, hotelganr CHAR(50))",
-                "zenlavio (prguid CHAR(36), prloe INTEGER, prart INTEGER, prsatzart INTEGER, prdatum INTEGER, pruhrz INTEGER, prke INTEGER, prtinr DOUBLE, prsort INTEGER)",
-                "kaprbosql (prboguid CHAR(36), prboarnr INTEGER, prbomenge DOUBLE, prbobez CHAR(30), prbotrans CHAR(1))",
-                "obrovik (arnr INTEGER, filler CHAR(10))" })
-            {
-                string[] teile = s.Split(';');
-                string sTabelle = teile[0].Substring(0, teile[0].IndexOf(' '));
-                u.Sql(u.con, "DROP TABLE IF EXISTS " + sTabelle);
-                u.Sql(u.con, "CREATE TABLE " + teile[0]);
-                if (teile.Length > 1) u.Sql(u.con, "CREATE UNIQUE INDEX key0 ON " + sTabelle + teile[1]);
-            }
-            u.Sql(u.con, "INSERT INTO kafasql VALUES ('FA', 261215, 'Gasthof', 'a1b2c3d4', 0, 0)");
-            u.Sql(u.con, "INSERT INTO kafapsql VALUES (1, 'Theke', '', '')");
+            // Firmensatz und Arbeitsplatz 1 legt die Kasse an (Kassenumgebung); der Plan wurde zuletzt mit Stand a1b2c3d4 geladen
+            u.Sql(u.con, "UPDATE kafasql SET faname = 'Gasthof', fatischplanaenderung = 'a1b2c3d4' WHERE fakey = 'FA'");
             Raum(1, "Saal");
             Raum(2, "Terrasse");
             Tisch(1, 12, 1, 100, 50);
             Tisch(2, 14, 1, 300, 50);
             Tisch(3, 21, 2, 100, 50);
-            u.Sql(u.con, "INSERT INTO katpsqllabel VALUES (1, 'Bühne', 500, 20, 0, 0, 0, 0, 1, '', 1, 0)");
+            u.Sql(u.con, "INSERT INTO katpsqllabel (id, bezeichnung, buttonx, buttony, sizew, sizeh, labelfarbe, labelkursiv, labelfett, labeltag, raum, gedreht) VALUES (1, 'Bühne', 500, 20, 0, 0, 0, 0, 1, '', 1, 0)");
             help = u.Kahelp("001");
             plan = new formTischplan(u.con, u.DataPath, u.PRSTART, help, "001", new Form { Size = new Size(1024, 768) });
         }
@@ -64,12 +42,12 @@ namespace Kasse.Tests
 
         private void Raum(int Nr, string Name)
         {
-            u.Sql(u.con, "INSERT INTO katpsqlraum VALUES (?, ?, ?, ?, ?, 'Microsoft Sans Serif', 14, 0)", Nr, Nr, Name, Color.LightGray.ToArgb(), Color.Black.ToArgb());
+            u.Sql(u.con, "INSERT INTO katpsqlraum (raumindex, raumnummer, raumbezeichnung, raumfarbe, schriftfarbe, raumschriftart, schriftgroesse, raucher) VALUES (?, ?, ?, ?, ?, 'Microsoft Sans Serif', 14, 0)", Nr, Nr, Name, Color.LightGray.ToArgb(), Color.Black.ToArgb());
         }
 
         private void Tisch(int ID, int Nr, int Raum, int x, int y)
         {
-            u.Sql(u.con, "INSERT INTO katpsqltipl VALUES (?, ?, ?, ?, ?, 80, 60, '', ?, ?, ?, 10, 'Microsoft Sans Serif', 0, 0, 1, 4, '', '', 0)",
+            u.Sql(u.con, "INSERT INTO katpsqltipl (id, tischnummer, raum, buttonx, buttony, sizew, sizeh, buttontag, tischfarbe, tischfarbe2, schriftfarbe, schriftgroesse, schriftart, tischrund, winkel, sichtbar, personen, zusatzelement) VALUES (?, ?, ?, ?, ?, 80, 60, '', ?, ?, ?, 10, 'Microsoft Sans Serif', 0, 0, 1, 4, 0)",
                 ID, Nr, Raum, x, y, Color.Wheat.ToArgb(), Color.Wheat.ToArgb(), Color.Black.ToArgb());
         }
 
@@ -249,7 +227,7 @@ namespace Kasse.Tests
         public void BelegteTischeZeigenEigeneUndFremdeTischeUndNurEigeneBlendetFremdeAus()
         {
             string sDatum = DateTime.Now.ToString("yyMMdd"), sZeit = DateTime.Now.ToString("HHmm");
-            u.Sql(u.con, "INSERT INTO kaketisql VALUES (0, 14, 'Meier', 5, '', " + sDatum + ", " + sZeit + ", 0), (0, 30, '', 7, '', " + sDatum + ", " + sZeit + ", 0)");
+            u.Sql(u.con, "INSERT INTO kaketisql (ketisqlke, ketisqltinr, ketisqlname, ketisqleroeffvonke, ketisqlreart, ketisqldatum, ketisqluhrz, ketisqlsperrereko) VALUES (0, 14, 'Meier', 5, '', " + sDatum + ", " + sZeit + ", 0), (0, 30, '', 7, '', " + sDatum + ", " + sZeit + ", 0)");
             Zeigen(70, true, f =>
             {
                 if (f != plan) return false;
@@ -273,8 +251,8 @@ namespace Kasse.Tests
         [Fact]
         public void ZimmerUndStammgaesteHabenIhreEigenenSeiten()
         {
-            u.Sql(u.con, "INSERT INTO kazisql VALUES (101, 1010, 'Huber', 'Herr', 0, '', 261214, 261218, '4711', 'HP')");
-            u.Sql(u.con, "INSERT INTO kagasql VALUES ('MEI', 'Meier', 'Eva', 501, 1, 0), ('ALT', 'Alt', '', 502, 1, 1)");
+            u.Sql(u.con, "INSERT INTO kazisql (zizinr, zizinrmitnachkomma, ziname, zianrede, zitinr, ziinfo, ziank, ziabr, ziganr, ziarra) VALUES (101, 1010, 'Huber', 'Herr', 0, '', 261214, 261218, '4711', 'HP')");
+            u.Sql(u.con, "INSERT INTO kagasql (gasqlkurz, gasqlnachname, gasqlvorname, gasqltinrka, gasqlstammga, gasqlgesperrt) VALUES ('MEI', 'Meier', 'Eva', 501, 1, 0), ('ALT', 'Alt', '', 502, 1, 1)");
             Zeigen(90, false, f =>
             {
                 if (f != plan) return false;
@@ -300,7 +278,7 @@ namespace Kasse.Tests
         [Fact]
         public void ReservierungHaengtAmTischUndResInfoSetztSieAufAngekommen()
         {
-            u.Sql(u.con, "INSERT INTO karessql VALUES ('R1', 12, ?, 'A', 'Offen', ?, ?, 'Frau', '', 'Eva', 'Meier', 4, 0, 0, 'Fenster', '', 0, '')",
+            u.Sql(u.con, "INSERT INTO karessql (id, tablenr, datefrom, status, statusbez, timefrom, timeto, anrede, titel, vorname, name, personen, kinder, klkinder, notiz, notizs, hotelgast, hotelganr) VALUES ('R1', 12, ?, 'A', 'Offen', ?, ?, 'Frau', '', 'Eva', 'Meier', 4, 0, 0, 'Fenster', '', 0, '')",
                 DateTime.Today.ToString("yyyy-MM-dd"), DateTime.Today.AddHours(19), DateTime.Today.AddHours(21));
             Zeigen(1, false, f =>
             {
@@ -442,8 +420,10 @@ namespace Kasse.Tests
         public void LetzteBonierungenDesBedienersStehenAmKnopfUndInDerListe()
         {
             DateTime jetzt = DateTime.Now.AddMinutes(-1);
-            u.Sql(u.con, "INSERT INTO zenlavio VALUES ('G1', 0, 1, 1, 261215, ?, 5, 12, 1), ('G2', 0, 1, 1, 261215, ?, 6, 14, 2)", jetzt.ToString("HHmm"), jetzt.ToString("HHmm"));
-            u.Sql(u.con, "INSERT INTO kaprbosql VALUES ('G1', 100, 2, 'Pils', ''), ('G2', 100, 1, 'Pils', '')");
+            long iKassendatum = Zahl("SELECT fadatum FROM kafasql");
+            u.Sql(u.con, "INSERT INTO zenlavio (prguid, prloe, prart, prsatzart, prdatum, pruhrz, prke, prtinr, prsort, prdatum2, prsort2) VALUES ('G1', 0, 1, 1, ?, ?, 5, 12, 1, ?, 1), ('G2', 0, 1, 1, ?, ?, 6, 14, 2, ?, 2)",
+                iKassendatum, jetzt.ToString("HHmm"), iKassendatum, iKassendatum, jetzt.ToString("HHmm"), iKassendatum);
+            u.Sql(u.con, "INSERT INTO kaprbosql (prboguid, prboarnr, prbomenge, prbobez, prbotrans) VALUES ('G1', 100, 2, 'Pils', ''), ('G2', 100, 1, 'Pils', '')");
             Zeigen(1, false, f =>
             {
                 if (f != plan) return false;
@@ -469,8 +449,8 @@ namespace Kasse.Tests
         [Fact]
         public void TischnameMitSucheOeffnetDenErstenFreienTischDesBedieners()
         {
-            u.Sql(u.con, "INSERT INTO kabdtisql VALUES (5, 1, 10, 20)");
-            u.Sql(u.con, "INSERT INTO kaketisql VALUES (5, 10, '', 5, '', 261215, 1200, 0)");
+            u.Sql(u.con, "INSERT INTO kabdtisql (bdtisqlkurz, bdtisqlzeilennr, bdtisqltischvon, bdtisqltischbis) VALUES (5, 1, 10, 20)");
+            u.Sql(u.con, "INSERT INTO kaketisql (ketisqlke, ketisqltinr, ketisqlname, ketisqleroeffvonke, ketisqlreart, ketisqldatum, ketisqluhrz, ketisqlsperrereko) VALUES (5, 10, '', 5, '', 261215, 1200, 0)");
             Zeigen(1, false, f =>
             {
                 if (f != plan) return false;
@@ -661,7 +641,7 @@ namespace Kasse.Tests
         {
             System.IO.Directory.CreateDirectory("BITMAPS");
             using (Bitmap bild = new Bitmap(40, 30)) bild.Save(System.IO.Path.Combine("BITMAPS", "palme.png"), System.Drawing.Imaging.ImageFormat.Png);
-            u.Sql(u.con, "INSERT INTO katpsqlbitm VALUES (1, 'palme.png', 600, 400, 80, 60, '', 1, 2)");
+            u.Sql(u.con, "INSERT INTO katpsqlbitm (id, bezeichnung, buttonx, buttony, buttonw, buttonh, buttontag, raum, sizemode) VALUES (1, 'palme.png', 600, 400, 80, 60, '', 1, 2)");
             // clsKahelp setzt sein Arbeitsverzeichnis (WorkingDirectory) nirgends: hier das des Programms
             typeof(clsKahelp).GetField("sWorkingDirectory", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(help, u.Verzeichnis);
             Zeigen(1, false, f =>
