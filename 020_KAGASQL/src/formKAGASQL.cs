@@ -64,21 +64,17 @@ namespace KAGASQL
         {
             _da = new PsqlDataAdapter();
 
-            // Anreden and Umbenennen follow Neu and Bearbeiten; guests are not deleted here
-            this.Controls.Remove(this.btnLoeschen);
-            this.btnAnreden = Knopf_hinzufuegen("btnAnreden", "Anreden", 260, 4, new EventHandler(this.btnAnreden_Click));
-            this.btnUmbenennen = Knopf_hinzufuegen("btnUmbenennen", "Umbenennen", 384, 5, new EventHandler(this.btnUmbenennen_Click));
-            this.btnSchliessen.TabIndex = 6;
+            // Anreden and Umbenennen follow Neu, Bearbeiten and Löschen
+            this.btnAnreden = Knopf_hinzufuegen("btnAnreden", "Anreden", 384, 5, new EventHandler(this.btnAnreden_Click));
+            this.btnUmbenennen = Knopf_hinzufuegen("btnUmbenennen", "Umbenennen", 508, 6, new EventHandler(this.btnUmbenennen_Click));
+            this.btnSchliessen.TabIndex = 7;
             this.Name = "formKAGASQL";
             this.Text = "Gästekartei";
             eProtokoll = enumTabellen.KAGASQL;
             eSperre = clsKalock.enumTabellen.gasqlke;
             sSchluesselSpalte = "Kurzbez";
             bTextSchluessel = true;
-
-            pictureBoxSave = new PictureBox();
-            pictureBoxSave.Size = new Size(100, 100);
-            pictureBoxSave.Visible = false;
+            sSatz = "Gast";
 
             // [0] module licensed, [1] reader at this workstation, [3] COM line, [4] baud
             List<object> Ordercard = help.OrdercardSettings;
@@ -144,6 +140,10 @@ namespace KAGASQL
         /// </summary>
         protected override Form Details(string sNr)
         {
+            // Each card holds the save image among its controls and disposes it with itself
+            pictureBoxSave = new PictureBox();
+            pictureBoxSave.Size = new Size(100, 100);
+            pictureBoxSave.Visible = false;
             return new formKAGASQLdetails(this);
         }
 
@@ -153,6 +153,20 @@ namespace KAGASQL
         protected override void Details_anzeigen(Form formDetails, string sNr)
         {
             ((formKAGASQLdetails)formDetails).form_show(sNr ?? string.Empty);
+        }
+
+        /// <summary>
+        /// The guest with its discounts, travel motives and remark, as the renaming removes the old code
+        /// </summary>
+        protected override void Loeschen(string sNr)
+        {
+            foreach (string sTabelle in new string[] { "kagamosql WHERE gamosqlkurz", "kagarasql WHERE garasqlkurz", "kagabemsql WHERE gabemsqlkurz", "kagasql WHERE gasqlkurz" })
+            {
+                cmd.CommandText = "DELETE " + help.DB_NameEX_GA + sTabelle + " = ?";
+                cmd.Parameters.Clear();
+                cmd.Parameters.Add("gasqlkurz", PsqlDbType.VarChar, 8).Value = sNr;
+                cmd.ExecuteNonQuery();
+            }
         }
 
         private bool Zeile_gewaehlt()

@@ -1131,9 +1131,9 @@ namespace KAGASQL
             // uGroupBoxMotive
             // 
             this.uGroupBoxMotive.Controls.Add(this.ulvMotive);
-            this.uGroupBoxMotive.Location = new System.Drawing.Point(10, 520);
+            this.uGroupBoxMotive.Location = new System.Drawing.Point(10, 514);
             this.uGroupBoxMotive.Name = "uGroupBoxMotive";
-            this.uGroupBoxMotive.Size = new System.Drawing.Size(960, 96);
+            this.uGroupBoxMotive.Size = new System.Drawing.Size(960, 60);
             this.uGroupBoxMotive.TabIndex = 86;
             this.uGroupBoxMotive.Text = "Reisemotive";
             // 
@@ -1143,9 +1143,9 @@ namespace KAGASQL
             this.ulvMotive.ViewSettingsList.CheckBoxStyle = Infragistics.Win.UltraWinListView.CheckBoxStyle.CheckBox;
             this.ulvMotive.ItemActivating += new Infragistics.Win.UltraWinListView.ItemActivatingEventHandler(this.ulvMotive_ItemActivating);
             this.ulvMotive.Leave += new System.EventHandler(this.ulvMotive_Leave);
-            this.ulvMotive.Location = new System.Drawing.Point(10, 22);
+            this.ulvMotive.Location = new System.Drawing.Point(10, 20);
             this.ulvMotive.Name = "ulvMotive";
-            this.ulvMotive.Size = new System.Drawing.Size(940, 66);
+            this.ulvMotive.Size = new System.Drawing.Size(940, 32);
             this.ulvMotive.TabIndex = 87;
             // 
             // ultraTextEditor1
@@ -1156,7 +1156,7 @@ namespace KAGASQL
             | System.Windows.Forms.AnchorStyles.Right)));
             this.ultraTextEditor1.Location = new System.Drawing.Point(10, 10);
             this.ultraTextEditor1.Name = "ultraTextEditor1";
-            this.ultraTextEditor1.Size = new System.Drawing.Size(960, 600);
+            this.ultraTextEditor1.Size = new System.Drawing.Size(960, 560);
             this.ultraTextEditor1.TabIndex = 88;
             // 
             // lblGast
@@ -1172,7 +1172,7 @@ namespace KAGASQL
             this.btnZurueck.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnZurueck.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
             this.btnZurueck.Click += new System.EventHandler(this.btnZurueck_Click);
-            this.btnZurueck.Location = new System.Drawing.Point(12, 672);
+            this.btnZurueck.Location = new System.Drawing.Point(12, 652);
             this.btnZurueck.Name = "btnZurueck";
             this.btnZurueck.Size = new System.Drawing.Size(62, 48);
             this.btnZurueck.TabIndex = 90;
@@ -1183,7 +1183,7 @@ namespace KAGASQL
             this.btnVor.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnVor.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
             this.btnVor.Click += new System.EventHandler(this.btnVor_Click);
-            this.btnVor.Location = new System.Drawing.Point(80, 672);
+            this.btnVor.Location = new System.Drawing.Point(80, 652);
             this.btnVor.Name = "btnVor";
             this.btnVor.Size = new System.Drawing.Size(62, 48);
             this.btnVor.TabIndex = 91;
@@ -1194,7 +1194,7 @@ namespace KAGASQL
             this.btnNeu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnNeu.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
             this.btnNeu.Click += new System.EventHandler(this.btnNeu_Click);
-            this.btnNeu.Location = new System.Drawing.Point(160, 672);
+            this.btnNeu.Location = new System.Drawing.Point(160, 652);
             this.btnNeu.Name = "btnNeu";
             this.btnNeu.Size = new System.Drawing.Size(118, 48);
             this.btnNeu.TabIndex = 92;
@@ -1205,7 +1205,7 @@ namespace KAGASQL
             this.btnSpeichern.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnSpeichern.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
             this.btnSpeichern.Click += new System.EventHandler(this.btnSpeichern_Click);
-            this.btnSpeichern.Location = new System.Drawing.Point(284, 672);
+            this.btnSpeichern.Location = new System.Drawing.Point(284, 652);
             this.btnSpeichern.Name = "btnSpeichern";
             this.btnSpeichern.Size = new System.Drawing.Size(118, 48);
             this.btnSpeichern.TabIndex = 93;
@@ -1216,7 +1216,7 @@ namespace KAGASQL
             this.btnAusgabe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnAusgabe.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
             this.btnAusgabe.Click += new System.EventHandler(this.btnAusgabe_Click);
-            this.btnAusgabe.Location = new System.Drawing.Point(408, 672);
+            this.btnAusgabe.Location = new System.Drawing.Point(408, 652);
             this.btnAusgabe.Name = "btnAusgabe";
             this.btnAusgabe.Size = new System.Drawing.Size(118, 48);
             this.btnAusgabe.TabIndex = 94;
@@ -1227,7 +1227,7 @@ namespace KAGASQL
             this.btnSchliessen.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnSchliessen.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
             this.btnSchliessen.Click += new System.EventHandler(this.btnSchliessen_Click);
-            this.btnSchliessen.Location = new System.Drawing.Point(878, 672);
+            this.btnSchliessen.Location = new System.Drawing.Point(878, 652);
             this.btnSchliessen.Name = "btnSchliessen";
             this.btnSchliessen.Size = new System.Drawing.Size(118, 48);
             this.btnSchliessen.TabIndex = 95;
@@ -1238,7 +1238,7 @@ namespace KAGASQL
             this.uGroupBoxAusgabe.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.uGroupBoxAusgabe.Controls.Add(this.rbAusgabeBildschirm);
             this.uGroupBoxAusgabe.Controls.Add(this.rbAusgabeDrucker);
-            this.uGroupBoxAusgabe.Location = new System.Drawing.Point(532, 662);
+            this.uGroupBoxAusgabe.Location = new System.Drawing.Point(532, 642);
             this.uGroupBoxAusgabe.Name = "uGroupBoxAusgabe";
             this.uGroupBoxAusgabe.Size = new System.Drawing.Size(220, 58);
             this.uGroupBoxAusgabe.TabIndex = 96;
@@ -1324,7 +1324,7 @@ namespace KAGASQL
             this.ultraTabControl1.Location = new System.Drawing.Point(12, 36);
             this.ultraTabControl1.Name = "ultraTabControl1";
             this.ultraTabControl1.SharedControlsPage = this.ultraTabSharedControlsPage1;
-            this.ultraTabControl1.Size = new System.Drawing.Size(984, 624);
+            this.ultraTabControl1.Size = new System.Drawing.Size(984, 604);
             this.ultraTabControl1.TabIndex = 99;
             ultraTab1.Key = "Stammdaten";
             ultraTab1.TabPage = this.ultraTabPageControl1;
@@ -1344,7 +1344,7 @@ namespace KAGASQL
             // formKAGASQLdetails
             // 
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(235)))), ((int)(((byte)(239)))));
-            this.ClientSize = new System.Drawing.Size(1008, 730);
+            this.ClientSize = new System.Drawing.Size(1008, 710);
             this.Controls.Add(this.ultraTabControl1);
             this.Controls.Add(this.lblGast);
             this.Controls.Add(this.btnZurueck);

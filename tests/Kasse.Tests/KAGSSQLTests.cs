@@ -26,7 +26,6 @@ namespace Kasse.Tests
         public KAGSSQLTests()
         {
             Sql("UPDATE kafasql SET faname = 'Gasthof Linde', fagsgueltiganztage = 365");
-            Sql("UPDATE kafapsql SET fapausgabea4 = 1");
             // GS1 nur in den Stammdaten aufgewertet, GS2 zum Teil eingelöst, GS3 nie verkauft
             Gutschein("GS1", 1, 0, 0, 0, 0);
             Gutschein("GS1", 2, 5, 1, 50, 50);
@@ -35,10 +34,7 @@ namespace Kasse.Tests
             Gutschein("GS2", 3, 3, 2, -20, 10);
             Gutschein("GS3", 1, 0, 0, 0, 0);
 
-            string sQuelle = Path.Combine(KAGASQLTests.Quelle(), "005_KAGSSQL", "src", "Reports");
-            Directory.CreateDirectory("Reports");
-            foreach (string sDatei in Directory.GetFiles(sQuelle))
-                File.Copy(sDatei, Path.Combine("Reports", Path.GetFileName(sDatei)));
+            KAGASQLTests.Berichte();
 
             sLebtDatei = Path.Combine(umgebung.Verzeichnis, "prstart", "PRSTART002.BEW");
             File.WriteAllText(sLebtDatei, "1");
@@ -159,10 +155,14 @@ namespace Kasse.Tests
             }));
         }
 
+        /// <summary>
+        /// Wie die Kasse das Programm 1950 startet: zwei neue Gutscheine, einer bearbeitet, einer gelöscht
+        /// </summary>
         [Fact]
-        public void NeuerGutschein()
+        public void GutscheineNeuBearbeitenLoeschen()
         {
-            Oeffnen(
+            DorraVo.clsSqlHandler sqlHandler = Bedienung.Feld<DorraVo.clsSqlHandler>(umgebung, "sqlHandler");
+            Bedienung.Bedienen(() => sqlHandler.ShowGutscheine(false),
                 Liste(f => Bedienung.Klick(f, "btnNeu")),
                 f =>
                 {
@@ -183,11 +183,36 @@ namespace Kasse.Tests
                 {
                     Assert.Equal("GS4", f.ultraGrid1.ActiveRow.Cells["Nr"].Value);
                     Assert.Equal("Aufwertung in Stammdaten", f.ultraGrid1.ActiveRow.Cells["Aktion"].Value);
+                    Bedienung.Klick(f, "btnNeu");
+                }),
+                f =>
+                {
+                    if (!(f is formKAGSSQLneu)) return false;
+                    Bedienung.Setze(f, "xtbNr", "GS5", "tbNachname", "Lehner", "xtbWert", "10");
+                    Bedienung.Klick(f, "btnSpeichern");
+                    return true;
+                },
+                f => f is formKAGSSQL && Anzahl("gsnr = 'GS5'") == 2 && Zeile("GS4", "btnBearbeiten")(f),
+                f =>
+                {
+                    if (!(f is formKAGSSQLneu)) return false;
+                    Bedienung.Setze(f, "tbVorname", "Anna");
+                    Bedienung.Klick(f, "btnSpeichern");
+                    return true;
+                },
+                Zeile("GS3", "btnLoeschen"),
+                Bedienung.Meldung("Gutschein GS3 wirklich löschen?", DialogResult.Yes),
+                f =>
+                {
+                    if (!(f is formKAGSSQL) || ((formKAGSSQL)f).ultraGrid1.Rows.Count != 4) return false;
                     f.Close();
-                }));
-            Assert.Equal(2L, Anzahl("gsnr = 'GS4' AND gsnachname = 'Moser'"));
+                    return true;
+                });
+            Assert.Equal(2L, Anzahl("gsnr = 'GS4' AND gsnachname = 'Moser' AND gsvorname = 'Anna'"));
             Assert.Equal(25m, Convert.ToDecimal(Sql("SELECT gsrestwert FROM kagssql WHERE gsnr = 'GS4' AND gssort = 2 AND gssatzart = 5")));
+            Assert.Equal(10m, Convert.ToDecimal(Sql("SELECT gsrestwert FROM kagssql WHERE gsnr = 'GS5' AND gssort = 2")));
             Assert.Equal(2L, Anzahl("gsnr = 'GS1'"));
+            Assert.Equal(0L, Anzahl("gsnr = 'GS3'"));
         }
 
         [Fact]
