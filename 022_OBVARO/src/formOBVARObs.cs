@@ -47,6 +47,8 @@ namespace OBVARO
         private void btnSpeichern_Click(object sender, EventArgs e)
         {
             dgvBs.EndEdit();
+            // Eine gerade getippte neue Zeile steht erst nach EndCurrentEdit in der Tabelle
+            BindingContext[tbl].EndCurrentEdit();
             PsqlTransaction trans = null;
             try
             {

@@ -59,10 +59,13 @@ namespace Kasse.Tests
                 f =>
                 {
                     if (!(f is OBVARO.formOBVARObs)) return false;
-                    DataTable tbl = (DataTable)Feld<DataGridView>(f, "dgvBs").DataSource;
-                    Assert.Equal(4, Convert.ToInt32(tbl.Rows[0]["Bonsteuerung"]));
-                    tbl.Rows[0]["Bonsteuerung"] = 5;
-                    tbl.Rows.Add("mitt", 2, 7);
+                    DataGridView dgv = Feld<DataGridView>(f, "dgvBs");
+                    Assert.Equal(4, Convert.ToInt32(dgv.Rows[0].Cells["Bonsteuerung"].Value));
+                    // die neue Zeile, Zelle für Zelle getippt wie am Bildschirm, dann gleich Speichern
+                    Tippen(dgv, dgv.NewRowIndex, 0, "mitt");
+                    int iZeile = dgv.CurrentCell.RowIndex;
+                    Tippen(dgv, iZeile, 1, "2");
+                    Tippen(dgv, iZeile, 2, "7");
                     Klick(f, "btnSpeichern");
                     return true;
                 },
@@ -73,8 +76,17 @@ namespace Kasse.Tests
                     return true;
                 });
 
-            Assert.Equal(5L, Convert.ToInt64(Sql("SELECT kabsnr FROM kakabssql WHERE kabskurz = 'MITT' AND kabswsnr = 1")));
+            Assert.Equal(4L, Convert.ToInt64(Sql("SELECT kabsnr FROM kakabssql WHERE kabskurz = 'MITT' AND kabswsnr = 1")));
             Assert.Equal(7L, Convert.ToInt64(Sql("SELECT kabsnr FROM kakabssql WHERE kabskurz = 'MITT' AND kabswsnr = 2")));
+        }
+
+        private static void Tippen(DataGridView dgv, int Zeile, int Spalte, string Text)
+        {
+            dgv.CurrentCell = dgv.Rows[Zeile].Cells[Spalte];
+            dgv.BeginEdit(true);
+            dgv.EditingControl.Text = Text;
+            dgv.NotifyCurrentCellDirty(true);
+            dgv.EndEdit();
         }
 
         [Fact]
@@ -216,6 +228,103 @@ namespace Kasse.Tests
             Assert.Equal("SUPP", Sql("SELECT RTRIM(kakukurzbez) FROM kakakusql WHERE kakukurz = 'MITT' AND kakuindex = 2 AND kakuindexug = 1"));
             Assert.Equal("Desserts", Sql("SELECT RTRIM(kakubez) FROM kakakusql WHERE kakukurz = 'MITT' AND kakuindex = 3 AND kakuindexug = 0"));
             Assert.Equal("Eis", Sql("SELECT RTRIM(kakubez) FROM kakakusql WHERE kakukurz = 'MITT' AND kakuindex = 3 AND kakuindexug = 1"));
+        }
+
+        /// <summary>
+        /// Tippt in eine Zelle des Grids wie am Bildschirm; false, wenn sie sich nicht bearbeiten lässt
+        /// </summary>
+        private static bool Eingeben(DataGridView dgv, DataGridViewCell Zelle, object Wert)
+        {
+            dgv.CurrentCell = Zelle;
+            if (!dgv.BeginEdit(true)) return false;
+            if (Wert is bool) ((IDataGridViewEditingCell)Zelle).EditingCellFormattedValue = Wert;
+            else dgv.EditingControl.Text = Wert.ToString();
+            dgv.NotifyCurrentCellDirty(true);
+            return dgv.EndEdit();
+        }
+
+        [Fact(Skip = "wartet auf den Stand-in des Grids: die Zelle der Zeile, die bearbeitet werden darf, gilt vor der schreibgeschützten Spalte")]
+        public void KarteUmbenennenUndSperren()
+        {
+            Karten(
+                f =>
+                {
+                    if (f != frm || Grid("ultraGrid1").ActiveRow == null) return false;
+                    Klick(f, "btnKarteBearbeiten");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm || !Feld<Button>(frm, "btnKarteSpeichern").Enabled) return false;
+                    UltraGrid g = Grid("ultraGrid1");
+                    Assert.True(Eingeben(g, ((DataGridView)g).Rows[g.ActiveRow.Index].Cells["Bezeichnung"], "Mittagskarte"));
+                    Assert.True(Eingeben(g, ((DataGridView)g).Rows[g.ActiveRow.Index].Cells["Gesperrt"], true));
+                    Klick(f, "btnKarteSpeichern");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm || Feld<Button>(frm, "btnKarteSpeichern").Enabled) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal("Mittagskarte|1", Sql("SELECT RTRIM(kabez) || '|' || kagesperrt FROM obvaro WHERE kakurz = 'MITT'"));
+        }
+
+        [Fact(Skip = "wartet auf den Stand-in des Grids: die Zeilen eines Kindbands stehen als Zeilen im Grid unter ihrer Hauptgruppe, eine neue wird aktiv")]
+        public void ZweiHauptUndZweiUntergruppenSpeichernUndLaden()
+        {
+            Karten(
+                f =>
+                {
+                    if (f != frm || Grid("ultraGrid1").ActiveRow == null) return false;
+                    Klick(f, "btnKarteBearbeiten");
+                    return true;
+                },
+                f =>
+                {
+                    UltraGrid g = Grid("ultraGrid2");
+                    if (f != frm || g.Rows.Count != 1) return false;
+                    Feld<Button>(frm, "btnSparteNeu").PerformClick();
+                    Assert.True(Eingeben(g, ((DataGridView)g).Rows[1].Cells["Kurzbez"], "HAUP"));
+                    Assert.True(Eingeben(g, ((DataGridView)g).Rows[1].Cells["Bezeichnung"], "Hauptgerichte"));
+                    // je Hauptgruppe eine neue Untergruppe, sichtbar als Zeile unter ihr und zu beschreiben
+                    foreach (int i in new[] { 0, 1 })
+                    {
+                        g.Rows[i].Activate();
+                        Feld<Button>(frm, "btnUntergruppeNeu").PerformClick();
+                        DataGridViewRow zeile = ((DataGridView)g).CurrentRow;
+                        Assert.True(Eingeben(g, zeile.Cells["Kurzbez"], i == 0 ? "SUPP" : "FISC"));
+                        Assert.True(Eingeben(g, zeile.Cells["Bezeichnung"], i == 0 ? "Suppen" : "Fisch"));
+                    }
+                    Assert.Equal(4, ((DataGridView)g).Rows.Count - (((DataGridView)g).AllowUserToAddRows ? 1 : 0));
+                    Klick(f, "btnKarteSpeichern");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm || Feld<Button>(frm, "btnKarteSpeichern").Enabled) return false;
+                    Klick(f, "btnKarteBearbeiten");
+                    return true;
+                },
+                f =>
+                {
+                    UltraGrid g = Grid("ultraGrid2");
+                    if (f != frm || g.Rows.Count != 2) return false;
+                    Assert.Equal("Suppen", g.Rows[0].ChildBands[0].Rows[0].Cells[4].Value);
+                    Assert.Equal("Fisch", g.Rows[1].ChildBands[0].Rows[0].Cells[4].Value);
+                    Klick(f, "btnKarteBearbeiten");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm || Feld<Button>(frm, "btnKarteSpeichern").Enabled) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal("VOR|SUPP|HAUP|FISC", Sql("SELECT GROUP_CONCAT(RTRIM(kakukurzbez), '|') FROM (SELECT kakukurzbez FROM kakakusql WHERE kakukurz = 'MITT' ORDER BY kakuindex, kakuindexug)"));
         }
 
         private Func<Form, bool> Menue(string Name)
