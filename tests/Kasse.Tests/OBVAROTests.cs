@@ -397,10 +397,8 @@ namespace Kasse.Tests
                 f =>
                 {
                     if (f != frm) return false;
-                    System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Verzeichnis, "Reports"));
-                    System.IO.File.WriteAllText(System.IO.Path.Combine(Verzeichnis, "Reports", "DA4_Karten.drabelio"),
-                        "<Report Name=\"Karten\"><Page Name=\"Page1\"><ReportTitleBand Name=\"ReportTitleBand1\"><Text Name=\"Text1\" Text=\"Karten\" /></ReportTitleBand><DataBand Name=\"DataBand1\" /></Page>" +
-                        "<DataSource Name=\"Hauptgruppen\" /></Report>");
+                    // die ausgelieferte Vorlage
+                    KAGASQLTests.Berichte();
                     Klick(f, "btnAusgabe");
                     return true;
                 },
