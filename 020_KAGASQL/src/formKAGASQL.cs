@@ -118,7 +118,7 @@ namespace KAGASQL
         protected override string ListenSQL()
         {
             return "SELECT RTRIM(gasqlkurz) AS Kurzbez, RTRIM(gasqlnachname) AS Nachname, RTRIM(gasqlvorname) AS Vorname, " +
-                "RTRIM(gasqlort) AS Ort, CAST(gasqltinrka AS INTEGER) AS Sammeltisch, RTRIM(gasqlkartennr) AS ChipNr FROM " +
+                "RTRIM(gasqlort) AS Ort, CAST(gasqltinrka AS INTEGER) AS Sammeltisch, RTRIM(gasqlkartennr) AS ChipNr, CAST(gasqlgesperrt AS BIT) AS Gesperrt FROM " +
                 help.DB_NameEX_GA + "kagasql ORDER BY gasqlkurz";
         }
 
