@@ -18,7 +18,7 @@ namespace DorraVo
             return new List<string> { "CHAR", "VARCHAR", "INTEGER", "SMALLINT", "BIGINT", "DECIMAL", "BIT", "DOUBLE" };
         }
 
-        // Vorgabezeilen der Nachschlagetabellen, die kein Programm beschreibt: Staat, Titel, Ort
+        // Vorgabezeilen der Nachschlagetabellen, die kein Programm beschreibt: Staat, Titel, Motiv, Ort
         internal static readonly string[,] sVorgabeStaaten =
         {
             { "A", "Österreich" },
@@ -31,6 +31,11 @@ namespace DorraVo
             { "01", "Dr.", "Dr." },
             { "02", "Prof.", "Prof." },
             { "03", "Mag.", "Mag." },
+        };
+        internal static readonly string[,] sVorgabeMotive =
+        {
+            { "01", "Urlaub" },
+            { "02", "Geschäftsreise" },
         };
         internal static readonly string[,] sVorgabeOrte =
         {

@@ -176,6 +176,7 @@ namespace DorraVo
 				sSQL = "CREATE UNIQUE NOT MODIFIABLE INDEX key0 " + this.sDictionaryIndex + "ON " + this.sTable + " (motivid)";
 				cmd.CommandText = sSQL;
 				cmd.ExecuteNonQuery();
+				if (Status != 2) Vorgaben_einfuegen("motivid, motiv", clsSpalten.sVorgabeMotive);
 				return true;
 			}
 			catch(Pervasive.Data.SqlClient.PsqlException ex)
