@@ -62,7 +62,7 @@ namespace QUANERIX
 			}
 			else if (int.Parse(xtbDiv4AutoEAN_ArtikelVon.Text) > int.Parse(xtbDiv4AutoEAN_ArtikelBis.Text))
 			{
-				this.ultraTabPageControlDiverses3.Tab.Selected = true;
+				this.ultraTabPageControlDiverses4.Tab.Selected = true;
 				xtbDiv4AutoEAN_ArtikelVon.Focus();
 			}
 			else if (int.Parse(xtbSchnittPseudoZiBis1.Text.Replace(sGroupSep, "")) < int.Parse(xtbSchnittPseudoZiVon1.Text.Replace(sGroupSep, "")))

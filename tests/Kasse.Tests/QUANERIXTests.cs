@@ -153,6 +153,83 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void OrtUndSchalterAufDemFirmensatzDerEinrichtung()
+        {
+            using (Kassenplatz k = new Kassenplatz())
+            {
+                k.Starten(18,
+                    Maske(f =>
+                    {
+                        Bedienung.Feld<TextBox>(f, "tbDiv1Ort").Text = "Salzburg";
+                        Bedienung.Feld<CheckBox>(f, "ucbDiv1BedAbrWG").Checked = true;
+                        Bedienung.Feld<CheckBox>(f, "ucbDiv1BedAbrHausbel").Checked = true;
+                    }),
+                    Klick("btnSchliessen"));
+                k.Starten(18,
+                    Maske(f =>
+                    {
+                        Assert.Equal("Salzburg", Bedienung.Feld<TextBox>(f, "tbDiv1Ort").Text);
+                        Assert.True(Bedienung.Feld<CheckBox>(f, "ucbDiv1BedAbrWG").Checked);
+                        Assert.True(Bedienung.Feld<CheckBox>(f, "ucbDiv1BedAbrHausbel").Checked);
+                    }),
+                    Klick("btnAbbrechen"));
+            }
+        }
+
+        [Fact]
+        public void AutoEanVonNachBisZeigtDiverses4()
+        {
+            using (Kassenplatz k = new Kassenplatz())
+            {
+                k.Starten(18,
+                    Maske(f => Bedienung.Setze(f, "xtbDiv4AutoEAN_ArtikelVon", "500", "xtbDiv4AutoEAN_ArtikelBis", "100")),
+                    Klick("btnSchliessen"),
+                    f => f is QUANERIX.formQUANERIX && Bedienung.Feld<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "ultraTabControl1").SelectedTab.Key == "Diverses-4"
+                        && Klick("btnAbbrechen")(f));
+                Assert.Equal(0L, Convert.ToInt64(k.Sql("SELECT faautoeanarnrv FROM kafasql WHERE fakey = 'FA'")));
+            }
+        }
+
+        /// <summary>
+        /// Die Bedienerabrechnung (2300) auf dem Firmensatz, wie ihn die Einstellungen speichern
+        /// </summary>
+        [Fact]
+        public void BedienerabrechnungNachDenEinstellungen()
+        {
+            using (Kassenplatz k = new Kassenplatz())
+            {
+                k.Starten(18, Klick("btnSchliessen"));
+                Directory.CreateDirectory(Path.Combine(k.Verzeichnis, "Reports"));
+                File.Copy(Path.Combine(Auswertungsumgebung.Quellordner(), "Reports", "DBO_AuswBedienerabrechnung.drabelio"), Path.Combine(k.Verzeichnis, "Reports", "DBO_AuswBedienerabrechnung.drabelio"));
+                k.Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname) VALUES (7, 'Anna')");
+                k.Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prdatum2, prsort2, prsatzart, prke, prwsnr) SELECT 'rg1', fadatum, 1, fadatum, 1, 2, 7, 1 FROM kafasql WHERE fakey = 'FA'");
+                k.Sql("INSERT INTO kaprzlqusql (przlquguid, przlquzeilennr, przlquart, przlqubetr) VALUES ('rg1', 1, 'BA', 12.5)");
+                string sBericht = null;
+                Assert.Equal(0, k.Starten(2300,
+                    f => f is KAPRBASQL.formKAPRBASQL && Ausfuehren(f, "btnAusgabe"),
+                    f =>
+                    {
+                        if (!f.Text.StartsWith("Preview")) return false;
+                        sBericht = Bedienung.Texte(f);
+                        f.Close();
+                        return true;
+                    },
+                    f => f is KAPRBASQL.formKAPRBASQL && Ausfuehren(f, "btnSchliessen")));
+                Assert.Contains("Bedienerabrechnung", sBericht);
+                Assert.Matches(@"7\s+Anna\s+BA\s+12[,.]5", sBericht);
+            }
+        }
+
+        /// <summary>
+        /// Klickt einen Knopf, der in einem Feld des Formulars oder seiner Basis steht
+        /// </summary>
+        private static bool Ausfuehren(Form f, string sButton)
+        {
+            f.BeginInvoke(new Action(Bedienung.Feld<Button>(f, sButton).PerformClick));
+            return true;
+        }
+
+        [Fact]
         public void PfadInfo()
         {
             using (Kassenplatz k = Firmenstamm())
