@@ -1068,7 +1068,7 @@ namespace OBDALIN
             // 
             this.btnRptDesigner.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnRptDesigner.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(53)))), ((int)(((byte)(79)))), ((int)(((byte)(112)))));
-            this.btnRptDesigner.Location = new System.Drawing.Point(801, 568);
+            this.btnRptDesigner.Location = new System.Drawing.Point(560, 215);
             this.btnRptDesigner.Name = "btnRptDesigner";
             this.btnRptDesigner.Size = new System.Drawing.Size(168, 22);
             this.btnRptDesigner.TabIndex = 211;

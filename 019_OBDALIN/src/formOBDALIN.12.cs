@@ -169,6 +169,7 @@ namespace OBDALIN
             this.btnUp.TabIndex = 5;
             this.btnUp.Text = "<";
             this.btnUp.UseVisualStyleBackColor = true;
+            this.btnUp.Click += new System.EventHandler(this.btnUp_Click);
             // 
             // btnDown
             // 
@@ -180,6 +181,7 @@ namespace OBDALIN
             this.btnDown.TabIndex = 6;
             this.btnDown.Text = ">";
             this.btnDown.UseVisualStyleBackColor = true;
+            this.btnDown.Click += new System.EventHandler(this.btnDown_Click);
             // 
             // btnKopieren
             // 
@@ -191,6 +193,7 @@ namespace OBDALIN
             this.btnKopieren.TabIndex = 7;
             this.btnKopieren.Text = "Kopieren";
             this.btnKopieren.UseVisualStyleBackColor = true;
+            this.btnKopieren.Click += new System.EventHandler(this.btnKopieren_Click);
             // 
             // btnLoeschen
             // 
@@ -202,6 +205,7 @@ namespace OBDALIN
             this.btnLoeschen.TabIndex = 8;
             this.btnLoeschen.Text = "Löschen";
             this.btnLoeschen.UseVisualStyleBackColor = true;
+            this.btnLoeschen.Click += new System.EventHandler(this.btnLoeschen_Click);
             // 
             // btnSchliessen
             // 

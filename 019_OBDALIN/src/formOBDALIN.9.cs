@@ -97,6 +97,88 @@ namespace OBDALIN
             Close();
         }
 
+        #region Arbeitsplatz wählen, kopieren, löschen
+
+        private void btnUp_Click(object sender, EventArgs e)
+        {
+            Arbeitsplatz_blaettern("SELECT MAX(fapwsnr) FROM kafapsql WHERE fapwsnr < ?");
+        }
+
+        private void btnDown_Click(object sender, EventArgs e)
+        {
+            Arbeitsplatz_blaettern("SELECT MIN(fapwsnr) FROM kafapsql WHERE fapwsnr > ?");
+        }
+
+        /// <summary>
+        /// Speichert den gezeigten Arbeitsplatz und zeigt den vorigen bzw. nächsten.
+        /// </summary>
+        private void Arbeitsplatz_blaettern(string sSQLWSNR)
+        {
+            cmd.Parameters.Clear();
+            cmd.CommandText = sSQLWSNR;
+            var parWsnr = cmd.CreateParameter();
+            parWsnr.Value = int.Parse(sWSNR);
+            cmd.Parameters.Add(parWsnr);
+            object oWSNR = cmd.ExecuteScalar();
+            if (oWSNR == null || oWSNR == DBNull.Value || !Speichern()) return;
+            sWSNR = oWSNR.ToString();
+            Felder_fuellen();
+        }
+
+        /// <summary>
+        /// Legt einen Arbeitsplatz unter der eingegebenen Nummer mit den Einstellungen des gezeigten an und zeigt ihn.
+        /// </summary>
+        private void btnKopieren_Click(object sender, EventArgs e)
+        {
+            frmDrucker = new formOBDALINformDrucker("Arbeitsplatz " + sWSNR + " kopieren auf Arbeitsplatz", string.Empty, new List<string>());
+            int iWSNRneu;
+            // Gespeichert wird vorher, damit auch die noch nicht geöffneten Seiten aus dem gezeigten Arbeitsplatz gefüllt sind
+            if (frmDrucker.ShowDialog() != DialogResult.OK || !int.TryParse(frmDrucker.sWert, out iWSNRneu) || iWSNRneu < 1 || !Speichern())
+                return;
+            help.BtrvRec[clsKahelp.Table.FAP]["fapwsnr"] = iWSNRneu;
+            if (help.BtrvRec[clsKahelp.Table.FAP].Read(BtLib.Operation.GetEqual) == 0)
+            {
+                help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.Arbeitsstation, "Arbeitsplatz " + iWSNRneu + " ist bereits vorhanden!", MessageBoxButtons.OK);
+                return;
+            }
+            sWSNRalt = sWSNR;
+            help.BtrvRec[clsKahelp.Table.FAP]["fapwsnr"] = sWSNRalt;
+            help.BtrvRec[clsKahelp.Table.FAP].Read(BtLib.Operation.GetEqual);
+            help.BtrvRec[clsKahelp.Table.FAP]["fapwsnr"] = iWSNRneu;
+            help.BtrvRec[clsKahelp.Table.FAP].Write(BtLib.Operation.Insert);
+            // Speichern schreibt alle Einstellungen der Maske unter die neue Nummer
+            sWSNR = iWSNRneu.ToString();
+            if (Speichern())
+                Felder_fuellen();
+        }
+
+        /// <summary>
+        /// Löscht den gezeigten Arbeitsplatz mit allen Zeilen und zeigt danach den eigenen.
+        /// </summary>
+        private void btnLoeschen_Click(object sender, EventArgs e)
+        {
+            if (int.Parse(sWSNR) == int.Parse(sMyWSNR))
+            {
+                help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.Arbeitsstation, "Der eigene Arbeitsplatz kann nicht gelöscht werden.", MessageBoxButtons.OK);
+                return;
+            }
+            if (help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.Arbeitsstation, "Arbeitsplatz " + sWSNR + " löschen?", MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return;
+            foreach (string sTabelleFeld in new string[] { "kafapsql fapwsnr", "kafapxsql fapxwsnr", "kafapprsql fapprwsnr", "kafapbssql fapbswsnr", "kafapcomsql fapcomwsnr" })
+            {
+                cmd.Parameters.Clear();
+                cmd.CommandText = "DELETE FROM " + sTabelleFeld.Split(' ')[0] + " WHERE " + sTabelleFeld.Split(' ')[1] + " = ?";
+                var parWsnr = cmd.CreateParameter();
+                parWsnr.Value = int.Parse(sWSNR);
+                cmd.Parameters.Add(parWsnr);
+                cmd.ExecuteNonQuery();
+            }
+            sWSNR = sMyWSNR;
+            Felder_fuellen();
+        }
+
+        #endregion
+
         private void btnRptDesigner_Click(object sender, EventArgs e)
         {
             _formOBDALINreportDesigner = new formOBDALINreportDesigner(this);
@@ -507,6 +589,8 @@ namespace OBDALIN
         private void Initialize_Schnittstellen()
         {
             formOBDALINpanelSchnittstellen panel = new formOBDALINpanelSchnittstellen();
+            // Das Panel steht in seinem Formular bei (37, 40); auf der Seite beginnt es oben links
+            panel._Panel.Location = new Point(0, 0);
             ultraTabPageControlSchnittstellen.Controls.Add(panel._Panel);
             ctrlSc = panel._Panel.Controls;
             ctrlSc["uGroupBoxKassenlade"].Controls["btnSchnittKassenladeCashdrawerIO"].Click += new EventHandler(btnSchnittKassenladeCashdrawerIO_Click);

@@ -631,6 +631,15 @@ namespace OBDALIN
             this.uComboEditorComProt_23.Size = new System.Drawing.Size(85, 24);
             this.uComboEditorComProt_23.TabIndex = 471;
             // 
+            // uComboEditorComPar_22
+            // 
+            this.uComboEditorComPar_22.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(53)))), ((int)(((byte)(79)))), ((int)(((byte)(112)))));
+            this.uComboEditorComPar_22.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
+            this.uComboEditorComPar_22.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.uComboEditorComPar_22.Items.Add("N", "No");
+            this.uComboEditorComPar_22.Items.Add("E", "Even");
+            this.uComboEditorComPar_22.Items.Add("O", "Odd");
+            // 
             // uComboEditorComPar_23
             // 
             appearanceUComboEditorComPar_231.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(53)))), ((int)(((byte)(79)))), ((int)(((byte)(112)))));

@@ -494,7 +494,7 @@ namespace OBDALIN
             this.ultraLabel61.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ultraLabel61.Location = new System.Drawing.Point(280, 22);
             this.ultraLabel61.Name = "ultraLabel61";
-            this.ultraLabel61.Size = new System.Drawing.Size(100, 20);
+            this.ultraLabel61.Size = new System.Drawing.Size(90, 20);
             this.ultraLabel61.TabIndex = 0;
             this.ultraLabel61.Text = "von";
             // 
@@ -503,7 +503,7 @@ namespace OBDALIN
             this.ultraLabel57.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ultraLabel57.Location = new System.Drawing.Point(370, 22);
             this.ultraLabel57.Name = "ultraLabel57";
-            this.ultraLabel57.Size = new System.Drawing.Size(100, 20);
+            this.ultraLabel57.Size = new System.Drawing.Size(90, 20);
             this.ultraLabel57.TabIndex = 0;
             this.ultraLabel57.Text = "bis";
             // 
@@ -521,7 +521,7 @@ namespace OBDALIN
             this.ultraLabel64.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ultraLabel64.Location = new System.Drawing.Point(600, 22);
             this.ultraLabel64.Name = "ultraLabel64";
-            this.ultraLabel64.Size = new System.Drawing.Size(100, 20);
+            this.ultraLabel64.Size = new System.Drawing.Size(60, 20);
             this.ultraLabel64.TabIndex = 0;
             this.ultraLabel64.Text = "Ebene";
             // 
@@ -609,6 +609,7 @@ namespace OBDALIN
             this.xtbPreiseEbene_1.DigitsDecimal = 0;
             this.xtbPreiseEbene_1.DigitsPredecimal = 1;
             this.xtbPreiseEbene_1.InsertMode = XTextBox.XTextBox.enumInsertMode.Numeric;
+            this.xtbPreiseEbene_1.NumericAcceptStringEmpty = true;
             this.xtbPreiseEbene_1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbPreiseEbene_1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(53)))), ((int)(((byte)(79)))), ((int)(((byte)(112)))));
             this.xtbPreiseEbene_1.Location = new System.Drawing.Point(600, 44);
@@ -705,6 +706,7 @@ namespace OBDALIN
             this.xtbPreiseEbene_2.DigitsDecimal = 0;
             this.xtbPreiseEbene_2.DigitsPredecimal = 1;
             this.xtbPreiseEbene_2.InsertMode = XTextBox.XTextBox.enumInsertMode.Numeric;
+            this.xtbPreiseEbene_2.NumericAcceptStringEmpty = true;
             this.xtbPreiseEbene_2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbPreiseEbene_2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(53)))), ((int)(((byte)(79)))), ((int)(((byte)(112)))));
             this.xtbPreiseEbene_2.Location = new System.Drawing.Point(600, 80);
@@ -801,6 +803,7 @@ namespace OBDALIN
             this.xtbPreiseEbene_3.DigitsDecimal = 0;
             this.xtbPreiseEbene_3.DigitsPredecimal = 1;
             this.xtbPreiseEbene_3.InsertMode = XTextBox.XTextBox.enumInsertMode.Numeric;
+            this.xtbPreiseEbene_3.NumericAcceptStringEmpty = true;
             this.xtbPreiseEbene_3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbPreiseEbene_3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(53)))), ((int)(((byte)(79)))), ((int)(((byte)(112)))));
             this.xtbPreiseEbene_3.Location = new System.Drawing.Point(600, 116);
@@ -897,6 +900,7 @@ namespace OBDALIN
             this.xtbPreiseEbene_4.DigitsDecimal = 0;
             this.xtbPreiseEbene_4.DigitsPredecimal = 1;
             this.xtbPreiseEbene_4.InsertMode = XTextBox.XTextBox.enumInsertMode.Numeric;
+            this.xtbPreiseEbene_4.NumericAcceptStringEmpty = true;
             this.xtbPreiseEbene_4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbPreiseEbene_4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(53)))), ((int)(((byte)(79)))), ((int)(((byte)(112)))));
             this.xtbPreiseEbene_4.Location = new System.Drawing.Point(600, 152);
@@ -993,6 +997,7 @@ namespace OBDALIN
             this.xtbPreiseEbene_5.DigitsDecimal = 0;
             this.xtbPreiseEbene_5.DigitsPredecimal = 1;
             this.xtbPreiseEbene_5.InsertMode = XTextBox.XTextBox.enumInsertMode.Numeric;
+            this.xtbPreiseEbene_5.NumericAcceptStringEmpty = true;
             this.xtbPreiseEbene_5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbPreiseEbene_5.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(53)))), ((int)(((byte)(79)))), ((int)(((byte)(112)))));
             this.xtbPreiseEbene_5.Location = new System.Drawing.Point(600, 188);
@@ -1089,6 +1094,7 @@ namespace OBDALIN
             this.xtbPreiseEbene_6.DigitsDecimal = 0;
             this.xtbPreiseEbene_6.DigitsPredecimal = 1;
             this.xtbPreiseEbene_6.InsertMode = XTextBox.XTextBox.enumInsertMode.Numeric;
+            this.xtbPreiseEbene_6.NumericAcceptStringEmpty = true;
             this.xtbPreiseEbene_6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbPreiseEbene_6.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(53)))), ((int)(((byte)(79)))), ((int)(((byte)(112)))));
             this.xtbPreiseEbene_6.Location = new System.Drawing.Point(600, 224);
@@ -1185,6 +1191,7 @@ namespace OBDALIN
             this.xtbPreiseEbene_7.DigitsDecimal = 0;
             this.xtbPreiseEbene_7.DigitsPredecimal = 1;
             this.xtbPreiseEbene_7.InsertMode = XTextBox.XTextBox.enumInsertMode.Numeric;
+            this.xtbPreiseEbene_7.NumericAcceptStringEmpty = true;
             this.xtbPreiseEbene_7.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbPreiseEbene_7.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(53)))), ((int)(((byte)(79)))), ((int)(((byte)(112)))));
             this.xtbPreiseEbene_7.Location = new System.Drawing.Point(600, 260);
@@ -1281,6 +1288,7 @@ namespace OBDALIN
             this.xtbPreiseEbene_8.DigitsDecimal = 0;
             this.xtbPreiseEbene_8.DigitsPredecimal = 1;
             this.xtbPreiseEbene_8.InsertMode = XTextBox.XTextBox.enumInsertMode.Numeric;
+            this.xtbPreiseEbene_8.NumericAcceptStringEmpty = true;
             this.xtbPreiseEbene_8.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbPreiseEbene_8.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(53)))), ((int)(((byte)(79)))), ((int)(((byte)(112)))));
             this.xtbPreiseEbene_8.Location = new System.Drawing.Point(600, 296);
@@ -1377,6 +1385,7 @@ namespace OBDALIN
             this.xtbPreiseEbene_9.DigitsDecimal = 0;
             this.xtbPreiseEbene_9.DigitsPredecimal = 1;
             this.xtbPreiseEbene_9.InsertMode = XTextBox.XTextBox.enumInsertMode.Numeric;
+            this.xtbPreiseEbene_9.NumericAcceptStringEmpty = true;
             this.xtbPreiseEbene_9.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbPreiseEbene_9.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(53)))), ((int)(((byte)(79)))), ((int)(((byte)(112)))));
             this.xtbPreiseEbene_9.Location = new System.Drawing.Point(600, 332);
@@ -1473,6 +1482,7 @@ namespace OBDALIN
             this.xtbPreiseEbene_10.DigitsDecimal = 0;
             this.xtbPreiseEbene_10.DigitsPredecimal = 1;
             this.xtbPreiseEbene_10.InsertMode = XTextBox.XTextBox.enumInsertMode.Numeric;
+            this.xtbPreiseEbene_10.NumericAcceptStringEmpty = true;
             this.xtbPreiseEbene_10.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xtbPreiseEbene_10.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(53)))), ((int)(((byte)(79)))), ((int)(((byte)(112)))));
             this.xtbPreiseEbene_10.Location = new System.Drawing.Point(600, 368);

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
 using Xunit;
 
 namespace Kasse.Tests
@@ -89,6 +90,143 @@ namespace Kasse.Tests
                     }),
                     QUANERIXTests.Klick("btnSchliessen"));
                 Assert.Equal("Theke 2|1/3/12|2", k.Sql("SELECT RTRIM(fapbez) || '|' || RTRIM(fapbdbuttons) || '|' || fapprebene FROM kafapsql WHERE fapwsnr = 1"));
+            }
+        }
+
+        [Fact]
+        public void PreiseplanNachZweimaligemOeffnen()
+        {
+            using (Kassenplatz k = Arbeitsplatz())
+            {
+                k.Starten(19,
+                    Maske(f =>
+                    {
+                        Control.ControlCollection ctrlPr = Seite(f, "Preise", "ctrlPr");
+                        ((UltraDateTimeEditor)ctrlPr["uGroupBoxPreiseAusn"].Controls["udtPreiseBeginn_1"]).DateTime = new DateTime(2026, 12, 1);
+                        ((UltraDateTimeEditor)ctrlPr["uGroupBoxPreiseAusn"].Controls["udtPreiseEnde_1"]).DateTime = new DateTime(2026, 12, 31);
+                        ((UltraDateTimeEditor)ctrlPr["uGroupBoxPreiseAusn"].Controls["udtPreiseVon_1"]).DateTime = new DateTime(2026, 12, 1, 17, 0, 0);
+                        ((UltraDateTimeEditor)ctrlPr["uGroupBoxPreiseAusn"].Controls["udtPreiseBis_1"]).DateTime = new DateTime(2026, 12, 1, 18, 30, 0);
+                        ctrlPr["uGroupBoxPreiseAusn"].Controls["xtbPreiseEbene_1"].Text = "2";
+                    }),
+                    QUANERIXTests.Klick("btnSchliessen"));
+                for (int i = 0; i < 2; i++)
+                    k.Starten(19,
+                        Maske(f =>
+                        {
+                            Control.ControlCollection ctrlPr = Seite(f, "Preise", "ctrlPr");
+                            Assert.Equal(new DateTime(2026, 12, 31), ((UltraDateTimeEditor)ctrlPr["uGroupBoxPreiseAusn"].Controls["udtPreiseEnde_1"]).DateTime);
+                            Assert.Equal(new TimeSpan(18, 30, 0), ((UltraDateTimeEditor)ctrlPr["uGroupBoxPreiseAusn"].Controls["udtPreiseBis_1"]).DateTime.TimeOfDay);
+                        }),
+                        QUANERIXTests.Klick("btnSchliessen"));
+                Assert.Equal("261201|261231|1700|1830|2", k.Sql("SELECT fapprdatv || '|' || fapprdatb || '|' || fappruhrzv || '|' || fappruhrzb || '|' || fapprprebene FROM kafapprsql WHERE fapprwsnr = 1 AND fapprzeilennr = 1"));
+            }
+        }
+
+        /// <summary>
+        /// Wartet, bis die Maske den Arbeitsplatz zeigt, und klickt dann den Knopf
+        /// </summary>
+        private static Func<Form, bool> BeiArbeitsplatz(string sWSNR, string sButton)
+        {
+            return f => f is OBDALIN.formOBDALIN && Bedienung.Feld<TextBox>(f, "xtbWSNR").Text == sWSNR && QUANERIXTests.Klick(sButton)(f);
+        }
+
+        [Fact]
+        public void ArbeitsplatzKopierenBlaetternLoeschen()
+        {
+            using (Kassenplatz k = Arbeitsplatz())
+            {
+                string sKopie = null;
+                k.Starten(19,
+                    QUANERIXTests.Klick("btnKopieren"),
+                    f =>
+                    {
+                        if (!(f is OBDALIN.formOBDALINformDrucker)) return false;
+                        Bedienung.Feld<ComboBox>(f, "cbDrucker").Text = "2";
+                        return QUANERIXTests.Klick("btnOK")(f);
+                    },
+                    f =>
+                    {
+                        if (!(f is OBDALIN.formOBDALIN) || Bedienung.Feld<TextBox>(f, "xtbWSNR").Text != "2") return false;
+                        Bedienung.Feld<TextBox>(f, "tbWS_Name").Text = "Terrasse";
+                        return QUANERIXTests.Klick("btnUp")(f);
+                    },
+                    f =>
+                    {
+                        if (!(f is OBDALIN.formOBDALIN) || Bedienung.Feld<TextBox>(f, "xtbWSNR").Text != "1") return false;
+                        sKopie = (string)k.Sql("SELECT RTRIM(fapbez) || '|' || fapprebene || '|' || (SELECT COUNT(*) FROM kafapcomsql WHERE fapcomwsnr = 2) FROM kafapsql WHERE fapwsnr = 2");
+                        return QUANERIXTests.Klick("btnLoeschen")(f);
+                    },
+                    Bedienung.Meldung("eigene Arbeitsplatz", DialogResult.OK),
+                    BeiArbeitsplatz("1", "btnDown"),
+                    BeiArbeitsplatz("2", "btnLoeschen"),
+                    Bedienung.Meldung("Arbeitsplatz 2 löschen?", DialogResult.Yes),
+                    BeiArbeitsplatz("1", "btnAbbrechen"));
+                Assert.Equal("Terrasse|3|1", sKopie);
+                Assert.Equal("1", k.Sql("SELECT GROUP_CONCAT(fapwsnr) FROM kafapsql").ToString());
+                Assert.Equal(0L, Convert.ToInt64(k.Sql("SELECT COUNT(*) FROM kafapcomsql WHERE fapcomwsnr = 2")));
+                // Beim Blättern gespeichert: nur die erste Zeile des Preisplans, keine leeren
+                Assert.Equal(1L, Convert.ToInt64(k.Sql("SELECT COUNT(*) FROM kafapprsql WHERE fapprwsnr = 1")));
+            }
+        }
+
+        [Fact]
+        public void SeiteneinzugAliaseUndOfflineUmleitung()
+        {
+            using (Kassenplatz k = Arbeitsplatz())
+            {
+                k.Starten(19,
+                    QUANERIXTests.Klick("btnFormDruckerSeiteneinzug"),
+                    Tabelle("Kassendrucker", 12),
+                    QUANERIXTests.Klick("btnFormDruckerAlias"),
+                    Tabelle("BAR", "Kassendrucker"),
+                    QUANERIXTests.Klick("btnFormDruckerOffline"),
+                    f =>
+                    {
+                        if (!(f is OBDALIN.formOBDALINformDrucker)) return false;
+                        Bedienung.Feld<ComboBox>(f, "cbDrucker").Text = "ba";
+                        return QUANERIXTests.Klick("btnOK")(f);
+                    },
+                    QUANERIXTests.Klick("btnSchliessen"));
+                Assert.Equal("Kassendrucker|12|BAR|Kassendrucker", k.Sql("SELECT RTRIM(fapxeinzugdrucker) || '|' || fapxeinzugmillimeter || '|' || RTRIM(fapxalias) || '|' || RTRIM(fapxaliasdrucker) FROM kafapxsql WHERE fapxwsnr = 1 AND fapxzeilennr = 1"));
+                Assert.Equal("BA", k.Sql("SELECT RTRIM(fapdruckerkasseoff) FROM kafapsql WHERE fapwsnr = 1"));
+                k.Starten(19,
+                    QUANERIXTests.Klick("btnFormDruckerSeiteneinzug"),
+                    f => f is OBDALIN.formOBDALINformDruckerSeiteneinzug && Bedienung.Feld<DataGridView>(f, "dgvZeilen").Rows[0].Cells[1].Value.ToString() == "12" && QUANERIXTests.Klick("btnAbbrechen")(f),
+                    QUANERIXTests.Klick("btnAbbrechen"));
+            }
+        }
+
+        /// <summary>
+        /// Trägt in die erste Zeile der Druckertabelle die beiden Werte ein und bestätigt
+        /// </summary>
+        private static Func<Form, bool> Tabelle(object Wert0, object Wert1)
+        {
+            return f =>
+            {
+                if (!(f is OBDALIN.formOBDALINformDruckerTabelle)) return false;
+                DataGridView dgv = Bedienung.Feld<DataGridView>(f, "dgvZeilen");
+                dgv.Rows[0].Cells[0].Value = Wert0;
+                dgv.Rows[0].Cells[1].Value = Wert1;
+                return QUANERIXTests.Klick("btnOK")(f);
+            };
+        }
+
+        [Fact]
+        public void SchnittstellenTransferUndComStandardwerte()
+        {
+            using (Kassenplatz k = Arbeitsplatz())
+            {
+                k.Starten(19,
+                    Maske(f =>
+                    {
+                        ((RadioButton)Seite(f, "Schnittstellen", "ctrlSc")["uGroupBoxKassenlade"].Controls["rbSchnittKassenladeEpson"]).Checked = true;
+                        Seite(f, "Transfer", "ctrlTr")["uGroupBoxTransTrans"].Controls["tbTransIP"].Text = "127.0.0.1";
+                        f.BeginInvoke(new Action(((Button)Seite(f, "COM", "ctrlCo")["btnComStandard"]).PerformClick));
+                    }),
+                    Bedienung.Meldung("Standardwerte", DialogResult.Yes),
+                    QUANERIXTests.Klick("btnSchliessen"));
+                Assert.Equal("3|16|127.0.0.1", k.Sql("SELECT faplade || '|' || faptransfer || '|' || RTRIM(faptransferip) FROM kafapsql WHERE fapwsnr = 1"));
+                Assert.Equal("32|9600|N", k.Sql("SELECT COUNT(*) || '|' || MIN(fapcombaud) || '|' || MIN(fapcomparitiy) FROM kafapcomsql WHERE fapcomwsnr = 1 AND fapcomparitiy = 'N'"));
             }
         }
 
