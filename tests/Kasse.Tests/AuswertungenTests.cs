@@ -288,6 +288,24 @@ namespace Kasse.Tests
         }
     
         [Fact]
+        public void Arbeitszeitauswertung_StundenJeBediener()
+        {
+            // Anna kommt und geht zweimal, Bernd einmal und kommt noch einmal ohne zu gehen; der 17.12. liegt außerhalb
+            foreach (object[] z in new[] { new object[] { 241216, 800, "7", "Anna", 0, 1 }, new object[] { 241216, 1200, "7", "Anna", 1, 2 },
+                new object[] { 241216, 1300, "7", "Anna", 0, 3 }, new object[] { 241216, 1730, "7", "Anna", 1, 4 }, new object[] { 241216, 900, "8", "Bernd", 0, 1 },
+                new object[] { 241216, 1015, "8", "Bernd", 1, 2 }, new object[] { 241216, 1100, "8", "Bernd", 0, 3 }, new object[] { 241217, 1600, "8", "Bernd", 1, 1 } })
+                u.Sql("INSERT INTO kazesql (zecomputerdatum, zeuhrz, zebdcommiskurz, zebdcommisname, zestatus, zesort) VALUES (?, ?, ?, ?, ?, ?)", z);
+            using (KAPRZESQL.formKAPRZESQL frm = new KAPRZESQL.formKAPRZESQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent))
+            {
+                frm.Show();
+                string sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
+                Assert.Contains("Arbeitszeitauswertung", sBericht);
+                Assert.Matches(@"7\s+Anna\s+8.5\s", sBericht);
+                Assert.Matches(@"8\s+Bernd\s+1.25\s", sBericht);
+            }
+        }
+
+        [Fact]
         public void Zeiterfassung_NeuBearbeitenLoeschenUnterSperre()
         {
             u.Sql("INSERT INTO kazesql (zecomputerdatum, zeuhrz, zebdcommiskurz, zebdcommisname, zestatus, zesort) VALUES (?, ?, ?, ?, ?, ?)", 241216, 800, "7", "Anna", 0, 1);
@@ -297,6 +315,16 @@ namespace Kasse.Tests
             List<string> texte = Auswertungsumgebung.Fenster(() => frm.form_show(0), f =>
             {
                 if (f.Tag != null) return true;
+                // Die Auswertung öffnet die Liste der Einträge und schließt, wenn die Liste zu ist
+                if (f is KAPRZESQL.formKAPRZESQL)
+                {
+                    f.Tag = f.BeginInvoke((Action)(() =>
+                    {
+                        Auswertungsumgebung.Feld<Button>(f, "btnEintraege").PerformClick();
+                        f.Close();
+                    }));
+                    return true;
+                }
                 if (f is KAPRZESQL.formKAPRZESQLeintr_bearb)
                 {
                     KAPRZESQL.formKAPRZESQLeintr_bearb liste = (KAPRZESQL.formKAPRZESQLeintr_bearb)f;
