@@ -39,7 +39,7 @@ namespace DorraVo
 
         private void InitializeComponent()
         {
-            udtMonat = new UltraDateTimeEditor() { Location = new Point(110, 12), CustomFormat = "MM.yyyy", Format = DateTimePickerFormat.Custom };
+            udtMonat = new UltraDateTimeEditor() { Location = new Point(110, 12), Width = 120, MaskInput = "mm.yyyy" };
             ucbArtikel = new CheckBox() { Text = "Artikelstatistik", Location = new Point(12, 45), Width = 200, Checked = true };
             ucbWarengruppen = new CheckBox() { Text = "Warengruppenstatistik", Location = new Point(12, 70), Width = 200, Checked = true };
             ucbZahlungsarten = new CheckBox() { Text = "Zahlungsaufstellung", Location = new Point(12, 95), Width = 200, Checked = true };

@@ -14,6 +14,7 @@ namespace ZENLAVIO
         private ToolStripMenuItem filtereinstellungenToolStripMenuItem;
         private ToolStripMenuItem standardeinstellungenLadenToolStripMenuItem;
         private ToolStripMenuItem infoEingabeformatToolStripMenuItem;
+        private ToolStripMenuItem schliessenToolStripMenuItem;
         private UltraGroupBox uGroupBoxAuswahl1;
         private UltraDateTimeEditor udtDatumVon;
         private UltraDateTimeEditor udtDatumBis;
@@ -65,6 +66,7 @@ namespace ZENLAVIO
             this.filtereinstellungenToolStripMenuItem = new ToolStripMenuItem();
             this.standardeinstellungenLadenToolStripMenuItem = new ToolStripMenuItem();
             this.infoEingabeformatToolStripMenuItem = new ToolStripMenuItem();
+            this.schliessenToolStripMenuItem = new ToolStripMenuItem();
             this.uGroupBoxAuswahl1 = new UltraGroupBox();
             this.udtDatumVon = new UltraDateTimeEditor();
             this.udtDatumBis = new UltraDateTimeEditor();
@@ -220,6 +222,12 @@ namespace ZENLAVIO
             this.infoEingabeformatToolStripMenuItem.Name = "infoEingabeformatToolStripMenuItem";
             this.infoEingabeformatToolStripMenuItem.Text = "Info Eingabeformat";
             this.infoEingabeformatToolStripMenuItem.Click += new System.EventHandler(this.infoEingabeformatToolStripMenuItem_Click);
+            // 
+            // schliessenToolStripMenuItem
+            // 
+            this.schliessenToolStripMenuItem.Name = "schliessenToolStripMenuItem";
+            this.schliessenToolStripMenuItem.Text = "Schließen";
+            this.schliessenToolStripMenuItem.Click += delegate { Close(); };
             // 
             // uGroupBoxAuswahl1
             // 
@@ -1242,7 +1250,7 @@ namespace ZENLAVIO
             this.ultraGridArtikel.Size = new System.Drawing.Size(540, 500);
             this.ultraGridArtikel.Name = "ultraGridArtikel";
             this.Controls.Add(this.ultraGridArtikel);
-            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.filtereinstellungenToolStripMenuItem, this.standardeinstellungenLadenToolStripMenuItem, this.infoEingabeformatToolStripMenuItem });
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.filtereinstellungenToolStripMenuItem, this.standardeinstellungenLadenToolStripMenuItem, this.infoEingabeformatToolStripMenuItem, this.schliessenToolStripMenuItem });
             foreach (string sTag in new string[] { "Alle Wochentage", "Montag", "Dienstag", "Mittwoch", "Donnerstag", "Freitag", "Samstag", "Sonntag" }) this.uceWochentag.Items.Add(sTag);
             this.uceWochentag.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             this.ultraGridArtikel.Visible = false;

@@ -139,19 +139,33 @@ namespace Kasse.Tests
         }
 
         [Fact]
-        public void Monatsauswertungen_LaufenFuerDenMonatAutomatisch()
+        public void Monatsauswertungen_DreiVorschauenNacheinanderVonInnenGeschlossen()
         {
             using (formMonatsAuswertungen frm = new formMonatsAuswertungen(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent))
             {
                 frm.Show();
                 Auswertungsumgebung.Feld<UltraDateTimeEditor>(frm, "udtMonat").DateTime = new DateTime(2024, 12, 5);
-                List<string> texte = Auswertungsumgebung.Fenster(() => Auswertungsumgebung.Feld<Button>(frm, "btnAusgabe").PerformClick(),
-                    f => f.GetType().Name.StartsWith("formKAPR") || f.GetType().Name == "formZENLAVIO", frm);
-                string sBericht = string.Join("\n", texte);
-                Assert.Contains("Zahlungsaufstellung", sBericht);
-                Assert.Matches(@"BA\s+68\s", sBericht);
+                List<string> vorschauen = new List<string>();
+                Auswertungsumgebung.Fenster(() => Auswertungsumgebung.Feld<Button>(frm, "btnAusgabe").PerformClick(), f =>
+                {
+                    if (f.GetType().Name.StartsWith("formKAPR") || f.GetType().Name == "formZENLAVIO" || f.Tag != null) return true;
+                    if (!f.Text.StartsWith("Preview")) return false;
+                    // Jede Vorschau schließt sich mit ihrem eigenen Knopf; ohne ihn bleibt nur das Schließen von außen
+                    Button b = Bedienung.Alle<Button>(f).FirstOrDefault();
+                    vorschauen.Add((b == null ? "ohne Knopf: " : string.Empty) + Bedienung.Texte(f));
+                    f.Tag = true;
+                    if (b != null) f.BeginInvoke(new Action(b.PerformClick));
+                    else f.Close();
+                    return true;
+                }, frm);
+                Assert.Equal(3, vorschauen.Count);
+                Assert.StartsWith("Preview - AuswArtikelstatistik", vorschauen[0]);
+                Assert.StartsWith("Preview - AuswWarengruppenstatistik", vorschauen[1]);
+                Assert.StartsWith("Preview - AuswZahlungsaufstellung", vorschauen[2]);
+                Assert.Matches(@"BA\s+68\s", vorschauen[2]);
                 Assert.False(u.help.Monatsauswertungen);
             }
         }
+
     }
 }

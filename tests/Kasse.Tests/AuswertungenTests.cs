@@ -237,6 +237,22 @@ namespace Kasse.Tests
         }
     
         [Fact]
+        public void Zahlungsaufstellung_BetragMitCentNachGanzemBetrag()
+        {
+            u.Bon(241211, 1200, 7, 1, 5, 6, new[] { new object[] { 10, "Bier", 1, 19.0 } }, new[] { new object[] { "BA", 19.0 } });
+            u.Bon(241211, 1300, 7, 1, 5, 7, new[] { new object[] { 20, "Schnitzel", 1, 34.5 } }, new[] { new object[] { "KR", 34.5 } });
+            using (KAPRZASQL.formKAPRZASQL frm = new KAPRZASQL.formKAPRZASQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent, true))
+            {
+                frm.Show();
+                Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "udtDatumVon").DateTime = new DateTime(2024, 12, 11);
+                Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "udtDatumBis").DateTime = new DateTime(2024, 12, 11);
+                string sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
+                Assert.Matches(@"BA\s+19\s", sBericht);
+                Assert.Matches(@"KR\s+34.5\s", sBericht);
+            }
+        }
+
+        [Fact]
         public void Warengruppenstatistik_MitGruppenOhneUmsatz()
         {
             ZENLAVIO.formZENLAVIO frmKapr = new ZENLAVIO.formZENLAVIO(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent);
