@@ -28,8 +28,8 @@ namespace KAPRBASQL
 
         private void InitializeComponent()
         {
-            xtbBedNr = new TextBox() { Location = new Point(110, 68), Width = 60 };
-            Felder_anlegen("Bedienerabrechnung", 100, new Label() { Text = "Bediener (0 = alle)", Location = new Point(12, 71) }, xtbBedNr);
+            xtbBedNr = new TextBox() { Location = new Point(130, 68), Width = 60 };
+            Felder_anlegen("Bedienerabrechnung", 100, new Label() { Text = "Bediener (0 = alle)", Location = new Point(12, 71), Width = 118 }, xtbBedNr);
         }
 
         /// <summary>
