@@ -237,6 +237,22 @@ namespace Kasse.Tests
         }
     
         [Fact]
+        public void Zahlungsaufstellung_BetragMitCentNachGanzemBetrag()
+        {
+            u.Bon(241211, 1200, 7, 1, 5, 6, new[] { new object[] { 10, "Bier", 1, 19.0 } }, new[] { new object[] { "BA", 19.0 } });
+            u.Bon(241211, 1300, 7, 1, 5, 7, new[] { new object[] { 20, "Schnitzel", 1, 34.5 } }, new[] { new object[] { "KR", 34.5 } });
+            using (KAPRZASQL.formKAPRZASQL frm = new KAPRZASQL.formKAPRZASQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent, true))
+            {
+                frm.Show();
+                Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "udtDatumVon").DateTime = new DateTime(2024, 12, 11);
+                Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "udtDatumBis").DateTime = new DateTime(2024, 12, 11);
+                string sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
+                Assert.Matches(@"BA\s+19\s", sBericht);
+                Assert.Matches(@"KR\s+34.5\s", sBericht);
+            }
+        }
+
+        [Fact]
         public void Warengruppenstatistik_MitGruppenOhneUmsatz()
         {
             ZENLAVIO.formZENLAVIO frmKapr = new ZENLAVIO.formZENLAVIO(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent);
@@ -288,6 +304,24 @@ namespace Kasse.Tests
         }
     
         [Fact]
+        public void Arbeitszeitauswertung_StundenJeBediener()
+        {
+            // Anna kommt und geht zweimal, Bernd einmal und kommt noch einmal ohne zu gehen; der 17.12. liegt außerhalb
+            foreach (object[] z in new[] { new object[] { 241216, 800, "7", "Anna", 0, 1 }, new object[] { 241216, 1200, "7", "Anna", 1, 2 },
+                new object[] { 241216, 1300, "7", "Anna", 0, 3 }, new object[] { 241216, 1730, "7", "Anna", 1, 4 }, new object[] { 241216, 900, "8", "Bernd", 0, 1 },
+                new object[] { 241216, 1015, "8", "Bernd", 1, 2 }, new object[] { 241216, 1100, "8", "Bernd", 0, 3 }, new object[] { 241217, 1600, "8", "Bernd", 1, 1 } })
+                u.Sql("INSERT INTO kazesql (zecomputerdatum, zeuhrz, zebdcommiskurz, zebdcommisname, zestatus, zesort) VALUES (?, ?, ?, ?, ?, ?)", z);
+            using (KAPRZESQL.formKAPRZESQL frm = new KAPRZESQL.formKAPRZESQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent))
+            {
+                frm.Show();
+                string sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
+                Assert.Contains("Arbeitszeitauswertung", sBericht);
+                Assert.Matches(@"7\s+Anna\s+8.5\s", sBericht);
+                Assert.Matches(@"8\s+Bernd\s+1.25\s", sBericht);
+            }
+        }
+
+        [Fact]
         public void Zeiterfassung_NeuBearbeitenLoeschenUnterSperre()
         {
             u.Sql("INSERT INTO kazesql (zecomputerdatum, zeuhrz, zebdcommiskurz, zebdcommisname, zestatus, zesort) VALUES (?, ?, ?, ?, ?, ?)", 241216, 800, "7", "Anna", 0, 1);
@@ -297,6 +331,16 @@ namespace Kasse.Tests
             List<string> texte = Auswertungsumgebung.Fenster(() => frm.form_show(0), f =>
             {
                 if (f.Tag != null) return true;
+                // Die Auswertung öffnet die Liste der Einträge und schließt, wenn die Liste zu ist
+                if (f is KAPRZESQL.formKAPRZESQL)
+                {
+                    f.Tag = f.BeginInvoke((Action)(() =>
+                    {
+                        Auswertungsumgebung.Feld<Button>(f, "btnEintraege").PerformClick();
+                        f.Close();
+                    }));
+                    return true;
+                }
                 if (f is KAPRZESQL.formKAPRZESQLeintr_bearb)
                 {
                     KAPRZESQL.formKAPRZESQLeintr_bearb liste = (KAPRZESQL.formKAPRZESQLeintr_bearb)f;
