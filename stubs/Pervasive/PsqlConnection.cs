@@ -18,6 +18,11 @@ namespace Pervasive.Data.SqlClient
         private readonly List<string> _angehaengt = new List<string>();
         internal PsqlTransaction Transaktion;
 
+        static PsqlConnection()
+        {
+            SqliteFunction.RegisterFunction(typeof(PsqlDatum));
+        }
+
         public PsqlConnection() { }
 
         public PsqlConnection(string connectionString)
@@ -206,7 +211,7 @@ namespace Pervasive.Data.SqlClient
                         foreach (object[] sp in Abfrage("PRAGMA main.table_info(\"" + t + "\")"))
                         {
                             string typ = sp[2].ToString();
-                            Match m = Regex.Match(typ, @"^\s*(\w+)\s*(?:\(\s*(\d+)\s*(?:,\s*(\d+)\s*)?\))?");
+                            Match m = Regex.Match(typ, @"^\s*(\w+)(?:\s+REAL)?\s*(?:\(\s*(\d+)\s*(?:,\s*(\d+)\s*)?\))?");
                             string name = m.Groups[1].Value.ToUpper();
                             dt.Rows.Add(_database, t, sp[1].ToString(), Convert.ToInt32(sp[0]) + 1, name, name,
                                 Convert.ToInt64(sp[3]) == 0 ? "true" : "false", sp[4] is DBNull ? "false" : "true", sp[4] is DBNull ? null : sp[4].ToString(),
@@ -245,6 +250,11 @@ namespace Pervasive.Data.SqlClient
                     index.Spalten.Add(sp[2].ToString());
                 liste.Add(index);
             }
+            // Ein INTEGER PRIMARY KEY ist in SQLite die Satznummer und hat keinen eigenen Index; Btrieve nimmt den
+            // Primärschlüssel als ersten Schlüssel.
+            List<object[]> schluessel = Abfrage("PRAGMA main.table_info(\"" + tabelle.Replace("\"", "") + "\")").FindAll(sp => Convert.ToInt64(sp[5]) > 0);
+            if (schluessel.Count == 1 && schluessel[0][2].ToString().ToUpper() == "INTEGER")
+                liste.Insert(0, new PsqlIndex { Name = "PRIMARY", Eindeutig = true, Spalten = { schluessel[0][1].ToString() } });
             return liste;
         }
 

@@ -49,6 +49,13 @@ namespace Pervasive.Data.SqlClient
             return typ == "INTEGER" || typ == "INT" || typ.StartsWith("INTEGER(") || typ == "IDENTITY" || typ == "AUTOINC";
         }
 
+        // DECIMAL-Spalten und berechnete Spalten mit Kommazahl: Pervasive gibt sie als Decimal
+        private bool IstDezimal(int i)
+        {
+            string typ = (_r.GetDataTypeName(i) ?? string.Empty).ToUpper();
+            return typ.StartsWith("DECIMAL") || typ.StartsWith("NUMERIC") || typ == string.Empty && _r.GetFieldType(i) == typeof(double);
+        }
+
         public override object GetValue(int ordinal)
         {
             object v;
@@ -65,12 +72,13 @@ namespace Pervasive.Data.SqlClient
             if (v is long && (IstInteger(ordinal) || Regex.IsMatch(_r.GetName(ordinal), @"^\(?(SELECT\s+)?COUNT\s*\(", RegexOptions.IgnoreCase))) return (int)(long)v;
             if (IstBit(ordinal) && !(v is DBNull)) return Convert.ToInt64(v) != 0;
             if (IstDatum(ordinal) && !(v is DateTime)) return DBNull.Value;
+            if (IstDezimal(ordinal) && (v is double || v is long)) return Convert.ToDecimal(v);
             return v;
         }
 
         public override Type GetFieldType(int ordinal)
         {
-            return IstBit(ordinal) ? typeof(bool) : IstDatum(ordinal) ? typeof(DateTime) : IstInteger(ordinal) ? typeof(int) : _r.GetFieldType(ordinal);
+            return IstBit(ordinal) ? typeof(bool) : IstDatum(ordinal) ? typeof(DateTime) : IstInteger(ordinal) ? typeof(int) : IstDezimal(ordinal) ? typeof(decimal) : _r.GetFieldType(ordinal);
         }
 
         public override int GetValues(object[] values)
@@ -107,7 +115,7 @@ namespace Pervasive.Data.SqlClient
         public override string GetString(int ordinal) { return Convert.ToString(GetValue(ordinal), CultureInfo.InvariantCulture); }
         public override long GetBytes(int ordinal, long dataOffset, byte[] buffer, int bufferOffset, int length) { return _r.GetBytes(ordinal, dataOffset, buffer, bufferOffset, length); }
         public override long GetChars(int ordinal, long dataOffset, char[] buffer, int bufferOffset, int length) { return _r.GetChars(ordinal, dataOffset, buffer, bufferOffset, length); }
-        public override string GetDataTypeName(int ordinal) { return _r.GetDataTypeName(ordinal); }
+        public override string GetDataTypeName(int ordinal) { return Regex.Replace(_r.GetDataTypeName(ordinal) ?? string.Empty, @"\s+REAL\b", string.Empty, RegexOptions.IgnoreCase); }
         public override string GetName(int ordinal) { return _r.GetName(ordinal); }
         public override int GetOrdinal(string name) { return _r.GetOrdinal(name); }
         public override bool IsDBNull(int ordinal) { return _r.IsDBNull(ordinal); }
@@ -128,6 +136,7 @@ namespace Pervasive.Data.SqlClient
             for (int i = 0; i < dt.Rows.Count && i < FieldCount; i++)
                 if (IstInteger(i)) dt.Rows[i]["DataType"] = typeof(int);
                 else if (IstDatum(i)) dt.Rows[i]["DataType"] = typeof(DateTime);
+                else if (IstDezimal(i)) dt.Rows[i]["DataType"] = typeof(decimal);
             return dt;
         }
 

@@ -36,6 +36,11 @@ namespace Pervasive.Data.SqlClient
                 return t;
             });
             s = Regex.Replace(s, @"^(CREATE\s+TABLE\s+\w+)\s+USING\s+'[^']*'", "$1", I);
+            if (Regex.IsMatch(s, @"^CREATE\s+TABLE\b", I) && s.IndexOf('(') > 0 && s.EndsWith(")"))
+            {
+                int auf = s.IndexOf('(');
+                s = s.Substring(0, auf + 1) + string.Join(",", Teilen(s.Substring(auf + 1, s.Length - auf - 2)).Select(Spalte)) + ")";
+            }
             s = Regex.Replace(s, @"^DELETE\s+(?!FROM\b)", "DELETE FROM ", I);
 
             // Indexnamen gelten in Pervasive je Tabelle, in SQLite für die ganze Datei.
@@ -56,6 +61,7 @@ namespace Pervasive.Data.SqlClient
 
             s = TopNachLimit(s);
             s = UnterabfrageAlias(s);
+            s = TextVerketten(s);
             int n = 0;
             s = AusserhalbLiterale(s, t => Regex.Replace(t, @"\?", m2 => "@p" + (++n)));
             aus.Add(s);
@@ -122,7 +128,7 @@ namespace Pervasive.Data.SqlClient
                 if ((m = Regex.Match(t, @"^ADD\s+(?:COLUMN\s+)?(\w+\s+(\w+).*)$", I)).Success)
                 {
                     // Pervasive füllt eine neue NOT-NULL-Spalte ohne DEFAULT mit Leerwerten, SQLite verlangt einen DEFAULT.
-                    string def = m.Groups[1].Value;
+                    string def = Spalte(m.Groups[1].Value);
                     if (Regex.IsMatch(def, @"\bNOT\s+NULL\b", I) && !Regex.IsMatch(def, @"\bDEFAULT\b", I))
                         def += m.Groups[2].Value.ToUpper().Contains("CHAR") ? " DEFAULT ''" : " DEFAULT 0";
                     aus.Add("ALTER TABLE " + tabelle + " ADD COLUMN " + def);
@@ -136,12 +142,56 @@ namespace Pervasive.Data.SqlClient
                     // SQLite ändert keine Spalte: die Tabelle wird mit der neuen Spalte neu aufgebaut.
                     foreach (string vorher in aus) Ausfuehren(con, vorher);
                     aus.Clear();
-                    SpalteAendern(con, tabelle, m.Groups[1].Value, m.Groups[2].Value);
+                    SpalteAendern(con, tabelle, m.Groups[1].Value, Spalte(m.Groups[1].Value + " " + m.Groups[2].Value).Substring(m.Groups[1].Value.Length + 1));
                 }
                 else
                     aus.Add("ALTER TABLE " + tabelle + " " + t);
             }
         }
+
+        // Pervasive vergleicht CHAR ohne folgende Leerzeichen (SQLites Sortierfolge RTRIM) und ein DATE mit einem
+        // Zeitstempel als dessen Mitternacht (PSQLDATUM). DECIMAL behält seine Nachkommastellen: mit dem Zusatz REAL
+        // legt SQLite 19.00 als Kommazahl ab, nicht als ganze Zahl 19, und Rechnungen damit bleiben Kommazahlen.
+        private static string Spalte(string def)
+        {
+            Match m = Regex.Match(def, @"^\s*""?\w+""?\s+(CHAR|DATE|TIMESTAMP|DATETIME|DECIMAL|NUMERIC)\b(\s*\([^)]*\))?", I);
+            if (!m.Success || Regex.IsMatch(def, @"\b(COLLATE|REAL)\b", I)) return def;
+            string typ = m.Groups[1].Value.ToUpper();
+            if (typ == "DECIMAL" || typ == "NUMERIC")
+                return def.Insert(m.Groups[1].Index + m.Groups[1].Length, " REAL");
+            return def.Insert(m.Index + m.Length, " COLLATE " + (typ == "CHAR" ? "RTRIM" : "PSQLDATUM"));
+        }
+
+        // Text wird in Pervasive mit + verbunden, SQLite rechnet damit: ein +, neben dem ein Textliteral oder eine
+        // Textfunktion steht, wird zu ||.
+        private static string TextVerketten(string s)
+        {
+            var sb = new StringBuilder(s);
+            bool literal = false;
+            for (int i = s.Length - 1; i >= 0; i--)
+            {
+                if (s[i] == '\'') literal = !literal;
+                if (literal || s[i] != '+') continue;
+                string links = s.Substring(0, i).TrimEnd(), rechts = s.Substring(i + 1).TrimStart();
+                bool text = links.EndsWith("'") || rechts.StartsWith("'") || Regex.IsMatch(rechts, "^" + TextFunktion + @"\s*\(", I);
+                if (!text && links.EndsWith(")"))
+                {
+                    int tiefe = 0, j = links.Length - 1;
+                    for (; j >= 0; j--)
+                    {
+                        if (links[j] == '\'') j = j > 0 ? links.LastIndexOf('\'', j - 1) : -1;
+                        else if (links[j] == ')') tiefe++;
+                        else if (links[j] == '(' && --tiefe == 0) break;
+                        if (j < 0) break;
+                    }
+                    text = j > 0 && Regex.IsMatch(links.Substring(0, j), TextFunktion + @"\s*$", I);
+                }
+                if (text) sb.Remove(i, 1).Insert(i, "||");
+            }
+            return sb.ToString();
+        }
+
+        private const string TextFunktion = @"\b(RTRIM|LTRIM|TRIM|LOWER|UPPER|LCASE|UCASE|LEFT|RIGHT|SUBSTRING|SUBSTR)";
 
         private static void SpalteAendern(PsqlConnection con, string tabelle, string spalte, string definition)
         {
@@ -295,6 +345,22 @@ namespace Pervasive.Data.SqlClient
             }
             teile.Add(s.Substring(start));
             return teile;
+        }
+    }
+
+    // Sortierfolge der DATE- und TIMESTAMP-Spalten: ein Datum gilt als Mitternacht dieses Tages, ein Zeitstempel
+    // ohne Millisekunden als einer mit .000.
+    [SqliteFunction(Name = "PSQLDATUM", FuncType = FunctionType.Collation)]
+    internal class PsqlDatum : SqliteFunction
+    {
+        public override int Compare(string x, string y)
+        {
+            return string.CompareOrdinal(Voll(x), Voll(y));
+        }
+
+        private static string Voll(string s)
+        {
+            return s.Length == 10 ? s + " 00:00:00.000" : s.Length == 19 ? s + ".000" : s;
         }
     }
 }
