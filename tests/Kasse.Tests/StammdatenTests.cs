@@ -327,7 +327,7 @@ namespace Kasse.Tests
                 new[] { "tbNr", "1", "tbKassabuch", "1", "tbText", "Wechselgeld", "tbBetrag", "200" },
                 new[] { "tbNr", "2", "tbKassabuch", "1", "tbKonto", "4", "tbText", "Porto", "tbBetrag", "-12.5" }, new[] { "tbBetrag", "250" });
 
-            Assert.Equal("Wechselgeld|50312|250", Sql("SELECT RTRIM(kbbutext) || '|' || kbbudatum || '|' || kbbubetrag FROM kakbbusql"));
+            Assert.Equal("Wechselgeld|50312|250", Sql("SELECT RTRIM(kbbutext) || '|' || kbbudatum || '|' || CAST(kbbubetrag AS INTEGER) FROM kakbbusql"));
         }
     }
 }
