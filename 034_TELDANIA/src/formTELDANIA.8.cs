@@ -307,6 +307,7 @@ namespace TELDANIA
 
       frmStatistik.form_Show();
 
+      Show();
       Refresh();
     }
 

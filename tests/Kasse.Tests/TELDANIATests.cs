@@ -51,6 +51,79 @@ namespace Kasse.Tests
             File.Copy(Path.Combine(KAGASQLTests.Quelle(), "Reports", sDatei), Path.Combine(umgebung.Verzeichnis, sOrdner, sDatei));
         }
 
+        /// <summary>
+        /// Die Formulare des Arbeitsplatzes, wie die Arbeitsplatzeinstellungen (019) sie eintragen, und ihre Vorlagen in WS001
+        /// </summary>
+        private void Formulare()
+        {
+            Sql("INSERT INTO kafapbssql (fapbswsnr, fapbsnr, fapbszeilennr, fapbsbe, fapbswe, fapbset, fapbsetdrucker) VALUES (1, 1, 1, 'A4-BEST1.DRABELIO', 'A4-WE1.DRABELIO', 'ETIKETT1.DRABELIO', 'Kassendrucker')");
+            foreach (string sDatei in new[] { "A4-BEST1.DRABELIO", "A4-WE1.DRABELIO", "ETIKETT1.DRABELIO", "A4-UMBU1.DRABELIO" }) Vorlage(sDatei, "WS001");
+        }
+
+        /// <summary>
+        /// Hat die Tabelle die Zeilen, wird mit "Beleg ausgeben" gespeichert (Formular 1 auf den Bildschirm)
+        /// </summary>
+        private static Func<Form, bool> SpeichernMitAusgabe(int iZeilen)
+        {
+            return f =>
+            {
+                if (!(f is formTELDANIA) || Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != iZeilen) return false;
+                Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ucbSpeichernAusgabe").Checked = true;
+                Klick(f, "btnWE_Neu");
+                return true;
+            };
+        }
+
+        /// <summary>
+        /// Die Vorschau des Formulars zeigt den Text und wird geschlossen
+        /// </summary>
+        private static Func<Form, bool> Vorschau(string sFormular, string sText)
+        {
+            return f =>
+            {
+                if (!f.Text.EndsWith("- " + sFormular)) return false;
+                Assert.Contains(sText, Texte(f));
+                f.BeginInvoke(new Action(f.Close));
+                return true;
+            };
+        }
+
+        /// <summary>
+        /// Schließt das Formular, sobald es wieder bedienbar ist und die Bedingung gilt
+        /// </summary>
+        private static Func<Form, bool> Schliessen(Func<Form, bool> Bedingung)
+        {
+            return f =>
+            {
+                if (!(f is formTELDANIA) || !f.Enabled || !Bedingung(f)) return false;
+                f.BeginInvoke(new Action(f.Close));
+                return true;
+            };
+        }
+
+        /// <summary>
+        /// Öffnet die Übersicht und lädt ihren ersten Beleg
+        /// </summary>
+        private static Func<Form, bool>[] AusUebersicht()
+        {
+            return new Func<Form, bool>[]
+            {
+                f =>
+                {
+                    if (!(f is formTELDANIA)) return false;
+                    Klick(f, "btnRgUebersicht");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formTELDANIArg_uebersicht)) return false;
+                    Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows[0].Activate();
+                    Klick(f, "btnOK");
+                    return true;
+                },
+            };
+        }
+
         private object Sql(string sSQL, params object[] werte)
         {
             return umgebung.Sql(umgebung.con, sSQL, werte);
@@ -136,7 +209,7 @@ namespace Kasse.Tests
         /// <summary>
         /// Lieferant per Nummer wählen, Beleg beginnen, einen Artikel mit Menge eintragen
         /// </summary>
-        private static Func<Form, bool>[] Erfassen(string sMenge)
+        private static Func<Form, bool>[] Erfassen(string sMenge, int iArtikel = 10)
         {
             return new Func<Form, bool>[]
             {
@@ -156,14 +229,14 @@ namespace Kasse.Tests
                 f =>
                 {
                     if (!Feld<GroupBox>(f, "groupBoxWE").Visible) return false;
-                    Feld<TextBox>(f, "tbArtikelNr").Text = "10";
+                    Feld<TextBox>(f, "tbArtikelNr").Text = iArtikel.ToString();
                     Klick(f, "btnArtikelOK");
                     return true;
                 },
                 f =>
                 {
                     if (!(f is formTELDANIA)) throw new Exception(f.GetType().Name + Texte(f));
-                    if (Feld<int>(f, "iArtikelNr") != 10) return false;
+                    if (Feld<int>(f, "iArtikelNr") != iArtikel) return false;
                     TextBox xtbEinheiten = Feld<TextBox>(f, "xtbEinheiten");
                     xtbEinheiten.Text = sMenge;
                     // Verlassen des Mengenfelds rechnet Netto, Steuer und Brutto
@@ -175,21 +248,14 @@ namespace Kasse.Tests
         }
 
         [Fact]
-        public void BestellungErfassenUndSpeichern()
+        public void BestellungErfassenSpeichernUndDrucken()
         {
+            Formulare();
             List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(Erfassen("4"));
-            Schritte.Add(f =>
-            {
-                if (Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
-                Klick(f, "btnWE_Neu");
-                return true;
-            });
-            Schritte.Add(f =>
-            {
-                if (!f.Enabled || Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawpsql")) == 0) return false;
-                f.BeginInvoke(new Action(f.Close));
-                return true;
-            });
+            // Ohne Rechnungsnummer: das Zahlenfeld steht auf 0
+            Schritte.Add(SpeichernMitAusgabe(1));
+            Schritte.Add(Vorschau("Bestellung", "80001"));
+            Schritte.Add(Schliessen(f => Feld<Button>(f, "btnWE_Neu").Text == "Neue Bestellung"));
             Bedienen(false, Schritte.ToArray());
 
             Assert.Equal("B", Sql("SELECT wzart FROM kawzsql WHERE wzbelegnr = 80001 AND wzlinr = 1"));
@@ -251,42 +317,67 @@ namespace Kasse.Tests
             Sql("INSERT INTO kawzsql (wzbenr, wzdatum, wzart, wzbelegnr, wzlinr, wzliname, wzrenr, wztext, wzzart, wzfaelligkeitsdatum, wzzahlungsdatum, wzbrutto, wzlanrx, wzwsnr, wzlaumbuaufbetr, wzumbuinternvonlager, wzumbuinternauflager) " +
                 "VALUES (0, ?, 'B', 80001, 1, 'Brauerei', 7, 'Fest', 'BA', '0', '0', 12, '00', 1, 0, '', '')", sHeute);
             Sql("INSERT INTO kawpsql (wpbenr, wpdatum, wpart, wpbelegnr, wparnr, wparbez, wpmengeinant, wpnetto, wpsteuer, wpmwpr, wpetikettegedruckt, wpsort) VALUES (0, ?, 'B', 80001, 10, 'Bier', 4, 10, 2, 20, 0, 1)", sHeute);
-            Bedienen(false,
-                f =>
-                {
-                    if (!(f is formTELDANIA)) return false;
-                    Klick(f, "btnRgUebersicht");
-                    return true;
-                },
-                f =>
-                {
-                    if (!(f is formTELDANIArg_uebersicht)) return false;
-                    Infragistics.Win.UltraWinGrid.UltraGrid liste = Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1");
-                    Assert.Equal(1, liste.Rows.Count);
-                    liste.Rows[0].Activate();
-                    Klick(f, "btnOK");
-                    return true;
-                },
-                f =>
-                {
-                    if (!(f is formTELDANIA) || Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
-                    Assert.Equal("7", Feld<TextBox>(f, "xtbRgNr").Text);
-                    Klick(f, "btnRgLoeschen");
-                    return true;
-                },
-                Meldung("Beleg 80001 wirklich löschen?", DialogResult.Yes),
-                f =>
-                {
-                    if (!(f is formTELDANIA) || Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawzsql")) != 0) return false;
-                    f.BeginInvoke(new Action(f.Close));
-                    return true;
-                });
+            List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(AusUebersicht());
+            // Der erste Klick auf "Zeile löschen" löscht die gewählte Zeile
+            Schritte.Add(f =>
+            {
+                if (!(f is formTELDANIA) || Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
+                Assert.Equal("7", Feld<TextBox>(f, "xtbRgNr").Text);
+                Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows[0].Activate();
+                Klick(f, "btnZeileLoeschen");
+                return true;
+            });
+            Schritte.Add(Meldung("\"10 - Bier\" löschen?", DialogResult.Yes));
+            Schritte.Add(f =>
+            {
+                if (!(f is formTELDANIA) || Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 0) return false;
+                Klick(f, "btnRgLoeschen");
+                return true;
+            });
+            Schritte.Add(Meldung("Beleg 80001 wirklich löschen?", DialogResult.Yes));
+            Schritte.Add(Schliessen(f => Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawzsql")) == 0));
+            Bedienen(false, Schritte.ToArray());
             Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawpsql")));
         }
 
         [Fact]
-        public void UmbuchungZwischenLagernBuchtBeideBestaende()
+        public void BestellungAlsWareneingangUebernehmenBuchtNurIhreZeilen()
         {
+            string sHeute = DateTime.Today.ToString("yyMMdd");
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle) VALUES (10, 0, 0)");
+            // Bestellung und interne Umbuchung des Tages tragen beide die Nummer 80001
+            foreach (string sArt in new[] { "B", "U" })
+                Sql("INSERT INTO kawzsql (wzbenr, wzdatum, wzart, wzbelegnr, wzlinr, wzliname, wzzart, wzlanrx, wzumbuinternvonlager, wzumbuinternauflager) VALUES (0, ?, ?, 80001, 1, 'Brauerei', 'BA', '00', '', '')", sHeute, sArt);
+            Sql("INSERT INTO kawpsql (wpbenr, wpdatum, wpart, wpbelegnr, wparnr, wparbez, wpmengeinant, wpnetto, wpsteuer, wpmwpr, wpsort) VALUES (0, ?, 'B', 80001, 10, 'Bier', 24, 60, 12, 20, 1)", sHeute);
+            Sql("INSERT INTO kawpsql (wpbenr, wpdatum, wpart, wpbelegnr, wparnr, wparbez, wpmengeinant, wpnetto, wpsteuer, wpmwpr, wpsort) VALUES (0, ?, 'U', 80001, 10, 'Bier', 12, 30, 6, 20, 1)", sHeute);
+            List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(AusUebersicht());
+            Schritte.Add(f =>
+            {
+                if (!(f is formTELDANIA) || !Feld<Button>(f, "btnBestellungUbernehmen").Enabled) return false;
+                Assert.Equal(1, Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count);
+                Klick(f, "btnBestellungUbernehmen");
+                return true;
+            });
+            Schritte.Add(Meldung("Vorgang beginnen?", DialogResult.Yes));
+            Schritte.Add(f =>
+            {
+                if (!(f is formTELDANIA) || Feld<Button>(f, "btnWE_Neu").Text != "Wareneingang speichern") return false;
+                Klick(f, "btnWE_Neu");
+                return true;
+            });
+            Schritte.Add(Schliessen(f => Feld<Button>(f, "btnWE_Neu").Text == "Neuer Wareneingang"));
+            Bedienen(false, Schritte.ToArray());
+
+            Assert.Equal(24.0, Convert.ToDouble(Sql("SELECT SUM(wpmengeinant) FROM kawpsql WHERE wpart = 'R' AND wpbelegnr = 90001")), 3);
+            Assert.Equal(24.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 0")), 3);
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawpsql WHERE wpart = 'B'")));
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawpsql WHERE wpart = 'U'")));
+        }
+
+        [Fact]
+        public void UmbuchungZwischenLagernBuchtBeideBestaendeUndWirdGedruckt()
+        {
+            Formulare();
             Sql("INSERT INTO kalasql (lasqlnr, lasqlbez) VALUES (1, 'Keller')");
             Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde) VALUES (10, 0, 6, 0, 0, 0)");
             List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>();
@@ -300,18 +391,10 @@ namespace Kasse.Tests
                 return true;
             });
             Schritte.AddRange(Erfassen("4").Skip(2));
-            Schritte.Add(f =>
-            {
-                if (Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
-                Klick(f, "btnWE_Neu");
-                return true;
-            });
-            Schritte.Add(f =>
-            {
-                if (!f.Enabled || Convert.ToInt32(Sql("SELECT COUNT(*) FROM kalksql")) < 2) return false;
-                f.BeginInvoke(new Action(f.Close));
-                return true;
-            });
+            Schritte.Add(SpeichernMitAusgabe(1));
+            Schritte.Add(Vorschau("Umbuchung", "80001"));
+            // Nach dem Speichern steht die Wahl der Umbuchung wieder bereit
+            Schritte.Add(Schliessen(f => Convert.ToInt32(Sql("SELECT COUNT(*) FROM kalksql")) == 2 && Feld<RadioButton>(f, "rbUmbuIntern").Visible && Feld<RadioButton>(f, "rbUmbuIntern").Enabled));
             Bedienen(true, Schritte.ToArray());
 
             Assert.Equal("01", Sql("SELECT wzumbuinternauflager FROM kawzsql WHERE wzart = 'U' AND wzbelegnr = 80001"));
@@ -324,9 +407,7 @@ namespace Kasse.Tests
         {
             Sql("UPDATE kafasql SET famoduletiketten = 1");
             Sql("UPDATE obrovik SET aretikettedrucken = 1");
-            Sql("INSERT INTO kafapbssql (fapbswsnr, fapbsnr, fapbszeilennr, fapbsbe, fapbsbedrucker, fapbswe, fapbswedrucker, fapbset, fapbsetdrucker) VALUES (1, 1, 1, 'A4-BEST1.DRABELIO', '', 'A4-WE1.DRABELIO', '', 'ETIKETT1.DRABELIO', 'Kassendrucker')");
-            Vorlage("A4-WE1.DRABELIO", "WS001");
-            Vorlage("ETIKETT1.DRABELIO", "WS001");
+            Formulare();
             List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(Erfassen("4"));
             Schritte.Add(f =>
             {
@@ -405,7 +486,6 @@ namespace Kasse.Tests
             Sql("INSERT INTO kawzsql (wzbenr, wzdatum, wzart, wzbelegnr, wzlinr, wzliname, wzrenr, wzzart, wzbrutto, wzbezahlt, wzlanrx) VALUES (0, '241231', 'R', 90001, 1, 'Brauerei', '7', 'BA', 12, 0, '00')");
             Sql("INSERT INTO kawpsql (wpbenr, wpdatum, wpart, wpbelegnr, wparnr, wparbez, wplinr, wpmengeinant, wpnetto, wpsteuer, wpmwpr, wpsort) VALUES (0, '241231', 'R', 90001, 10, 'Bier', 1, 4, 10, 2, 20, 1)");
             Vorlage("DA4_WareneingangLieferantArtikel.drabelio", "Reports");
-            Form statistik = null;
             Bedienen(true,
                 f =>
                 {
@@ -429,17 +509,22 @@ namespace Kasse.Tests
                 f =>
                 {
                     if (!(f is formTELDANIAstatistik)) return false;
-                    statistik = f;
+                    f.BeginInvoke(new Action(f.Close));
+                    return true;
+                },
+                // Nach der Statistik steht der Wareneingang wieder da
+                f =>
+                {
+                    if (!(f is formTELDANIA)) return false;
                     f.BeginInvoke(new Action(f.Close));
                     return true;
                 });
-            // Die Statistik hat den Wareneingang verborgen: mit ihr endet auch er
-            statistik.Dispose();
         }
 
         [Fact]
-        public void UmbuchungAufAndereFilialeSchreibtDateienInDenFilialordner()
+        public void UmbuchungAufAndereFilialeSchreibtDateienInDenFilialordnerUndWirdGedruckt()
         {
+            Formulare();
             Sql("UPDATE kafasql SET fabetriebsart = 2");
             Sql("UPDATE kafapsql SET fapbenr = 1");
             Sql("INSERT INTO kabesql (besqlnr, besqlbez) VALUES (1, 'Stadt')");
@@ -458,18 +543,10 @@ namespace Kasse.Tests
                 return true;
             });
             Schritte.AddRange(Erfassen("4").Skip(2));
-            Schritte.Add(f =>
-            {
-                if (Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
-                Klick(f, "btnWE_Neu");
-                return true;
-            });
-            Schritte.Add(f =>
-            {
-                if (!(f is formTELDANIA) || !f.Enabled || !File.Exists(Path.Combine(sFiliale, "CHKU02.CHK"))) return false;
-                f.BeginInvoke(new Action(f.Close));
-                return true;
-            });
+            // Umbuchungen auf einen anderen Betrieb druckt das Formular des Wareneingangs
+            Schritte.Add(SpeichernMitAusgabe(1));
+            Schritte.Add(Vorschau("Wareneingang", "100001"));
+            Schritte.Add(Schliessen(f => File.Exists(Path.Combine(sFiliale, "CHKU02.CHK"))));
             Bedienen(true, Schritte.ToArray());
 
             string[] Kopf = File.ReadAllLines(Path.Combine(sFiliale, "KAWZSQL-U.F01-02"))[0].Split('|');
