@@ -599,5 +599,98 @@ namespace Kasse.Tests
             Assert.Equal(15.0, Convert.ToDouble(Sql("SELECT wpnetto FROM kawpsql WHERE wpart = 'R' AND wparnr = 10")), 3);
             Assert.True(File.Exists(Path.Combine(umgebung.Verzeichnis, "lieferscheine", "A0001.TXT.LOG")));
         }
+
+        [Fact]
+        public void WareneingangLoeschenNimmtDenBestandZurueck()
+        {
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle) VALUES (10, 0, 6)");
+            List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(Erfassen("4"));
+            Schritte.Add(f =>
+            {
+                if (Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
+                Klick(f, "btnWE_Neu");
+                return true;
+            });
+            Schritte.Add(f => f is formTELDANIA && f.Enabled && Feld<Button>(f, "btnWE_Neu").Text == "Neuer Wareneingang");
+            Schritte.AddRange(AusUebersicht());
+            Schritte.Add(f =>
+            {
+                if (!(f is formTELDANIA) || !Feld<Button>(f, "btnRgLoeschen").Enabled) return false;
+                Assert.Equal(10.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 0")), 3);
+                Klick(f, "btnRgLoeschen");
+                return true;
+            });
+            Schritte.Add(Meldung("Beleg 90001 wirklich löschen?", DialogResult.Yes));
+            Schritte.Add(Schliessen(f => Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawzsql")) == 0));
+            Bedienen(true, Schritte.ToArray());
+
+            Assert.Equal(6.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 0")), 3);
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawpsql")));
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM kalksql")));
+        }
+
+        [Fact]
+        public void KumulierenFasstGleicheZeilenZusammen()
+        {
+            List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(Erfassen("4"));
+            Schritte.AddRange(Erfassen("2").Skip(2));
+            Schritte.Add(f =>
+            {
+                if (Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 2) return false;
+                Klick(f, "btnKumulieren");
+                return true;
+            });
+            Schritte.Add(f =>
+            {
+                if (Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
+                Klick(f, "btnWE_Neu");
+                return true;
+            });
+            Schritte.Add(Schliessen(f => Feld<Button>(f, "btnWE_Neu").Text == "Neuer Wareneingang"));
+            Bedienen(true, Schritte.ToArray());
+
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawpsql")));
+            Assert.Equal(6.0, Convert.ToDouble(Sql("SELECT wpmengeinant FROM kawpsql WHERE wpart = 'R' AND wparnr = 10")), 3);
+            Assert.Equal(15.0, Convert.ToDouble(Sql("SELECT wpnetto FROM kawpsql WHERE wpart = 'R' AND wparnr = 10")), 3);
+        }
+
+        [Fact]
+        public void LieferantenArtikelnummernWerdenZeilenweiseUmgeschrieben()
+        {
+            Sql("UPDATE kaarxsql SET arxliarnr = '0012 0345' WHERE arxnr = 10");
+            Bedienen(true,
+                f =>
+                {
+                    if (!(f is formTELDANIA)) return false;
+                    Klick(f, "btnKaarxUmschreiben");
+                    return true;
+                },
+                Meldung("Fertig!", DialogResult.OK),
+                Schliessen(f => true));
+
+            Assert.Equal("12" + Environment.NewLine + "345", Sql("SELECT RTRIM(arxliarnr) FROM kaarxsql WHERE arxnr = 10"));
+        }
+
+        [Fact]
+        public void WareneingangAufBuchungsartikelBuchtDessenBestand()
+        {
+            // Artikel 12 bucht auf Artikel 10 (Wareneingang-Artikelnr. im Artikelstamm)
+            Sql("INSERT INTO obrovik (arnr, arbez, areinheit, areinheitoffen, arinhalt, arme, areinkauf, arinaktiv, arwearnr, arean_a) VALUES (12, 'Bier klein', 'ST', 'ST', 1, 'Kiste', 1, 0, 10, '0')");
+            Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr, arxlinr, arxliarnr, arxliekp) VALUES (12, 1, 1, 1, 'B-12', 2.5)");
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle) VALUES (10, 0, 6)");
+            List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(Erfassen("4", 12));
+            Schritte.Add(f =>
+            {
+                if (Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
+                Klick(f, "btnWE_Neu");
+                return true;
+            });
+            Schritte.Add(Schliessen(f => Feld<Button>(f, "btnWE_Neu").Text == "Neuer Wareneingang"));
+            Bedienen(true, Schritte.ToArray());
+
+            Assert.Equal(12, Convert.ToInt32(Sql("SELECT wparnr FROM kawpsql WHERE wpart = 'R'")));
+            Assert.Equal(10, Convert.ToInt32(Sql("SELECT lkekarnr FROM kalksql")));
+            Assert.Equal(10.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 0")), 3);
+        }
     }
 }
