@@ -203,6 +203,7 @@ namespace OBROVIK
             btnNeu.Visible = false;
             btnZurueck.Enabled = btnVor.Enabled = btnAnfang.Enabled = btnEnde.Enabled = false;
             XTextBox_alle_formatieren();
+            PreisebenenBez();
         }
 
         private void SetToStatusBearbeiten(int ArtikelNr, bool ErsterAufruf)

@@ -68,6 +68,21 @@ namespace OBROVIK {
 			Infragistics.Win.Appearance appearance396 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance397 = new Infragistics.Win.Appearance();
 			Infragistics.Win.Appearance appearance398 = new Infragistics.Win.Appearance();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab7 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab8 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab9 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab10 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab11 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab12 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab13 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab14 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab15 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab16 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab17 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab18 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab19 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab20 = new Infragistics.Win.UltraWinTabControl.UltraTab();
+			Infragistics.Win.UltraWinTabControl.UltraTab ultraTab21 = new Infragistics.Win.UltraWinTabControl.UltraTab();
 			// 
 			// uceKondTag_2
 			// 
@@ -748,6 +763,52 @@ namespace OBROVIK {
             this.ultraTabControl1.SharedControlsPage = this.ultraTabSharedControlsPage1;
             this.ultraTabControl1.Size = new System.Drawing.Size(984, 514);
             this.ultraTabControl1.Style = Infragistics.Win.UltraWinTabControl.UltraTabControlStyle.Office2007Ribbon;
+            ultraTab7.TabPage = this.ultraTabPageControlGrunddaten;
+            ultraTab7.Text = "Grunddaten";
+            ultraTab8.TabPage = this.ultraTabPageControlRezeptur1;
+            ultraTab8.Text = "Rezeptur 1";
+            ultraTab9.TabPage = this.ultraTabPageControlRezeptur2;
+            ultraTab9.Text = "Rezeptur 2";
+            ultraTab10.TabPage = this.ultraTabPageControlDiverses;
+            ultraTab10.Text = "Diverses";
+            ultraTab11.TabPage = this.ultraTabPageControlDiverses2;
+            ultraTab11.Text = "Diverses 2";
+            ultraTab12.TabPage = this.ultraTabPageControlFolgeartikel;
+            ultraTab12.Text = "Folgeartikel";
+            ultraTab13.TabPage = this.ultraTabPageControlGleich;
+            ultraTab13.Text = "Gleich";
+            ultraTab14.TabPage = this.ultraTabPageControlPauschalen;
+            ultraTab14.Text = "Pauschalen";
+            ultraTab15.TabPage = this.ultraTabPageControlBeilagen;
+            ultraTab15.Text = "Beilagen";
+            ultraTab16.TabPage = this.ultraTabPageControlVorschTasten;
+            ultraTab16.Text = "Vorschalttasten";
+            ultraTab17.TabPage = this.ultraTabPageControlSchank;
+            ultraTab17.Text = "Schank";
+            ultraTab18.TabPage = this.ultraTabPageControlLieferanten;
+            ultraTab18.Text = "Lieferanten";
+            ultraTab19.TabPage = this.ultraTabPageControlBestaende;
+            ultraTab19.Text = "Bestände";
+            ultraTab20.TabPage = this.ultraTabPageControlKorrektur;
+            ultraTab20.Text = "Korrektur";
+            ultraTab21.TabPage = this.ultraTabPageControlKonditionen;
+            ultraTab21.Text = "Konditionen";
+            this.ultraTabControl1.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
+            ultraTab7,
+            ultraTab8,
+            ultraTab9,
+            ultraTab10,
+            ultraTab11,
+            ultraTab12,
+            ultraTab13,
+            ultraTab14,
+            ultraTab15,
+            ultraTab16,
+            ultraTab17,
+            ultraTab18,
+            ultraTab19,
+            ultraTab20,
+            ultraTab21});
             appearance398.FontData.BoldAsString = "True";
             appearance398.FontData.SizeInPoints = 8F;
             this.ultraTabControl1.TabHeaderAreaAppearance = appearance398;

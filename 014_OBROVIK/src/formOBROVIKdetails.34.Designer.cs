@@ -95,18 +95,19 @@ namespace OBROVIK
             this.ucbEinkauf.Size = new Size(90, 22);
             this.ucbEinkauf.Text = "Einkauf";
             this.panelTop.Controls.AddRange(new Control[] { this.xtbArtikelNr, this.tbBezeichnung, this.tbBezLang, this.ucbInaktiv, this.ucbEinkauf });
-            this.panelTop.Dock = DockStyle.Top;
-            this.panelTop.Height = 70;
+            this.panelTop.Location = new Point(0, 0);
+            this.panelTop.Size = new Size(456, 70);
 
+            // Blättern rechts neben dem Kopf, Neu/Kopieren/Speichern/Schließen unter den Reitern
             Button[] buttons = { btnAnfang, btnZurueck, btnVor, btnEnde, btnNeu, btnKopieren, btnKopierenNaechsteNr, btnSpeichern, btnSchliessen };
             string[] texte = { "|<", "<", ">", ">|", "Neu", "Kopieren", "Kopieren +1", "Speichern", "Schließen" };
-            int iLinks = 460;
+            int[] links = { 516, 550, 584, 618, 12, 126, 240, 772, 886 };
             for (int i = 0; i < buttons.Length; i++)
             {
                 buttons[i].Text = texte[i];
-                buttons[i].Location = new Point(iLinks, 8);
-                buttons[i].Size = new Size(i < 4 ? 40 : 90, 40);
-                iLinks += buttons[i].Width + 4;
+                buttons[i].Location = new Point(links[i], i < 4 ? 6 : 632);
+                buttons[i].Size = i < 4 ? new Size(32, 40) : new Size(110, 45);
+                if (i >= 4) buttons[i].Anchor = AnchorStyles.Bottom | (i < 7 ? AnchorStyles.Left : AnchorStyles.Right);
             }
             this.btnAnfang.Click += new EventHandler(this.btnAnfang_Click);
             this.btnZurueck.Click += new EventHandler(this.btnZurueck_Click);
@@ -116,39 +117,63 @@ namespace OBROVIK
             this.btnKopieren.Click += new EventHandler(this.btnKopieren_Click);
             this.btnSpeichern.Click += new EventHandler(this.btnSpeichern_Click);
             this.btnSchliessen.Click += new EventHandler(this.btnSchliessen_Click);
-            this.xtbGeheZuArtikel.Location = new Point(460, 52);
-            this.xtbGeheZuArtikel.Size = new Size(70, 26);
-            this.btnGeheZuArtikel.Location = new Point(534, 50);
+            this.ulblBlaettern.Location = new Point(460, 18);
+            this.ulblBlaettern.Size = new Size(54, 20);
+            this.ulblBlaettern.Text = "Blättern";
+            this.xtbGeheZuArtikel.Location = new Point(656, 14);
+            this.xtbGeheZuArtikel.Size = new Size(56, 26);
+            this.btnGeheZuArtikel.Location = new Point(716, 12);
             this.btnGeheZuArtikel.Size = new Size(60, 28);
             this.btnGeheZuArtikel.Text = "Gehe zu";
             this.btnGeheZuArtikel.Click += new EventHandler(this.btnGeheZuArtikel_Click);
-            this.ulblBlaettern.Location = new Point(600, 54);
-            this.ulblBlaettern.Size = new Size(80, 22);
-            this.ulblBlaettern.Text = "Blättern nach";
-            this.uceSortBlaettern.Location = new Point(684, 52);
-            this.uceSortBlaettern.Size = new Size(180, 26);
+            this.groupBoxSortierung.Location = new Point(460, 36);
+            this.groupBoxSortierung.Size = new Size(200, 48);
+            this.groupBoxSortierung.Text = "Sortierung";
+            this.uceSortBlaettern.Location = new Point(6, 18);
+            this.uceSortBlaettern.Size = new Size(188, 22);
             this.uceSortBlaettern.ValueChanged += new EventHandler(this.uceSortBlaettern_ValueChanged);
-            this.lblCloseInfo.Location = new Point(870, 54);
-            this.lblCloseInfo.Size = new Size(200, 20);
+            this.groupBoxSortierung.Controls.Add(this.uceSortBlaettern);
+            this.lblCloseInfo.Location = new Point(354, 655);
+            this.lblCloseInfo.Size = new Size(270, 20);
+            this.lblCloseInfo.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
         }
 
         private void InitializeComponentPart22()
         {
-            // Preise: Ebene 1 bis 9 mit Betrag/Prozent zu Ebene 1 und neuem Preis
+            // Preise: eine Spalte je Ebene 1 bis 9 (wie Betrag und Prozent der Ebenen 2-9),
+            // Zeilen Bezeichnung, Preis, Abzug/Aufschlag, % von Preis 1, Preis neu
             this.groupBoxPreise.Text = "Preise";
+            this.groupBoxPreise.Location = new Point(12, 72);
+            this.groupBoxPreise.Size = new Size(884, 205);
+            this.groupBoxPreise.Controls.AddRange(new Control[] { this.ultraLabel7, this.ultraLabel8, this.ultraLabel9, this.ultraLabel1, this.ultraLabel2 });
+            this.ultraLabel2.Location = new Point(8, 80);
+            this.ultraLabel2.Size = new Size(60, 16);
+            this.ultraLabel2.Text = "Preis:";
+            this.ultraLabel1.Location = new Point(8, 158);
+            this.ultraLabel1.Size = new Size(60, 16);
+            this.ultraLabel1.Text = "Neu:";
             for (int i = 1; i <= 9; i++)
             {
-                int iOben = 20 + (i - 1) * 28;
+                int iLinks = 70 + (i - 1) * 90;
                 Control[] zeile = { Feld("ulblPreisKommentar" + i), Feld("xtbPreis_" + i), Feld("xtbPreisBetrag_" + i), Feld("xtbPreisProz_" + i), Feld("xtbPreisNeu_" + i) };
-                int[] links = { 8, 110, 200, 290, 380 };
+                int[] oben = { 49, 78, 104, 130, 156 };
                 for (int k = 0; k < zeile.Length; k++)
                 {
                     if (zeile[k] == null) continue;
-                    zeile[k].Location = new Point(links[k], iOben);
-                    zeile[k].Size = new Size(k == 0 ? 98 : 84, 24);
+                    zeile[k].Location = new Point(iLinks, oben[k]);
+                    zeile[k].Size = new Size(84, k == 0 ? 26 : 20);
                     this.groupBoxPreise.Controls.Add(zeile[k]);
                     if (zeile[k] is XTextBox.XTextBox)
                     {
+                        if (k == 1 || k == 4)
+                        {
+                            // Preis und Preis neu wie Abzug/Aufschlag: Betrag mit zwei Nachkommastellen, leer erlaubt
+                            XTextBox.XTextBox xtb = (XTextBox.XTextBox)zeile[k];
+                            xtb.InsertMode = XTextBox.XTextBox.enumInsertMode.Numeric;
+                            xtb.DigitsPredecimal = 5;
+                            xtb.DigitsDecimal = 2;
+                            xtb.NumericAcceptStringEmpty = true;
+                        }
                         zeile[k].Enter += new EventHandler(this.textBox_Enter);
                         zeile[k].Leave += new EventHandler(this.textBox_Leave);
                         zeile[k].MouseUp += new MouseEventHandler(this.textBox_MouseUp);
@@ -156,20 +181,40 @@ namespace OBROVIK
                 }
                 Feld("ulblPreisKommentar" + i).Text = "Preis " + i;
             }
-            this.ulblPreisRundung.Location = new Point(8, 276);
-            this.ulblPreisRundung.Size = new Size(400, 20);
+            this.ulblPreisRundung.Location = new Point(8, 180);
+            this.ulblPreisRundung.Size = new Size(600, 20);
             this.groupBoxPreise.Controls.Add(this.ulblPreisRundung);
         }
 
         private void InitializeComponentPart32()
         {
-            // Grunddaten: Zeilen 2/3, Mengeneinheit, Inhalt, Schwund, offene Einheit, Filiale, Hinweise
-            this.Spalte(this.ultraTabPageControlGrunddaten, 620, 20, 160, this.ulblMengeneinheit, this.tbMengeneinheit, this.ulblInhalt, this.xtbInhalt, this.uceInhalt, this.ulblSchwund, this.xtbSchwund, this.uceSchwund);
-            this.Spalte(this.ultraTabPageControlGrunddaten, 790, 20, 160, this.lblOffeneAnzeigenAls, this.uceOffeneAnzeigenAls, this.xtbZeile2, this.xtbZeile3, this.uceFiliale, this.ulblArtikelgruppe, this.ulblHinweis);
+            // Unter dem Kopf Mengeneinheit, Inhalt, Schwund, offene Einheit und Artikelgruppe; auf den
+            // Grunddaten Warengruppe und die Zeilen 2/3, bei den Preisen ihre Filiale
+            Control[] felder = { this.ulblMengeneinheit, this.tbMengeneinheit, this.ulblInhalt, this.xtbInhalt, this.uceInhalt, this.ulblSchwund, this.xtbSchwund, this.uceSchwund,
+                                 this.lblOffeneAnzeigenAls, this.uceOffeneAnzeigenAls, this.ulblArtikelgruppe, this.ultraLabel3, this.xtbZeile2, this.ultraLabel5, this.xtbZeile3, this.uceFiliale };
+            int[,] lage = { { 12, 88, 88 }, { 102, 85, 60 }, { 170, 88, 40 }, { 212, 85, 56 }, { 270, 85, 56 }, { 334, 88, 58 }, { 394, 85, 56 }, { 452, 85, 56 },
+                            { 516, 88, 116 }, { 634, 85, 56 }, { 700, 88, 160 }, { 15, 448, 50 }, { 70, 445, 130 }, { 210, 448, 50 }, { 265, 445, 130 }, { 8, 18, 120 } };
+            for (int i = 0; i < felder.Length; i++)
+            {
+                felder[i].Location = new Point(lage[i, 0], lage[i, 1]);
+                felder[i].Size = new Size(lage[i, 2], felder[i] is UltraLabel ? 20 : 22);
+                if (i < 11) this.Controls.Add(felder[i]);
+                else if (i < 15) this.ultraTabPageControlGrunddaten.Controls.Add(felder[i]);
+                else this.groupBoxPreise.Controls.Add(felder[i]);
+            }
+            this.ultraLabel3.Text = "Zeile 2";
+            this.ultraLabel5.Text = "Zeile 3";
             this.ulblMengeneinheit.Text = "Mengeneinheit";
             this.ulblInhalt.Text = "Inhalt";
             this.ulblSchwund.Text = "Schwund";
             this.lblOffeneAnzeigenAls.Text = "Offene anzeigen als";
+            this.ulblHinweis.Location = new Point(354, 630);
+            this.ulblHinweis.Size = new Size(270, 20);
+            this.ulblHinweis.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            this.Controls.Add(this.ulblHinweis);
+            this.ultraLabel10.Location = new Point(15, 308);
+            this.ultraLabel10.Size = new Size(95, 20);
+            this.ultraLabel10.Text = "Warengruppe";
             string[] sEinheiten = { "ST", "L", "CL", "ML", "KG", "G" };
             foreach (UltraComboEditor uce in new UltraComboEditor[] { this.uceInhalt, this.uceSchwund, this.uceOffeneAnzeigenAls })
                 foreach (string sEinheit in sEinheiten)
@@ -205,25 +250,19 @@ namespace OBROVIK
 
         private void InitializeComponentPart51()
         {
-            // Konditionen: 5 Zeilen Beginn/Ende, Uhrzeit von/bis, Wochentag, Preisebene
+            // Konditionen: 5 Zeilen Beginn/Ende, Uhrzeit von/bis, Wochentag, Preisebene unter ihren
+            // Überschriften; die Wochentage 3 und 4 liegen wie die ersten drei
             for (int i = 0; i < 5; i++)
             {
                 Control[] zeile = { Feld("uDateTimeKondBeginn_" + i), Feld("uDateTimeKondEnde_" + i), Feld("uDateTimeKondVon_" + i), Feld("uDateTimeKondBis_" + i), Feld("uceKondTag_" + i), Feld("xtbKondPreis_" + i), Feld("btnKondDel_" + i) };
-                int iLinks = 10;
-                foreach (Control ctl in zeile)
+                if (i >= 3)
                 {
-                    ctl.Location = new Point(iLinks, 40 + i * 30);
-                    ctl.Size = new Size(ctl is Button ? 26 : 120, 24);
-                    iLinks += ctl.Width + 6;
+                    zeile[4].Location = new Point(287, 69 + i * 30);
+                    zeile[4].Size = new Size(113, 24);
                 }
                 this.ultraTabPageControlKonditionen.Controls.AddRange(zeile);
-                UltraComboEditor uce = (UltraComboEditor)zeile[4];
-                if (uce.Items.Count == 0)
-                {
-                    string[] sTage = { string.Empty, "Mo", "Di", "Mi", "Do", "Fr", "Sa", "So" };
-                    for (int k = 0; k < sTage.Length; k++) uce.Items.Add(k, sTage[k]);
-                }
             }
+            this.ultraTabPageControlKonditionen.Controls.AddRange(new Control[] { this.ultraLabel51, this.ultraLabel54, this.ultraLabel61, this.ultraLabel62, this.ultraLabel64, this.ultraLabel68 });
         }
 
         private void InitializeComponentPart57()
@@ -275,6 +314,27 @@ namespace OBROVIK
             }
             for (int i = 15; i < 30; i++)
                 AufSeite(this.ultraTabPageControlRezeptur2, "xtbRezAbbuch_" + i, Feld("xtbRezAbbuch_" + (i - 15)));
+            // Prozente der Pauschalen 0-8 wie das der Zeile 9, neben ihrer Warengruppe
+            for (int i = 0; i < 9; i++)
+            {
+                XTextBox.XTextBox xtb = (XTextBox.XTextBox)Feld("xtbPauschProz_" + i);
+                xtb.Location = new Point(250, 51 + i * 30);
+                xtb.Size = this.xtbPauschProz_9.Size;
+                xtb.Font = this.xtbPauschProz_9.Font;
+                xtb.InsertMode = this.xtbPauschProz_9.InsertMode;
+                xtb.DigitsPredecimal = this.xtbPauschProz_9.DigitsPredecimal;
+                xtb.DigitsDecimal = this.xtbPauschProz_9.DigitsDecimal;
+                xtb.Suppress_0_Values = true;
+                xtb.TabIndex = 3 * i + 5;
+                xtb.Enter += new EventHandler(this.textBox_Enter);
+            }
+            // Wochentage der Konditionen 3 und 4 wie in Zeile 0
+            for (int i = 3; i < 5; i++)
+            {
+                UltraComboEditor uce = (UltraComboEditor)Feld("uceKondTag_" + i);
+                if (uce.Items.Count == 0)
+                    foreach (Infragistics.Win.ValueListItem item in this.uceKondTag_0.Items) uce.Items.Add(item.DataValue, item.DisplayText);
+            }
             // Einheiten der Rezepturzeilen wie in Zeile 0
             for (int i = 1; i < 30; i++)
             {

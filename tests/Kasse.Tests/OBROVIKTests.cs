@@ -4,6 +4,7 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
 using kahelp;
 using OBROVIK;
 using Xunit;
@@ -204,6 +205,110 @@ namespace Kasse.Tests
                     Klick(f, "btnSchliessen");
                     return true;
                 });
+        }
+
+        /// <summary>
+        /// Jedes sichtbare Steuerelement liegt im Elternelement und ist dort zuoberst, also anklickbar
+        /// </summary>
+        private static void Erreichbar(Control Eltern, params Control[] Kinder)
+        {
+            foreach (Control c in Kinder)
+            {
+                if (!c.Visible) continue;
+                Assert.True(Eltern.DisplayRectangle.Contains(c.Bounds), c.Name + " liegt außerhalb von " + Eltern.Name);
+                Assert.Same(c, Eltern.GetChildAtPoint(new System.Drawing.Point(c.Left + c.Width / 2, c.Top + c.Height / 2)));
+            }
+        }
+
+        [Fact]
+        public void NeueArtikelInDerDetailmaskeMitAllenReiternSpeichern()
+        {
+            formOBROVIK liste = null;
+            Form details = null;
+            Func<string, Func<Form, bool>> Nummer = sNr => f =>
+            {
+                if (!(f is formOBROVIKneu_kopieren)) return false;
+                Feld<XTextBox.XTextBox>(f, "xtbArtNr").Text = sNr;
+                Klick(f, "btnOK");
+                return true;
+            };
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    liste = (formOBROVIK)f;
+                    Klick(f, "btnNeu");
+                    return true;
+                },
+                Nummer("30"),
+                f =>
+                {
+                    if (!(f is formOBROVIKdetails)) return false;
+                    details = f;
+                    // Jede Seite hat ihren Reiter; die Knöpfe liegen frei in der Maske
+                    UltraTabControl reiter = Feld<UltraTabControl>(f, "ultraTabControl1");
+                    Assert.Equal(15, reiter.TabPages.Count);
+                    Assert.Equal("Grunddaten|Rezeptur 1|Rezeptur 2|Diverses|Diverses 2|Folgeartikel|Gleich|Pauschalen|Beilagen|Vorschalttasten|Schank|Lieferanten|Bestände|Korrektur|Konditionen",
+                        string.Join("|", System.Linq.Enumerable.Select(reiter.Tabs, t => t.Text)));
+                    Erreichbar(f, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(new[] { "btnSpeichern", "btnSchliessen", "btnNeu", "btnKopieren", "btnKopierenNaechsteNr", "btnAnfang", "btnZurueck", "btnVor", "btnEnde" }, n => (Control)Feld<Button>(f, n))));
+                    Feld<TextBox>(f, "tbBezeichnung").Text = "Saft";
+                    Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uceWG1").Value = 1;
+                    Feld<XTextBox.XTextBox>(f, "xtbPreis_1").Text = 2.5.ToString("0.00");
+                    Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "ucePauschWG_0").Value = 1;
+                    Feld<XTextBox.XTextBox>(f, "xtbPauschProz_0").Text = "10";
+                    Feld<XTextBox.XTextBox>(f, "xtbBestEinhGeb_0").Text = "6";
+                    Klick(f, "btnSpeichern");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != details || f.Text != "Artikel - Bearbeiten") return false;
+                    Klick(f, "btnNeu");
+                    return true;
+                },
+                Nummer("31"),
+                f =>
+                {
+                    if (f != details || f.Text != "Artikel - Neu") return false;
+                    Feld<TextBox>(f, "tbBezeichnung").Text = "Cola";
+                    Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uceWG1").Value = 1;
+                    Klick(f, "btnSpeichern");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != details || f.Text != "Artikel - Bearbeiten") return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != liste || liste.ultraGrid1.Rows.Count != 5) return false;
+                    foreach (UltraGridRow row in liste.ultraGrid1.Rows)
+                        if (Convert.ToInt32(row.Cells["Nr"].Value) == 30) row.Activate();
+                    Klick(f, "btnBearbeiten");
+                    return true;
+                },
+                f =>
+                {
+                    // Wieder gelesen: Grunddaten, Preise, Pauschalen, Bestände
+                    if (f != details || Feld<TextBox>(f, "tbBezeichnung").Text != "Saft") return false;
+                    Assert.Equal(2.5, double.Parse(Feld<XTextBox.XTextBox>(f, "xtbPreis_1").Text), 3);
+                    Assert.Equal(1, Convert.ToInt32(Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "ucePauschWG_0").Value));
+                    Assert.Equal(10d, double.Parse(Feld<XTextBox.XTextBox>(f, "xtbPauschProz_0").Text), 3);
+                    Assert.Equal("6", Feld<XTextBox.XTextBox>(f, "xtbBestEinhGeb_0").Text);
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != liste) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal("Cola", Sql("SELECT RTRIM(arbez) FROM obrovik WHERE arnr = 31"));
+            Assert.Equal(6L, Convert.ToInt64(Sql("SELECT arlaeinheitengebinde FROM kaarlasql WHERE arlanr = 30 AND arlalagernr = 0")));
         }
 
         [Fact]
@@ -629,9 +734,9 @@ namespace Kasse.Tests
         public void AusgabeArtikellisteAmBildschirm()
         {
             Sql("UPDATE obrovik SET arinaktiv = 1 WHERE arnr = 11");
-            File.WriteAllText(Path.Combine(umgebung.Verzeichnis, "Reports", "DA4_Artikel.drabelio"),
-                "<Report Name=\"Artikel\"><Page Name=\"Page1\"><DataBand Name=\"DataBand1\" /></Page>" +
-                "<DataSource Name=\"obrovik\"><Column Name=\"Nr\" Type=\"System.Int32\" /><Column Name=\"Bezeichnung\" Type=\"System.String\" /></DataSource></Report>");
+            // Bondrucker-Ausgabe mit der mitgelieferten Vorlage
+            Sql("UPDATE kafapsql SET fapausgabea4 = 0 WHERE fapwsnr = 1");
+            File.Copy(Path.Combine(Auswertungsumgebung.Quellordner(), "Reports", "DBO_Artikel.drabelio"), Path.Combine(umgebung.Verzeichnis, "Reports", "DBO_Artikel.drabelio"));
             formOBROVIK liste = null;
             Bedienen(
                 f =>
@@ -645,6 +750,7 @@ namespace Kasse.Tests
                 {
                     // Die Liste enthält die gefilterten Artikel, nicht den inaktiven
                     if (f.GetType() != typeof(Form) || !Texte(f).Contains("Fass Bier")) return false;
+                    Assert.Contains("Artikelliste", Texte(f));
                     Assert.DoesNotContain("Wein", Texte(f));
                     f.BeginInvoke(new Action(f.Close));
                     return true;
