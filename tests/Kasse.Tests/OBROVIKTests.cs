@@ -174,6 +174,43 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void ListeUeberFilterzeileFilternUndSpalteAusblenden()
+        {
+            formOBROVIK liste = null;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    liste = (formOBROVIK)f;
+                    // In die Filterzeile unter dem Kopf der Bezeichnung tippen
+                    DataGridView grid = liste.ultraGrid1;
+                    DataGridViewColumn spalte = System.Linq.Enumerable.First(System.Linq.Enumerable.Cast<DataGridViewColumn>(grid.Columns), c => c.DataPropertyName == "Bezeichnung");
+                    System.Drawing.Rectangle kopf = grid.GetColumnDisplayRectangle(spalte.Index, true);
+                    ((TextBox)grid.GetChildAtPoint(new System.Drawing.Point(kopf.X + kopf.Width / 2, grid.ColumnHeadersHeight - 8))).Text = "Bier";
+                    Assert.Equal(2, liste.ultraGrid1.Rows.FilteredInRowCount);
+                    // Der Knopf über den Zeilenköpfen öffnet die Spaltenauswahl der Liste
+                    Assert.Equal(RowSelectorHeaderStyle.ColumnChooserButton, liste.ultraGrid1.DisplayLayout.Override.RowSelectorHeaderStyle);
+                    MethodInfo mi = f.GetType().GetMethod("ultraGrid1_BeforeColumnChooserDisplayed", BindingFlags.Instance | BindingFlags.NonPublic);
+                    f.BeginInvoke(new Action(() => mi.Invoke(f, new object[] { grid, new BeforeColumnChooserDisplayedEventArgs() })));
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is DALNENOR.formColumnChooser)) return false;
+                    Feld<Infragistics.Win.UltraWinListView.UltraListView>(f, "ulvColumns").Items["Preis_3"].CheckState = CheckState.Unchecked;
+                    f.BeginInvoke(new Action(f.Close));
+                    return true;
+                },
+                f =>
+                {
+                    if (f != liste) return false;
+                    Assert.True(liste.ultraGrid1.DisplayLayout.Bands[0].Columns["Preis_3"].Hidden);
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+        }
+
+        [Fact]
         public void ListeMitFilialUndKartenfilter()
         {
             // Betriebsverwaltung mit Touchbelegung je Betrieb: der Arbeitsplatz gehört zu Filiale 1
