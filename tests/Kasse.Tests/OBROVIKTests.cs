@@ -253,7 +253,8 @@ namespace Kasse.Tests
             {
                 if (!c.Visible) continue;
                 Assert.True(Eltern.DisplayRectangle.Contains(c.Bounds), c.Name + " liegt außerhalb von " + Eltern.Name);
-                Assert.Same(c, Eltern.GetChildAtPoint(new System.Drawing.Point(c.Left + c.Width / 2, c.Top + c.Height / 2)));
+                Control oben = Eltern.GetChildAtPoint(new System.Drawing.Point(c.Left + c.Width / 2, c.Top + c.Height / 2));
+                Assert.True(oben == c, c.Name + " ist verdeckt von " + (oben == null ? "nichts" : oben.Name));
             }
         }
 
@@ -564,6 +565,15 @@ namespace Kasse.Tests
             Assert.Equal(-3d, Convert.ToDouble(Sql("SELECT arladiffinkle FROM kaarlasql WHERE arlanr = 20 AND arlalagernr = 1")), 3);
         }
 
+        [Fact(Skip = "wartet auf den Grid-Stand-in: Rows.ColumnFilters ohne Band (stubs/Infragistics/Grid.cs)")]
+        public void BestandseingabeOhneGespeichertesLagerEndetMitDerMeldung()
+        {
+            // TillHost.exe 14: ohne abgespeicherten Bestand schließt sich die Liste nach der Meldung
+            formOBROVIK.bStandardModus = false;
+            formOBROVIK liste = Bedienen(Meldung("Sie müssen mindestens ein Lager abspeichern", DialogResult.OK));
+            Assert.Equal(0, liste.ReturnValue);
+        }
+
         [Fact]
         public void MobileInventurVomGeraetEinlesen()
         {
@@ -730,6 +740,31 @@ namespace Kasse.Tests
                 {
                     if (!(f is formOBROVIKartaendprog)) return false;
                     programm = f;
+                    // Jedes Feld liegt sichtbar in seiner Gruppe, jede Auswahl trägt eine deutsche Beschriftung
+                    Erreichbar(f, Feld<Panel>(f, "panel1"), Feld<Button>(f, "btnStarten"), Feld<Button>(f, "btnSchliessen"));
+                    foreach (Control gruppe in ModulTestBasis.Alle(Feld<Panel>(f, "panel1")))
+                        if (gruppe is GroupBox)
+                        {
+                            Erreichbar(gruppe.Parent, gruppe);
+                            foreach (Control c in gruppe.Controls)
+                            {
+                                Erreichbar(gruppe, c);
+                                if (c is ButtonBase || c is Label) Assert.True(c.Text != string.Empty && !System.Text.RegularExpressions.Regex.IsMatch(c.Text, "[a-zäöü][A-ZÄÖÜ]"), c.Name + ": " + c.Text);
+                            }
+                        }
+                    Klick(f, "btnFormatInfo");
+                    return true;
+                },
+                f =>
+                {
+                    // Die Hilfe zum Eingabeformat der Einschränkungen
+                    if (!(f is ZENLAVIO.formZENLAVIOinfoFormat)) return false;
+                    f.BeginInvoke(new Action(f.Close));
+                    return true;
+                },
+                f =>
+                {
+                    if (f != programm) return false;
                     Feld<TextBox>(f, "tbArtikel").Text = "10-11";
                     Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ucbWarengruppe").Checked = true;
                     Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uceWG1").Value = 2;
