@@ -404,8 +404,9 @@ namespace OBROVIK
                 int iEinhGeb = Ganzzahl(tabCtrl_Best.Controls["xtbBestEinhGeb_" + i].Text);
                 double dblMind = formOBROVIK.help.GebGanzeOffeneUmrechnenInKlEinheiten(Zahl(tabCtrl_Best.Controls["xtbBestMindGeb_" + i].Text), Zahl(tabCtrl_Best.Controls["xtbBestMindEinh_" + i].Text), Zahl(tabCtrl_Best.Controls["xtbBestMindOffen_" + i].Text), sEinheit, dblInhaltNeu, sOffen, iEinhGeb);
                 double dblSoll = formOBROVIK.help.GebGanzeOffeneUmrechnenInKlEinheiten(Zahl(tabCtrl_Best.Controls["xtbBestSollGeb_" + i].Text), Zahl(tabCtrl_Best.Controls["xtbBestSollEinh_" + i].Text), 0d, sEinheit, dblInhaltNeu, sOffen, iEinhGeb);
-                bool bIst = tabCtrl_Korr.Controls["xtbKorrIstBestGeb_" + i].Text.Trim() != string.Empty || tabCtrl_Korr.Controls["xtbKorrIstBestEinh_" + i].Text.Trim() != string.Empty || tabCtrl_Korr.Controls["xtbKorrIstBestOffen_" + i].Text.Trim() != string.Empty;
                 double dblIst = formOBROVIK.help.GebGanzeOffeneUmrechnenInKlEinheiten(Zahl(tabCtrl_Korr.Controls["xtbKorrIstBestGeb_" + i].Text), Zahl(tabCtrl_Korr.Controls["xtbKorrIstBestEinh_" + i].Text), Zahl(tabCtrl_Korr.Controls["xtbKorrIstBestOffen_" + i].Text), sEinheit, dblInhaltNeu, sOffen, iEinhGeb);
+                // Wie beim Anzeigen: ein Istbestand 0 steht als leeres (formatiert 0) Feld, ist also keiner
+                bool bIst = dblIst != 0d;
 
                 rec.Clear();
                 rec["arlanr"] = ArtNr;

@@ -347,6 +347,8 @@ namespace Kasse.Tests
 
             Assert.Equal("Cola", Sql("SELECT RTRIM(arbez) FROM obrovik WHERE arnr = 31"));
             Assert.Equal(6L, Convert.ToInt64(Sql("SELECT arlaeinheitengebinde FROM kaarlasql WHERE arlanr = 30 AND arlalagernr = 0")));
+            // Ohne gezählten Istbestand trägt das Speichern keinen ein
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarlasql WHERE arlaistdatum > 0")));
         }
 
         [Fact]
