@@ -64,8 +64,8 @@ namespace kahelp
         /// </summary>
         protected void Felder_anlegen(string Titel, int y, params Control[] Felder)
         {
-            udtDatumVon = new UltraDateTimeEditor() { Location = new Point(110, 12) };
-            udtDatumBis = new UltraDateTimeEditor() { Location = new Point(110, 40) };
+            udtDatumVon = new UltraDateTimeEditor() { Location = new Point(110, 12), Width = 150 };
+            udtDatumBis = new UltraDateTimeEditor() { Location = new Point(110, 40), Width = 150 };
             rbAusgabeBildschirm = new RadioButton() { Text = "Bildschirm", Location = new Point(12, y), Checked = true };
             rbAusgabeDrucker = new RadioButton() { Text = "Drucker", Location = new Point(130, y) };
             btnAusgabe = new Button() { Text = "Ausgabe", Location = new Point(12, y + 35) };

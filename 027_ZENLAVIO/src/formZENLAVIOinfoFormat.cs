@@ -20,7 +20,14 @@ namespace ZENLAVIO
             lbl.Text = "Mehrere Werte durch Komma trennen, z.B. 1,5,7" + Environment.NewLine +
                        "Bereiche mit Bindestrich angeben, z.B. 10-20" + Environment.NewLine +
                        "Beides ist kombinierbar, z.B. 1,5,10-20";
+            Button btnOK = new Button();
+            btnOK.Text = "OK";
+            btnOK.Dock = DockStyle.Bottom;
+            btnOK.DialogResult = DialogResult.OK;
             Controls.Add(lbl);
+            Controls.Add(btnOK);
+            AcceptButton = btnOK;
+            CancelButton = btnOK;
         }
     }
 }
