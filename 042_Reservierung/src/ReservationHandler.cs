@@ -184,7 +184,7 @@ namespace Reservierung
                 }
 
 
-                List<ResTables> l_tables = GetExistingTables(0, string.Empty, 0, string.Empty);
+                List<ResTables> l_tables = GetExistingTables(-1, string.Empty, 0, string.Empty);
                 ResTables rt;
                 foreach (int ti in l_tischnr)
                 {
@@ -266,7 +266,7 @@ namespace Reservierung
 
                 // Passing "A" drops the smoker filter, so every table with a number above 0 is a
                 // valid target.
-                List<ResTables> l_tables = GetExistingTables(0, "A", 0, string.Empty);
+                List<ResTables> l_tables = GetExistingTables(-1, "A", 0, string.Empty);
                 foreach (ResTables r in l_tables)
                 {
                     // Hashtable.Add throws on a duplicate key; table numbers from katpsqltipl are
@@ -408,7 +408,7 @@ namespace Reservierung
                     pCon.Open();
 
 
-                List<ResTables> l_tables = GetExistingTables(0, "A", 0, string.Empty);
+                List<ResTables> l_tables = GetExistingTables(-1, "A", 0, string.Empty);
                 foreach (ResTables r in l_tables)
                 {
                     h_tisch.Add(r.Tablenr, r.Tablenr);
@@ -497,7 +497,7 @@ namespace Reservierung
                     pCon.Open();
 
 
-                List<ResTables> l_tables = GetExistingTables(0, "A", 0, string.Empty);
+                List<ResTables> l_tables = GetExistingTables(-1, "A", 0, string.Empty);
                 foreach (ResTables r in l_tables)
                 {
                     h_tisch.Add(r.Tablenr, r.Tablenr);
@@ -1185,7 +1185,8 @@ namespace Reservierung
                     usePersonen = true;
                     sb.Append("AND katpsqltipl.Personen >= ? ");
                 }
-                if (room > 0)
+                // room -1 stands for all rooms, as the table plan numbers its first room 0.
+                if (room >= 0)
                 {
                     useRoom = true;
                     sb.Append("AND katpsqlraum.Raumnummer = ? ");

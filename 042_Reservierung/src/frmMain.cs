@@ -1132,7 +1132,7 @@ namespace Reservierung
                 // Fill ComboBox
                 if (raucher == "A")
                 {
-                    ulCboRooms.Items.Add(new ValueListItem(0, "Alle Räume"));
+                    ulCboRooms.Items.Add(new ValueListItem(-1, "Alle Räume"));
                     ulCboRooms.Text = ulCboRooms.Items[0].DisplayText;
                     foreach (ResRooms rData in rooms)
                     {
@@ -1149,7 +1149,7 @@ namespace Reservierung
                 }
                 if (raucher == "R")
                 {
-                    ulCboRooms.Items.Add(new ValueListItem(0, "Alle Raucherräume"));
+                    ulCboRooms.Items.Add(new ValueListItem(-1, "Alle Raucherräume"));
                     ulCboRooms.Text = ulCboRooms.Items[0].DisplayText;
                     foreach (ResRooms rData in rooms)
                     {
@@ -1160,7 +1160,7 @@ namespace Reservierung
                 }
                 if (raucher == "N")
                 {
-                    ulCboRooms.Items.Add(new ValueListItem(0, "Alle Nichtraucherräume"));
+                    ulCboRooms.Items.Add(new ValueListItem(-1, "Alle Nichtraucherräume"));
                     ulCboRooms.Text = ulCboRooms.Items[0].DisplayText;
                     foreach (ResRooms rData in rooms)
                     {
@@ -1181,9 +1181,9 @@ namespace Reservierung
             #region Aufziehkomponente
             try
             {
-                // Item 0 of the room combo has value 0 and stands for all rooms. If nothing is
-                // selected, the exception is only written to debug output and the grid keeps its
-                // previous contents.
+                // Item 0 of the room combo has value -1 and stands for all rooms (the table plan
+                // numbers its first room 0). If nothing is selected, the exception is only written
+                // to debug output and the grid keeps its previous contents.
                 _roomNumber = long.Parse(ulCboRooms.SelectedItem.DataValue.ToString());
                 string raucher = ((ulOptSelectionRaucher.CheckedItem.Tag)).ToString();
                 _anzPersonen = Convert.ToInt64(ulNumPersonen.Value);
@@ -1197,10 +1197,10 @@ namespace Reservierung
                 // The whole grid is cleared and rebuilt, which also drops all expanded guest rows
                 // and bars.
                 DbiSchedule1.Items.Clear();
-                long lastnumber = 0;
+                long lastnumber = -1;
                 // Tables are assumed to arrive ordered by room, because a new header row is opened
-                // each time the room number changes. lastnumber starts at 0, so the first table
-                // always opens a header unless its room number is 0.
+                // each time the room number changes. lastnumber starts below every room number
+                // (the table plan numbers its first room 0), so the first table always opens a header.
                 foreach (ResTables resTable in tables)
                 {
                     if (resTable.Roomnr != lastnumber)
@@ -1604,6 +1604,8 @@ namespace Reservierung
             if (e.Tool.Key == "Kundenkartei")
             {
                 clsVariablen.sqlHandler.ShowGaestekartei(false, false);
+                // Die Kartei blendet ihr Elternfenster aus, wie in der Maske kommt es danach wieder
+                Show();
             }
             if (e.Tool.Key == "Einstellungen")
             {

@@ -24,7 +24,7 @@ namespace Reservierung
             _rHandler = rHandler;
             _datum = datum;
             InitializeComponent();
-            _tische = _rHandler.GetExistingTables(0, "A", 0, string.Empty);
+            _tische = _rHandler.GetExistingTables(-1, "A", 0, string.Empty);
             foreach (ResTables t in _tische)
                 cboTisch.Items.Add(t.WinListItem);
             FillReservierungen();

@@ -110,7 +110,7 @@ namespace Reservierung
 
             // This list is also the lookup source for GetTablePersonInfo and the alternative-table
             // lists.
-            lstTables = _handler.GetExistingTables(0,"A",0,string.Empty);
+            lstTables = _handler.GetExistingTables(-1,"A",0,string.Empty);
             Hashtable hashrooms = _handler.GetExistingRoomsHash();
 
             string _err;
@@ -125,9 +125,10 @@ namespace Reservierung
                 _stack = e.StackTrace;
             }
 
-            long rooms = 0;
+            long rooms = -1;
             string roombez, raucher;
-            // A room node is added only when the room number differs from the previous table's.
+            // A room node is added only when the room number differs from the previous table's;
+            // rooms starts below every room number, as the table plan numbers its first room 0.
             // Tables of one room must therefore arrive together, or a second node with the same
             // key would be added.
             foreach (ResTables item in lstTables)
@@ -399,7 +400,7 @@ namespace Reservierung
                     Convert.ToInt64(ulcbAltTable2.Value));
 
                 // Reloads the table list so a later selection shows the values just saved.
-                lstTables = _handler.GetExistingTables(0, "A", 0, string.Empty);
+                lstTables = _handler.GetExistingTables(-1, "A", 0, string.Empty);
 
                 // The editors are disabled again until another table is selected.
                 ulNumPersonen.Enabled = false;

@@ -15,7 +15,7 @@ namespace Kasse.Tests
 {
     /// <summary>
     /// Das Programm Reservierung (042) in einem frischen Arbeitsverzeichnis: die Tabellen legt die
-    /// Prüfung von DorraVo an; Raum 1 (Nichtraucher) hat die Tische 1 bis 3, Raum 2 (Raucher) Tisch 4.
+    /// Prüfung von DorraVo an; Raum 0 (Nichtraucher) hat die Tische 1 bis 3, Raum 1 (Raucher) Tisch 4.
     /// </summary>
     public class ReservierungTests : IDisposable
     {
@@ -40,11 +40,14 @@ namespace Kasse.Tests
             con = new PsqlConnection("ServerDSN=KASSE;ServerName=localhost");
             con.Open();
             Directory.CreateDirectory(Path.Combine(sDir, "c:", "mfserver"));
-            // Räume und Tische, wie sie die Raum- und Tischgestaltung des Tischplans (043) anlegt
-            Sql("INSERT INTO katpsqlraum (Raumnummer, Raumbezeichnung, Raucher) VALUES (1, 'Saal', 0)");
-            Sql("INSERT INTO katpsqlraum (Raumnummer, Raumbezeichnung, Raucher) VALUES (2, 'Bar', 1)");
-            foreach (int[] t in new[] { new[] { 1, 1, 4, 2 }, new[] { 2, 1, 4, 0 }, new[] { 3, 1, 2, 0 }, new[] { 4, 2, 6, 0 } })
-                Sql("INSERT INTO katpsqltipl (Tischnummer, Raum, Personen, AlternateTable, AlternateTable2) VALUES (?, ?, ?, ?, 0)", t[0], t[1], t[2], t[3]);
+            // Räume und Tische, wie sie die Raum- und Tischgestaltung des Tischplans (043) anlegt: sein erster Raum hat die Nummer 0
+            foreach (object[] r in new[] { new object[] { 0, "Saal", 0 }, new object[] { 1, "Bar", 1 } })
+                Sql("INSERT INTO katpsqlraum (raumindex, raumnummer, raumbezeichnung, raumfarbe, schriftfarbe, raumschriftart, schriftgroesse, raucher) " +
+                    "VALUES (?, ?, ?, -2894893, -16777216, 'Microsoft Sans Serif', 14, ?)", r[0], r[0], r[1], r[2]);
+            foreach (int[] t in new[] { new[] { 1, 0, 4, 2 }, new[] { 2, 0, 4, 0 }, new[] { 3, 0, 2, 0 }, new[] { 4, 1, 6, 0 } })
+                Sql("INSERT INTO katpsqltipl (id, tischnummer, raum, buttonx, buttony, sizew, sizeh, buttontag, tischfarbe, tischfarbe2, schriftfarbe, schriftgroesse, " +
+                    "schriftart, tischrund, winkel, sichtbar, personen, alternatetable, alternatetable2, zusatzelement) " +
+                    "VALUES (?, ?, ?, ?, 50, 80, 60, '', -32944, -32944, -16777216, 12, 'Microsoft Sans Serif', 0, 0, 1, ?, ?, 0, 0)", t[0], t[0], t[1], t[0] * 100, t[2], t[3]);
         }
 
         public void Dispose()
@@ -202,9 +205,10 @@ namespace Kasse.Tests
             return Plan.Items.SelectMany(r => r.Items).First(z => z.Tag is ResTables && ((ResTables)z.Tag).Tablenr == tisch);
         }
 
-        ReservationData Reservierung(long tisch, int von, int bis, string name, string gesRaumID = "", bool gruppe = false)
+        ReservationData Reservierung(long tisch, int von, int bis, string name, string gesRaumID = "", bool gruppe = false, DateTime? tag = null)
         {
-            ReservationData r = new ReservationData(morgen, morgen, morgen.AddHours(von), morgen.AddHours(bis), (int)tisch, tisch < 4 ? 1 : 2, "", ResArt.Reservierung,
+            DateTime t = tag ?? morgen;
+            ReservationData r = new ReservationData(t, t, t.AddHours(von), t.AddHours(bis), (int)tisch, tisch < 4 ? 0 : 1, "", ResArt.Reservierung,
                 ResStatus.Aktiv, "", "Herr", name, "Hans", "0711", "gast@example.org", 2, 0, 0, "", "", tisch == 4, false, "");
             r.GesRaumID = gesRaumID;
             r.ResTische = string.Empty;
@@ -237,6 +241,8 @@ namespace Kasse.Tests
 
             Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(main, "ulCboRooms").SelectedIndex = 2;
             Assert.Equal(new long[] { 4 }, Tische());
+            Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(main, "ulCboRooms").SelectedIndex = 1;
+            Assert.Equal(new long[] { 1, 2, 3 }, Tische());
             Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(main, "ulCboRooms").SelectedIndex = 0;
 
             Feld<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(main, "ulNumPersonen").Value = 3;
@@ -373,7 +379,7 @@ namespace Kasse.Tests
                 {
                     if (!(f is frmSettings)) return false;
                     Reiter(f, 1);
-                    Feld<Infragistics.Win.UltraWinTree.UltraTree>(f, "ulTreeTische").Nodes["R1"].Nodes["T3"].Selected = true;
+                    Feld<Infragistics.Win.UltraWinTree.UltraTree>(f, "ulTreeTische").Nodes["R0"].Nodes["T3"].Selected = true;
                     Feld<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(f, "ulNumPersonen").Value = 5;
                     Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "ulcbAltTable").Value = 1L;
                     return Knopf(f, "btnUebernehmen");
@@ -394,17 +400,91 @@ namespace Kasse.Tests
         }
 
         [Fact]
-        public void Kundenkartei_oeffnet_die_Gaestekartei()
+        public void Kundenkartei_speichert_einen_Gast_und_das_Hauptfenster_kommt_wieder()
         {
-            // Firma und Arbeitsplatz 1 legt die Kasse bei ihrer Einrichtung an, kein Modul hier; die Gästekartei liest
-            // daraus die Ordercard-Einstellungen (clsKahelp.OrdercardSettings)
-            Sql("INSERT INTO kafasql (fakey, fadatum) VALUES ('FA', ?)", int.Parse(DateTime.Today.ToString("yyMMdd")));
-            Sql("INSERT INTO kafapsql (fapwsnr, fapbez, fapchip, fapchipordercardart, fapchipcom) VALUES (1, 'Reservierung', '0', '0', '0')");
-            Sql("INSERT INTO kafapcomsql (fapcomwsnr, fapcomzeilennr, fapcombaud) VALUES (1, 0, '9600')");
+            // Firma FA und Arbeitsplatz 1 schreibt die Kasse bei ihrer Einrichtung (TillHost.exe 0); die Gästekartei liest sie
+            TillHost.Program.Einrichten(new readParam.clsReadParam("PARAM.INI").ConnectionString, 1);
             Starten();
-            string typ = null;
-            Bedienen(() => Werkzeug("Kundenkartei"), f => { typ = f.GetType().FullName; return Klick(f, "Schließen"); });
-            Assert.Equal("KAGASQL.formKAGASQL", typ);
+            Bedienen(() => Werkzeug("Kundenkartei"),
+                f => f is KAGASQL.formKAGASQL && Knopf(f, "btnNeu"),
+                f =>
+                {
+                    if (!(f is KAGASQL.formKAGASQLdetails)) return false;
+                    Bedienung.Setze(f, "xtbKurzbez", "MEI", "tbNachname", "Meier");
+                    Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uComboEditorStaat").SelectedIndex = 0;
+                    return Knopf(f, "btnSpeichern");
+                },
+                f => f is KAGASQL.formKAGASQLdetails && Convert.ToInt64(Sql("SELECT COUNT(*) FROM kagasql WHERE gasqlkurz = 'MEI'")) == 1 && Knopf(f, "btnSchliessen"),
+                f => f is KAGASQL.formKAGASQL && Knopf(f, "btnSchliessen"));
+            Assert.Equal("Meier", Sql("SELECT RTRIM(gasqlnachname) FROM kagasql WHERE gasqlkurz = 'MEI'"));
+            Assert.True(main.Visible);
+        }
+
+        [Fact]
+        public void Reservierung_steht_im_Tischplan_an_ihrem_Tisch()
+        {
+            // Den Tischplan öffnet die Kasse über clsSqlHandler.ShowTischplan; er liest den Firmensatz ihrer Einrichtung
+            TillHost.Program.Einrichten(new readParam.clsReadParam("PARAM.INI").ConnectionString, 1);
+            Starten();
+            Reservierung(2, 12, 14, "Meier", tag: DateTime.Today);
+            List<double> tische = null;
+            Bedienen(() => clsVariablen.sqlHandler.ShowTischplan(true, false, false, false, false, false, false, false, false, false, false, false, false, false, false,
+                    true, false, false, false, false, 0, 0, 5, 5, "Anna", "", 120, false, 0, 7, 9600),
+                f =>
+                {
+                    if (!(f is Tischplan.formTischplan)) return false;
+                    tische = Feld<System.Collections.IList>(f, "ListTische").Cast<Button>()
+                        .Where(t => ((System.Collections.ICollection)t.GetType().GetProperty("Reservierungen").GetValue(t)).Count > 0)
+                        .Select(t => (double)t.GetType().GetProperty("TischNr").GetValue(t)).ToList();
+                    return Knopf(f, "btnBeenden");
+                });
+            Assert.Equal(new[] { 2.0 }, tische);
+        }
+
+        [Fact]
+        public void Gruppenreservierung_legt_je_Tisch_einen_Satz_an_und_der_Status_gilt_fuer_alle()
+        {
+            Starten();
+            dbiTimeBarItem neu = new dbiTimeBarItem { Start = morgen.AddHours(18), End = morgen.AddHours(20) };
+            Zeile(1).TimeBars.Add(neu);
+            Bedienen(() => Aufruf(main, "DbiSchedule1_AfterTimeBarInserted", Plan, new AfterTimeBarInsertedEventArgs(Zeile(1), neu)),
+                f =>
+                {
+                    if (!(f is frmDetails)) return false;
+                    Feld<TextBox>(f, "txtName").Text = "Verein";
+                    Feld<CheckBox>(f, "chkGruppe").Checked = true;
+                    // Die übrigen Tische des Raumes: 2 und 3
+                    Feld<CheckedListBox>(f, "clbTische").SetItemChecked(0, true);
+                    return Klick(f, "OK");
+                });
+            Assert.Equal("1|2|1", Sql("SELECT COUNT(DISTINCT gesraumid) || '|' || COUNT(*) || '|' || MIN(resgruppe) FROM karessql WHERE name = 'Verein' AND tablenr IN (1, 2)"));
+
+            Bedienen(() => Aufruf(main, "DbiSchedule1_TimeBarDoubleClick", Plan, new TimeBarDoubleClickEventArgs(Balken(2))),
+                f =>
+                {
+                    if (!(f is frmStati)) return false;
+                    Feld<Infragistics.Win.UltraWinEditors.UltraOptionSet>(f, "ulOptStatus").CheckedIndex = 1;
+                    return Knopf(f, "btnStatusOK");
+                });
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM karessql WHERE name = 'Verein' AND status <> 'N'")));
+        }
+
+        [Fact]
+        public void Reiter_Raeume_macht_einen_Raum_zum_Raucherraum()
+        {
+            Starten();
+            Bedienen(() => Werkzeug("Einstellungen"),
+                f =>
+                {
+                    if (!(f is frmSettings)) return false;
+                    Reiter(f, 2);
+                    Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "ulCboRaum").SelectedIndex = 0;
+                    Feld<Infragistics.Win.UltraWinEditors.UltraOptionSet>(f, "ulOptRaucher").CheckedIndex = 1;
+                    return Knopf(f, "btnUebernehmenRaum");
+                },
+                f => f is frmSettings && Knopf(f, "btnCancel"));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT raucher FROM katpsqlraum WHERE raumnummer = 0")));
+            Assert.Equal("Saal Raucher 0", Plan.Items[0].Text);
         }
 
         [Fact]
@@ -490,6 +570,8 @@ namespace Kasse.Tests
                     }
                 }
             });
+            // Bricht der Test vorher ab, hält der wartende Server den Lauf nicht auf
+            t.IsBackground = true;
             t.Start();
             Starten();
             Bedienen(() => Werkzeug("Einstellungen"),
