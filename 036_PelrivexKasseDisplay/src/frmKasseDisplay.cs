@@ -18,6 +18,7 @@ namespace Pelrivex.Kasse.Display
         public FlowLayoutPanel flowBons = new FlowLayoutPanel();
         public Button btnMenueKumuliert = new Button();
         public Button btnArtikel = new Button();
+        public Button btnBeenden = new Button();
         internal Timer timerBons = new Timer();
         private GetDisplayBonsPvsw _getbons;
         private InsertUpdateDisplayBonsPvsw _insertBons;
@@ -31,6 +32,9 @@ namespace Pelrivex.Kasse.Display
             _insertBons = new InsertUpdateDisplayBonsPvsw();
             _einstDisp = new GetEinstellungenPVSW().BonDisplayEinstellungen;
             this.Text = "KDISP " + Variablen.Kennzeichen;
+            // Ohne Fenstermanager bleibt Maximized ohne Wirkung: das Fenster bekommt den Bildschirm selbst
+            this.StartPosition = FormStartPosition.Manual;
+            this.Bounds = Screen.PrimaryScreen.WorkingArea;
             this.WindowState = FormWindowState.Maximized;
             flowBons.Dock = DockStyle.Fill;
             flowBons.AutoScroll = true;
@@ -44,8 +48,13 @@ namespace Pelrivex.Kasse.Display
             btnArtikel.Text = "Artikel sperren";
             btnArtikel.AutoSize = true;
             btnArtikel.Click += new EventHandler(btnArtikel_Click);
+            // Ohne Fenstermanager schliesst nur ein eigener Knopf das Display
+            btnBeenden.Text = "Beenden";
+            btnBeenden.AutoSize = true;
+            btnBeenden.Click += delegate { Close(); };
             panelOben.Controls.Add(btnMenueKumuliert);
             panelOben.Controls.Add(btnArtikel);
+            panelOben.Controls.Add(btnBeenden);
             this.Controls.Add(panelOben);
             timerBons.Interval = intervall;
             timerBons.Tick += new EventHandler(timerBons_Tick);
@@ -74,6 +83,8 @@ namespace Pelrivex.Kasse.Display
                 {
                     if (zeile.Trim().Length == 0)
                         continue;
+                    // Mit KONTROLLLOG=1 in KDISP.INI steht jede abgeholte Zeile in Kontrolle_Bons.log
+                    ClsWriteLog.WriteLogFile("KASSE" + ws + ": " + zeile);
                     BonDisplayData data = new BonDisplayData(zeile);
                     if (data.Storno)
                         _insertBons.GetStornoBon(data);
@@ -203,7 +214,15 @@ namespace Pelrivex.Kasse.Display
                 grid.AllowUserToAddRows = false;
                 grid.DataSource = dt;
                 frm.Text = "Artikel sperren / Restmenge";
+                frm.Size = new System.Drawing.Size(700, 500);
                 frm.Controls.Add(grid);
+                // Ein Fenster ohne Rahmen des Fenstermanagers braucht seinen eigenen Knopf zum Schliessen
+                Button btnSchliessen = new Button();
+                btnSchliessen.Text = "Schließen";
+                btnSchliessen.Dock = DockStyle.Bottom;
+                btnSchliessen.Height = 50;
+                btnSchliessen.Click += delegate { frm.Close(); };
+                frm.Controls.Add(btnSchliessen);
                 frm.ShowDialog(this);
             }
         }

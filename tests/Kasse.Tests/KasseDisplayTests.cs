@@ -263,29 +263,37 @@ namespace Kasse.Tests
         }
 
         [Fact]
-        public void Menuebons_werden_je_Gang_und_Artikel_kumuliert()
+        public void Menuebons_werden_je_Gang_und_Artikel_kumuliert_mit_und_ohne_Beilagen()
         {
             Sql("INSERT INTO obrovik (arnr, arbez) VALUES (9901, 'HAUPTGANG')");
-            foreach (object[] ti in new[] { new object[] { 1, "1", "SCHNITZEL", 520, 2 }, new object[] { 2, "1", "SALAT", 530, 1 }, new object[] { 2, "2", "SCHNITZEL", 520, 3 } })
-                Sql("INSERT INTO katisql (tibdkurz, titinr, tipos, tiarbez, tiarnr, tibeilhauptartikel, tibonsort, timenge) VALUES ('98', ?, ?, ?, ?, '0', 1, ?)", ti);
+            // Wie die Kasse die Menübestellungen ablegt: Bediener 98, je Tisch die Positionen, eine Beilage nennt ihren Hauptartikel
+            foreach (object[] ti in new[] { new object[] { 1, "1", "SCHNITZEL", 520, 0, 2 }, new object[] { 1, "2", "POMMES", 540, 520, 2 },
+                new object[] { 2, "1", "SALAT", 530, 0, 1 }, new object[] { 2, "2", "SCHNITZEL", 520, 0, 3 } })
+                Sql("INSERT INTO katisql (tibdkurz, titinr, tipos, tiarbez, tiarnr, tibeilhauptartikel, tibonsort, timenge) VALUES ('98', ?, ?, ?, ?, ?, 1, ?)", ti);
             frmKasseDisplay display = Display();
-            string[] zeilen = null;
+            string[] ohne = null, mit = null;
+            Func<Form, string[]> zeilen = f => Bedienung.Feld<ListView>(f, "lstArKum").Items.Cast<ListViewItem>()
+                .Select(i => (i.Text + " " + i.SubItems[i.SubItems.Count - 1].Text).Trim()).Where(z => z != "" && !z.StartsWith("-")).ToArray();
 
             Bedienung.Bedienen(() => display.btnMenueKumuliert.PerformClick(), f =>
             {
                 if (!(f is Pelrivex.Kasse.Display.Forms.frmMB)) return false;
-                zeilen = Bedienung.Feld<ListView>(f, "lstArKum").Items.Cast<ListViewItem>().Select(i => (i.Text + " " + i.SubItems[i.SubItems.Count - 1].Text).Trim()).ToArray();
-                f.Close();
+                ohne = zeilen(f);
+                Bedienung.Feld<CheckBox>(f, "chkBeilagen").Checked = true;
+                mit = zeilen(f);
+                Bedienung.Klick(f, "btmClose");
                 return true;
             });
 
-            Assert.Equal(new[] { "HAUPTGANG", "5 SCHNITZEL", "1 SALAT" }, zeilen.Where(z => z != "" && !z.StartsWith("-")));
+            Assert.Equal(new[] { "HAUPTGANG", "5 SCHNITZEL", "1 SALAT" }, ohne);
+            Assert.Equal(new[] { "HAUPTGANG", "2 SCHNITZEL", "2 POMMES", "3 SCHNITZEL", "1 SALAT" }, mit);
         }
 
         [Fact]
         public void Artikel_wird_fuer_heute_gesperrt_und_bekommt_eine_Restmenge()
         {
-            Sql("INSERT INTO obrovik (arnr, arbez, arinaktiv, areinkauf, arsperrebistagesab, arrestmengeverwenden, arrestmenge) VALUES (520, 'SCHNITZEL', 0, 0, 0, 0, 0)");
+            // Ein Artikel, wie ihn der Artikelstamm (014) neu anlegt: ohne Sperre und Restmenge
+            Sql("INSERT INTO obrovik (arnr, arbez) VALUES (520, 'SCHNITZEL')");
             frmKasseDisplay display = Display();
 
             Bedienung.Bedienen(() => display.btnArtikel.PerformClick(), f =>
@@ -296,12 +304,50 @@ namespace Kasse.Tests
                 artikel["Tagessperre"] = 1;
                 artikel["arrestmengeverwenden"] = 1;
                 artikel["Restmenge"] = 5;
-                f.Close();
+                Bedienung.Alle<Button>(f).Single(b => b.Text == "Schließen").PerformClick();
                 return true;
             });
 
             System.Data.DataRow gelesen = new GetDisplayBonsPvsw().GetArtikel(false, false, false, 0, false).Rows[0];
             Assert.Equal(new[] { 520, 1, 1, 5 }, new[] { 0, 2, 3, 4 }.Select(i => Convert.ToInt32(gelesen[i])));
+            Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != display));
+        }
+
+        [Fact]
+        public void KDISP_INI_holt_die_Bons_aller_Kassen_schreibt_das_Kontrolllog_und_legt_fertige_Bons_gleich_ab()
+        {
+            File.WriteAllText("KDISP.INI", "KENNZEICHEN=001\r\nPFADKDISP=KDISP\r\nKASSEN=001,002\r\nINTERVALL=200\r\nBONSSOFORTLOESCHEN=1\r\nKONTROLLLOG=1\r\n");
+            BonDatei(Zeile("+", 2, "0520", "SCHNITZEL", 1200, 4711));
+            File.WriteAllLines(Path.Combine("KDISP", "KASSE002-KDISP001.txt"), new[] { Zeile("+", 1, "0530", "SALAT", 1400, 4712) }, Encoding.GetEncoding(1252));
+            try
+            {
+                // Das Display so gestartet, wie der README-Befehl es startet
+                Bedienung.Bedienen(() => typeof(frmKasseDisplay).Assembly.GetType("Pelrivex.Kasse.Display.Program")
+                        .GetMethod("Main", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null),
+                    f =>
+                    {
+                        if (!(f is frmKasseDisplay) || ((frmKasseDisplay)f).flowBons.Controls.Count < 2) return false;
+                        ((Button)((frmKasseDisplay)f).flowBons.Controls[0].Controls.Find("btnFertig", true)[0]).PerformClick();
+                        return true;
+                    },
+                    f =>
+                    {
+                        if (((frmKasseDisplay)f).flowBons.Controls.Count != 1) return false;
+                        Bedienung.Klick(f, "btnBeenden");
+                        return true;
+                    });
+            }
+            finally
+            {
+                Variablen.bBonsSofortLoeschen = false;
+                Variablen.WriteKontrollLog = false;
+            }
+
+            string log = File.ReadAllText(Path.Combine("KDISP", "Kontrolle_Bons.log"));
+            Assert.Contains("KASSE001: ", log);
+            Assert.Contains("KASSE002: ", log);
+            Assert.Single(new GetDisplayBonsPvsw().GetOpenBons(false, true, false));
+            Assert.Single(new GetDisplayBonsPvsw().GetOpenBonsArchiv());
         }
 
         static void ReservierungAnlegen(string status, int tisch)
