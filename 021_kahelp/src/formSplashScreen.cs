@@ -72,6 +72,8 @@ namespace kahelp
                 }
                 System.Threading.Thread.Sleep(50);
             }
+            // Ein modales Fenster des Aufrufers hat den SplashScreen gesperrt; ein gesperrtes Fenster schließt Mono nicht
+            Enabled = true;
             Close();
         }
 

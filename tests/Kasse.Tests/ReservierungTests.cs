@@ -418,6 +418,10 @@ namespace Kasse.Tests
                 f => f is KAGASQL.formKAGASQL && Knopf(f, "btnSchliessen"));
             Assert.Equal("Meier", Sql("SELECT RTRIM(gasqlnachname) FROM kagasql WHERE gasqlkurz = 'MEI'"));
             Assert.True(main.Visible);
+            // Das Wartefenster der Liste, das ihr modales Fenster gesperrt hatte, liegt danach nicht mehr über dem Hauptfenster
+            Stopwatch uhr = Stopwatch.StartNew();
+            while (Application.OpenForms.OfType<kahelp.formSplashScreen>().Any(w => w.Visible) && uhr.ElapsedMilliseconds < 3000) Application.DoEvents();
+            Assert.False(Application.OpenForms.OfType<kahelp.formSplashScreen>().Any(w => w.Visible));
         }
 
         [Fact]
