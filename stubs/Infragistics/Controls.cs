@@ -391,10 +391,16 @@ namespace Infragistics.Win.UltraWinTabControl
         private UltraWinTabs.TabOrientation orientation;
         public DefaultableBoolean UseOsThemes { get; set; }
 
+        /// <summary>Nach EndInit ist noch kein Reiter gewählt: der erste, den der Code setzt, meldet SelectedTabChanged.</summary>
         public new UltraTab SelectedTab
         {
             get { return base.SelectedTab is UltraTabPageControl ? ((UltraTabPageControl)base.SelectedTab).Tab : null; }
-            set { if (value != null && value.TabPage != null) base.SelectedTab = value.TabPage; }
+            set
+            {
+                if (value == null || value.TabPage == null) return;
+                base.SelectedTab = value.TabPage;
+                Gewechselt();
+            }
         }
 
         /// <summary>Ordnet die TabPages nach der Reihenfolge der Reiter.</summary>
@@ -408,7 +414,7 @@ namespace Infragistics.Win.UltraWinTabControl
             TabPages.Clear();
             TabPages.AddRange(soll.ToArray());
             init = false;
-            if (gewaehlt != null) SelectedTab = gewaehlt;
+            if (gewaehlt != null) base.SelectedTab = gewaehlt.TabPage;
         }
 
         protected override void OnControlAdded(ControlEventArgs e)
@@ -420,14 +426,20 @@ namespace Infragistics.Win.UltraWinTabControl
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
+            Gewechselt();
+        }
+
+        private void Gewechselt()
+        {
             if (init) return;
             UltraTab neu = SelectedTab;
-            if (SelectedTabChanged != null && neu != zuletzt) SelectedTabChanged(this, new SelectedTabChangedEventArgs(neu));
+            if (neu == zuletzt) return;
             zuletzt = neu;
+            if (SelectedTabChanged != null) SelectedTabChanged(this, new SelectedTabChangedEventArgs(neu));
         }
 
         void ISupportInitialize.BeginInit() { init = true; }
-        void ISupportInitialize.EndInit() { init = false; Seiten(); zuletzt = SelectedTab; }
+        void ISupportInitialize.EndInit() { init = false; Seiten(); }
     }
 }
 

@@ -348,7 +348,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridBand this[string key] { get { return liste.FirstOrDefault(b => b.Key == key); } }
         public int Count { get { return liste.Count; } }
         public IEnumerator GetEnumerator() { return liste.GetEnumerator(); }
-        public void Add(UltraGridBand band) { liste.Add(band); }
+        public void Add(UltraGridBand band) { if (liste.Count == 1 && liste[0].Vorgabe) liste.Clear(); liste.Add(band); }
     }
 
     public class ColScrollRegion
@@ -369,6 +369,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string Key { get; private set; }
         public int Index { get; private set; }
         internal DataRelation Relation;
+        internal bool Vorgabe;
         public ColumnsCollection Columns { get; private set; }
         public ColumnFiltersCollection ColumnFilters { get; private set; }
         public SortedColumnsCollection SortedColumns { get; private set; }
@@ -398,12 +399,17 @@ namespace Infragistics.Win.UltraWinGrid
             if (grid == null || grid.BindingView == null) return null;
             if (Relation != null)
             {
-                // Unterband: die neue Zeile hängt an der aktiven Zeile des Elternbands
+                // Unterband: die neue Zeile hängt an der aktiven Zeile des Elternbands (oder an deren Elternzeile),
+                // die dafür aufklappt; die neue Zeile wird aktiv
+                UltraGridRow aktiv = grid.ActiveRow.ParentRow ?? grid.ActiveRow;
                 DataRow kind = Relation.ChildTable.NewRow();
-                DataRow eltern = ((DataRowView)grid.ActiveRow.ListObject).Row;
+                DataRow eltern = ((DataRowView)aktiv.ListObject).Row;
                 for (int k = 0; k < Relation.ChildColumns.Length; k++) kind[Relation.ChildColumns[k]] = eltern[Relation.ParentColumns[k]];
                 Relation.ChildTable.Rows.Add(kind);
-                return null;
+                aktiv.Expanded = true;
+                UltraGridRow kindzeile = aktiv.ChildBands[Key].Rows.FirstOrDefault(z => ((DataRowView)z.ListObject).Row == kind);
+                if (kindzeile != null) kindzeile.Activate();
+                return kindzeile;
             }
             // Über die Tabelle: unter Mono zeigt DataView.AddNew die Zeile sonst zweimal
             DataRow zeile = grid.BindingView.Table.NewRow();
@@ -418,6 +424,12 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public int GetColumnHeaderHeight() { return grid != null ? grid.ColumnHeadersHeight : 0; }
+
+        /// <summary>Die sortierten Spalten als Sortierung einer DataView.</summary>
+        internal string Sortierung
+        {
+            get { return string.Join(", ", SortedColumns.Select(c => "[" + c.Key + "]" + (c.SortIndicator == SortIndicator.Descending ? " DESC" : " ASC"))); }
+        }
     }
 
     public class SortedColumnsCollection : List<UltraGridColumn>
@@ -530,6 +542,7 @@ namespace Infragistics.Win.UltraWinGrid
                 band.SortedColumns.Remove(this);
                 if (value == SortIndicator.Ascending || value == SortIndicator.Descending) band.SortedColumns.Insert(0, this);
                 if (band.grid != null && band.Index == 0) band.grid.Sortieren();
+                else if (band.grid != null) band.grid.KinderSortieren();
             }
         }
 
@@ -541,7 +554,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (minWidth > 0) Spalte.MinimumWidth = Math.Max(2, minWidth);
             if (width > 0) Spalte.Width = maxWidth > 0 ? Math.Min(width, maxWidth) : width;
             Spalte.DefaultCellStyle.Format = format;
-            Spalte.ReadOnly = cellActivation != Activation.AllowEdit || (band.grid != null && band.grid.DisplayLayout.Override.AllowUpdate == DefaultableBoolean.False);
+            Spalte.ReadOnly = band.grid != null && band.grid.DisplayLayout.Override.AllowUpdate == DefaultableBoolean.False;
             Spalte.DefaultCellStyle.Alignment = cellAppearance.ZellenAusrichtung();
             if (!cellAppearance.ForeColor.IsEmpty) Spalte.DefaultCellStyle.ForeColor = cellAppearance.ForeColor;
             if (!cellAppearance.BackColor.IsEmpty) Spalte.DefaultCellStyle.BackColor = cellAppearance.BackColor;
@@ -692,15 +705,16 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGridRow row;
         private readonly UltraGridColumn column;
-        private Activation activation;
-        internal UltraGridCell(UltraGridRow row, UltraGridColumn column) { this.row = row; this.column = column; activation = column.CellActivation; }
+        internal Activation? eigene;
+        internal UltraGridCell(UltraGridRow row, UltraGridColumn column) { this.row = row; this.column = column; }
 
         public UltraGridRow Row { get { return row; } }
         public UltraGridColumn Column { get { return column; } }
+        /// <summary>Die Einstellung der Zelle geht der ihrer Spalte vor (UltraGrid.Bearbeitbar).</summary>
         public Activation Activation
         {
-            get { return activation; }
-            set { activation = value; DataGridViewCell z = Zelle; if (z != null) z.ReadOnly = value != Activation.AllowEdit; }
+            get { return eigene ?? column.CellActivation; }
+            set { eigene = value; DataGridViewCell z = Zelle; if (z != null && !z.OwningColumn.ReadOnly) z.ReadOnly = !row.grid.Bearbeitbar(this); }
         }
 
         internal DataGridViewCell Zelle
@@ -805,7 +819,12 @@ namespace Infragistics.Win.UltraWinGrid
             try { ZeileDgv.Visible = !HiddenResolved; }
             catch (InvalidOperationException) { }
         }
-        public bool Expanded { get; set; }
+        public bool Expanded
+        {
+            get { return ZeileDgv != null ? grid.IstAufgeklappt(this) : expanded; }
+            set { if (ZeileDgv != null) grid.Aufklappen(this, value); else expanded = value; }
+        }
+        private bool expanded;
         public Activation Activation { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
 
@@ -819,7 +838,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool HasChild() { return ChildBands.Cast<UltraGridChildBand>().Any(b => b.Rows.Count > 0); }
         public bool HasPrevSibling() { return ZeileDgv != null ? Index > 0 : ParentRow != null && kindIndex > 0; }
         public bool HasNextSibling() { return ZeileDgv != null ? Index < grid.Rows.Count - 1 : ParentRow != null && kindIndex < ParentRow.ChildBands[0].Rows.Count - 1; }
-        public void Activate() { if (grid != null && ZeileDgv != null) grid.ActiveRow = this; }
+        public void Activate() { if (grid != null) grid.ActiveRow = this; }
         public void ExpandAll() { Expanded = true; }
         public void CollapseAll() { Expanded = false; }
         public void RefreshFilters() { if (grid != null) grid.Filtern(null); }
@@ -872,7 +891,11 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridChildBand(UltraGridRow parent, UltraGridBand band, DataView view)
         {
             Band = band;
-            Rows = new RowsCollection(parent.grid, band, () => view.Cast<DataRowView>().Select((d, i) => new UltraGridRow(parent.grid, band, null, d, parent, i)).ToList(), parent);
+            Rows = new RowsCollection(parent.grid, band, () =>
+            {
+                if (view.Sort != band.Sortierung) view.Sort = band.Sortierung;
+                return view.Cast<DataRowView>().Select((d, i) => new UltraGridRow(parent.grid, band, null, d, parent, i)).ToList();
+            }, parent);
         }
         public UltraGridBand Band { get; private set; }
         public RowsCollection Rows { get; private set; }

@@ -294,7 +294,12 @@ namespace Stimulsoft.Report
             box.Font = new Font(FontFamily.GenericMonospace, 9f);
             box.Dock = DockStyle.Fill;
             box.Text = string.Join(Environment.NewLine, Zeilen());
+            // Ohne Fenstermanager schließt die Vorschau nur von innen: Schließen oder Escape
+            Button schliessen = new Button { Text = StiConfig.Text("Buttons", "Close", "Close"), Dock = DockStyle.Bottom };
+            schliessen.Click += delegate { fenster.Close(); };
+            fenster.CancelButton = schliessen;
             fenster.Controls.Add(box);
+            fenster.Controls.Add(schliessen);
             if (Application.MessageLoop)
                 fenster.Show(parentForm);
             else

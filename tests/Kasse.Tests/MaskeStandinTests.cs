@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using AlmeDex;
 using Xunit;
@@ -51,8 +52,9 @@ namespace Kasse.Tests
             foreach (string tisch in new[] { "12", "14", "15" })
             {
                 Eingeben(zimmer, "txtTischUebernehmen", tisch);
-                zimmer.Invoke(new Action(Bedienung.Feld<Button>(zimmer, "btnTiUebernehemen").PerformClick));
-                Assert.Equal(tisch, Convert.ToString(Sql("SELECT zttinr FROM kaztsql WHERE ztganr = '4711'")));
+                // Schlägt das Eintragen fehl, meldet die Maske es in einer MessageBox
+                zimmer.BeginInvoke(new Action(Bedienung.Feld<Button>(zimmer, "btnTiUebernehemen").PerformClick));
+                Assert.True(SpinWait.SpinUntil(() => tisch == Convert.ToString(Sql("SELECT zttinr FROM kaztsql WHERE ztganr = '4711'")), 10000), "Tisch " + tisch);
             }
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaztsql")));
             Assert.Equal(15m, Convert.ToDecimal(Sql("SELECT zitinr FROM kazisql WHERE ziganr = '4711'"), System.Globalization.CultureInfo.InvariantCulture));

@@ -1,9 +1,316 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
 namespace Kasse.Tests
 {
     /// <summary>
-    /// Jobs, die auf den Stand-ins (Pervasive, Infragistics, Stimulsoft, BtLib) ruhen, durch ihr Programm
+    /// Jobs, die auf den Stand-ins (Pervasive, Infragistics, Stimulsoft, BtLib) ruhen, durch ihr Programm:
+    /// wie die Kasse sie über clsSqlHandler und StartProgVS öffnet, auf der Datenbank ihrer Tabellenprüfung
     /// </summary>
-    public class StandinTests
+    public class StandinTests : ModulTestBasis
     {
+        private readonly string heute = DateTime.Today.ToString("yyMMdd");
+
+        public StandinTests()
+        {
+            Sql("UPDATE kafasql SET fadatum = " + heute);
+            // Bonformat: die Vorlagen DBO_*.drabelio, die das Repo in Reports mitliefert
+            Sql("UPDATE kafapsql SET fapausgabea4 = 0");
+            Directory.CreateDirectory(Path.Combine(Verzeichnis, "Reports"));
+            foreach (string datei in Directory.GetFiles(Path.Combine(Auswertungsumgebung.Quellordner(), "Reports")))
+                File.Copy(datei, Path.Combine(Verzeichnis, "Reports", Path.GetFileName(datei)));
+            Sql("INSERT INTO kazasql (zakurz, zabez, zasortierung) VALUES ('BA', 'Bar', 1), ('KR', 'Karte', 2)");
+        }
+
+        /// <summary>Ein Bon im Protokoll: Artikelzeile (Satzart 1) und Rechnung (Satzart 2) mit einer Zahlung</summary>
+        private void Bon(DateTime datum, int nr, string zahlungsart, string betrag)
+        {
+            string d = datum.ToString("yyMMdd");
+            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prsort2, prsatzart, prke, prwsnr, prrenr) VALUES ('a" + nr + "', " + d + ", " + (2 * nr) + ", " + (2 * nr) + ", 1, 1, 1, " + nr + ")");
+            Sql("INSERT INTO kaprbosql (prboguid, prboarnr, prbobez, prbomenge, prbopreis, prbomwebene) VALUES ('a" + nr + "', 10, 'Bier', 1, " + betrag + ", 1)");
+            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prsort2, prsatzart, prke, prwsnr, prrenr) VALUES ('r" + nr + "', " + d + ", " + (2 * nr + 1) + ", " + (2 * nr + 1) + ", 2, 1, 1, " + nr + ")");
+            Sql("INSERT INTO kaprzlsql (przlguid, przlreart, przlrebetr, przlanzg) VALUES ('r" + nr + "', '', 0, 1)");
+            Sql("INSERT INTO kaprzlqusql (przlquguid, przlquzeilennr, przlquart, przlqubetr) VALUES ('r" + nr + "', 1, '" + zahlungsart + "', " + betrag + ")");
+        }
+
+        /// <summary>Die Berichtsvorschau des Stimulsoft-Stand-ins: ihr Text wird gelesen, sie wird von innen geschlossen</summary>
+        private static Func<Form, bool> Vorschau(string bericht, Action<string> lesen)
+        {
+            return f =>
+            {
+                if (!f.Text.EndsWith(" - " + bericht)) return false;
+                lesen(Alle(f).OfType<TextBox>().Single().Text);
+                f.BeginInvoke(new Action(Alle(f).OfType<Button>().Single().PerformClick));
+                return true;
+            };
+        }
+
+        /// <summary>Schreibt einen Wert in eine Zelle, wie ein Benutzer es tut: nur, wenn sie sich bearbeiten lässt</summary>
+        private static void Tippen(DataGridView grid, DataGridViewCell zelle, object wert)
+        {
+            grid.CurrentCell = zelle;
+            Assert.True(grid.BeginEdit(true), "Zelle " + zelle.OwningColumn.Name + " lässt sich nicht bearbeiten");
+            if (grid.EditingControl != null) grid.EditingControl.Text = wert.ToString();
+            else
+            {
+                ((IDataGridViewEditingCell)zelle).EditingCellFormattedValue = wert;
+                grid.NotifyCurrentCellDirty(true);
+            }
+            grid.EndEdit();
+        }
+
+        /// <summary>
+        /// 3200: ist der erste Betrag ganz (19), bleibt der zweite 34.50 und wird nicht zu 34
+        /// </summary>
+        [Fact]
+        public void ZahlungsaufstellungBehaeltDieNachkommastellen()
+        {
+            Bon(DateTime.Today, 1, "BA", "19.00");
+            Bon(DateTime.Today, 2, "KR", "34.50");
+            string bericht = null;
+            Bedienen(() => sqlHandler.ShowZahlungsaufstellung(false),
+                f => f is KAPRZASQL.formKAPRZASQL && Feld<Button>(f, "btnAusgabe").Enabled && Druecken(f),
+                Vorschau("AuswZahlungsaufstellung", t => bericht = t),
+                f => f is KAPRZASQL.formKAPRZASQL && Druecken(f, "btnSchliessen"));
+            Assert.Matches(@"BA\s+19\s", bericht);
+            Assert.Matches(@"KR\s+34\.5\s", bericht);
+        }
+
+        /// <summary>Klickt den Knopf und meldet den Schritt als bedient</summary>
+        private static bool Druecken(Form f, string knopf = "btnAusgabe")
+        {
+            Klick(f, knopf);
+            return true;
+        }
+
+        /// <summary>
+        /// 3210 auf dem Bildschirm: Artikel-, Warengruppenstatistik und Zahlungsaufstellung des Vormonats zeigen
+        /// nacheinander ihre Vorschau, jede wird von innen geschlossen
+        /// </summary>
+        [Fact]
+        public void MonatsauswertungenZeigenIhreVorschauenNacheinander()
+        {
+            Sql("INSERT INTO obrovik (arnr, arbez) VALUES (10, 'Bier')");
+            Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr) VALUES (10, 1, 1)");
+            Sql("INSERT INTO kawgsql (wgnr, wgbez, wghauptgruppe, wgmwkz) VALUES (1, 'Getränke', 1, 1)");
+            Sql("INSERT INTO kawhsql (whnr, whbez) VALUES (1, 'Keller')");
+            Bon(DateTime.Today.AddMonths(-1), 1, "BA", "4.50");
+            string[] berichte = new string[3];
+            Bedienen(() => sqlHandler.ShowMonatsAuswertungen(false),
+                f => f is DorraVo.formMonatsAuswertungen && Druecken(f),
+                Vorschau("AuswArtikelstatistik", t => berichte[0] = t),
+                Vorschau("AuswWarengruppenstatistik", t => berichte[1] = t),
+                Vorschau("AuswZahlungsaufstellung", t => berichte[2] = t),
+                f => f is DorraVo.formMonatsAuswertungen && Druecken(f, "btnSchliessen"));
+            Assert.Contains("Bier", berichte[0]);
+            Assert.Contains("Getränke", berichte[1]);
+            Assert.Matches(@"BA\s+4\.5\s", berichte[2]);
+        }
+
+        /// <summary>
+        /// 14: ohne einen Lagerbestand meldet die Bestandseingabe das und schließt sich; StartProgVS gibt danach 0
+        /// </summary>
+        [Fact]
+        public void BestandseingabeOhneLagerEndetNachDerMeldungMitNull()
+        {
+            CSharpServer.IManagedInterface server = new CSharpServer.InterfaceImplementation();
+            Exception fehler = null;
+            ThreadExceptionEventHandler merken = (o, e) => fehler = fehler ?? e.Exception;
+            Application.ThreadException += merken;
+            long rc = -1;
+            try
+            {
+                int x = 0, y = 0;
+                Assert.Equal(0, server.InitDorraVo("1", 0));
+                Assert.Equal(0, server.OpenPsql(1));
+                Assert.Equal(0, server.InitForms());
+                Bedienen(() => rc = server.StartProgVS(14, ref x, ref y, 0, 0, 0, string.Empty, 0, 0),
+                    Meldung("Sie müssen mindestens ein Lager abspeichern", DialogResult.OK));
+            }
+            finally
+            {
+                Application.ThreadException -= merken;
+                server.OpenPsql(9);
+            }
+            Assert.Null(fehler);
+            Assert.Equal(0, rc);
+        }
+
+        /// <summary>
+        /// 9: ein Mausklick auf die Ecke links oben öffnet die Spaltenauswahl der Lieferanten; die Spalte Fax
+        /// wird dort ausgeblendet
+        /// </summary>
+        [Fact]
+        public void LieferantenSpaltenauswahlMitDerMaus()
+        {
+            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname, lisqlfax) VALUES (1, 'Brauerei', '0711 4711')");
+            UltraGrid grid = null;
+            Bedienen(() => sqlHandler.ShowLieferanten(false),
+                f =>
+                {
+                    if (!(f is DALNENOR.formDALNENOR) || (grid = Feld<UltraGrid>(f, "ultraGrid1")).Rows.Count != 1) return false;
+                    MethodInfo klick = typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                    f.BeginInvoke(new Action(() => klick.Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 3, 3, 0) })));
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is DALNENOR.formColumnChooser)) return false;
+                    Feld<Infragistics.Win.UltraWinListView.UltraListView>(f, "ulvColumns").Items["Fax"].CheckState = CheckState.Unchecked;
+                    f.Close();
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is DALNENOR.formDALNENOR)) return false;
+                    Assert.True(grid.DisplayLayout.Bands[0].Columns["Fax"].Hidden);
+                    Assert.False(((DataGridView)grid).Columns["Fax"].Visible);
+                    return Druecken(f, "btnSchliessen");
+                });
+        }
+
+        /// <summary>Die Karten (6), zur Bearbeitung der ersten Karte geöffnet</summary>
+        private Func<Form, bool> KarteBearbeiten(Action<OBVARO.formOBVARO, UltraGrid, UltraGrid> bearbeiten)
+        {
+            return f =>
+            {
+                if (!(f is OBVARO.formOBVARO) || Feld<Button>(f, "btnKarteSpeichern").Enabled || Feld<UltraGrid>(f, "ultraGrid1").ActiveRow == null) return false;
+                Feld<Button>(f, "btnKarteBearbeiten").PerformClick();
+                bearbeiten((OBVARO.formOBVARO)f, Feld<UltraGrid>(f, "ultraGrid1"), Feld<UltraGrid>(f, "ultraGrid2"));
+                return true;
+            };
+        }
+
+        /// <summary>
+        /// 6: zwei Sparten, jede mit einer Untergruppe, in die Zeilen unter ihrer Sparte getippt; gespeichert und
+        /// beim nächsten Bearbeiten wieder unter ihrer Sparte
+        /// </summary>
+        [Fact]
+        public void KarteMitSpartenUndUntergruppenSpeichernUndLaden()
+        {
+            Sql("INSERT INTO obvaro (kakurz, kabez) VALUES ('SP1', 'Speisekarte')");
+            string geladen = null;
+            Bedienen(() => sqlHandler.ShowKarten(false),
+                KarteBearbeiten((f, karten, gruppen) =>
+                {
+                    foreach (string[] sparte in new[] { new[] { "VOR", "Vorspeisen", "SUP", "Suppen" }, new[] { "HAU", "Hauptgerichte", "GRI", "Grill" } })
+                    {
+                        Feld<Button>(f, "btnSparteNeu").PerformClick();
+                        DataGridViewRow zeile = ((DataGridView)gruppen).Rows[gruppen.Rows.Count - 1];
+                        Tippen(gruppen, zeile.Cells["Kurzbez"], sparte[0]);
+                        Tippen(gruppen, zeile.Cells["Bezeichnung"], sparte[1]);
+                        Feld<Button>(f, "btnUntergruppeNeu").PerformClick();
+                        DataGridView unter = Alle(gruppen).OfType<DataGridView>().Single(g => g.Rows.Count == 1 && g.CurrentRow != null && g.CurrentRow.Cells["Kurzbez"].Value == DBNull.Value);
+                        Tippen(unter, unter.CurrentRow.Cells["Kurzbez"], sparte[2]);
+                        Tippen(unter, unter.CurrentRow.Cells["Bezeichnung"], sparte[3]);
+                    }
+                    Feld<Button>(f, "btnKarteSpeichern").PerformClick();
+                }),
+                KarteBearbeiten((f, karten, gruppen) =>
+                {
+                    gruppen.Rows.ExpandAll(true);
+                    geladen = string.Join(" ", Alle(gruppen).OfType<DataGridView>().Select(g => g.Rows[0].Cells["Kurzbez"].Value));
+                    Feld<Button>(f, "btnKarteBearbeiten").PerformClick();
+                    Klick(f, "btnSchliessen");
+                }));
+            Assert.Equal("SUP GRI", geladen);
+            Assert.Equal("VOR SUP HAU GRI", string.Join(" ", Sql("SELECT GROUP_CONCAT(RTRIM(kakukurzbez), ' ') FROM (SELECT kakukurzbez FROM kakakusql WHERE kakukurz = 'SP1' ORDER BY kakuindex, kakuindexug)")));
+        }
+
+        /// <summary>
+        /// 6: Name und Sperre der Karte sind nur in ihrer Zeile zu bearbeiten, solange sie bearbeitet wird; beides wird
+        /// gespeichert
+        /// </summary>
+        [Fact]
+        public void KarteUmbenennenUndSperren()
+        {
+            Sql("INSERT INTO obvaro (kakurz, kabez) VALUES ('SP1', 'Speisekarte')");
+            Bedienen(() => sqlHandler.ShowKarten(false),
+                f =>
+                {
+                    if (!(f is OBVARO.formOBVARO) || Feld<UltraGrid>(f, "ultraGrid1").ActiveRow == null) return false;
+                    DataGridView karten = Feld<UltraGrid>(f, "ultraGrid1");
+                    karten.CurrentCell = karten.Rows[0].Cells["Bezeichnung"];
+                    Assert.False(karten.BeginEdit(true));
+                    return true;
+                },
+                KarteBearbeiten((f, karten, gruppen) =>
+                {
+                    DataGridViewRow zeile = ((DataGridView)karten).Rows[0];
+                    Tippen(karten, zeile.Cells["Bezeichnung"], "Mittagskarte");
+                    Tippen(karten, zeile.Cells["Gesperrt"], true);
+                    Feld<Button>(f, "btnKarteSpeichern").PerformClick();
+                    Klick(f, "btnSchliessen");
+                }));
+            Assert.Equal("Mittagskarte", Sql("SELECT RTRIM(kabez) FROM obvaro WHERE kakurz = 'SP1'"));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT kagesperrt FROM obvaro WHERE kakurz = 'SP1'")));
+        }
+
+        /// <summary>
+        /// Reservierung, Datei → Einstellungen: ohne Wechsel auf den ersten Reiter sind dessen Einstellungen geladen;
+        /// Schließen speichert die E-Mail-Einstellungen
+        /// </summary>
+        [Fact]
+        public void ReservierungEinstellungenMitEmailSchliessen()
+        {
+            Reservierung.frmMain main = new Reservierung.frmMain(false);
+            try
+            {
+                main.Show();
+                Application.DoEvents();
+                ToolStripItem einstellungen = Alle(main).OfType<ToolStrip>().SelectMany(t => Eintraege(t.Items)).First(i => i.Text == "Einstellungen");
+                Bedienen(() => einstellungen.PerformClick(),
+                    f =>
+                    {
+                        if (!(f is Reservierung.frmSettings)) return false;
+                        Infragistics.Win.UltraWinTabControl.UltraTabControl reiter = Feld<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "ultraTabControl1");
+                        reiter.SelectedTab = reiter.Tabs[3];
+                        Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ulchkMailSettings").Checked = true;
+                        Feld<Infragistics.Win.UltraWinEditors.UltraTextEditor>(f, "ulTxtMailFrom").Text = "restaurant@example.org";
+                        Feld<Infragistics.Win.UltraWinEditors.UltraTextEditor>(f, "ulTxtSmtp").Text = "localhost";
+                        return Druecken(f, "btnStatusOK");
+                    });
+            }
+            finally { main.Dispose(); }
+            Reservierung.clsReservationSettings gespeichert = new Reservierung.clsReservationSettings(sqlHandler.con, 1);
+            Assert.Equal("restaurant@example.org", gespeichert.MailFrom.Trim());
+            Assert.Equal("localhost", gespeichert.Mailsmtp.Trim());
+        }
+
+        private static System.Collections.Generic.IEnumerable<ToolStripItem> Eintraege(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem i in items)
+            {
+                yield return i;
+                if (i is ToolStripDropDownItem)
+                    foreach (ToolStripItem k in Eintraege(((ToolStripDropDownItem)i).DropDownItems)) yield return k;
+            }
+        }
+
+        /// <summary>
+        /// Tischplan: fehlt die Datei einer Grafik, löscht "Verweis löschen?" ihren Satz über Btrieve, gesucht nach ihrer
+        /// id, dem Primärschlüssel von katpsqlbitm
+        /// </summary>
+        [Fact]
+        public void TischplanLoeschtDenVerweisAufEineFehlendeGrafik()
+        {
+            Sql("INSERT INTO katpsqlraum (raumindex, raumnummer, raumbezeichnung, raumfarbe, schriftfarbe, raumschriftart, schriftgroesse) VALUES (1, 1, 'Saal', " +
+                System.Drawing.Color.LightGray.ToArgb() + ", " + System.Drawing.Color.Black.ToArgb() + ", 'Microsoft Sans Serif', 14)");
+            Sql("INSERT INTO katpsqlbitm (id, bezeichnung, buttonx, buttony, buttonw, buttonh, raum, sizemode) VALUES (1, 'palme.png', 600, 400, 80, 60, '1', '2')");
+            // clsKahelp setzt sein Arbeitsverzeichnis (WorkingDirectory) nirgends: hier das des Programms
+            typeof(kahelp.clsKahelp).GetField("sWorkingDirectory", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(help, Verzeichnis);
+            Bedienen(() => sqlHandler.ShowTischplan(true, false, true, true, true, false, true, true, false, false, true, false, true, true, false, true, true, true, true, true,
+                    1, 0, 5, 5, "Anna", "", 120, false, 1, 7, 9600),
+                Meldung("Verweis löschen?", DialogResult.Yes),
+                f => f is Tischplan.formTischplan && Druecken(f, "btnBeenden"));
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM katpsqlbitm")));
+        }
     }
 }
