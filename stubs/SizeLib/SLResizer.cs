@@ -79,8 +79,12 @@ namespace Klik.Windows.Forms.SizeLib.v3
             set
             {
                 if (mainContainer != null) mainContainer.Resize -= MainContainer_Resize;
+                if (mainContainer != null) mainContainer.VisibleChanged -= MainContainer_Resize;
                 mainContainer = value;
                 if (mainContainer != null) mainContainer.Resize += MainContainer_Resize;
+                // Monos Skalierung nach der Schrift (AutoScaleMode) rechnet nach der Größenänderung des Containers noch
+                // einmal über die Steuerelemente: beim Anzeigen stehen sie wieder im Maßstab des Containers
+                if (mainContainer != null) mainContainer.VisibleChanged += MainContainer_Resize;
             }
         }
 

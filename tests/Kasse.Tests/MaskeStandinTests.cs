@@ -49,11 +49,14 @@ namespace Kasse.Tests
             DboxZimmer zimmer = Maske<DboxZimmer>();
             DataGridView liste = Bedienung.Feld<DataGridView>(zimmer, "dgZimmer");
             zimmer.Invoke(new Action(() => liste.CurrentCell = liste.Rows[1].Cells[0]));
+            // Der Knopf steht im Fenster: Monos Skalierung nach der Schrift und der SizeLib-Stand-in rechneten ihn sonst hinaus
+            Button uebernehmen = Bedienung.Feld<Button>(zimmer, "btnTiUebernehemen");
+            Assert.True((bool)zimmer.Invoke(new Func<bool>(() => zimmer.ClientRectangle.Contains(uebernehmen.Bounds))));
             foreach (string tisch in new[] { "12", "14", "15" })
             {
                 Eingeben(zimmer, "txtTischUebernehmen", tisch);
                 // Schlägt das Eintragen fehl, meldet die Maske es in einer MessageBox
-                zimmer.BeginInvoke(new Action(Bedienung.Feld<Button>(zimmer, "btnTiUebernehemen").PerformClick));
+                zimmer.BeginInvoke(new Action(uebernehmen.PerformClick));
                 Assert.True(SpinWait.SpinUntil(() => tisch == Convert.ToString(Sql("SELECT zttinr FROM kaztsql WHERE ztganr = '4711'")), 10000), "Tisch " + tisch);
             }
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaztsql")));

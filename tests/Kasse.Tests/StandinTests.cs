@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -20,7 +19,7 @@ namespace Kasse.Tests
 
         public StandinTests()
         {
-            Sql("UPDATE kafasql SET fadatum = " + heute);
+            Sql("UPDATE kafasql SET fadatum = ?", int.Parse(heute));
             // Bonformat: die Vorlagen DBO_*.drabelio, die das Repo in Reports mitliefert
             Sql("UPDATE kafapsql SET fapausgabea4 = 0");
             Directory.CreateDirectory(Path.Combine(Verzeichnis, "Reports"));
@@ -29,15 +28,24 @@ namespace Kasse.Tests
             Sql("INSERT INTO kazasql (zakurz, zabez, zasortierung) VALUES ('BA', 'Bar', 1), ('KR', 'Karte', 2)");
         }
 
-        /// <summary>Ein Bon im Protokoll: Artikelzeile (Satzart 1) und Rechnung (Satzart 2) mit einer Zahlung</summary>
-        private void Bon(DateTime datum, int nr, string zahlungsart, string betrag)
+        private object Sql(string sql, params object[] werte)
         {
-            string d = datum.ToString("yyMMdd");
-            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prsort2, prsatzart, prke, prwsnr, prrenr) VALUES ('a" + nr + "', " + d + ", " + (2 * nr) + ", " + (2 * nr) + ", 1, 1, 1, " + nr + ")");
-            Sql("INSERT INTO kaprbosql (prboguid, prboarnr, prbobez, prbomenge, prbopreis, prbomwebene) VALUES ('a" + nr + "', 10, 'Bier', 1, " + betrag + ", 1)");
-            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prsort2, prsatzart, prke, prwsnr, prrenr) VALUES ('r" + nr + "', " + d + ", " + (2 * nr + 1) + ", " + (2 * nr + 1) + ", 2, 1, 1, " + nr + ")");
-            Sql("INSERT INTO kaprzlsql (przlguid, przlreart, przlrebetr, przlanzg) VALUES ('r" + nr + "', '', 0, 1)");
-            Sql("INSERT INTO kaprzlqusql (przlquguid, przlquzeilennr, przlquart, przlqubetr) VALUES ('r" + nr + "', 1, '" + zahlungsart + "', " + betrag + ")");
+            using (Pervasive.Data.SqlClient.PsqlCommand cmd = new Pervasive.Data.SqlClient.PsqlCommand(sql, sqlHandler.con))
+            {
+                foreach (object wert in werte) cmd.Parameters.Add(new Pervasive.Data.SqlClient.PsqlParameter("@p" + cmd.Parameters.Count, wert));
+                return sql.StartsWith("SELECT") ? cmd.ExecuteScalar() : cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>Ein Bon im Protokoll: Artikelzeile (Satzart 1) und Rechnung (Satzart 2) mit einer Zahlung</summary>
+        private void Bon(DateTime datum, int nr, string zahlungsart, decimal betrag)
+        {
+            int d = int.Parse(datum.ToString("yyMMdd"));
+            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prsort2, prsatzart, prke, prwsnr, prrenr) VALUES (?, ?, ?, ?, 1, 1, 1, ?)", "a" + nr, d, 2 * nr, 2 * nr, nr);
+            Sql("INSERT INTO kaprbosql (prboguid, prboarnr, prbobez, prbomenge, prbopreis, prbomwebene) VALUES (?, 10, 'Bier', 1, ?, 1)", "a" + nr, betrag);
+            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prsort2, prsatzart, prke, prwsnr, prrenr) VALUES (?, ?, ?, ?, 2, 1, 1, ?)", "r" + nr, d, 2 * nr + 1, 2 * nr + 1, nr);
+            Sql("INSERT INTO kaprzlsql (przlguid, przlreart, przlrebetr, przlanzg) VALUES (?, '', 0, 1)", "r" + nr);
+            Sql("INSERT INTO kaprzlqusql (przlquguid, przlquzeilennr, przlquart, przlqubetr) VALUES (?, 1, ?, ?)", "r" + nr, zahlungsart, betrag);
         }
 
         /// <summary>Die Berichtsvorschau des Stimulsoft-Stand-ins: ihr Text wird gelesen, sie wird von innen geschlossen</summary>
@@ -72,8 +80,8 @@ namespace Kasse.Tests
         [Fact]
         public void ZahlungsaufstellungBehaeltDieNachkommastellen()
         {
-            Bon(DateTime.Today, 1, "BA", "19.00");
-            Bon(DateTime.Today, 2, "KR", "34.50");
+            Bon(DateTime.Today, 1, "BA", 19.00m);
+            Bon(DateTime.Today, 2, "KR", 34.50m);
             string bericht = null;
             Bedienen(() => sqlHandler.ShowZahlungsaufstellung(false),
                 f => f is KAPRZASQL.formKAPRZASQL && Feld<Button>(f, "btnAusgabe").Enabled && Druecken(f),
@@ -101,7 +109,7 @@ namespace Kasse.Tests
             Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr) VALUES (10, 1, 1)");
             Sql("INSERT INTO kawgsql (wgnr, wgbez, wghauptgruppe, wgmwkz) VALUES (1, 'Getränke', 1, 1)");
             Sql("INSERT INTO kawhsql (whnr, whbez) VALUES (1, 'Keller')");
-            Bon(DateTime.Today.AddMonths(-1), 1, "BA", "4.50");
+            Bon(DateTime.Today.AddMonths(-1), 1, "BA", 4.50m);
             string[] berichte = new string[3];
             Bedienen(() => sqlHandler.ShowMonatsAuswertungen(false),
                 f => f is DorraVo.formMonatsAuswertungen && Druecken(f),
@@ -301,8 +309,8 @@ namespace Kasse.Tests
         [Fact]
         public void TischplanLoeschtDenVerweisAufEineFehlendeGrafik()
         {
-            Sql("INSERT INTO katpsqlraum (raumindex, raumnummer, raumbezeichnung, raumfarbe, schriftfarbe, raumschriftart, schriftgroesse) VALUES (1, 1, 'Saal', " +
-                System.Drawing.Color.LightGray.ToArgb() + ", " + System.Drawing.Color.Black.ToArgb() + ", 'Microsoft Sans Serif', 14)");
+            Sql("INSERT INTO katpsqlraum (raumindex, raumnummer, raumbezeichnung, raumfarbe, schriftfarbe, raumschriftart, schriftgroesse) VALUES (1, 1, 'Saal', ?, ?, 'Microsoft Sans Serif', 14)",
+                System.Drawing.Color.LightGray.ToArgb(), System.Drawing.Color.Black.ToArgb());
             Sql("INSERT INTO katpsqlbitm (id, bezeichnung, buttonx, buttony, buttonw, buttonh, raum, sizemode) VALUES (1, 'palme.png', 600, 400, 80, 60, '1', '2')");
             // clsKahelp setzt sein Arbeitsverzeichnis (WorkingDirectory) nirgends: hier das des Programms
             typeof(kahelp.clsKahelp).GetField("sWorkingDirectory", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(help, Verzeichnis);
