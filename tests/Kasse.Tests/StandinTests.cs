@@ -303,6 +303,44 @@ namespace Kasse.Tests
         }
 
         /// <summary>
+        /// Eine Reservierung, die die Reservierung (042) für heute als angekommen speichert (DateFrom als DATE), steht
+        /// im Küchendisplay, das ab Mitternacht mit einem Zeitstempel sucht, neben dem Bon ihres Tisches
+        /// </summary>
+        [Fact]
+        public void AngekommeneReservierungStehtImKuechendisplayNebenDemBon()
+        {
+            Reservierung.ReservationHandler reservierungen = new Reservierung.ReservationHandler(sqlHandler.con, sqlHandler);
+            Assert.True(reservierungen.InsertReservation(new Reservierung.ReservationData(DateTime.Today, DateTime.Today, DateTime.Now, DateTime.Now.AddHours(2), 12, 1, "",
+                Reservierung.ResArt.Reservierung, Reservierung.ResStatus.Angekommen, "", "Frau", "MUELLER", "ANNA", "", "", 4, 0, 0, "Fensterplatz", "", false, false, ""), false));
+            Directory.CreateDirectory("KDISP");
+            File.WriteAllLines(Path.Combine("KDISP", "KASSE001-KDISP001.txt"), new[] { DateTime.Now.ToString("yyMMdd|HHmm") + "|+|00000001|0520|SCHNITZEL|0350|12|BEDIENUNG|1200|4711|N||0| | |0|1|0|0|" },
+                System.Text.Encoding.GetEncoding(1252));
+            Pelrivex.Kasse.Display.Utils.Variablen.Kennzeichen = "001";
+            Pelrivex.Kasse.Display.Utils.Variablen.PfadKdisp = "KDISP";
+            Pelrivex.Kasse.Display.Utils.Variablen.sqlHandler = sqlHandler;
+            Pelrivex.Kasse.Display.DisplayConnectionPvsw.sDatabase = "KASSE";
+            Pelrivex.Kasse.Display.DisplayConnectionPvsw.conn = null;
+            Pelrivex.Kasse.Display.Utils.Variablen.IsVersion1601 = new Pelrivex.Kasse.Display.GetDisplayBonsPvsw().IsVersion1502();
+            // Das Display liest die Bons hier selbst ein: sein Zeitgeber (Intervall aus KDISP.INI) lebt über das Fenster
+            // hinaus und fiele sonst in spätere Tests dieses Prozesses
+            Pelrivex.Kasse.Display.frmKasseDisplay display = new Pelrivex.Kasse.Display.frmKasseDisplay(new[] { "001" }, int.MaxValue);
+            try
+            {
+                display.Show();
+                display.ImportBons();
+                display.RefreshBons();
+                Control reservierung = display.flowBons.Controls.OfType<Pelrivex.Kasse.Display.BonCtrl>().Single();
+                Assert.Equal(1, display.flowBons.Controls.GetChildIndex(reservierung));
+                Assert.True(reservierung.Controls.Find("btnResData", true)[0].Visible);
+            }
+            finally
+            {
+                display.Dispose();
+                Pelrivex.Kasse.Display.DisplayConnectionPvsw.conn.Close();
+            }
+        }
+
+        /// <summary>
         /// Tischplan: fehlt die Datei einer Grafik, löscht "Verweis löschen?" ihren Satz über Btrieve, gesucht nach ihrer
         /// id, dem Primärschlüssel von katpsqlbitm
         /// </summary>
