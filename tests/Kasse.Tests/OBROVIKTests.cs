@@ -567,15 +567,6 @@ namespace Kasse.Tests
             Assert.Equal(-3d, Convert.ToDouble(Sql("SELECT arladiffinkle FROM kaarlasql WHERE arlanr = 20 AND arlalagernr = 1")), 3);
         }
 
-        [Fact(Skip = "wartet auf den Grid-Stand-in: Rows.ColumnFilters ohne Band (stubs/Infragistics/Grid.cs)")]
-        public void BestandseingabeOhneGespeichertesLagerEndetMitDerMeldung()
-        {
-            // TillHost.exe 14: ohne abgespeicherten Bestand schließt sich die Liste nach der Meldung
-            formOBROVIK.bStandardModus = false;
-            formOBROVIK liste = Bedienen(Meldung("Sie müssen mindestens ein Lager abspeichern", DialogResult.OK));
-            Assert.Equal(0, liste.ReturnValue);
-        }
-
         [Fact]
         public void MobileInventurVomGeraetEinlesen()
         {
