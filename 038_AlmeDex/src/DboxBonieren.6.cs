@@ -48,7 +48,7 @@ namespace AlmeDex
 
         #region btn0
         /// <summary>
-        /// Shared handler for the keypad. The keys reach txtEingabe through SendKeys, so the box
+        /// Shared handler for the keypad. The keys reach txtEingabe through SendKeysSend, so the box
         /// must have focus first.
         /// </summary>
         private void btn0_Click(object sender, System.EventArgs e)
@@ -126,12 +126,12 @@ namespace AlmeDex
                     txtEingabe.Focus();
                     // The lower-case "x" is the separator btnAnzg_Click splits on. A second one is
                     // never added.
-                    if (!txtEingabe.Text.Contains("x")) System.Windows.Forms.SendKeys.Send(btn.Text.ToLower());
+                    if (!txtEingabe.Text.Contains("x")) clsHelpFunc.SendKeysSend(txtEingabe, btn.Text.ToLower());
                 }
                 else
                 {
                     txtEingabe.Focus();
-                    System.Windows.Forms.SendKeys.Send(btn.Text);
+                    clsHelpFunc.SendKeysSend(txtEingabe, btn.Text);
                 }
             }
             catch (Exception ex)
@@ -812,7 +812,7 @@ namespace AlmeDex
                     else
                     {
                         txtEingabe.Focus();
-                        System.Windows.Forms.SendKeys.Send("-");
+                        clsHelpFunc.SendKeysSend(txtEingabe, "-");
                     }
                 }
             }

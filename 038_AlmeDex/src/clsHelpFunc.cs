@@ -47,6 +47,9 @@ namespace AlmeDex
         [DllImport("user32.dll")]
         internal static extern short GetKeyState(int keyCode);
 
+        // Unter Mono gibt es kein user32, und SendKeys schickt nur an das Fenster, das ein Fenstermanager aktiv meldet
+        private static readonly bool mono = Type.GetType("Mono.Runtime") != null;
+
         public static void BringExternWindowToFront(string ws)
         {
             // Only a kassa window whose title contains "WSNR: " plus the workstation id is raised.
@@ -119,6 +122,7 @@ namespace AlmeDex
             {
                 // VK_CAPITAL. The low bit of the result is the toggle state, and high bits are set
                 // while the key is held down, so a non-zero result can come from either.
+                if (mono) return Control.IsKeyLocked(Keys.CapsLock);
                 return GetKeyState(0x14) != 0;
             }
             catch (Exception ex)
@@ -126,6 +130,18 @@ namespace AlmeDex
                 clsLogException lExcept = new clsLogException(ex, clsVariablen.Workstation);
                 return false;
             }
+        }
+        /// <summary>
+        /// Tippt text in das Feld: unter Windows mit SendKeys an das Feld mit dem Fokus, unter Mono an
+        /// die Einfügemarke des Felds.
+        /// </summary>
+        public static void SendKeysSend(TextBoxBase feld, string text)
+        {
+            feld.Focus();
+            if (mono)
+                feld.SelectedText = text;
+            else
+                SendKeys.Send(text);
         }
         public static string ConvToString(params byte[] data)
         {

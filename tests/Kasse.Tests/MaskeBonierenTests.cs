@@ -35,6 +35,9 @@ namespace Kasse.Tests
                 Bedienung.Alle<Sysbytes.ControlLibrary.SBButton>(f).FirstOrDefault(b => b.Text.StartsWith(arbez))));
         }
 
+        /// <summary>
+        /// Die Menge kommt von den Ziffernknöpfen des Bildschirms (2, 5), der Artikel bucht sie.
+        /// </summary>
         [Fact]
         public void ArtikelWirdBoniert()
         {
@@ -43,9 +46,10 @@ namespace Kasse.Tests
             DboxBonieren bon = Maske<DboxBonieren>(f => Artikel(f, "Schnitzel") != null);
             Assert.Equal("PREISE?|SP1|", Antworten(6)[5]);
             Assert.Null(Artikel(bon, "Bier"));
-            Eingeben(bon, "txtEingabe", "2");
+            Klicke(bon, "2");
+            Klicke(bon, "5");
             bon.Invoke(new Action(() => Artikel(bon, "Schnitzel").PerformClick()));
-            Assert.Equal("BONIERUNG|00000|+|00002000|0000000000042|00000|SP1|0000|", Antworten(7)[6]);
+            Assert.Equal("BONIERUNG|00000|+|00025000|0000000000042|00000|SP1|0000|", Antworten(7)[6]);
         }
 
         /// <summary>
