@@ -147,6 +147,25 @@ namespace Kasse.Tests
             Assert.Equal("Rechnungskopie", (string)druck.GetField("title", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
         }
 
+        /// <summary>
+        /// Mit Daten zeigt ReportDRABELIO den Bericht aus REPORTS (es schreibt den Namen groß) mit den
+        /// Bondaten, die die Kasse in C:\mfserver\DRABELIO1.BEW ablegt; der Test schließt das Fenster.
+        /// </summary>
+        [Fact]
+        public void BerichtAufDenBildschirmMitDaten()
+        {
+            Directory.CreateDirectory(Path.Combine(verzeichnis, "REPORTS"));
+            File.Copy(Path.Combine(KAGASQLTests.Quelle(), "038_AlmeDex", "REPORTS", "TAGES.DRABELIO"), Path.Combine(verzeichnis, "REPORTS", "TAGES.DRABELIO"));
+            Directory.CreateDirectory(Path.Combine(verzeichnis, "C:", "mfserver"));
+            Directory.CreateDirectory(Path.Combine(verzeichnis, "c:", "mfserver"));
+            File.WriteAllText(Path.Combine(verzeichnis, "C:", "mfserver", "DRABELIO1.BEW"), "000815;4711;Weißbier;2\r\n", System.Text.Encoding.GetEncoding(1252));
+            Starte(Init + "SHOW-REPORT\nReports\\Tages.drabelio||+|0\n--\n");
+            Form fenster = Maske<Form>(f => f.Text.EndsWith(" - Tagesbericht"));
+            string bericht = (string)fenster.Invoke(new Func<string>(() => Bedienung.Alle<TextBox>(fenster).Single().Text));
+            fenster.Invoke(new Action(fenster.Close));
+            Assert.Matches(@"000815 +4711 +Weißbier +2", bericht);
+        }
+
         /// <summary>Der Text des Berichtsfensters, das der Stimulsoft-Stand-in für den Bericht zeigt.</summary>
         private static string Berichtsfenster(string bericht)
         {
