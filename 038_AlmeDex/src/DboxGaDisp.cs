@@ -83,6 +83,8 @@ namespace AlmeDex
                     _MKD.KasseDaten.TmSchlossTimer.Enabled = false;
                 string[] daten = _MKD.KasseDaten.Daten.Split('|');
                 gadispdaten = new clsGadispDaten(daten[0].Trim() == "1", false);
+                // Wie in der WPF-Kartei sucht sie zuerst nach der Kurzbezeichnung
+                cboAuswahl.SelectedIndex = 0;
                 LadeGaeste();
                 if (_gaData.Columns.Count > 5)
                     _gaData.DefaultView.Sort = _gaData.Columns[daten.Length > 1 && daten[1].Trim() == "T" ? 5 : 0].ColumnName + " ASC";

@@ -147,21 +147,29 @@ namespace Kasse.Tests
         }
 
         /// <summary>
+        /// Die Kasse legt die Tabellen mit OPEN-PSQL an, wie bei ihrem Start; die Gäste (Werte nach
+        /// VALUES) schreibt der Test, dann öffnet die Kasse die Kartei.
+        /// </summary>
+        private DboxGaDisp Gaestekartei(int anzahl, string gaeste)
+        {
+            File.WriteAllText(Path.Combine(verzeichnis, "PARAM.INI"), "[SQL]\nSQLDB=1\nSQLSERVER=localhost\nSQLDATENBANK=KASSE;./PSQL;./PSQL\n");
+            Starte(Init + Datenbank.Replace("?OPEN-PSQL\n0", "?OPEN-PSQL\n1"));
+            Antworten(4);
+            using (Pervasive.Data.SqlClient.PsqlCommand cmd = new Pervasive.Data.SqlClient.PsqlCommand("INSERT INTO kagasql (gasqlkurz, gasqlnachname, gasqlvorname, " +
+                "gasqlname2, gasqlstr, gasqlstaat, gasqlplz, gasqlort, gasqltinrka, gasqlgesperrt) VALUES " + gaeste, clsVariablen.sqlHandler.con))
+                cmd.ExecuteNonQuery();
+            File.WriteAllLines(Path.Combine(verzeichnis, "code-maske1.txt"), new[] { "SHOW-DBOXGADISP", "0|K|" }, System.Text.Encoding.GetEncoding(1252));
+            return Maske<DboxGaDisp>(f => Bedienung.Feld<DataGridView>(f, "dgGaeste").Rows.Count == anzahl);
+        }
+
+        /// <summary>
         /// Die Gästekartei liest KAGASQL; OK ohne Gast gibt einen Hinweis, mit Gast gehen
         /// Kurzbezeichnung und Tisch an die Kasse.
         /// </summary>
         [Fact]
         public void GaestekarteiOhneUndMitWahl()
         {
-            File.WriteAllText(Path.Combine(verzeichnis, "PARAM.INI"), "[SQL]\nSQLDB=1\nSQLSERVER=localhost\nSQLDATENBANK=KASSE;./PSQL;./PSQL\n");
-            // OPEN-PSQL 1 legt die Tabellen an, wie beim Start der Kasse
-            Starte(Init + Datenbank.Replace("?OPEN-PSQL\n0", "?OPEN-PSQL\n1"));
-            Antworten(4);
-            using (Pervasive.Data.SqlClient.PsqlCommand cmd = new Pervasive.Data.SqlClient.PsqlCommand("INSERT INTO kagasql (gasqlkurz, gasqlnachname, gasqlvorname, " +
-                "gasqlname2, gasqlstr, gasqlstaat, gasqlplz, gasqlort, gasqltinrka, gasqlgesperrt) VALUES ('MUE', 'Müller', 'Hans', '', 'Hauptstr. 1', 'D', '80331', 'München', 12, 0)", clsVariablen.sqlHandler.con))
-                cmd.ExecuteNonQuery();
-            File.WriteAllLines(Path.Combine(verzeichnis, "code-maske1.txt"), new[] { "SHOW-DBOXGADISP", "0|K|" }, System.Text.Encoding.GetEncoding(1252));
-            DboxGaDisp kartei = Maske<DboxGaDisp>(f => Bedienung.Feld<DataGridView>(f, "dgGaeste").Rows.Count == 1);
+            DboxGaDisp kartei = Gaestekartei(1, "('MUE', 'Müller', 'Hans', '', 'Hauptstr. 1', 'D', '80331', 'München', 12, 0)");
             DataGridView gaeste = Bedienung.Feld<DataGridView>(kartei, "dgGaeste");
             kartei.Invoke(new Action(gaeste.ClearSelection));
             kartei.BeginInvoke(new Action(() => Bedienung.Alle<Button>(kartei).Find(b => b.Text == "OK").PerformClick()));
@@ -169,6 +177,22 @@ namespace Kasse.Tests
             kartei.Invoke(new Action(() => gaeste.Rows[0].Selected = true));
             Klicke(kartei, "OK");
             Assert.Equal("OK|MUE|0000000000001200|XX|", Antworten(5)[4]);
+        }
+
+        /// <summary>
+        /// "Gesperrte" zeigt gleich nach dem Öffnen nur die gesperrten Gäste, ein zweiter Klick nur die anderen.
+        /// </summary>
+        [Fact]
+        public void GaestekarteiGesperrteGleichNachDemOeffnen()
+        {
+            DboxGaDisp kartei = Gaestekartei(2, "('MUE', 'Müller', 'Hans', '', '', 'D', '', '', 12, 0), ('HUB', 'Huber', 'Eva', '', '', 'D', '', '', 0, 1)");
+            CheckBox gesperrte = Bedienung.Feld<CheckBox>(kartei, "chkGesperrteAnzeigen");
+            Func<string> gaeste = () => string.Join(" ", Bedienung.Feld<DataGridView>(kartei, "dgGaeste").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString().Trim()));
+            System.Reflection.MethodInfo klick = typeof(CheckBox).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            kartei.Invoke(new Action(() => klick.Invoke(gesperrte, new object[] { EventArgs.Empty })));
+            Assert.Equal("HUB", (string)kartei.Invoke(gaeste));
+            kartei.Invoke(new Action(() => klick.Invoke(gesperrte, new object[] { EventArgs.Empty })));
+            Assert.Equal("MUE", (string)kartei.Invoke(gaeste));
         }
 
         /// <summary>
