@@ -308,6 +308,24 @@ namespace Kasse.Tests
         }
 
         /// <summary>
+        /// Die Hauptmaske zweimal mit den Kennzeichen aus kassa-beispiel.txt; danach öffnet die Maske
+        /// den nächsten Dialog der Kasse, ohne Fehlermeldung.
+        /// </summary>
+        [Fact]
+        public void HauptmaskeZweimalMitDemBeispielskript()
+        {
+            List<string> beispiel = File.ReadAllLines(Path.Combine(KAGASQLTests.Quelle(), "038_AlmeDex", "kassa-beispiel.txt")).ToList();
+            string hauptmaske = "SHOW-DBOXHAUPTMASKE\n" + beispiel[beispiel.IndexOf("SHOW-DBOXHAUPTMASKE") + 1] + "\n--\n";
+            Starte(Init + Datenbank + "?" + hauptmaske + hauptmaske + "?SHOW-DBOXPASSWORT\n--\n");
+            Klicke(Maske<AlmeDex.Forms.frmHauptmaske>(), "Passwort");
+            Form passwort = Maske<AlmeDex.frmPassword>();
+            Func<Form, bool> fehler = Bedienung.Meldung("Fehler beim Aufruf der Hauptmaske", DialogResult.OK);
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>().ToList(), f => fehler(f));
+            Klicke(passwort, "Abbrechen");
+            Assert.Equal(new[] { "PASSWORT", "C" }, Antworten(6).Skip(4));
+        }
+
+        /// <summary>
         /// Herunterfahren und Neustart zeigt die Hauptmaske, wenn die Kasse sie beim erneuten Anzeigen
         /// einschaltet (Parameter 9 und 10); beide Wünsche gehen an die Kasse.
         /// </summary>
