@@ -124,6 +124,11 @@ namespace MaskeEFTPepper
 
         private void button2_Click(object sender, EventArgs e)
         {
+            if (pepper != null)
+            {
+                EftFinalizeLibraryResult res = pepper.EftFinalizeLibrary();
+                button2.Text = res.getResultCode().ToString() + " " + res.getDisplayText();
+            }
         }
 
         /// <summary>
@@ -139,7 +144,7 @@ namespace MaskeEFTPepper
             long retval = PepperFunctions.eftGetTerminal(38, szTerminal, szVersion);
             // eftVersion writes into the same buffer, replacing what eftGetTerminal put there.
             retval = PepperFunctions.eftVersion(szVersion);
-            
+            btnGetTerminal.Text = retval.ToString() + " " + szTerminal.ToString() + " " + szVersion.ToString();
         }
 
         private void btnEftOpen_Click(object sender, EventArgs e)
