@@ -26,6 +26,7 @@ namespace Kasse.Tests
         private Kassa.Kassa kassa;
         private Thread kassaThread;
         private Thread maske;
+        private Control post;
 
         public MaskeTests()
         {
@@ -42,13 +43,15 @@ namespace Kasse.Tests
 
         public void Dispose()
         {
+            // Ein Fensterthread, der weiterläuft (der Startbildschirm, die Maske eines früheren Tests), nähme einer
+            // späteren Maske unter Mono X-Ereignisse weg, auf die sie wartet (ein Bericht mit Textfeld hinge dann)
+            AlmeDex.SplashScreen.SplashScreen.CloseSplashScreen();
             // The mask of this test stops reading commands before the next test lays out its folder.
             foreach (frmMaskenMain main in Application.OpenForms.OfType<frmMaskenMain>().ToList())
-            {
                 main.Invoke(new Action(() => Bedienung.Feld<System.Windows.Forms.Timer>(main, "tmKasse").Enabled = false));
-                main.BeginInvoke(new Action(Application.ExitThread));
-            }
-            if (maske != null) maske.Join(10000);
+            // ExitThread beendet nur die innerste Schleife: erst die eines offenen modalen Dialogs, dann die der Maske
+            for (int i = 0; i < 5 && maske != null && !maske.Join(i == 0 ? 0 : 2000); i++)
+                try { post.BeginInvoke(new Action(Application.ExitThread)); } catch (InvalidOperationException) { }
             stop.Set();
             if (kassaThread != null) kassaThread.Join(5000);
         }
@@ -64,7 +67,7 @@ namespace Kasse.Tests
             maske = new Thread(() =>
             {
                 // Monos WindowsFormsSynchronizationContext schickt Post (BackgroundWorker) an ein Steuerelement des ersten UI-Threads
-                Control post = new Control();
+                post = new Control();
                 post.CreateControl();
                 typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, post);
                 typeof(frmMaskenMain).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "1" } });
