@@ -10,6 +10,7 @@ namespace DALNENOR
 		Infragistics.Win.UltraWinGrid.UltraGrid _grid;
 		private Infragistics.Win.UltraWinListView.UltraListView ulvColumns;
 		private Infragistics.Win.UltraWinEditors.UltraCheckEditor uceSelect;
+		private System.Windows.Forms.Button btnSchliessen;
 		private bool bCheckStateChanged = false;
 		private int iULVcount = 0;
 		private System.ComponentModel.IContainer components = null;
@@ -91,6 +92,11 @@ namespace DALNENOR
 			e.Cancel = true;
 		}
 
+		private void btnSchliessen_Click( object sender, EventArgs e )
+		{
+			this.Close();
+		}
+
 		private void ulvColumns_Leave( object sender, EventArgs e )
 		{
 			// Resets the count, so the next entry into the list skips its first activation again.
@@ -114,6 +120,7 @@ namespace DALNENOR
 			Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
 			this.ulvColumns = new Infragistics.Win.UltraWinListView.UltraListView();
 			this.uceSelect = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
+			this.btnSchliessen = new System.Windows.Forms.Button();
 			((System.ComponentModel.ISupportInitialize)(this.ulvColumns)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.uceSelect)).BeginInit();
 			this.SuspendLayout();
@@ -129,7 +136,7 @@ namespace DALNENOR
 			this.ulvColumns.Location = new System.Drawing.Point( 12, 36 );
 			this.ulvColumns.Name = "ulvColumns";
 			this.ulvColumns.ScrollBarLook.ViewStyle = Infragistics.Win.UltraWinScrollBar.ScrollBarViewStyle.Office2007;
-			this.ulvColumns.Size = new System.Drawing.Size( 200, 400 );
+			this.ulvColumns.Size = new System.Drawing.Size( 200, 364 );
 			this.ulvColumns.TabIndex = 1;
 			this.ulvColumns.Text = "Motive";
 			this.ulvColumns.View = Infragistics.Win.UltraWinListView.UltraListViewStyle.List;
@@ -152,11 +159,25 @@ namespace DALNENOR
 			this.uceSelect.Text = "Alle / keines auswählen";
 			this.uceSelect.CheckedChanged += new System.EventHandler( this.uceSelect_CheckedChanged );
 			// 
+			// btnSchliessen
+			// 
+			this.btnSchliessen.Anchor = ( (System.Windows.Forms.AnchorStyles)( ( System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left ) | System.Windows.Forms.AnchorStyles.Right ) );
+			this.btnSchliessen.Font = new System.Drawing.Font( "Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ( (byte)( 0 ) ) );
+			this.btnSchliessen.ForeColor = System.Drawing.Color.FromArgb( ( (int)( ( (byte)( 53 ) ) ) ), ( (int)( ( (byte)( 79 ) ) ) ), ( (int)( ( (byte)( 112 ) ) ) ) );
+			this.btnSchliessen.Location = new System.Drawing.Point( 12, 406 );
+			this.btnSchliessen.Name = "btnSchliessen";
+			this.btnSchliessen.Size = new System.Drawing.Size( 200, 32 );
+			this.btnSchliessen.TabIndex = 3;
+			this.btnSchliessen.Text = "Schließen";
+			this.btnSchliessen.UseVisualStyleBackColor = true;
+			this.btnSchliessen.Click += new System.EventHandler( this.btnSchliessen_Click );
+			// 
 			// formColumnChooser
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF( 6F, 13F );
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size( 224, 449 );
+			this.Controls.Add( this.btnSchliessen );
 			this.Controls.Add( this.uceSelect );
 			this.Controls.Add( this.ulvColumns );
 			this.MaximizeBox = false;

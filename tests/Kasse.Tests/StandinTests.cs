@@ -153,7 +153,7 @@ namespace Kasse.Tests
 
         /// <summary>
         /// 9: ein Mausklick auf die Ecke links oben öffnet die Spaltenauswahl der Lieferanten; die Spalte Fax
-        /// wird dort ausgeblendet
+        /// wird dort ausgeblendet, die Auswahl mit ihrem Knopf Schließen geschlossen
         /// </summary>
         [Fact]
         public void LieferantenSpaltenauswahlMitDerMaus()
@@ -172,8 +172,7 @@ namespace Kasse.Tests
                 {
                     if (!(f is DALNENOR.formColumnChooser)) return false;
                     Feld<Infragistics.Win.UltraWinListView.UltraListView>(f, "ulvColumns").Items["Fax"].CheckState = CheckState.Unchecked;
-                    f.Close();
-                    return true;
+                    return Druecken(f, "btnSchliessen");
                 },
                 f =>
                 {
