@@ -367,25 +367,24 @@ namespace Tischplan
                         return;
                     }
                     // The chosen file must sit directly in the BITMAPS folder under the working
-                    // directory, not in a subfolder. Removing WorkingDirectory.Length + 9 strips
-                    // the prefix "\BITMAPS\" (9 characters); any remaining backslash means a
-                    // subfolder. Only the bare file name is stored, so loading later rebuilds the
-                    // path from that folder.
-                    if (!ofdBitmap.FileName.ToUpper().StartsWith(help.WorkingDirectory.ToUpper() + "\\BITMAPS\\") ||
-                        ofdBitmap.FileName.Remove(0, help.WorkingDirectory.Length + 9).Contains(@"\"))
+                    // directory, not in a subfolder. Both are compared as full paths in the
+                    // system's separators: the working directory may be relative (the data path
+                    // "./PSQL" gives "."), and so may the dialog's answer. Only the bare file name
+                    // is stored, so loading later rebuilds the path from that folder.
+                    filenameDialog = Path.GetFullPath(ofdBitmap.FileName);
+                    if (!string.Equals(Path.GetDirectoryName(filenameDialog), Path.GetFullPath(Path.Combine(help.WorkingDirectory, "BITMAPS")), StringComparison.OrdinalIgnoreCase))
                     {
                         help.log.Show_MessageBox(clsKalog.enumTabellen.Tischplan, "Datei muss sich im Kassen-Unterverzeichnis 'Bitmaps' befinden", MessageBoxButtons.OK);
                         return;
                     }
-                    image = Image.FromFile(ofdBitmap.FileName);
+                    image = Image.FromFile(filenameDialog);
                     if (!(image.Width >= 10 && image.Height >= 10))
                     {
                         help.log.Show_MessageBox(clsKalog.enumTabellen.Tischplan, "Mindestmaß für Grafik: 10x10 px", MessageBoxButtons.OK);
                         GrafikMenuStatus = enumGrafikMenuStatus.Kein;
                         return;
                     }
-                    filenameDialog = ofdBitmap.FileName;
-                    FileName = filenameDialog.Substring(filenameDialog.LastIndexOf(@"\") + 1);
+                    FileName = Path.GetFileName(filenameDialog);
                     size = image.Size;
                     // Clamp to the visible left panel so a large image cannot be wider or higher
                     // than the plan area.
@@ -409,7 +408,7 @@ namespace Tischplan
                     cmd.Parameters.Clear();
                     // The file name goes in as a parameter; the other values are numbers built by
                     // the code itself and are placed directly in the text.
-                    cmd.Parameters.Add(new PsqlParameter("bezeichnung", ofdBitmap.FileName.Substring(ofdBitmap.FileName.LastIndexOf(@"\") + 1)));
+                    cmd.Parameters.Add(new PsqlParameter("bezeichnung", FileName));
                     cmd.CommandText = sSQL;
                     cmd.ExecuteNonQuery();
                 }

@@ -349,8 +349,6 @@ namespace Kasse.Tests
             Sql("INSERT INTO katpsqlraum (raumindex, raumnummer, raumbezeichnung, raumfarbe, schriftfarbe, raumschriftart, schriftgroesse) VALUES (1, 1, 'Saal', ?, ?, 'Microsoft Sans Serif', 14)",
                 System.Drawing.Color.LightGray.ToArgb(), System.Drawing.Color.Black.ToArgb());
             Sql("INSERT INTO katpsqlbitm (id, bezeichnung, buttonx, buttony, buttonw, buttonh, raum, sizemode) VALUES (1, 'palme.png', 600, 400, 80, 60, '1', '2')");
-            // clsKahelp setzt sein Arbeitsverzeichnis (WorkingDirectory) nirgends: hier das des Programms
-            typeof(kahelp.clsKahelp).GetField("sWorkingDirectory", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(help, Verzeichnis);
             Bedienen(() => sqlHandler.ShowTischplan(true, false, true, true, true, false, true, true, false, false, true, false, true, true, false, true, true, true, true, true,
                     1, 0, 5, 5, "Anna", "", 120, false, 1, 7, 9600),
                 Meldung("Verweis löschen?", DialogResult.Yes),

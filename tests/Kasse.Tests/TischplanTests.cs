@@ -642,8 +642,6 @@ namespace Kasse.Tests
             System.IO.Directory.CreateDirectory("BITMAPS");
             using (Bitmap bild = new Bitmap(40, 30)) bild.Save(System.IO.Path.Combine("BITMAPS", "palme.png"), System.Drawing.Imaging.ImageFormat.Png);
             u.Sql(u.con, "INSERT INTO katpsqlbitm (id, bezeichnung, buttonx, buttony, buttonw, buttonh, buttontag, raum, sizemode) VALUES (1, 'palme.png', 600, 400, 80, 60, '', 1, 2)");
-            // clsKahelp setzt sein Arbeitsverzeichnis (WorkingDirectory) nirgends: hier das des Programms
-            typeof(clsKahelp).GetField("sWorkingDirectory", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(help, u.Verzeichnis);
             Zeigen(1, false, f =>
             {
                 if (f != plan) return false;
@@ -672,6 +670,46 @@ namespace Kasse.Tests
                 return true;
             });
             Assert.Equal(0, Zahl("SELECT COUNT(*) FROM kalocksql"));
+        }
+
+        /// <summary>
+        /// Grafik anlegen: die im Dateidialog gewählte Datei aus BITMAPS (Arbeitsverzeichnis ".", aus dem Datenpfad
+        /// "./PSQL") wird angenommen, steht links oben im Raum und mit ihrem bloßen Dateinamen in katpsqlbitm
+        /// </summary>
+        [Fact]
+        public void GrafikAusBitmapsWirdImGrafikmenueAngelegt()
+        {
+            System.IO.Directory.CreateDirectory("BITMAPS");
+            using (Bitmap bild = new Bitmap(40, 30)) bild.Save(System.IO.Path.Combine("BITMAPS", "palme.png"), System.Drawing.Imaging.ImageFormat.Png);
+            Zeigen(1, false, f =>
+            {
+                if (f != plan) return false;
+                Knopf(plan, "btnGrafikMenu");
+                return true;
+            }, f =>
+            {
+                if (Feld<Control>(plan, "uGroupBoxGrafik") == null) return false;
+                Knopf(plan, "btnGrafikAnlegen");
+                return true;
+            }, f =>
+            {
+                // Der Dateidialog: Dateiname eintippen, Öffnen
+                if (f == plan || f.AcceptButton == null) return false;
+                foreach (Control c in f.Controls)
+                    if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = "palme.png";
+                f.BeginInvoke(new Action(((Button)f.AcceptButton).PerformClick));
+                return true;
+            }, f =>
+            {
+                if (f != plan || Zahl("SELECT COUNT(*) FROM katpsqlbitm WHERE bezeichnung = 'palme.png' AND buttonx = 0 AND buttony = 0 AND raum = '1'") != 1) return false;
+                PictureBox grafik = null;
+                foreach (Control c in TischPanel().Controls) if (c is PictureBox) grafik = (PictureBox)c;
+                Assert.Equal(new Point(0, 0), grafik.Location);
+                Assert.Equal(40, grafik.Image.Width);
+                Knopf(plan, "btnGrafikMenuBeenden");
+                Knopf(plan, "btnBeenden");
+                return true;
+            });
         }
 
         /// <summary>
