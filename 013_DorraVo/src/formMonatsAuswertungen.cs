@@ -83,7 +83,8 @@ namespace DorraVo
             help.MonatsauswertungenEmail = false;
             help.MonatsauswertungenAutomatisch = true;
             help.Monatsauswertungen = true;
-            // Die Auswertungen blenden ihr Elternfenster aus; dieses hier bleibt dabei stehen
+            // Die Auswertungen blenden ihr Elternfenster aus; dieses hier bleibt dabei stehen. Das Ersatzfenster gehört
+            // zu den Vorschauen: es lebt, bis dieses Fenster schließt, sonst verschwände eine noch offene Vorschau mit ihm
             Form frmEltern = new Form() { StartPosition = FormStartPosition.Manual, Location = Location, Size = Size };
             try
             {
@@ -110,7 +111,7 @@ namespace DorraVo
             {
                 help.Monatsauswertungen = false;
                 help.MonatsauswertungenAutomatisch = false;
-                frmEltern.Dispose();
+                FormClosed += delegate { frmEltern.Dispose(); };
             }
         }
     }

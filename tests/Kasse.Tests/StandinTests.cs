@@ -123,6 +123,40 @@ namespace Kasse.Tests
         }
 
         /// <summary>
+        /// 3210: eine Vorschau, die ohne Warten auf ihr Schließen aufgeht (unter Mono die erste der Kette), steht nach
+        /// dem Ende der Kette noch in ihrem Fenster, bis sie geschlossen wird; die modalen werden nacheinander geschlossen
+        /// </summary>
+        [Fact]
+        public void MonatsauswertungenOffeneVorschauBleibtNachDerKette()
+        {
+            Sql("INSERT INTO obrovik (arnr, arbez) VALUES (10, 'Bier')");
+            Bon(DateTime.Today.AddMonths(-1), 1, "BA", 4.50m);
+            bool bKette = false;
+            Form offen = null;
+            Bedienen(() => sqlHandler.ShowMonatsAuswertungen(false),
+                f => f is DorraVo.formMonatsAuswertungen && Druecken(f),
+                f =>
+                {
+                    if (f.Modal && f.Tag == null && f.Text.StartsWith("Preview"))
+                    {
+                        f.Tag = true;
+                        f.BeginInvoke(new Action(Alle(f).OfType<Button>().Single().PerformClick));
+                    }
+                    bKette |= help.Monatsauswertungen;
+                    if (!bKette || help.Monatsauswertungen) return false;
+                    offen = Application.OpenForms.Cast<Form>().FirstOrDefault(v => v.Visible && !v.Modal && v.Text.StartsWith("Preview"));
+                    if (offen != null) Assert.False(offen.Owner == null || offen.Owner.IsDisposed, offen.Text + ": ihr Elternfenster ist entsorgt");
+                    return true;
+                },
+                f =>
+                {
+                    if (offen != null) offen.Close();
+                    return f is DorraVo.formMonatsAuswertungen && Druecken(f, "btnSchliessen");
+                });
+            Assert.NotNull(offen);
+        }
+
+        /// <summary>
         /// 14: ohne einen Lagerbestand meldet die Bestandseingabe das und schließt sich; StartProgVS gibt danach 0
         /// </summary>
         [Fact]
