@@ -123,6 +123,40 @@ namespace Kasse.Tests
         }
 
         /// <summary>
+        /// 3210: eine Vorschau, die ohne Warten auf ihr Schließen aufgeht (unter Mono die erste der Kette), steht nach
+        /// dem Ende der Kette noch in ihrem Fenster, bis sie geschlossen wird; die modalen werden nacheinander geschlossen
+        /// </summary>
+        [Fact]
+        public void MonatsauswertungenOffeneVorschauBleibtNachDerKette()
+        {
+            Sql("INSERT INTO obrovik (arnr, arbez) VALUES (10, 'Bier')");
+            Bon(DateTime.Today.AddMonths(-1), 1, "BA", 4.50m);
+            bool bKette = false;
+            Form offen = null;
+            Bedienen(() => sqlHandler.ShowMonatsAuswertungen(false),
+                f => f is DorraVo.formMonatsAuswertungen && Druecken(f),
+                f =>
+                {
+                    if (f.Modal && f.Tag == null && f.Text.StartsWith("Preview"))
+                    {
+                        f.Tag = true;
+                        f.BeginInvoke(new Action(Alle(f).OfType<Button>().Single().PerformClick));
+                    }
+                    bKette |= help.Monatsauswertungen;
+                    if (!bKette || help.Monatsauswertungen) return false;
+                    offen = Application.OpenForms.Cast<Form>().FirstOrDefault(v => v.Visible && !v.Modal && v.Text.StartsWith("Preview"));
+                    if (offen != null) Assert.False(offen.Owner == null || offen.Owner.IsDisposed, offen.Text + ": ihr Elternfenster ist entsorgt");
+                    return true;
+                },
+                f =>
+                {
+                    if (offen != null) offen.Close();
+                    return f is DorraVo.formMonatsAuswertungen && Druecken(f, "btnSchliessen");
+                });
+            Assert.NotNull(offen);
+        }
+
+        /// <summary>
         /// 14: ohne einen Lagerbestand meldet die Bestandseingabe das und schließt sich; StartProgVS gibt danach 0
         /// </summary>
         [Fact]
@@ -153,7 +187,7 @@ namespace Kasse.Tests
 
         /// <summary>
         /// 9: ein Mausklick auf die Ecke links oben öffnet die Spaltenauswahl der Lieferanten; die Spalte Fax
-        /// wird dort ausgeblendet
+        /// wird dort ausgeblendet, die Auswahl mit ihrem Knopf Schließen geschlossen
         /// </summary>
         [Fact]
         public void LieferantenSpaltenauswahlMitDerMaus()
@@ -172,8 +206,7 @@ namespace Kasse.Tests
                 {
                     if (!(f is DALNENOR.formColumnChooser)) return false;
                     Feld<Infragistics.Win.UltraWinListView.UltraListView>(f, "ulvColumns").Items["Fax"].CheckState = CheckState.Unchecked;
-                    f.Close();
-                    return true;
+                    return Druecken(f, "btnSchliessen");
                 },
                 f =>
                 {
@@ -350,8 +383,6 @@ namespace Kasse.Tests
             Sql("INSERT INTO katpsqlraum (raumindex, raumnummer, raumbezeichnung, raumfarbe, schriftfarbe, raumschriftart, schriftgroesse) VALUES (1, 1, 'Saal', ?, ?, 'Microsoft Sans Serif', 14)",
                 System.Drawing.Color.LightGray.ToArgb(), System.Drawing.Color.Black.ToArgb());
             Sql("INSERT INTO katpsqlbitm (id, bezeichnung, buttonx, buttony, buttonw, buttonh, raum, sizemode) VALUES (1, 'palme.png', 600, 400, 80, 60, '1', '2')");
-            // clsKahelp setzt sein Arbeitsverzeichnis (WorkingDirectory) nirgends: hier das des Programms
-            typeof(kahelp.clsKahelp).GetField("sWorkingDirectory", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(help, Verzeichnis);
             Bedienen(() => sqlHandler.ShowTischplan(true, false, true, true, true, false, true, true, false, false, true, false, true, true, false, true, true, true, true, true,
                     1, 0, 5, 5, "Anna", "", 120, false, 1, 7, 9600),
                 Meldung("Verweis löschen?", DialogResult.Yes),
