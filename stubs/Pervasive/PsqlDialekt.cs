@@ -114,6 +114,10 @@ namespace Pervasive.Data.SqlClient
             zeilen.RemoveAll(z => z.Split('|')[0].Equals(name, StringComparison.OrdinalIgnoreCase));
             zeilen.Add(name + "|" + pfad);
             File.WriteAllLines(cfg, zeilen);
+            // Die Wörterbuchdateien im Wörterbuchpfad: der Btrieve-Zugriff (001) erkennt die Datenbank an variant.ddf
+            pfad = pfad.Replace('\\', Path.DirectorySeparatorChar);
+            Directory.CreateDirectory(pfad);
+            if (!File.Exists(Path.Combine(pfad, "variant.ddf"))) File.WriteAllBytes(Path.Combine(pfad, "variant.ddf"), new byte[0]);
         }
 
         // ALTER TABLE t ADD/DROP/MODIFY/RENAME/PSQL_MOVE, auch als Liste in Klammern.

@@ -36,8 +36,6 @@ namespace Kasse.Tests
 
         private void Chipkonto(params string[] chips)
         {
-            // Btrieve findet die Datenbank des Ordners an ihrem Wörterbuch
-            File.WriteAllText(Path.Combine(verzeichnis, "PSQL", "variant.ddf"), string.Empty);
             DBoxCode code = Maske<DBoxCode>();
             using (Pervasive.Data.SqlClient.PsqlConnection con = new Pervasive.Data.SqlClient.PsqlConnection("Server Name=localhost;Database Name=KASSE;"))
             {

@@ -223,6 +223,22 @@ namespace Kasse.Tests
             Assert.StartsWith("STARTPRG|0200|", Antworten(5)[4]);
         }
 
+        /// <summary>
+        /// Die eingerichtete Datenbank (OPEN-PSQL 1) hat ihr Wörterbuch, an dem OPEN-BTRIEVE sie öffnet; die Hauptmaske
+        /// zeigt den Lizenznehmer aus dem Firmensatz FA, den der Test schreibt, während die Anmeldung offen ist.
+        /// </summary>
+        [Fact]
+        public void HauptmaskeZeigtDenLizenznehmer()
+        {
+            Starte(Init + Datenbank.Replace("?OPEN-PSQL\n0\n--\n", "?OPEN-PSQL\n1\n--\n?SHOW-DBOXCODE\n" + Anmeldung + "\n--\n") + string.Format(Hauptmaske, 0, DateTime.Today));
+            DBoxCode code = Maske<DBoxCode>();
+            Sql("INSERT INTO kafasql (fakey, faname) VALUES ('FA', 'Gasthof Beispiel')");
+            Eingeben(code, "txtPassword", "5");
+            Klicke(code, "OK");
+            AlmeDex.Forms.frmHauptmaske haupt = Maske<AlmeDex.Forms.frmHauptmaske>();
+            Assert.Equal("Lizenziert für Gasthof Beispiel", Bedienung.Feld<Label>(haupt, "lblfaname").Text);
+        }
+
         [Fact]
         public void LizenzEingabeGehtAnDieKasse()
         {
