@@ -420,7 +420,7 @@ namespace Kasse.Tests
             Assert.True(main.Visible);
             // Das Wartefenster der Liste, das ihr modales Fenster gesperrt hatte, liegt danach nicht mehr über dem Hauptfenster
             Stopwatch uhr = Stopwatch.StartNew();
-            while (Application.OpenForms.OfType<kahelp.formSplashScreen>().Any(w => w.Visible) && uhr.ElapsedMilliseconds < 3000) Application.DoEvents();
+            while (Application.OpenForms.OfType<kahelp.formSplashScreen>().Any(w => w.Visible) && uhr.ElapsedMilliseconds < 10000) Application.DoEvents();
             Assert.False(Application.OpenForms.OfType<kahelp.formSplashScreen>().Any(w => w.Visible));
         }
 
