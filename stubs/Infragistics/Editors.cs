@@ -117,9 +117,13 @@ namespace Infragistics.Win.UltraWinEditors
             set { dropDownStyle = value; base.DropDownStyle = value == DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
         }
 
+        /// <summary>
+        /// Monos ComboBox verwirft die Auswahl bei jedem Tastendruck im Textfeld (auch Enter), Text zeigt den Eintrag
+        /// weiter: dann ist der Eintrag mit diesem Text gewählt
+        /// </summary>
         public new ValueListItem SelectedItem
         {
-            get { return base.SelectedItem as ValueListItem; }
+            get { return base.SelectedItem as ValueListItem ?? (Text.Length > 0 && FindStringExact(Text) >= 0 ? (ValueListItem)base.Items[FindStringExact(Text)] : null); }
             set { base.SelectedItem = value; }
         }
 

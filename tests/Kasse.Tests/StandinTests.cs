@@ -184,6 +184,31 @@ namespace Kasse.Tests
                 });
         }
 
+        /// <summary>
+        /// 4: ein Tastendruck im Staatsfeld (Enter speichert dort) lässt den gewählten Staat stehen: der neue Gast wird mit ihm
+        /// gespeichert
+        /// </summary>
+        [Fact]
+        public void GastNachTasteImStaatsfeldSpeichern()
+        {
+            Bedienen(() => sqlHandler.ShowGaestekartei(false, false, 0),
+                f => f is KAGASQL.formKAGASQL && Druecken(f, "btnNeu"),
+                f =>
+                {
+                    if (!(f is KAGASQL.formKAGASQLdetails)) return false;
+                    Feld<TextBox>(f, "xtbKurzbez").Text = "MUE";
+                    Feld<TextBox>(f, "tbNachname").Text = "Müller";
+                    Infragistics.Win.UltraWinEditors.UltraComboEditor staat = Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uComboEditorStaat");
+                    staat.Value = "D";
+                    // Enter im Textfeld der Auswahl (unter Mono ihr Feld textbox_ctrl)
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Feld<TextBox>(staat, "textbox_ctrl"), new object[] { new KeyPressEventArgs('\r') });
+                    return Druecken(f, "btnSpeichern");
+                },
+                f => f is KAGASQL.formKAGASQLdetails && Convert.ToInt64(Sql("SELECT COUNT(*) FROM kagasql")) == 1 && Druecken(f, "btnSchliessen"),
+                f => f is KAGASQL.formKAGASQL && Druecken(f, "btnSchliessen"));
+            Assert.Equal("D", Sql("SELECT RTRIM(gasqlstaat) FROM kagasql WHERE gasqlkurz = 'MUE'"));
+        }
+
         /// <summary>Die Karten (6), zur Bearbeitung der ersten Karte geöffnet</summary>
         private Func<Form, bool> KarteBearbeiten(Action<OBVARO.formOBVARO, UltraGrid, UltraGrid> bearbeiten)
         {
