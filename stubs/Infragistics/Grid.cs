@@ -802,7 +802,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridBand Band { get; private set; }
         public CellsCollection Cells { get; private set; }
         public UltraGridRow ParentRow { get; private set; }
-        internal object ListObject { get { return ZeileDgv != null ? ZeileDgv.DataBoundItem : listObject; } }
+        internal object ListObject { get { return listObject; } }
         public int Index { get { return ZeileDgv != null ? ZeileDgv.Index : kindIndex; } }
         public int Height { get { return ZeileDgv != null ? ZeileDgv.Height : 0; } set { if (ZeileDgv != null) ZeileDgv.Height = value; } }
         public bool Hidden { get { return hidden; } set { hidden = value; Sichtbarkeit(); } }

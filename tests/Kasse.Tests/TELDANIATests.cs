@@ -692,5 +692,26 @@ namespace Kasse.Tests
             Assert.Equal(10, Convert.ToInt32(Sql("SELECT lkekarnr FROM kalksql")));
             Assert.Equal(10.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 0")), 3);
         }
+
+        /// <summary>
+        /// Eine Zeile, in eine aus der Übersicht geöffnete Bestellung (nach ihrer Reihenfolge sortiert) eingetragen, steht mit
+        /// Bezeichnung und Menge als aktive Zeile in der Liste
+        /// </summary>
+        [Fact]
+        public void ZeileInBestellungAusDerUebersichtEintragen()
+        {
+            string sHeute = DateTime.Today.ToString("yyMMdd");
+            Sql("INSERT INTO kawzsql (wzbenr, wzdatum, wzart, wzbelegnr, wzlinr, wzliname, wzzart, wzlanrx, wzumbuinternvonlager, wzumbuinternauflager) VALUES (0, ?, 'B', 80001, 1, 'Brauerei', 'BA', '00', '', '')", sHeute);
+            Sql("INSERT INTO kawpsql (wpbenr, wpdatum, wpart, wpbelegnr, wparnr, wparbez, wpmengeinant, wpnetto, wpsteuer, wpmwpr, wpsort) VALUES (0, ?, 'B', 80001, 10, 'Bier', 4, 10, 2, 20, 1)", sHeute);
+            List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(AusUebersicht());
+            Schritte.AddRange(Erfassen("3").Skip(2));
+            Schritte.Add(Schliessen(f =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGridRow zeile = Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").ActiveRow;
+                return zeile != null && zeile.Index == 1 && zeile.Cells["ArtikelBez"].Value.ToString() == "Bier" && Convert.ToDouble(zeile.Cells["Einheiten"].Value) == 3;
+            }));
+            Schritte.Add(Meldung("Wollen Sie abbrechen?", DialogResult.Yes));
+            Bedienen(false, Schritte.ToArray());
+        }
     }
 }
