@@ -68,7 +68,8 @@ namespace Pervasive.Data.SqlClient
             return aus;
         }
 
-        // Pervasive legt je Tabelle eine Datendatei <tabelle>.mkd im Datenpfad an; der Code prüft sie und ihre Zeit.
+        // Pervasive legt je Tabelle eine Datendatei <tabelle>.mkd im Datenpfad an; der Code prüft sie und ihre Zeit. Unter Windows
+        // zählt die Schreibweise des Namens nicht: hier steht die Datei in Kleinbuchstaben, so wie der Code sie sucht.
         public static void Datendatei(string sql, PsqlConnection con)
         {
             Match m = Regex.Match(sql ?? string.Empty, @"^\s*(CREATE\s+TABLE|DROP\s+TABLE|INSERT\s+INTO|UPDATE|DELETE(?:\s+FROM)?|ALTER\s+TABLE)\s+(?:(\w+)\.)?(\w+)(\s+IN\s+DICTIONARY)?(?:\s+USING\s+'([^']*)')?", I);
@@ -76,7 +77,7 @@ namespace Pervasive.Data.SqlClient
             string pfad = Datenpfad(m.Groups[2].Success && !m.Groups[2].Value.Equals("main", StringComparison.OrdinalIgnoreCase) ? m.Groups[2].Value : con.Database);
             if (pfad == null) return;
             pfad = pfad.Replace('\\', Path.DirectorySeparatorChar).TrimEnd(Path.DirectorySeparatorChar);
-            string datei = Path.Combine(pfad, m.Groups[5].Success ? m.Groups[5].Value : m.Groups[3].Value + ".mkd");
+            string datei = Path.Combine(pfad, (m.Groups[5].Success ? m.Groups[5].Value : m.Groups[3].Value + ".mkd").ToLowerInvariant());
             string art = m.Groups[1].Value.ToUpper();
             if (art.StartsWith("CREATE"))
             {

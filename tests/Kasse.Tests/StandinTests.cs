@@ -366,6 +366,26 @@ namespace Kasse.Tests
         }
 
         /// <summary>
+        /// Küchendisplay: seine Einstellungen (BonDisplayEinst) überstehen den nächsten Start, dessen Tabellenprüfung die Tabelle
+        /// als bondisplayeinst sucht
+        /// </summary>
+        [Fact]
+        public void KuechendisplayBehaeltSeineEinstellungenBeimNaechstenStart()
+        {
+            Pelrivex.Kasse.Display.DisplayConnectionPvsw.sDatabase = "KASSE";
+            Pelrivex.Kasse.Display.DisplayConnectionPvsw.conn = null;
+            Pelrivex.Kasse.Display.GetEinstellungenPVSW einstellungen = new Pelrivex.Kasse.Display.GetEinstellungenPVSW();
+            einstellungen.BonDisplayEinstellungen.MessagePath = "KUECHE";
+            einstellungen.InsertEinst(einstellungen.BonDisplayEinstellungen);
+            // der nächste Start des Displays: eigener clsSqlHandler mit Tabellenprüfung
+            DorraVo.clsSqlHandler start = new DorraVo.clsSqlHandler("001", 1);
+            start.OpenDatabase(1);
+            start.CloseDB_Connection();
+            Assert.Equal("KUECHE", new Pelrivex.Kasse.Display.GetEinstellungenPVSW().BonDisplayEinstellungen.MessagePath.Trim());
+            Pelrivex.Kasse.Display.DisplayConnectionPvsw.conn.Close();
+        }
+
+        /// <summary>
         /// Tischplan: fehlt die Datei einer Grafik, löscht "Verweis löschen?" ihren Satz über Btrieve, gesucht nach ihrer
         /// id, dem Primärschlüssel von katpsqlbitm
         /// </summary>
