@@ -206,7 +206,7 @@ namespace Infragistics.Win.UltraWinSchedule
     {
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
-        public UltraMonthViewSingle() { MaxSelectionCount = 1; CalendarInfo = new CalendarInfo(this); }
+        public UltraMonthViewSingle() { MaxSelectionCount = 1; CalendarInfo = new CalendarInfo(this); UltraWinEditors.UltraDateTimeEditor.TageszahlenZeigen(this); }
         public CalendarInfo CalendarInfo { get; private set; }
         public UltraCalendarLook CalendarLook { get; set; }
         public ActivityDisplayStyleEnum ActivityDisplayStyle { get; set; }

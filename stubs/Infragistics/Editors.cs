@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Infragistics.Win
@@ -167,8 +168,27 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly AppearanceHolder appearance;
         private bool leer;
         private string maskInput;
+        private readonly MonthCalendar kalender;
 
-        public UltraDateTimeEditor() { appearance = new AppearanceHolder(this); }
+        public UltraDateTimeEditor()
+        {
+            appearance = new AppearanceHolder(this);
+            // Ein Tag, im Kalender gewählt, füllt ein leeres Feld, auch wenn er der alte Wert ist
+            kalender = typeof(DateTimePicker).GetField("month_calendar", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(this) as MonthCalendar;
+            if (kalender == null) return;
+            TageszahlenZeigen(kalender);
+            kalender.DateSelected += delegate { if (leer) { leer = false; Anzeigen(); base.OnValueChanged(EventArgs.Empty); } };
+        }
+
+        /// <summary>
+        /// Monos Kalender zeichnet Tageszahlen und Wochentage mit einem Format, das nur ganze Zeilen zeigt, in Zellen, die
+        /// niedriger als die Schrift sind: ohne diese Grenze erscheinen sie
+        /// </summary>
+        internal static void TageszahlenZeigen(MonthCalendar kalender)
+        {
+            StringFormat format = typeof(MonthCalendar).GetField("centered_format", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(kalender) as StringFormat;
+            if (format != null) format.FormatFlags &= ~StringFormatFlags.LineLimit;
+        }
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
@@ -221,7 +241,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected override void OnValueChanged(EventArgs e)
         {
-            if (leer && Focused) { leer = false; Anzeigen(); }
+            if (leer && (Focused || kalender != null && kalender.Visible)) { leer = false; Anzeigen(); }
             base.OnValueChanged(e);
         }
 

@@ -123,6 +123,37 @@ namespace Kasse.Tests
         }
 
         /// <summary>
+        /// Beginn und Ende einer Preisausnahme, leer geöffnet, werden im Kalender gewählt (der Beginn ist der Tag, auf dem der
+        /// Kalender steht) und gespeichert
+        /// </summary>
+        [Fact]
+        public void PreisausnahmeImKalenderGewaehlt()
+        {
+            using (Kassenplatz k = Arbeitsplatz())
+            {
+                k.Starten(19,
+                    Maske(f =>
+                    {
+                        Control.ControlCollection ausnahmen = Seite(f, "Preise", "ctrlPr")["uGroupBoxPreiseAusn"].Controls;
+                        Kalender((UltraDateTimeEditor)ausnahmen["udtPreiseBeginn_1"], DateTime.Today);
+                        Kalender((UltraDateTimeEditor)ausnahmen["udtPreiseEnde_1"], DateTime.Today.AddDays(3));
+                        ausnahmen["xtbPreiseEbene_1"].Text = "2";
+                    }),
+                    QUANERIXTests.Klick("btnSchliessen"));
+                Assert.Equal(DateTime.Today.ToString("yyMMdd") + "|" + DateTime.Today.AddDays(3).ToString("yyMMdd"), k.Sql("SELECT fapprdatv || '|' || fapprdatb FROM kafapprsql WHERE fapprwsnr = 1 AND fapprzeilennr = 1"));
+            }
+        }
+
+        /// <summary>Ein Klick auf den Knopf des Datumsfelds klappt seinen Kalender auf (unter Mono sein Feld month_calendar), dann einer auf den Tag</summary>
+        private static void Kalender(UltraDateTimeEditor feld, DateTime tag)
+        {
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(feld, new object[] { new MouseEventArgs(MouseButtons.Left, 1, feld.Width - 4, feld.Height / 2, 0) });
+            MonthCalendar kalender = Bedienung.Feld<MonthCalendar>(feld, "month_calendar");
+            kalender.SetDate(tag);
+            typeof(MonthCalendar).GetMethod("OnDateSelected", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(kalender, new object[] { new DateRangeEventArgs(tag, tag) });
+        }
+
+        /// <summary>
         /// Wartet, bis die Maske den Arbeitsplatz zeigt, und klickt dann den Knopf
         /// </summary>
         private static Func<Form, bool> BeiArbeitsplatz(string sWSNR, string sButton)
