@@ -11,16 +11,37 @@ namespace Infragistics.Win.Misc
     public enum GroupBoxViewStyle { Default, Standard, XP, Office2003, Office2007, Office2010, Visio2007, Excel, VisualStudio2005 }
     public enum SplitButtonDisplayStyle { Default, DropDown, DropDownButtonOnly, DropDownButtonOnRight, DropDownList, PopupButtonOnly, DropDownButton }
 
+    /// <summary>
+    /// Beschriftung mit durchsichtigem Hintergrund: unter Mono deckt ein Label seine ganze Fläche mit dem Hintergrund des
+    /// Containers zu, auch Nachbarn unter ihm. Ohne Rahmen reicht es daher nur so weit wie sein Text (nach seiner
+    /// Ausrichtung in der gesetzten Breite), höchstens so weit wie gesetzt.
+    /// </summary>
     public class UltraLabel : Label
     {
         private readonly AppearanceHolder appearance;
-        public UltraLabel() { appearance = new AppearanceHolder(this); }
+        private Rectangle gesetzt;
+        public UltraLabel() { BackColor = Color.Transparent; appearance = new AppearanceHolder(this); }
+
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            gesetzt = new Rectangle(x, y, width, height);
+            int breite = BackColor.A == 255 || base.BorderStyle != System.Windows.Forms.BorderStyle.None || AutoSize || Dock != DockStyle.None || Text.Length == 0 ? width
+                : Math.Min(width, PreferredSize.Width);
+            int rechts = TextAlign.ToString().EndsWith("Right") ? width - breite : TextAlign.ToString().EndsWith("Center") ? (width - breite) / 2 : 0;
+            base.SetBoundsCore(x + rechts, y, breite, height, specified | BoundsSpecified.X | BoundsSpecified.Width);
+        }
+
+        private void Zuschneiden() { if (!gesetzt.IsEmpty) SetBoundsCore(gesetzt.X, gesetzt.Y, gesetzt.Width, gesetzt.Height, BoundsSpecified.All); }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Zuschneiden(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); Zuschneiden(); }
+        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); Zuschneiden(); }
+        protected override void OnTextAlignChanged(EventArgs e) { base.OnTextAlignChanged(e); Zuschneiden(); }
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public UIElementBorderStyle BorderStyleOuter { get; set; }
         public new UIElementBorderStyle BorderStyle
         {
             get { return borderStyle; }
-            set { borderStyle = value; base.BorderStyle = value == UIElementBorderStyle.None || value == UIElementBorderStyle.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+            set { borderStyle = value; base.BorderStyle = value == UIElementBorderStyle.None || value == UIElementBorderStyle.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; Zuschneiden(); }
         }
         private UIElementBorderStyle borderStyle;
         public DefaultableBoolean UseOsThemes { get; set; }
