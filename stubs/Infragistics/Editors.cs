@@ -346,16 +346,34 @@ namespace Infragistics.Win.UltraWinEditors
         private void Aufbauen()
         {
             Controls.Clear();
-            int y = ItemOrigin.Y;
             for (int i = 0; i < liste.Count; i++)
             {
                 int n = i;
-                RadioButton r = new RadioButton { Text = ((ValueListItem)liste[i]).DisplayText, Location = new Point(ItemOrigin.X, y), AutoSize = true, Checked = i == checkedIndex };
+                RadioButton r = new RadioButton { Text = ((ValueListItem)liste[i]).DisplayText, AutoSize = true, Checked = i == checkedIndex };
                 r.CheckedChanged += delegate { if (r.Checked) CheckedIndex = n; };
                 Controls.Add(r);
-                y += r.PreferredSize.Height + ItemSpacingVertical;
+            }
+            Anordnen();
+        }
+
+        /// <summary>
+        /// Die Einträge in ihrer Größe untereinander ab ItemOrigin; wo unten kein Platz mehr ist, beginnt rechts daneben die
+        /// nächste Spalte (Monos RadioButton wird mit AutoSize nicht kleiner)
+        /// </summary>
+        private void Anordnen()
+        {
+            int x = ItemOrigin.X, y = ItemOrigin.Y, breite = 0;
+            foreach (Control r in Controls)
+            {
+                Size s = r.PreferredSize;
+                if (y > ItemOrigin.Y && y + s.Height > ClientSize.Height) { x += breite + ItemSpacingHorizontal; y = ItemOrigin.Y; breite = 0; }
+                r.Bounds = new Rectangle(new Point(x, y), s);
+                y += s.Height + ItemSpacingVertical;
+                breite = Math.Max(breite, s.Width);
             }
         }
+
+        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); Anordnen(); }
 
         private class Beobachtet : CollectionBase
         {
