@@ -75,9 +75,11 @@ namespace KeyboardClassLibrary
                 }
         }
 
-        protected override void OnResize(EventArgs e)
+        /// <summary>Die Tasten füllen die Fläche; beim Layout, denn Monos Skalierung nach der Schrift vergrößert sie nach der Größenänderung noch einmal</summary>
+        protected override void OnLayout(LayoutEventArgs e)
         {
-            base.OnResize(e);
+            base.OnLayout(e);
+            if (tasten.Count == 0) return;
             int hoehe = ClientSize.Height / tasten.Count;
             for (int i = 0; i < tasten.Count; i++)
             {
