@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Infragistics.Win
@@ -117,9 +118,13 @@ namespace Infragistics.Win.UltraWinEditors
             set { dropDownStyle = value; base.DropDownStyle = value == DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
         }
 
+        /// <summary>
+        /// Monos ComboBox verwirft die Auswahl bei jedem Tastendruck im Textfeld (auch Enter), Text zeigt den Eintrag
+        /// weiter: dann ist der Eintrag mit diesem Text gewählt
+        /// </summary>
         public new ValueListItem SelectedItem
         {
-            get { return base.SelectedItem as ValueListItem; }
+            get { return base.SelectedItem as ValueListItem ?? (Text.Length > 0 && FindStringExact(Text) >= 0 ? (ValueListItem)base.Items[FindStringExact(Text)] : null); }
             set { base.SelectedItem = value; }
         }
 
@@ -163,8 +168,27 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly AppearanceHolder appearance;
         private bool leer;
         private string maskInput;
+        private readonly MonthCalendar kalender;
 
-        public UltraDateTimeEditor() { appearance = new AppearanceHolder(this); }
+        public UltraDateTimeEditor()
+        {
+            appearance = new AppearanceHolder(this);
+            // Ein Tag, im Kalender gewählt, füllt ein leeres Feld, auch wenn er der alte Wert ist
+            kalender = typeof(DateTimePicker).GetField("month_calendar", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(this) as MonthCalendar;
+            if (kalender == null) return;
+            TageszahlenZeigen(kalender);
+            kalender.DateSelected += delegate { if (leer) { leer = false; Anzeigen(); base.OnValueChanged(EventArgs.Empty); } };
+        }
+
+        /// <summary>
+        /// Monos Kalender zeichnet Tageszahlen und Wochentage mit einem Format, das nur ganze Zeilen zeigt, in Zellen, die
+        /// niedriger als die Schrift sind: ohne diese Grenze erscheinen sie
+        /// </summary>
+        internal static void TageszahlenZeigen(MonthCalendar kalender)
+        {
+            StringFormat format = typeof(MonthCalendar).GetField("centered_format", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(kalender) as StringFormat;
+            if (format != null) format.FormatFlags &= ~StringFormatFlags.LineLimit;
+        }
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public UIElementButtonStyle ButtonStyle { get; set; }
@@ -217,7 +241,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected override void OnValueChanged(EventArgs e)
         {
-            if (leer && Focused) { leer = false; Anzeigen(); }
+            if (leer && (Focused || kalender != null && kalender.Visible)) { leer = false; Anzeigen(); }
             base.OnValueChanged(e);
         }
 
@@ -322,16 +346,34 @@ namespace Infragistics.Win.UltraWinEditors
         private void Aufbauen()
         {
             Controls.Clear();
-            int y = ItemOrigin.Y;
             for (int i = 0; i < liste.Count; i++)
             {
                 int n = i;
-                RadioButton r = new RadioButton { Text = ((ValueListItem)liste[i]).DisplayText, Location = new Point(ItemOrigin.X, y), AutoSize = true, Checked = i == checkedIndex };
+                RadioButton r = new RadioButton { Text = ((ValueListItem)liste[i]).DisplayText, AutoSize = true, Checked = i == checkedIndex };
                 r.CheckedChanged += delegate { if (r.Checked) CheckedIndex = n; };
                 Controls.Add(r);
-                y += r.PreferredSize.Height + ItemSpacingVertical;
+            }
+            Anordnen();
+        }
+
+        /// <summary>
+        /// Die Einträge in ihrer Größe untereinander ab ItemOrigin; wo unten kein Platz mehr ist, beginnt rechts daneben die
+        /// nächste Spalte (Monos RadioButton wird mit AutoSize nicht kleiner)
+        /// </summary>
+        private void Anordnen()
+        {
+            int x = ItemOrigin.X, y = ItemOrigin.Y, breite = 0;
+            foreach (Control r in Controls)
+            {
+                Size s = r.PreferredSize;
+                if (y > ItemOrigin.Y && y + s.Height > ClientSize.Height) { x += breite + ItemSpacingHorizontal; y = ItemOrigin.Y; breite = 0; }
+                r.Bounds = new Rectangle(new Point(x, y), s);
+                y += s.Height + ItemSpacingVertical;
+                breite = Math.Max(breite, s.Width);
             }
         }
+
+        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); Anordnen(); }
 
         private class Beobachtet : CollectionBase
         {

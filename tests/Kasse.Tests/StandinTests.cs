@@ -217,6 +217,31 @@ namespace Kasse.Tests
                 });
         }
 
+        /// <summary>
+        /// 4: ein Tastendruck im Staatsfeld (Enter speichert dort) lässt den gewählten Staat stehen: der neue Gast wird mit ihm
+        /// gespeichert
+        /// </summary>
+        [Fact]
+        public void GastNachTasteImStaatsfeldSpeichern()
+        {
+            Bedienen(() => sqlHandler.ShowGaestekartei(false, false, 0),
+                f => f is KAGASQL.formKAGASQL && Druecken(f, "btnNeu"),
+                f =>
+                {
+                    if (!(f is KAGASQL.formKAGASQLdetails)) return false;
+                    Feld<TextBox>(f, "xtbKurzbez").Text = "MUE";
+                    Feld<TextBox>(f, "tbNachname").Text = "Müller";
+                    Infragistics.Win.UltraWinEditors.UltraComboEditor staat = Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uComboEditorStaat");
+                    staat.Value = "D";
+                    // Enter im Textfeld der Auswahl (unter Mono ihr Feld textbox_ctrl)
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Feld<TextBox>(staat, "textbox_ctrl"), new object[] { new KeyPressEventArgs('\r') });
+                    return Druecken(f, "btnSpeichern");
+                },
+                f => f is KAGASQL.formKAGASQLdetails && Convert.ToInt64(Sql("SELECT COUNT(*) FROM kagasql")) == 1 && Druecken(f, "btnSchliessen"),
+                f => f is KAGASQL.formKAGASQL && Druecken(f, "btnSchliessen"));
+            Assert.Equal("D", Sql("SELECT RTRIM(gasqlstaat) FROM kagasql WHERE gasqlkurz = 'MUE'"));
+        }
+
         /// <summary>Die Karten (6), zur Bearbeitung der ersten Karte geöffnet</summary>
         private Func<Form, bool> KarteBearbeiten(Action<OBVARO.formOBVARO, UltraGrid, UltraGrid> bearbeiten)
         {
@@ -371,6 +396,26 @@ namespace Kasse.Tests
                 display.Dispose();
                 Pelrivex.Kasse.Display.DisplayConnectionPvsw.conn.Close();
             }
+        }
+
+        /// <summary>
+        /// Küchendisplay: seine Einstellungen (BonDisplayEinst) überstehen den nächsten Start, dessen Tabellenprüfung die Tabelle
+        /// als bondisplayeinst sucht
+        /// </summary>
+        [Fact]
+        public void KuechendisplayBehaeltSeineEinstellungenBeimNaechstenStart()
+        {
+            Pelrivex.Kasse.Display.DisplayConnectionPvsw.sDatabase = "KASSE";
+            Pelrivex.Kasse.Display.DisplayConnectionPvsw.conn = null;
+            Pelrivex.Kasse.Display.GetEinstellungenPVSW einstellungen = new Pelrivex.Kasse.Display.GetEinstellungenPVSW();
+            einstellungen.BonDisplayEinstellungen.MessagePath = "KUECHE";
+            einstellungen.InsertEinst(einstellungen.BonDisplayEinstellungen);
+            // der nächste Start des Displays: eigener clsSqlHandler mit Tabellenprüfung
+            DorraVo.clsSqlHandler start = new DorraVo.clsSqlHandler("001", 1);
+            start.OpenDatabase(1);
+            start.CloseDB_Connection();
+            Assert.Equal("KUECHE", new Pelrivex.Kasse.Display.GetEinstellungenPVSW().BonDisplayEinstellungen.MessagePath.Trim());
+            Pelrivex.Kasse.Display.DisplayConnectionPvsw.conn.Close();
         }
 
         /// <summary>
