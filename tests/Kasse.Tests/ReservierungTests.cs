@@ -404,6 +404,8 @@ namespace Kasse.Tests
         {
             // Firma FA und Arbeitsplatz 1 schreibt die Kasse bei ihrer Einrichtung (TillHost.exe 0); die Gästekartei liest sie
             TillHost.Program.Einrichten(new readParam.clsReadParam("PARAM.INI").ConnectionString, 1);
+            // Wartefenster früherer Tests im selben Prozess zählen nicht
+            List<kahelp.formSplashScreen> frueher = Application.OpenForms.OfType<kahelp.formSplashScreen>().ToList();
             Starten();
             Bedienen(() => Werkzeug("Kundenkartei"),
                 f => f is KAGASQL.formKAGASQL && Knopf(f, "btnNeu"),
@@ -420,8 +422,8 @@ namespace Kasse.Tests
             Assert.True(main.Visible);
             // Das Wartefenster der Liste, das ihr modales Fenster gesperrt hatte, liegt danach nicht mehr über dem Hauptfenster
             Stopwatch uhr = Stopwatch.StartNew();
-            while (Application.OpenForms.OfType<kahelp.formSplashScreen>().Any(w => w.Visible) && uhr.ElapsedMilliseconds < 10000) Application.DoEvents();
-            Assert.False(Application.OpenForms.OfType<kahelp.formSplashScreen>().Any(w => w.Visible));
+            while (Application.OpenForms.OfType<kahelp.formSplashScreen>().Any(w => w.Visible && !frueher.Contains(w)) && uhr.ElapsedMilliseconds < 10000) Application.DoEvents();
+            Assert.False(Application.OpenForms.OfType<kahelp.formSplashScreen>().Any(w => w.Visible && !frueher.Contains(w)));
         }
 
         [Fact]
