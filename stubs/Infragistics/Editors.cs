@@ -124,7 +124,13 @@ namespace Infragistics.Win.UltraWinEditors
         /// </summary>
         public new ValueListItem SelectedItem
         {
-            get { return base.SelectedItem as ValueListItem ?? (Text.Length > 0 && FindStringExact(Text) >= 0 ? (ValueListItem)base.Items[FindStringExact(Text)] : null); }
+            get
+            {
+                ValueListItem item = base.SelectedItem as ValueListItem;
+                if (item != null || Text.Length == 0) return item;
+                int i = FindStringExact(Text);
+                return i >= 0 ? (ValueListItem)base.Items[i] : null;
+            }
             set { base.SelectedItem = value; }
         }
 
