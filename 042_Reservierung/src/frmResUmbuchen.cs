@@ -54,6 +54,15 @@ namespace Reservierung
             cboTisch.SelectedIndex = alternativ != null ? _tische.IndexOf(alternativ) : -1;
         }
 
+        /// <summary>
+        /// Ein Eintrag zeigt Tisch, Zeit und Gast der Reservierung
+        /// </summary>
+        private void lstReservierungen_Format(object sender, ListControlConvertEventArgs e)
+        {
+            ReservationData rData = (ReservationData)e.ListItem;
+            e.Value = "Tisch " + rData.Table + "  " + rData.TimeFrom.ToShortTimeString() + "-" + rData.TimeTo.ToShortTimeString() + "  " + rData.Vorname + " " + rData.Name;
+        }
+
         private void btnVerlegen_Click(object sender, EventArgs e)
         {
             ReservationData rData = lstReservierungen.SelectedItem as ReservationData;
@@ -84,7 +93,7 @@ namespace Reservierung
 
         private void InitializeComponent()
         {
-            lstReservierungen = new ListBox { Dock = DockStyle.Fill };
+            lstReservierungen = new ListBox { Dock = DockStyle.Fill, FormattingEnabled = true };
             cboTisch = new ComboBox { Dock = DockStyle.Bottom, DropDownStyle = ComboBoxStyle.DropDownList };
             btnVerlegen = new Button { Text = "Verlegen" };
             btnClose = new Button { Text = "Schließen" };
@@ -92,6 +101,7 @@ namespace Reservierung
             flp.Controls.Add(btnClose);
             flp.Controls.Add(btnVerlegen);
             lstReservierungen.SelectedIndexChanged += new EventHandler(lstReservierungen_SelectedIndexChanged);
+            lstReservierungen.Format += new ListControlConvertEventHandler(lstReservierungen_Format);
             btnVerlegen.Click += new EventHandler(btnVerlegen_Click);
             btnClose.Click += new EventHandler(btnClose_Click);
             Controls.Add(lstReservierungen);

@@ -494,18 +494,24 @@ namespace Kasse.Tests
         }
 
         [Fact]
-        public void Verlegen_bucht_auf_den_Alternativtisch_um()
+        public void Verlegen_zeigt_Tisch_Zeit_und_Gast_und_bucht_auf_den_Alternativtisch_um()
         {
             Starten();
-            ReservationData r = Reservierung(1, 12, 14, "Meier");
+            Reservierung(1, 12, 14, "Meier");
+            Reservierung(3, 18, 20, "Huber");
+            string[] vorher = null;
+            Func<Form, string[]> texte = f => Feld<ListBox>(f, "lstReservierungen").Items.Cast<object>().Select(Feld<ListBox>(f, "lstReservierungen").GetItemText).OrderBy(t => t).ToArray();
             Bedienen(() => Aufruf(main, "ultraButton1_Click", this, EventArgs.Empty),
                 f =>
                 {
                     if (!(f is frmResUmbuchen)) return false;
-                    Feld<ListBox>(f, "lstReservierungen").SelectedIndex = 0;
+                    vorher = texte(f);
+                    ListBox liste = Feld<ListBox>(f, "lstReservierungen");
+                    liste.SelectedItem = liste.Items.Cast<ReservationData>().Single(r => r.Table == 1);
                     return Klick(f, "Verlegen");
                 },
-                f => f is frmResUmbuchen && Feld<ListBox>(f, "lstReservierungen").Items.Cast<ReservationData>().Single().Table == 2 && Klick(f, "Schließen"));
+                f => f is frmResUmbuchen && texte(f)[0].StartsWith("Tisch 2 ") && Klick(f, "Schließen"));
+            Assert.Equal(new[] { "Tisch 1  12:00-14:00  Hans Meier", "Tisch 3  18:00-20:00  Hans Huber" }, vorher);
             Assert.Equal(new long[] { 2 }, Handler.GetReservationDataReaderDateFromDateTo(morgen, morgen, 2).Select(x => x.Table));
             Assert.Empty(Handler.GetReservationDataReaderDateFromDateTo(morgen, morgen, 1));
         }
