@@ -331,12 +331,12 @@ namespace Pelrivex.Kasse.Display
         }
 
         /// <summary>
-        /// Constructor for a reservation view. It does not add the item to bonList and does not set
-        /// the ticket number, waiter or data services, so the message and ticket-number buttons
-        /// need the other constructor.
+        /// Constructor for a reservation view. It starts as a live ticket with its own data services,
+        /// so the message and ticket-number buttons work as on a ticket; the guest shows below the
+        /// reservation button.
         /// </summary>
         internal BonCtrl(BonDisplayData data, BonDisplayEinst einstDisp, ReservationData rdata)
-            : this()
+            : this(data, einstDisp, new GetDisplayBonsPvsw(), new InsertUpdateDisplayBonsPvsw())
         {
             _einstDisp = einstDisp;
             _rData = rdata;
@@ -415,6 +415,9 @@ namespace Pelrivex.Kasse.Display
                     if (_rData.Table == data.lngTisch)
                     {
                         this.btnResData.Visible = true;
+                        lblKellner.Text = "Gast: " + _rData.Vorname + " " + _rData.Name;
+                        lblKellner.Top = btnResData.Bottom;
+                        panel1.Height = lblKellner.Bottom;
                     }
                 }
             }
@@ -505,17 +508,14 @@ namespace Pelrivex.Kasse.Display
 
         private void btnResData_Click(object sender, EventArgs e)
         {
-            frmResInfo box = new frmResInfo(_rData);
-            box.ShowDialog();
+            using (frmResInfo box = new frmResInfo(_rData))
+                box.ShowDialog();
         }
 
-        /// <summary>
-        /// Needs _getbons, which only the live-ticket constructor sets.
-        /// </summary>
         private void ultraButton1_Click(object sender, EventArgs e)
         {
-            frmSendMessage box = new frmSendMessage(bonList, _getbons.GetKellner(),_einstDisp);
-            box.ShowDialog();
+            using (frmSendMessage box = new frmSendMessage(bonList, _getbons.GetKellner(),_einstDisp))
+                box.ShowDialog();
         }
 
         private void ultraButton2_Click(object sender, EventArgs e)

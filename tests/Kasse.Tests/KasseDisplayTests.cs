@@ -372,23 +372,31 @@ namespace Kasse.Tests
         }
 
         [Fact]
-        public void Reservierungsinfo_zeigt_Gast_und_Bemerkung()
+        public void Reservierung_zeigt_ihren_Gast_die_Info_schliesst_von_innen_und_Nachricht_wird_gesendet()
         {
+            Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname, bdsqlabgerechnet) VALUES ('12', 'BEDIENUNG', '0')");
             ReservierungAnlegen("N", 12);
             frmKasseDisplay display = Display(Zeile("+", 1, "0520", "SCHNITZEL", 1200, 4711));
+            Control reservierung = display.flowBons.Controls[1];
+            Control gast = reservierung.Controls.Find("lblKellner", true)[0];
             string info = null;
 
-            Bedienung.Bedienen(() => ((Button)display.flowBons.Controls[1].Controls.Find("btnResData", true)[0]).PerformClick(), f =>
+            Assert.Equal("Gast: ANNA MUELLER", gast.Text);
+            Assert.True(gast.Top >= reservierung.Controls.Find("btnResData", true)[0].Bottom);
+            Bedienung.Bedienen(() => ((Button)reservierung.Controls.Find("btnResData", true)[0]).PerformClick(), f =>
             {
                 if (!(f is Pelrivex.Kasse.Display.Forms.frmResInfo)) return false;
                 info = Bedienung.Feld<Label>(f, "lblInfo").Text;
-                f.Close();
+                Bedienung.Klick(f, "btnSchliessen");
                 return true;
             });
+            Bedienung.Bedienen(() => ((Button)reservierung.Controls.Find("ultraButton1", true)[0]).PerformClick(),
+                Nachricht(f => true, f => { Bedienung.Feld<TextBox>(f, "textBox1").Text = "Tisch frei"; Bedienung.Klick(f, "btnSend"); }),
+                Nachricht(f => Bedienung.Feld<Label>(f, "lblStatus").Text != "", f => Bedienung.Klick(f, "btnExit")));
 
-            Assert.Contains("Tisch 12", info);
             Assert.Contains("Gast:ANNA MUELLER", info);
             Assert.Contains("Bemerkung: Fensterplatz", info);
+            Assert.EndsWith("T: 12.00 Küche: Tisch frei", File.ReadAllLines("MESSAGE0012.txt", Encoding.GetEncoding(1252)).Single());
         }
     }
 }
