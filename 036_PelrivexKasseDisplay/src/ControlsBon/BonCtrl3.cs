@@ -1077,9 +1077,8 @@ namespace Pelrivex.Kasse.Display.ControlsBon
         /// </summary>
         private void btnMessage_Click_1(object sender, EventArgs e)
         {
-            frmSendMessage fm = new frmSendMessage(this.bonList,this._getbons.GetKellnerKadbsql(),this._einstDisp); 
-           
-            fm.ShowDialog();
+            using (frmSendMessage fm = new frmSendMessage(this.bonList,this._getbons.GetKellnerKadbsql(),this._einstDisp))
+                fm.ShowDialog();
         }
 
        /// <summary>
