@@ -509,13 +509,13 @@ namespace Pelrivex.Kasse.Display
         private void btnResData_Click(object sender, EventArgs e)
         {
             using (frmResInfo box = new frmResInfo(_rData))
-                box.ShowDialog();
+                box.ShowDialog(this);
         }
 
         private void ultraButton1_Click(object sender, EventArgs e)
         {
             using (frmSendMessage box = new frmSendMessage(bonList, _getbons.GetKellner(),_einstDisp))
-                box.ShowDialog();
+                box.ShowDialog(this);
         }
 
         private void ultraButton2_Click(object sender, EventArgs e)

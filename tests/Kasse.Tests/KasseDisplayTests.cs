@@ -234,6 +234,7 @@ namespace Kasse.Tests
             Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname, bdsqlabgerechnet) VALUES ('12', 'BEDIENUNG', '0')");
             frmKasseDisplay display = Display(Zeile("+", 1, "0520", "SCHNITZEL", 1200, 4711));
             frmSendMessage dialog = null;
+            Form besitzer = null;
 
             Bedienung.Bedienen(() => ((Button)display.flowBons.Controls[0].Controls.Find("btnMessage", true)[0]).PerformClick(),
                 Nachricht(f => true, f =>
@@ -244,11 +245,13 @@ namespace Kasse.Tests
                         Bedienung.Alle<Button>(tastatur).First(b => b.Text == c.ToString()).PerformClick();
                 }),
                 Nachricht(f => Bedienung.Feld<TextBox>(f, "textBox1").Text == "fertig", f => Bedienung.Klick(f, "btnSend")),
-                Nachricht(f => Bedienung.Feld<Label>(f, "lblStatus").Text != "", f => { dialog = f; Bedienung.Klick(f, "btnExit"); }));
+                Nachricht(f => Bedienung.Feld<Label>(f, "lblStatus").Text != "", f => { dialog = f; besitzer = f.Owner; Bedienung.Klick(f, "btnExit"); }));
 
             Assert.EndsWith("T: 12.00 Küche: fertig", File.ReadAllLines("MESSAGE0012.txt", Encoding.GetEncoding(1252)).Single());
             // freigegeben, solange das Display läuft: Monos Finalizer täte es sonst auf seinem Thread und beendete das Display
             Assert.True(dialog.IsDisposed);
+            // über dem Display zentriert (ohne Besitzer rückte jeder weitere Dialog aus dem Bildschirm)
+            Assert.Same(display, besitzer);
         }
     
         [Fact]

@@ -1078,7 +1078,7 @@ namespace Pelrivex.Kasse.Display.ControlsBon
         private void btnMessage_Click_1(object sender, EventArgs e)
         {
             using (frmSendMessage fm = new frmSendMessage(this.bonList,this._getbons.GetKellnerKadbsql(),this._einstDisp))
-                fm.ShowDialog();
+                fm.ShowDialog(this);
         }
 
        /// <summary>
