@@ -34,15 +34,16 @@ namespace KAPRSTSQL
         }
 
         /// <summary>
-        /// Summe Menge * Preis je MwSt-Ebene (1-4 nach den Sätzen im Firmenstamm), daraus Netto
+        /// Summe Menge * Preis je MwSt-Ebene der Warengruppe (1-4 nach den Sätzen im Firmenstamm), daraus Netto
         /// und Steuer. Auch der Tagesabschluss holt die Steuerauswertung hier.
         /// </summary>
         public DataSet GetDataset(DateTime DatumVon, DateTime DatumBis)
         {
             _ds = new DataSet();
             cmd.Parameters.Clear();
-            cmd.CommandText = "SELECT prbomwebene AS MwstEbene, CAST(SUM(prbomenge * prbopreis) AS DOUBLE) AS Brutto FROM zenlavio JOIN kaprbosql ON prguid = prboguid " +
-                "WHERE prloe = 0 AND pruebung = 0 AND prsatzart = 1 AND prdatum BETWEEN ? AND ? GROUP BY prbomwebene ORDER BY prbomwebene";
+            // prbomwebene ist die Artikelzeile (arxzeilennr); die MwSt-Ebene hat deren Warengruppe (wgmwkz)
+            cmd.CommandText = "SELECT ISNULL(wgmwkz, 0) AS MwstEbene, CAST(SUM(prbomenge * prbopreis) AS DOUBLE) AS Brutto FROM zenlavio JOIN (kaprbosql LEFT JOIN " + help.DB_NameEX_AR + "kaarxsql ON prboarnr = arxnr AND arxzeilennr = prbomwebene LEFT JOIN " + help.DB_NameEX_AR + "kawgsql ON arxwgnr = wgnr) ON prguid = prboguid " +
+                "WHERE prloe = 0 AND pruebung = 0 AND prsatzart = 1 AND prdatum BETWEEN ? AND ? GROUP BY ISNULL(wgmwkz, 0) ORDER BY ISNULL(wgmwkz, 0)";
             cmd.Parameters.AddWithValue("von", Convert.ToInt32(DatumVon.ToString("yyMMdd")));
             cmd.Parameters.AddWithValue("bis", Convert.ToInt32(DatumBis.ToString("yyMMdd")));
             _da.SelectCommand = cmd;

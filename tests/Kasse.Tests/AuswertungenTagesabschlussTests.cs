@@ -94,10 +94,13 @@ namespace Kasse.Tests
         public void Tagesabschluss_TageslaufSteuerUndHotelLautFirmenstamm()
         {
             u.Sql("UPDATE kafasql SET fatatibar = 1, fatasteuerauswertung = 1, fahotel = 1, fataverbuchenhotel = 1");
+            u.Sql("UPDATE kawgsql SET wgmwkz = 2 WHERE wgnr = 2");
             KAPRTASQL.formKAPRTASQL frm = new KAPRTASQL.formKAPRTASQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", null);
             string sBericht = Kasse(frm, () => frm.form_show(1, false, true, true, "241216", "241216", false, 1));
             Assert.Equal(TA_Rueck.TischeAutomAbrechnen, frm.TagesabschlussRueckgabe);
-            Assert.Matches(@"1\s+33[,.]5\s+19\s+28[,.]15\s+5[,.]35", sBericht);
+            // Bier und Wein zu 19 %, Schnitzel (Speisen) zu 7 %
+            Assert.Matches(@"1\s+19[,.]5\s+19\s+16[,.]39\s+3[,.]11", sBericht);
+            Assert.Matches(@"2\s+14\s+7\s+13[,.]08\s+0[,.]92", sBericht);
             Assert.Equal("7/8", frm.FidelioBedAbgerechnet);
             Assert.Equal("241216", frm.FidelioDatumVon);
         }
@@ -105,14 +108,16 @@ namespace Kasse.Tests
         [Fact]
         public void Steuerauswertung_JeMwStEbene_UndDatumVonNachBisWirdGemeldet()
         {
+            u.Sql("UPDATE kawgsql SET wgmwkz = 2 WHERE wgnr = 2");
             using (KAPRSTSQL.formKAPRSTSQL frm = new KAPRSTSQL.formKAPRSTSQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent))
             {
                 frm.Show();
                 Auswertungsumgebung.Feld<UltraDateTimeEditor>(frm, "udtDatumVon").DateTime = new DateTime(2024, 12, 10);
                 string sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
                 Assert.Contains("Steuerauswertung", sBericht);
-                // 33,50 + 45,00 brutto zu 19 %
-                Assert.Matches(@"1\s+78[,.]5\s+19\s+65[,.]97\s+12[,.]53", sBericht);
+                // Getränke 64,50 brutto zu 19 %, Speisen 14,00 zu 7 %
+                Assert.Matches(@"1\s+64[,.]5\s+19\s+54[,.]2\s+10[,.]3", sBericht);
+                Assert.Matches(@"2\s+14\s+7\s+13[,.]08\s+0[,.]92", sBericht);
 
                 Auswertungsumgebung.Feld<UltraDateTimeEditor>(frm, "udtDatumVon").DateTime = new DateTime(2024, 12, 17);
                 sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
