@@ -367,7 +367,13 @@ namespace Kasse.Tests
                         if (i == 0)
                         {
                             Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(f, "udtDatum").DateTime = new DateTime(2024, 12, 16);
-                            Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(f, "udtUhrzeit").DateTime = new DateTime(2024, 12, 16, 17, 30, 0);
+                            // Die Uhrzeit wird getippt: Stunde, nach rechts, Minute
+                            Infragistics.Win.UltraWinEditors.UltraDateTimeEditor uhr = Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(f, "udtUhrzeit");
+                            uhr.Focus();
+                            typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(uhr, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 8, uhr.Height / 2, 0) });
+                            foreach (char c in "17>30")
+                                if (c == '>') typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(uhr, new object[] { new KeyEventArgs(Keys.Right) });
+                                else typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(uhr, new object[] { new KeyPressEventArgs(c) });
                             Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uceBediener").SelectedIndex = 0;
                             Auswertungsumgebung.Feld<RadioButton>(f, "rbEnde").Checked = true;
                         }
