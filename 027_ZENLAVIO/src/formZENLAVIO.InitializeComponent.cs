@@ -279,6 +279,8 @@ namespace ZENLAVIO
             this.udtZeitVon.Location = new System.Drawing.Point(8, 66);
             this.udtZeitVon.Size = new System.Drawing.Size(284, 22);
             this.udtZeitVon.Name = "udtZeitVon";
+            this.udtZeitVon.MaskInput = "{LOC}hh:mm";
+            this.udtZeitVon.DropDownButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle.Never;
             this.udtZeitVon.Enter += new System.EventHandler(this.textBox_Enter);
             this.udtZeitVon.Leave += new System.EventHandler(this.textBox_Leave);
             this.udtZeitVon.MouseUp += new System.Windows.Forms.MouseEventHandler(this.textBox_MouseUp);
@@ -290,6 +292,8 @@ namespace ZENLAVIO
             this.udtZeitBis.Location = new System.Drawing.Point(300, 66);
             this.udtZeitBis.Size = new System.Drawing.Size(284, 22);
             this.udtZeitBis.Name = "udtZeitBis";
+            this.udtZeitBis.MaskInput = "{LOC}hh:mm";
+            this.udtZeitBis.DropDownButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle.Never;
             this.udtZeitBis.Enter += new System.EventHandler(this.textBox_Enter);
             this.udtZeitBis.Leave += new System.EventHandler(this.textBox_Leave);
             this.udtZeitBis.MouseUp += new System.Windows.Forms.MouseEventHandler(this.textBox_MouseUp);
@@ -589,31 +593,31 @@ namespace ZENLAVIO
             // 
             // ulblLagerVon
             // 
-            this.ulblLagerVon.Location = new System.Drawing.Point(300, 418);
-            this.ulblLagerVon.Size = new System.Drawing.Size(284, 22);
+            this.ulblLagerVon.Location = new System.Drawing.Point(8, 440);
+            this.ulblLagerVon.Size = new System.Drawing.Size(100, 22);
             this.ulblLagerVon.Name = "ulblLagerVon";
             this.ulblLagerVon.Text = "Lagerfassung von";
             this.uGroupBoxAuswahl1.Controls.Add(this.ulblLagerVon);
             // 
             // uceLagerVon
             // 
-            this.uceLagerVon.Location = new System.Drawing.Point(8, 440);
-            this.uceLagerVon.Size = new System.Drawing.Size(284, 22);
+            this.uceLagerVon.Location = new System.Drawing.Point(108, 440);
+            this.uceLagerVon.Size = new System.Drawing.Size(184, 22);
             this.uceLagerVon.Name = "uceLagerVon";
             this.uGroupBoxAuswahl1.Controls.Add(this.uceLagerVon);
             // 
             // ulblLagerAuf
             // 
-            this.ulblLagerAuf.Location = new System.Drawing.Point(300, 440);
-            this.ulblLagerAuf.Size = new System.Drawing.Size(284, 22);
+            this.ulblLagerAuf.Location = new System.Drawing.Point(8, 462);
+            this.ulblLagerAuf.Size = new System.Drawing.Size(100, 22);
             this.ulblLagerAuf.Name = "ulblLagerAuf";
             this.ulblLagerAuf.Text = "auf";
             this.uGroupBoxAuswahl1.Controls.Add(this.ulblLagerAuf);
             // 
             // uceLagerAuf
             // 
-            this.uceLagerAuf.Location = new System.Drawing.Point(8, 462);
-            this.uceLagerAuf.Size = new System.Drawing.Size(284, 22);
+            this.uceLagerAuf.Location = new System.Drawing.Point(108, 462);
+            this.uceLagerAuf.Size = new System.Drawing.Size(184, 22);
             this.uceLagerAuf.Name = "uceLagerAuf";
             this.uGroupBoxAuswahl1.Controls.Add(this.uceLagerAuf);
             // 
@@ -1121,7 +1125,7 @@ namespace ZENLAVIO
             // uGroupBoxAuswahl5
             // 
             this.uGroupBoxAuswahl5.Location = new System.Drawing.Point(8, 646);
-            this.uGroupBoxAuswahl5.Size = new System.Drawing.Size(600, 110);
+            this.uGroupBoxAuswahl5.Size = new System.Drawing.Size(600, 156);
             this.uGroupBoxAuswahl5.Name = "uGroupBoxAuswahl5";
             this.uGroupBoxAuswahl5.Text = "Ausgabeart";
             this.Controls.Add(this.uGroupBoxAuswahl5);
@@ -1207,7 +1211,7 @@ namespace ZENLAVIO
             // uGroupBoxAusgabe
             // 
             this.uGroupBoxAusgabe.Location = new System.Drawing.Point(616, 704);
-            this.uGroupBoxAusgabe.Size = new System.Drawing.Size(380, 52);
+            this.uGroupBoxAusgabe.Size = new System.Drawing.Size(380, 98);
             this.uGroupBoxAusgabe.Name = "uGroupBoxAusgabe";
             this.uGroupBoxAusgabe.Text = "Ausgabe";
             this.Controls.Add(this.uGroupBoxAusgabe);
@@ -1259,10 +1263,27 @@ namespace ZENLAVIO
             this.upccArtikel.PopupControl = this.ultraGridArtikel;
             this.uDropDownBtnArtikel.PopupItemProvider = this.upccArtikel;
             this.MainMenuStrip = this.menuStrip1;
+            // Beschriftungen der Filterfelder: jedes Feld rückt um die Breite seiner Beschriftung nach rechts
+            foreach (object[] o in new object[][] {
+                new object[] { this.udtDatumVon, "Datum von" }, new object[] { this.udtDatumBis, "Datum bis" }, new object[] { this.udtZeitVon, "Uhrzeit von" },
+                new object[] { this.udtZeitBis, "Uhrzeit bis" }, new object[] { this.uceWochentag, "Wochentag" }, new object[] { this.tbBediener, "Bediener" },
+                new object[] { this.uceBediener, "Bedienerliste" }, new object[] { this.tbCommis, "Commis" }, new object[] { this.tbTitel, "Titel" },
+                new object[] { this.tbArtikel, "Artikel" }, new object[] { this.tbArtikelKZ, "Artikel-KZ" }, new object[] { this.tbWG, "Warengruppe" },
+                new object[] { this.uceWG, "Warengruppen" }, new object[] { this.tbWgHaupt, "Hauptgruppe" }, new object[] { this.uceWgHaupt, "Hauptgruppen" },
+                new object[] { this.tbEAN, "EAN" }, new object[] { this.tbPreis, "Preis" }, new object[] { this.tbTisch, "Tisch" },
+                new object[] { this.tbPreisebene, "Preisebene" }, new object[] { this.tbTischgruppen, "Tischgruppen" }, new object[] { this.tbBonRgNr, "Bon/Rg.-Nr." },
+                new object[] { this.tbKasse, "Arbeitsstation" }, new object[] { this.tbBetrieb, "Betrieb" }, new object[] { this.uceBetriebe, "Betriebe" },
+                new object[] { this.tbKartei, "Kartei" }, new object[] { this.tbZimmer, "Zimmer" }, new object[] { this.tbGastnummer, "Gastnummer" },
+                new object[] { this.xtbStunden, "Stunden" } })
+            {
+                System.Windows.Forms.Control c = (System.Windows.Forms.Control)o[0];
+                c.Parent.Controls.Add(new System.Windows.Forms.Label() { Text = (string)o[1], Location = c.Location, Size = new System.Drawing.Size(100, 20), TextAlign = System.Drawing.ContentAlignment.MiddleLeft });
+                c.SetBounds(c.Left + 100, c.Top, c.Width - 100, c.Height);
+            }
             // 
             // formZENLAVIO
             // 
-            this.ClientSize = new System.Drawing.Size(1004, 764);
+            this.ClientSize = new System.Drawing.Size(1004, 810);
             this.Name = "formZENLAVIO";
             this.Text = "Protokoll";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;

@@ -72,6 +72,30 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void Filterfenster_BeschriftetErreichbar_UhrzeitfilterNurSummenDiagramm()
+        {
+            // Jedes Eingabefeld der Auswahl hat links neben sich seine Beschriftung; die Ausgabearten liegen in ihrer Gruppe, die Gruppe im Fenster
+            GroupBox auswahl = Feld<GroupBox>("uGroupBoxAuswahl1");
+            foreach (Control c in auswahl.Controls.Cast<Control>().Where(c => c is TextBox || c is ComboBox || c is DateTimePicker))
+                Assert.True(auswahl.Controls.OfType<Label>().Any(l => l.Top == c.Top && l.Left < c.Left && l.Text != string.Empty), c.Name + " ohne Beschriftung");
+            GroupBox ausgabeart = Feld<GroupBox>("uGroupBoxAuswahl5");
+            Assert.True(ausgabeart.Bottom <= frm.ClientSize.Height);
+            foreach (string sName in new[] { "rb5NurSummen", "uDropDownBtn5kompWG_NurSummen", "ucb5Diagramm" })
+                Assert.True(Feld<Control>(sName).Bottom <= ausgabeart.Height, sName + " außerhalb der Gruppe");
+
+            // Uhrzeit ab 12:30: nur der Bon von 13:00; nur Summen mit Diagramm
+            Feld<UltraDateTimeEditor>("udtZeitVon").DateTime = new DateTime(2024, 12, 16, 12, 30, 0);
+            Assert.Equal("12:30", Feld<UltraDateTimeEditor>("udtZeitVon").Text);
+            Feld<RadioButton>("rb5kompArtikel").Checked = true;
+            string sBericht = Ausgabe();
+            Assert.Matches(@"10\s+Bier\s+1\s+4.5", sBericht);
+            Assert.DoesNotContain("Schnitzel", sBericht);
+            Feld<RadioButton>("rb5NurSummen").Checked = true;
+            Feld<CheckBox>("ucb5Diagramm").Checked = true;
+            Assert.Matches(@"\s10[,.]5\s", Ausgabe());
+        }
+
+        [Fact]
         public void Ausgabe_LeererZeitraumUndFalschesFormat()
         {
             Feld<UltraDateTimeEditor>("udtDatumVon").DateTime = new DateTime(2024, 12, 1);
