@@ -237,6 +237,29 @@ namespace Kasse.Tests
         }
     
         [Fact]
+        public void Zahlungsaufstellung_BedienerUndZahlungsartAusIhrenListen()
+        {
+            using (KAPRZASQL.formKAPRZASQL frm = new KAPRZASQL.formKAPRZASQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent, true))
+            {
+                frm.Show();
+                // "Alle / keine" abwählen, dann Anna (7) anhaken
+                Infragistics.Win.UltraWinListView.UltraListView ulvBed = Auswertungsumgebung.Feld<Infragistics.Win.UltraWinListView.UltraListView>(frm, "ulvBed");
+                ulvBed.Items[0].CheckState = CheckState.Unchecked;
+                ulvBed.Items.Cast<Infragistics.Win.UltraWinListView.UltraListViewItem>().Single(i => i.Text == "7 - Anna").CheckState = CheckState.Checked;
+                string sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
+                Assert.Matches(@"BA\s+23\s", sBericht);
+                Assert.Matches(@"KR\s+6\s", sBericht);
+
+                Infragistics.Win.UltraWinListView.UltraListView ulvZA = Auswertungsumgebung.Feld<Infragistics.Win.UltraWinListView.UltraListView>(frm, "ulvZA");
+                ulvZA.Items[0].CheckState = CheckState.Unchecked;
+                ulvZA.Items.Cast<Infragistics.Win.UltraWinListView.UltraListViewItem>().Single(i => i.Text == "KR - Kreditkarte (KK)").CheckState = CheckState.Checked;
+                sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
+                Assert.Matches(@"KR\s+6\s", sBericht);
+                Assert.DoesNotMatch(@"BA\s", sBericht);
+            }
+        }
+
+        [Fact]
         public void Zahlungsaufstellung_BetragMitCentNachGanzemBetrag()
         {
             u.Bon(241211, 1200, 7, 1, 5, 6, new[] { new object[] { 10, "Bier", 1, 19.0 } }, new[] { new object[] { "BA", 19.0 } });
