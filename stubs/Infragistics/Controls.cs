@@ -322,7 +322,9 @@ namespace Infragistics.Win.UltraWinTabControl
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance ActiveAppearance { get; set; } = new Appearance();
         public Appearance SelectedAppearance { get; set; } = new Appearance();
-        public bool Visible { get; set; } = true;
+        /// <summary>Ein verborgener Reiter hat keine Seite im TabControl.</summary>
+        public bool Visible { get { return visible; } set { visible = value; if (owner != null) owner.Seiten(); } }
+        private bool visible = true;
         public bool Enabled { get; set; } = true;
         public string Text { get { return text; } set { text = value; if (tabPage != null) tabPage.Text = value; } }
 
@@ -403,18 +405,18 @@ namespace Infragistics.Win.UltraWinTabControl
             }
         }
 
-        /// <summary>Ordnet die TabPages nach der Reihenfolge der Reiter.</summary>
+        /// <summary>Ordnet die TabPages der sichtbaren Reiter nach deren Reihenfolge.</summary>
         internal void Seiten()
         {
             if (init) return;
-            List<TabPage> soll = tabs.Where(t => t.TabPage != null).Select(t => (TabPage)t.TabPage).ToList();
+            List<TabPage> soll = tabs.Where(t => t.TabPage != null && t.Visible).Select(t => (TabPage)t.TabPage).ToList();
             if (soll.SequenceEqual(TabPages.Cast<TabPage>())) return;
             UltraTab gewaehlt = SelectedTab;
             init = true;
             TabPages.Clear();
             TabPages.AddRange(soll.ToArray());
             init = false;
-            if (gewaehlt != null) base.SelectedTab = gewaehlt.TabPage;
+            if (gewaehlt != null && gewaehlt.Visible) base.SelectedTab = gewaehlt.TabPage;
         }
 
         protected override void OnControlAdded(ControlEventArgs e)

@@ -157,7 +157,8 @@ namespace Kasse.Tests
         }
 
         /// <summary>
-        /// 14: ohne einen Lagerbestand meldet die Bestandseingabe das und schließt sich; StartProgVS gibt danach 0
+        /// 14: ohne einen Lagerbestand meldet die Bestandseingabe das und schließt sich; StartProgVS gibt danach 0.
+        /// Mit zwei gezählten Lagern zeigt der Artikel nur den Reiter Korrektur; die Istbestände beider Lager werden gespeichert
         /// </summary>
         [Fact]
         public void BestandseingabeOhneLagerEndetNachDerMeldungMitNull()
@@ -167,6 +168,7 @@ namespace Kasse.Tests
             ThreadExceptionEventHandler merken = (o, e) => fehler = fehler ?? e.Exception;
             Application.ThreadException += merken;
             long rc = -1;
+            string reiter = null;
             try
             {
                 int x = 0, y = 0;
@@ -175,6 +177,27 @@ namespace Kasse.Tests
                 Assert.Equal(0, server.InitForms());
                 Bedienen(() => rc = server.StartProgVS(14, ref x, ref y, 0, 0, 0, string.Empty, 0, 0),
                     Meldung("Sie müssen mindestens ein Lager abspeichern", DialogResult.OK));
+                Assert.Equal(0, rc);
+                Sql("INSERT INTO kalasql (lasqlnr, lasqlbez) VALUES (1, 'Keller'), (2, 'Bar')");
+                Sql("INSERT INTO obvarofarben (id) VALUES (1)");
+                Sql("INSERT INTO obrovik (arnr, arbez, arme, areinheit, areinheitoffen, areinheitschwund, arinhalt, areinkauf) VALUES (20, 'Fass Bier', 'Glas', 'ST', 'ST', 'ST', 1, 1)");
+                Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr) VALUES (20, 1, 1)");
+                Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlaistdatum, arlabestinkle, arlaistinkle) VALUES (20, 1, 50301, 10, 10), (20, 2, 50301, 4, 4)");
+                Form details = null;
+                Bedienen(() => server.StartProgVS(14, ref x, ref y, 0, 0, 0, string.Empty, 0, 0),
+                    f => f is OBROVIK.formOBROVIKinventurLager && f.BeginInvoke(new Action(((Button)f.Controls["btnOK"]).PerformClick)) != null,
+                    f => f is OBROVIK.formOBROVIK && Feld<UltraGrid>(f, "ultraGrid1").Rows.Count == 1 && Druecken(f, "btnBearbeiten"),
+                    f =>
+                    {
+                        if (!(f is OBROVIK.formOBROVIKdetails)) return false;
+                        details = f;
+                        reiter = string.Join("|", Feld<TabControl>(f, "ultraTabControl1").TabPages.Cast<TabPage>().Select(t => t.Text));
+                        Feld<TextBox>(f, "xtbKorrIstBestEinh_1").Text = "7";
+                        Feld<TextBox>(f, "xtbKorrIstBestEinh_2").Text = "5";
+                        return Druecken(f, "btnSpeichern");
+                    },
+                    f => f == details && OBROVIK.formOBROVIK.bRefresh && Druecken(f, "btnSchliessen"),
+                    f => f is OBROVIK.formOBROVIK && Druecken(f, "btnSchliessen"));
             }
             finally
             {
@@ -182,7 +205,9 @@ namespace Kasse.Tests
                 server.OpenPsql(9);
             }
             Assert.Null(fehler);
-            Assert.Equal(0, rc);
+            Assert.Equal("Korrektur", reiter);
+            Assert.Equal(7d, Convert.ToDouble(Sql("SELECT arlaistinkle FROM kaarlasql WHERE arlanr = 20 AND arlalagernr = 1")), 3);
+            Assert.Equal(5d, Convert.ToDouble(Sql("SELECT arlaistinkle FROM kaarlasql WHERE arlanr = 20 AND arlalagernr = 2")), 3);
         }
 
         /// <summary>
