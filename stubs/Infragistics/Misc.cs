@@ -105,12 +105,13 @@ namespace Infragistics.Win.Misc
         }
     }
 
-    /// <summary>Hält das Steuerelement, das ein UltraDropDownButton aufklappt.</summary>
+    /// <summary>Hält das Steuerelement, das ein UltraDropDownButton aufklappt; es ist nur aufgeklappt zu sehen.</summary>
     public class UltraPopupControlContainer : Component
     {
+        private Control popupControl;
         public UltraPopupControlContainer() { }
         public UltraPopupControlContainer(IContainer container) { if (container != null) container.Add(this); }
-        public Control PopupControl { get; set; }
+        public Control PopupControl { get { return popupControl; } set { popupControl = value; if (value != null) value.Visible = false; } }
         public event EventHandler Opened;
         internal void OnOpened() { if (Opened != null) Opened(this, EventArgs.Empty); }
     }

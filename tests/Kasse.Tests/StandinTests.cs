@@ -211,6 +211,34 @@ namespace Kasse.Tests
         }
 
         /// <summary>
+        /// 2500: die aufklappbaren Felder (Chip-Selektion, kompr. pro Artikel/WG) stehen nicht über der Berichtsart;
+        /// die Chip-Selektion zeigt sich aufgeklappt, eine Benutzer-Nr darin wählt aus
+        /// </summary>
+        [Fact]
+        public void ProtokollZeigtDieChipSelektionErstAufgeklappt()
+        {
+            string offen = null, knopf = null;
+            bool aufgeklappt = false;
+            Bedienen(() => sqlHandler.ShowProtokoll(false), f =>
+            {
+                if (!(f is ZENLAVIO.formZENLAVIO)) return false;
+                offen = string.Join("|", new[] { "uGroupBoxChip", "uGroupBoxKompArt", "uGroupBoxKompWG" }.Where(n => Feld<Control>(f, n).Visible));
+                Feld<RadioButton>(f, "rb2Chipdetails").Checked = true;
+                Infragistics.Win.Misc.UltraDropDownButton chip = Feld<Infragistics.Win.Misc.UltraDropDownButton>(f, "uDropDownBtnChip");
+                chip.PerformClick();
+                aufgeklappt = Feld<Control>(f, "uGroupBoxChip").Visible;
+                Feld<TextBox>(f, "tbChipBenutzerNr").Text = "42";
+                chip.CloseUp();
+                knopf = chip.Text;
+                f.BeginInvoke(new Action(f.Close));
+                return true;
+            });
+            Assert.Equal("", offen);
+            Assert.True(aufgeklappt);
+            Assert.Equal("Chip-Selektion: Auswahl", knopf);
+        }
+
+        /// <summary>
         /// 9: ein Mausklick auf die Ecke links oben öffnet die Spaltenauswahl der Lieferanten; die Spalte Fax
         /// wird dort ausgeblendet, die Auswahl mit ihrem Knopf Schließen geschlossen
         /// </summary>
