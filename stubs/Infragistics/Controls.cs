@@ -235,10 +235,18 @@ namespace Infragistics.Win.UltraWinListView
         public UltraListViewItem ActiveItem { get { return activeItem; } set { if (value != null) Aktivieren(value); else activeItem = null; } }
         public DefaultableBoolean UseOsThemes { get; set; }
 
+        /// <summary>Die Detailansicht zeigt die Einträge in ihrer Hauptspalte über die ganze Breite, ohne Kopfzeile.</summary>
         public UltraListViewStyle View
         {
             get { return view; }
-            set { view = value; ListView.View = value == UltraListViewStyle.Details ? System.Windows.Forms.View.Details : value == UltraListViewStyle.Icons || value == UltraListViewStyle.LargeIcons ? System.Windows.Forms.View.LargeIcon : System.Windows.Forms.View.List; }
+            set
+            {
+                view = value;
+                ListView.View = value == UltraListViewStyle.Details ? System.Windows.Forms.View.Details : value == UltraListViewStyle.Icons || value == UltraListViewStyle.LargeIcons ? System.Windows.Forms.View.LargeIcon : System.Windows.Forms.View.List;
+                if (value != UltraListViewStyle.Details || ListView.Columns.Count > 0) return;
+                ListView.Columns.Add("", -2);
+                ListView.HeaderStyle = ColumnHeaderStyle.None;
+            }
         }
 
         public SelectedItemsCollection SelectedItems

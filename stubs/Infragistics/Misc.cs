@@ -87,7 +87,8 @@ namespace Infragistics.Win.Misc
             if (DroppingDown != null) { System.ComponentModel.CancelEventArgs abbruch = new System.ComponentModel.CancelEventArgs(); DroppingDown(this, abbruch); if (abbruch.Cancel) return; }
             Control inhalt = PopupItemProvider.PopupControl;
             popup = new ToolStripDropDown { Padding = Padding.Empty };
-            ToolStripControlHost host = new ToolStripControlHost(inhalt) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false, Size = inhalt.Size };
+            // in der Schrift, die es hat, nicht in der des Aufklappfensters
+            ToolStripControlHost host = new ToolStripControlHost(inhalt) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false, Size = inhalt.Size, Font = inhalt.Font };
             inhalt.Visible = true;
             popup.Items.Add(host);
             popup.Closed += delegate

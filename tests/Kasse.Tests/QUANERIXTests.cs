@@ -229,6 +229,28 @@ namespace Kasse.Tests
             return true;
         }
 
+        /// <summary>
+        /// Die Protokollkette des Tageswechsels zeigt die gespeicherten Filter des Protokolls in ihrer Liste; ein angehakter steht auf dem Knopf
+        /// </summary>
+        [Fact]
+        public void ProtokollketteZeigtDieProtokollfilter()
+        {
+            using (Kassenplatz k = new Kassenplatz())
+            {
+                k.Sql("INSERT INTO zenlaviofilter (filterid, filtername) VALUES (1, 'Stornos'), (2, 'Preisänderungen')");
+                string sKnopf = null;
+                k.Starten(18,
+                    Maske(f =>
+                    {
+                        Bedienung.Feld<Infragistics.Win.UltraWinTabControl.UltraTabPageControl>(f, "ultraTabPageControlTageswechsel").Tab.Selected = true;
+                        StandinTests.Anhaken(f, "uDropDownBtnTageswProtokollTA", "1 | Stornos");
+                        sKnopf = Bedienung.Feld<Button>(f, "uDropDownBtnTageswProtokollTA").Text;
+                    }),
+                    Klick("btnAbbrechen"));
+                Assert.Equal("1", sKnopf);
+            }
+        }
+
         [Fact]
         public void PfadInfo()
         {

@@ -38,12 +38,12 @@ namespace Kasse.Tests
         }
 
         /// <summary>Ein Bon im Protokoll: Artikelzeile (Satzart 1) und Rechnung (Satzart 2) mit einer Zahlung</summary>
-        private void Bon(DateTime datum, int nr, string zahlungsart, decimal betrag)
+        private void Bon(DateTime datum, int nr, string zahlungsart, decimal betrag, int bediener = 1)
         {
             int d = int.Parse(datum.ToString("yyMMdd"));
-            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prsort2, prsatzart, prke, prwsnr, prrenr) VALUES (?, ?, ?, ?, 1, 1, 1, ?)", "a" + nr, d, 2 * nr, 2 * nr, nr);
+            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prsort2, prsatzart, prke, prwsnr, prrenr) VALUES (?, ?, ?, ?, 1, ?, 1, ?)", "a" + nr, d, 2 * nr, 2 * nr, bediener, nr);
             Sql("INSERT INTO kaprbosql (prboguid, prboarnr, prbobez, prbomenge, prbopreis, prbomwebene) VALUES (?, 10, 'Bier', 1, ?, 1)", "a" + nr, betrag);
-            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prsort2, prsatzart, prke, prwsnr, prrenr) VALUES (?, ?, ?, ?, 2, 1, 1, ?)", "r" + nr, d, 2 * nr + 1, 2 * nr + 1, nr);
+            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prsort2, prsatzart, prke, prwsnr, prrenr) VALUES (?, ?, ?, ?, 2, ?, 1, ?)", "r" + nr, d, 2 * nr + 1, 2 * nr + 1, bediener, nr);
             Sql("INSERT INTO kaprzlsql (przlguid, przlreart, przlrebetr, przlanzg) VALUES (?, '', 0, 1)", "r" + nr);
             Sql("INSERT INTO kaprzlqusql (przlquguid, przlquzeilennr, przlquart, przlqubetr) VALUES (?, 1, ?, ?)", "r" + nr, zahlungsart, betrag);
         }
@@ -89,6 +89,40 @@ namespace Kasse.Tests
                 f => f is KAPRZASQL.formKAPRZASQL && Druecken(f, "btnSchliessen"));
             Assert.Matches(@"BA\s+19\s", bericht);
             Assert.Matches(@"KR\s+34\.5\s", bericht);
+        }
+
+        /// <summary>
+        /// 3200: Bediener und Zahlungsart werden in ihren aufgeklappten Listen angehakt; gezählt wird nur, was dieser
+        /// Bediener mit dieser Zahlungsart kassiert hat
+        /// </summary>
+        [Fact]
+        public void ZahlungsaufstellungNachBedienerUndZahlungsartAusIhrenListen()
+        {
+            Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname, bdsqlcode) VALUES (2, 'Bert', '222')");
+            Bon(DateTime.Today, 1, "BA", 10m);
+            Bon(DateTime.Today, 2, "BA", 20m, 2);
+            Bon(DateTime.Today, 3, "KR", 40m, 2);
+            string bericht = null;
+            Bedienen(() => sqlHandler.ShowZahlungsaufstellung(false),
+                f => f is KAPRZASQL.formKAPRZASQL && Feld<Button>(f, "btnAusgabe").Enabled && Anhaken(f, "uDropDownBtnBed", "2 - Bert") && Anhaken(f, "uDropDownBtnZA", "BA - Bar (Div)") && Druecken(f),
+                Vorschau("AuswZahlungsaufstellung", t => bericht = t),
+                f => f is KAPRZASQL.formKAPRZASQL && Druecken(f, "btnSchliessen"));
+            Assert.Matches(@"BA\s+20\s+1\s", bericht);
+            Assert.DoesNotContain("KR", bericht);
+        }
+
+        /// <summary>Klappt die Liste des Knopfs auf und hakt dort statt aller nur den Eintrag an, der in ihr zu sehen ist</summary>
+        internal static bool Anhaken(Form f, string knopf, string eintrag)
+        {
+            Infragistics.Win.Misc.UltraDropDownButton b = Feld<Infragistics.Win.Misc.UltraDropDownButton>(f, knopf);
+            b.PerformClick();
+            ListView liste = Alle(b.PopupItemProvider.PopupControl).OfType<ListView>().Single();
+            liste.Items[0].Checked = false;
+            ListViewItem l = liste.Items.Cast<ListViewItem>().Single(i => i.Text == eintrag);
+            Assert.True(l.Bounds.Width > 0 && liste.ClientRectangle.Contains(l.Bounds), eintrag + " ist in der Liste nicht zu sehen");
+            l.Checked = true;
+            b.CloseUp();
+            return true;
         }
 
         /// <summary>Klickt den Knopf und meldet den Schritt als bedient</summary>
