@@ -24,11 +24,23 @@ namespace Infragistics.Win.Misc
 
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
-            gesetzt = new Rectangle(x, y, width, height);
-            int breite = BackColor.A == 255 || base.BorderStyle != System.Windows.Forms.BorderStyle.None || AutoSize || Dock != DockStyle.None || Text.Length == 0 ? width
-                : Math.Min(width, PreferredSize.Width);
-            int rechts = TextAlign.ToString().EndsWith("Right") ? width - breite : TextAlign.ToString().EndsWith("Center") ? (width - breite) / 2 : 0;
-            base.SetBoundsCore(x + rechts, y, breite, height, specified | BoundsSpecified.X | BoundsSpecified.Width);
+            // Das Layout setzt die verengte Fläche nur erneut: die gesetzte bleibt
+            if (gesetzt.IsEmpty || new Rectangle(x, y, width, height) != Bounds) gesetzt = new Rectangle(x, y, width, height);
+            int breite = BackColor.A == 255 || base.BorderStyle != System.Windows.Forms.BorderStyle.None || AutoSize || Dock != DockStyle.None || Text.Length == 0 ? gesetzt.Width
+                : Math.Min(gesetzt.Width, PreferredSize.Width);
+            int rechts = TextAlign.ToString().EndsWith("Right") ? gesetzt.Width - breite : TextAlign.ToString().EndsWith("Center") ? (gesetzt.Width - breite) / 2 : 0;
+            base.SetBoundsCore(gesetzt.X + rechts, gesetzt.Y, breite, gesetzt.Height, specified | BoundsSpecified.X | BoundsSpecified.Width);
+        }
+
+        /// <summary>Skaliert wird die gesetzte Fläche, nicht die auf den Text verengte (sonst bliebe ein späterer, längerer Text so schmal)</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            Rectangle vorher = gesetzt;
+            base.ScaleControl(factor, specified);
+            if (vorher.IsEmpty) return;
+            float fx = (specified & BoundsSpecified.X) != 0 ? factor.Width : 1, fb = (specified & BoundsSpecified.Width) != 0 ? factor.Width : 1;
+            gesetzt = new Rectangle((int)Math.Round(vorher.X * fx), gesetzt.Y, (int)Math.Round(vorher.Width * fb), gesetzt.Height);
+            Zuschneiden();
         }
 
         private void Zuschneiden() { if (!gesetzt.IsEmpty) SetBoundsCore(gesetzt.X, gesetzt.Y, gesetzt.Width, gesetzt.Height, BoundsSpecified.All); }

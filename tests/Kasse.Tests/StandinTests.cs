@@ -413,11 +413,8 @@ namespace Kasse.Tests
         [Fact]
         public void ReservierungEinstellungenMitEmailSchliessen()
         {
-            Reservierung.frmMain main = new Reservierung.frmMain(false);
-            try
+            Reservierungsplan(false, main =>
             {
-                main.Show();
-                Application.DoEvents();
                 ToolStripItem einstellungen = Alle(main).OfType<ToolStrip>().SelectMany(t => Eintraege(t.Items)).First(i => i.Text == "Einstellungen");
                 Bedienen(() => einstellungen.PerformClick(),
                     f =>
@@ -430,11 +427,38 @@ namespace Kasse.Tests
                         Feld<Infragistics.Win.UltraWinEditors.UltraTextEditor>(f, "ulTxtSmtp").Text = "localhost";
                         return Druecken(f, "btnStatusOK");
                     });
-            }
-            finally { main.Dispose(); }
+            });
             Reservierung.clsReservationSettings gespeichert = new Reservierung.clsReservationSettings(sqlHandler.con, 1);
             Assert.Equal("restaurant@example.org", gespeichert.MailFrom.Trim());
             Assert.Equal("localhost", gespeichert.Mailsmtp.Trim());
+        }
+
+        /// <summary>
+        /// 042: das Datum des Tages über dem Plan steht ganz in der Fläche seiner Beschriftung, auch nach Monos Skalierung
+        /// </summary>
+        [Fact]
+        public void ReservierungZeigtDasGanzeTagesdatum()
+        {
+            Reservierungsplan(true, main =>
+            {
+                Label tag = Feld<Label>(main, "ulLblDatum");
+                Assert.Equal(DateTime.Now.ToLongDateString(), tag.Text);
+                using (System.Drawing.Graphics g = tag.CreateGraphics())
+                    Assert.True(g.MeasureString(tag.Text, tag.Font, tag.Width).Height <= tag.Height, tag.Text + " passt nicht in " + tag.Size);
+            });
+        }
+
+        /// <summary>Das Hauptfenster der Reservierung, gezeigt wie beim Start des Programms</summary>
+        private static void Reservierungsplan(bool zimmer, Action<Reservierung.frmMain> bedienen)
+        {
+            Reservierung.frmMain main = new Reservierung.frmMain(zimmer);
+            try
+            {
+                main.Show();
+                Application.DoEvents();
+                bedienen(main);
+            }
+            finally { main.Dispose(); }
         }
 
         private static System.Collections.Generic.IEnumerable<ToolStripItem> Eintraege(ToolStripItemCollection items)
