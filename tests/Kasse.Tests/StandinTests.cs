@@ -38,12 +38,12 @@ namespace Kasse.Tests
         }
 
         /// <summary>Ein Bon im Protokoll: Artikelzeile (Satzart 1) und Rechnung (Satzart 2) mit einer Zahlung</summary>
-        private void Bon(DateTime datum, int nr, string zahlungsart, decimal betrag)
+        private void Bon(DateTime datum, int nr, string zahlungsart, decimal betrag, int bediener = 1)
         {
             int d = int.Parse(datum.ToString("yyMMdd"));
-            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prsort2, prsatzart, prke, prwsnr, prrenr) VALUES (?, ?, ?, ?, 1, 1, 1, ?)", "a" + nr, d, 2 * nr, 2 * nr, nr);
+            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prsort2, prsatzart, prke, prwsnr, prrenr) VALUES (?, ?, ?, ?, 1, ?, 1, ?)", "a" + nr, d, 2 * nr, 2 * nr, bediener, nr);
             Sql("INSERT INTO kaprbosql (prboguid, prboarnr, prbobez, prbomenge, prbopreis, prbomwebene) VALUES (?, 10, 'Bier', 1, ?, 1)", "a" + nr, betrag);
-            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prsort2, prsatzart, prke, prwsnr, prrenr) VALUES (?, ?, ?, ?, 2, 1, 1, ?)", "r" + nr, d, 2 * nr + 1, 2 * nr + 1, nr);
+            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prsort2, prsatzart, prke, prwsnr, prrenr) VALUES (?, ?, ?, ?, 2, ?, 1, ?)", "r" + nr, d, 2 * nr + 1, 2 * nr + 1, bediener, nr);
             Sql("INSERT INTO kaprzlsql (przlguid, przlreart, przlrebetr, przlanzg) VALUES (?, '', 0, 1)", "r" + nr);
             Sql("INSERT INTO kaprzlqusql (przlquguid, przlquzeilennr, przlquart, przlqubetr) VALUES (?, 1, ?, ?)", "r" + nr, zahlungsart, betrag);
         }
@@ -89,6 +89,40 @@ namespace Kasse.Tests
                 f => f is KAPRZASQL.formKAPRZASQL && Druecken(f, "btnSchliessen"));
             Assert.Matches(@"BA\s+19\s", bericht);
             Assert.Matches(@"KR\s+34\.5\s", bericht);
+        }
+
+        /// <summary>
+        /// 3200: Bediener und Zahlungsart werden in ihren aufgeklappten Listen angehakt; gezählt wird nur, was dieser
+        /// Bediener mit dieser Zahlungsart kassiert hat
+        /// </summary>
+        [Fact]
+        public void ZahlungsaufstellungNachBedienerUndZahlungsartAusIhrenListen()
+        {
+            Sql("INSERT INTO lorvoro (bdsqlkurz, bdsqlname, bdsqlcode) VALUES (2, 'Bert', '222')");
+            Bon(DateTime.Today, 1, "BA", 10m);
+            Bon(DateTime.Today, 2, "BA", 20m, 2);
+            Bon(DateTime.Today, 3, "KR", 40m, 2);
+            string bericht = null;
+            Bedienen(() => sqlHandler.ShowZahlungsaufstellung(false),
+                f => f is KAPRZASQL.formKAPRZASQL && Feld<Button>(f, "btnAusgabe").Enabled && Anhaken(f, "uDropDownBtnBed", "2 - Bert") && Anhaken(f, "uDropDownBtnZA", "BA - Bar (Div)") && Druecken(f),
+                Vorschau("AuswZahlungsaufstellung", t => bericht = t),
+                f => f is KAPRZASQL.formKAPRZASQL && Druecken(f, "btnSchliessen"));
+            Assert.Matches(@"BA\s+20\s+1\s", bericht);
+            Assert.DoesNotContain("KR", bericht);
+        }
+
+        /// <summary>Klappt die Liste des Knopfs auf und hakt dort statt aller nur den Eintrag an, der in ihr zu sehen ist</summary>
+        internal static bool Anhaken(Form f, string knopf, string eintrag)
+        {
+            Infragistics.Win.Misc.UltraDropDownButton b = Feld<Infragistics.Win.Misc.UltraDropDownButton>(f, knopf);
+            b.PerformClick();
+            ListView liste = Alle(b.PopupItemProvider.PopupControl).OfType<ListView>().Single();
+            liste.Items[0].Checked = false;
+            ListViewItem l = liste.Items.Cast<ListViewItem>().Single(i => i.Text == eintrag);
+            Assert.True(l.Bounds.Width > 0 && liste.ClientRectangle.Contains(l.Bounds), eintrag + " ist in der Liste nicht zu sehen");
+            l.Checked = true;
+            b.CloseUp();
+            return true;
         }
 
         /// <summary>Klickt den Knopf und meldet den Schritt als bedient</summary>
@@ -157,7 +191,8 @@ namespace Kasse.Tests
         }
 
         /// <summary>
-        /// 14: ohne einen Lagerbestand meldet die Bestandseingabe das und schließt sich; StartProgVS gibt danach 0
+        /// 14: ohne einen Lagerbestand meldet die Bestandseingabe das und schließt sich; StartProgVS gibt danach 0.
+        /// Mit zwei gezählten Lagern zeigt der Artikel nur den Reiter Korrektur; die Istbestände beider Lager werden gespeichert
         /// </summary>
         [Fact]
         public void BestandseingabeOhneLagerEndetNachDerMeldungMitNull()
@@ -167,6 +202,7 @@ namespace Kasse.Tests
             ThreadExceptionEventHandler merken = (o, e) => fehler = fehler ?? e.Exception;
             Application.ThreadException += merken;
             long rc = -1;
+            string reiter = null;
             try
             {
                 int x = 0, y = 0;
@@ -175,6 +211,27 @@ namespace Kasse.Tests
                 Assert.Equal(0, server.InitForms());
                 Bedienen(() => rc = server.StartProgVS(14, ref x, ref y, 0, 0, 0, string.Empty, 0, 0),
                     Meldung("Sie müssen mindestens ein Lager abspeichern", DialogResult.OK));
+                Assert.Equal(0, rc);
+                Sql("INSERT INTO kalasql (lasqlnr, lasqlbez) VALUES (1, 'Keller'), (2, 'Bar')");
+                Sql("INSERT INTO obvarofarben (id) VALUES (1)");
+                Sql("INSERT INTO obrovik (arnr, arbez, arme, areinheit, areinheitoffen, areinheitschwund, arinhalt, areinkauf) VALUES (20, 'Fass Bier', 'Glas', 'ST', 'ST', 'ST', 1, 1)");
+                Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr) VALUES (20, 1, 1)");
+                Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlaistdatum, arlabestinkle, arlaistinkle) VALUES (20, 1, 50301, 10, 10), (20, 2, 50301, 4, 4)");
+                Form details = null;
+                Bedienen(() => server.StartProgVS(14, ref x, ref y, 0, 0, 0, string.Empty, 0, 0),
+                    f => f is OBROVIK.formOBROVIKinventurLager && f.BeginInvoke(new Action(((Button)f.Controls["btnOK"]).PerformClick)) != null,
+                    f => f is OBROVIK.formOBROVIK && Feld<UltraGrid>(f, "ultraGrid1").Rows.Count == 1 && Druecken(f, "btnBearbeiten"),
+                    f =>
+                    {
+                        if (!(f is OBROVIK.formOBROVIKdetails)) return false;
+                        details = f;
+                        reiter = string.Join("|", Feld<TabControl>(f, "ultraTabControl1").TabPages.Cast<TabPage>().Select(t => t.Text));
+                        Feld<TextBox>(f, "xtbKorrIstBestEinh_1").Text = "7";
+                        Feld<TextBox>(f, "xtbKorrIstBestEinh_2").Text = "5";
+                        return Druecken(f, "btnSpeichern");
+                    },
+                    f => f == details && OBROVIK.formOBROVIK.bRefresh && Druecken(f, "btnSchliessen"),
+                    f => f is OBROVIK.formOBROVIK && Druecken(f, "btnSchliessen"));
             }
             finally
             {
@@ -182,7 +239,37 @@ namespace Kasse.Tests
                 server.OpenPsql(9);
             }
             Assert.Null(fehler);
-            Assert.Equal(0, rc);
+            Assert.Equal("Korrektur", reiter);
+            Assert.Equal(7d, Convert.ToDouble(Sql("SELECT arlaistinkle FROM kaarlasql WHERE arlanr = 20 AND arlalagernr = 1")), 3);
+            Assert.Equal(5d, Convert.ToDouble(Sql("SELECT arlaistinkle FROM kaarlasql WHERE arlanr = 20 AND arlalagernr = 2")), 3);
+        }
+
+        /// <summary>
+        /// 2500: die aufklappbaren Felder (Chip-Selektion, kompr. pro Artikel/WG) stehen nicht über der Berichtsart;
+        /// die Chip-Selektion zeigt sich aufgeklappt, eine Benutzer-Nr darin wählt aus
+        /// </summary>
+        [Fact]
+        public void ProtokollZeigtDieChipSelektionErstAufgeklappt()
+        {
+            string offen = null, knopf = null;
+            bool aufgeklappt = false;
+            Bedienen(() => sqlHandler.ShowProtokoll(false), f =>
+            {
+                if (!(f is ZENLAVIO.formZENLAVIO)) return false;
+                offen = string.Join("|", new[] { "uGroupBoxChip", "uGroupBoxKompArt", "uGroupBoxKompWG" }.Where(n => Feld<Control>(f, n).Visible));
+                Feld<RadioButton>(f, "rb2Chipdetails").Checked = true;
+                Infragistics.Win.Misc.UltraDropDownButton chip = Feld<Infragistics.Win.Misc.UltraDropDownButton>(f, "uDropDownBtnChip");
+                chip.PerformClick();
+                aufgeklappt = Feld<Control>(f, "uGroupBoxChip").Visible;
+                Feld<TextBox>(f, "tbChipBenutzerNr").Text = "42";
+                chip.CloseUp();
+                knopf = chip.Text;
+                f.BeginInvoke(new Action(f.Close));
+                return true;
+            });
+            Assert.Equal("", offen);
+            Assert.True(aufgeklappt);
+            Assert.Equal("Chip-Selektion: Auswahl", knopf);
         }
 
         /// <summary>
@@ -326,11 +413,8 @@ namespace Kasse.Tests
         [Fact]
         public void ReservierungEinstellungenMitEmailSchliessen()
         {
-            Reservierung.frmMain main = new Reservierung.frmMain(false);
-            try
+            Reservierungsplan(false, main =>
             {
-                main.Show();
-                Application.DoEvents();
                 ToolStripItem einstellungen = Alle(main).OfType<ToolStrip>().SelectMany(t => Eintraege(t.Items)).First(i => i.Text == "Einstellungen");
                 Bedienen(() => einstellungen.PerformClick(),
                     f =>
@@ -343,11 +427,38 @@ namespace Kasse.Tests
                         Feld<Infragistics.Win.UltraWinEditors.UltraTextEditor>(f, "ulTxtSmtp").Text = "localhost";
                         return Druecken(f, "btnStatusOK");
                     });
-            }
-            finally { main.Dispose(); }
+            });
             Reservierung.clsReservationSettings gespeichert = new Reservierung.clsReservationSettings(sqlHandler.con, 1);
             Assert.Equal("restaurant@example.org", gespeichert.MailFrom.Trim());
             Assert.Equal("localhost", gespeichert.Mailsmtp.Trim());
+        }
+
+        /// <summary>
+        /// 042: das Datum des Tages über dem Plan steht ganz in der Fläche seiner Beschriftung, auch nach Monos Skalierung
+        /// </summary>
+        [Fact]
+        public void ReservierungZeigtDasGanzeTagesdatum()
+        {
+            Reservierungsplan(true, main =>
+            {
+                Label tag = Feld<Label>(main, "ulLblDatum");
+                Assert.Equal(DateTime.Now.ToLongDateString(), tag.Text);
+                using (System.Drawing.Graphics g = tag.CreateGraphics())
+                    Assert.True(g.MeasureString(tag.Text, tag.Font, tag.Width).Height <= tag.Height, tag.Text + " passt nicht in " + tag.Size);
+            });
+        }
+
+        /// <summary>Das Hauptfenster der Reservierung, gezeigt wie beim Start des Programms</summary>
+        private static void Reservierungsplan(bool zimmer, Action<Reservierung.frmMain> bedienen)
+        {
+            Reservierung.frmMain main = new Reservierung.frmMain(zimmer);
+            try
+            {
+                main.Show();
+                Application.DoEvents();
+                bedienen(main);
+            }
+            finally { main.Dispose(); }
         }
 
         private static System.Collections.Generic.IEnumerable<ToolStripItem> Eintraege(ToolStripItemCollection items)
