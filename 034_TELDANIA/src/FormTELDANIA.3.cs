@@ -1351,6 +1351,15 @@ namespace TELDANIA
 
                         #region kawpsql
 
+                        if (bEditWE)
+                        {
+                            sSQL = "DELETE kawpsql WHERE wpbenr = " + iBelegBetriebNr + " AND wpdatum = " + udtDatum.DateTime.ToString("yyMMdd") +
+                                                       " AND wpart = '" + sArt + "' AND wpbelegnr = " + i64BelegNr;
+                            cmd.Parameters.Clear();
+                            cmd.CommandText = sSQL;
+                            cmd.ExecuteNonQuery();                                
+                        }
+
                         int iPosNr = 0;
                         foreach (UltraGridRow row in ultraGrid1.Rows)
                         {
@@ -1360,15 +1369,6 @@ namespace TELDANIA
 
                             // Column 0 of the grid is taken as the article number.
                             iArtikelNr = System.Convert.ToInt32(row.Cells[0].Value);
-
-                            if (bEditWE)
-                            {
-                                sSQL = "DELETE kawpsql WHERE wpbenr = " + iBelegBetriebNr + " AND wpdatum = " + udtDatum.DateTime.ToString("yyMMdd") +
-                                                           " AND wpart = '" + sArt + "' AND wpbelegnr = " + i64BelegNr;
-                                cmd.Parameters.Clear();
-                                cmd.CommandText = sSQL;
-                                cmd.ExecuteNonQuery();                                
-                            }
 
                             help.BtrvRec[clsKahelp.Table.kawpsql]["wpbenr"] = iBelegBetriebNr;
                             help.BtrvRec[clsKahelp.Table.kawpsql]["wpdatum"] = udtDatum.DateTime.ToString("yyMMdd");

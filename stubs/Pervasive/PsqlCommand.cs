@@ -73,11 +73,12 @@ namespace Pervasive.Data.SqlClient
         {
             if (_con == null || _con.Sqlite == null) throw new InvalidOperationException("Die Verbindung ist nicht geöffnet.");
             var befehle = new List<SqliteCommand>();
-            foreach (string sql in PsqlDialekt.Uebersetzen(CommandText, _con))
+            PsqlConnection con = _con.Ausfuehrend;
+            foreach (string sql in PsqlDialekt.Uebersetzen(CommandText, con))
             {
-                var cmd = _con.Sqlite.CreateCommand();
-                cmd.CommandText = _con.Anhaengen(sql);
-                if (_con.Transaktion != null) cmd.Transaction = _con.Transaktion.Sqlite;
+                var cmd = con.Sqlite.CreateCommand();
+                cmd.CommandText = con.Anhaengen(sql);
+                if (con.Transaktion != null) cmd.Transaction = con.Transaktion.Sqlite;
                 for (int i = 0; i < _parameter.Count; i++)
                     cmd.Parameters.AddWithValue("@p" + (i + 1), _parameter[i].SqliteWert());
                 befehle.Add(cmd);

@@ -16,7 +16,12 @@ namespace Pervasive.Data.SqlClient
         private string _database = string.Empty;
         private SqliteConnection _sqlite;
         private readonly List<string> _angehaengt = new List<string>();
-        internal PsqlTransaction Transaktion;
+        private string _datei;
+        private PsqlTransaction _transaktion;
+        // SQLite lässt je Datei einen Schreiber zu: hält eine Verbindung eine offene Transaktion, laufen die Befehle der
+        // anderen Verbindungen des Programms auf dieselbe Datenbank in ihr (wie die Btrieve-Transaktion und die SQL-Sitzung
+        // desselben Programms in einer Engine), statt auf ihre Sperre zu warten.
+        private static readonly Dictionary<string, PsqlConnection> _inTransaktion = new Dictionary<string, PsqlConnection>();
 
         static PsqlConnection()
         {
@@ -55,6 +60,29 @@ namespace Pervasive.Data.SqlClient
 
         internal SqliteConnection Sqlite { get { return _sqlite; } }
 
+        internal PsqlTransaction Transaktion
+        {
+            get { return _transaktion; }
+            set
+            {
+                _transaktion = value;
+                if (_datei == null) return;
+                lock (_inTransaktion)
+                    if (value != null) _inTransaktion[_datei] = this;
+                    else if (_inTransaktion.ContainsKey(_datei) && _inTransaktion[_datei] == this) _inTransaktion.Remove(_datei);
+            }
+        }
+
+        // Die Verbindung, auf der die Befehle dieser laufen: die mit der offenen Transaktion auf dieselbe Datei, sonst sie selbst.
+        internal PsqlConnection Ausfuehrend
+        {
+            get
+            {
+                lock (_inTransaktion)
+                    return _transaktion == null && _datei != null && _inTransaktion.ContainsKey(_datei) ? _inTransaktion[_datei] : this;
+            }
+        }
+
         // Datenordner: Umgebungsvariable PSQL_DATA, sonst der Ordner psql im Arbeitsverzeichnis.
         public static string DataFolder
         {
@@ -92,6 +120,7 @@ namespace Pervasive.Data.SqlClient
                 cmd.ExecuteNonQuery();
             }
             _sqlite = con;
+            _datei = quelle == ":memory:" ? null : Path.GetFullPath(quelle);
         }
 
         public override void Close()

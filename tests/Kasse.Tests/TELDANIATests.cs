@@ -713,5 +713,36 @@ namespace Kasse.Tests
             Schritte.Add(Meldung("Wollen Sie abbrechen?", DialogResult.Yes));
             Bedienen(false, Schritte.ToArray());
         }
+
+        /// <summary>
+        /// Eine aus der Übersicht geöffnete Bestellung mit zwei Zeilen bekommt eine dritte und wird gespeichert, danach
+        /// ein zweites Mal geöffnet, ergänzt und gespeichert: alle Zeilen bleiben
+        /// </summary>
+        [Fact]
+        public void BestellungAusDerUebersichtZweimalErgaenzenUndSpeichern()
+        {
+            string sHeute = DateTime.Today.ToString("yyMMdd");
+            Sql("INSERT INTO kawzsql (wzbenr, wzdatum, wzart, wzbelegnr, wzlinr, wzliname, wzzart, wzlanrx, wzumbuinternvonlager, wzumbuinternauflager) VALUES (0, ?, 'B', 80001, 1, 'Brauerei', 'BA', '00', '', '')", sHeute);
+            foreach (int iSort in new[] { 1, 2 })
+                Sql("INSERT INTO kawpsql (wpbenr, wpdatum, wpart, wpbelegnr, wparnr, wparbez, wpmengeinant, wpnetto, wpsteuer, wpmwpr, wpsort) VALUES (0, ?, 'B', 80001, 10, 'Bier', 4, 10, 2, 20, ?)", sHeute, iSort);
+            List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>();
+            foreach (int iZeilen in new[] { 3, 4 })
+            {
+                Schritte.AddRange(AusUebersicht());
+                Schritte.AddRange(Erfassen("6").Skip(2));
+                Schritte.Add(f =>
+                {
+                    if (!(f is formTELDANIA) || Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != iZeilen) return false;
+                    Klick(f, "btnWE_Neu");
+                    return true;
+                });
+                Schritte.Add(f => f is formTELDANIA && f.Enabled && Feld<Button>(f, "btnWE_Neu").Text == "Neue Bestellung");
+            }
+            Schritte.Add(Schliessen(f => true));
+            Bedienen(false, Schritte.ToArray());
+
+            Assert.Equal(4, Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawpsql WHERE wpart = 'B' AND wpbelegnr = 80001")));
+            Assert.Equal(20.0, Convert.ToDouble(Sql("SELECT SUM(wpmengeinant) FROM kawpsql WHERE wpart = 'B' AND wpbelegnr = 80001")), 3);
+        }
     }
 }
