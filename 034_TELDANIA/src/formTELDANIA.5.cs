@@ -396,7 +396,7 @@ namespace TELDANIA
             // An empty file name means the dialog was cancelled.
             if (openFileDialog1.FileName == string.Empty) return;
             // Only files whose name starts with "L" are imported; any other choice does nothing.
-            if (!openFileDialog1.FileName.Substring(openFileDialog1.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1).ToUpper().StartsWith("L"))
+            if (!openFileDialog1.FileName.Substring(openFileDialog1.FileName.LastIndexOfAny(new[] { '\\', '/' }) + 1).ToUpper().StartsWith("L"))
             {
             }
             else

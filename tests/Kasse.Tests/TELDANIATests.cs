@@ -26,7 +26,8 @@ namespace Kasse.Tests
             // Die Tabellen legt die Kasse an (Tabellenprüfung wie TillHost.exe 0), Firmensatz FA und Arbeitsplatz 1 stehen schon
             Sql("UPDATE kafasql SET fawelagerauswahl = 0, fabetriebsart = 0, famoduletiketten = 0, fawebestandaendern = 0, faname = 'Gasthof'");
             Sql("INSERT INTO dalnenor (lisqlnr, lisqlname, lisqlziel, lisqldrnetto, lisqlimportpfeiffer, lisqlzastandard, lisqlrgtext) VALUES (1, 'Brauerei', '14', 0, 0, 'BA', '')");
-            Sql("INSERT INTO kafalwsql (falwkey, falwimportls) VALUES ('FALW', ?)", umgebung.Verzeichnis + "\\lieferscheine\\");
+            // Der Importpfad, wie die Einstellungen (18) ihn speichern
+            Sql("INSERT INTO kafalwsql (falwkey, falwimportls) VALUES ('FALW', '.\\LS\\')");
             Sql("INSERT INTO kazasql (zakurz, zabez) VALUES ('BA', 'Bar')");
             Sql("INSERT INTO obrovik (arnr, arbez, arbezlang, areinheit, areinheitoffen, arinhalt, arme, areinkauf, arinaktiv, arwearnr, aretikettedrucken, areanprintcode, arean_a) VALUES (10, 'Bier', '', 'ST', 'ST', 1, 'Kiste', 1, 0, 0, 0, '', '4000000000010')");
             Sql("INSERT INTO kaarprsql (arprnr, arprpreisebene, arprfilnr, arprpreis) VALUES (10, 1, 0, 4.5)");
@@ -562,7 +563,7 @@ namespace Kasse.Tests
             Sql("UPDATE dalnenor SET lisqlimportpfeiffer = 1");
             string[] Spalten = Enumerable.Repeat(string.Empty, 31).ToArray();
             Spalten[4] = "RG"; Spalten[8] = "4711"; Spalten[10] = "240101"; Spalten[12] = "B-10"; Spalten[17] = "1"; Spalten[19] = "6"; Spalten[20] = "2.50"; Spalten[22] = "Bier hell"; Spalten[30] = "K";
-            string sDatei = Path.Combine(umgebung.Verzeichnis, "lieferscheine", "L0001.TXT");
+            string sDatei = Path.Combine(umgebung.Verzeichnis, "LS", "L0001.TXT");
             Directory.CreateDirectory(Path.GetDirectoryName(sDatei));
             File.WriteAllText(sDatei, string.Join(";", Spalten) + "\r\n");
             List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(Erfassen("0").Take(2));
@@ -572,12 +573,12 @@ namespace Kasse.Tests
                 Klick(f, "btnImportLS");
                 return true;
             });
-            // Der Dateidialog von Mono: Dateiname eintragen, Öffnen
+            // Der Dateidialog von Mono steht im Importpfad: Dateiname eintragen, Öffnen
             Schritte.Add(f =>
             {
                 if (f is formTELDANIA) return false;
                 FileDialog dialog = Feld<OpenFileDialog>(Application.OpenForms.OfType<formTELDANIA>().First(), "openFileDialog1");
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = sDatei;
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = "L0001.TXT";
                 f.BeginInvoke(new Action(((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick));
                 return true;
             });
@@ -597,7 +598,7 @@ namespace Kasse.Tests
 
             Assert.Equal(6.0, Convert.ToDouble(Sql("SELECT wpmengeinant FROM kawpsql WHERE wpart = 'R' AND wparnr = 10")), 3);
             Assert.Equal(15.0, Convert.ToDouble(Sql("SELECT wpnetto FROM kawpsql WHERE wpart = 'R' AND wparnr = 10")), 3);
-            Assert.True(File.Exists(Path.Combine(umgebung.Verzeichnis, "lieferscheine", "A0001.TXT.LOG")));
+            Assert.True(File.Exists(Path.Combine(umgebung.Verzeichnis, "LS", "A0001.TXT.LOG")));
         }
 
         [Fact]
