@@ -511,8 +511,9 @@ namespace DorraVo
         }
 
         /// <summary>
-        /// Creates kalksql with four unique indexes. Unlike the other tables here, none of them is
-        /// NOT MODIFIABLE, so their key values may be updated.
+        /// Creates kalksql with four indexes, key2 (storage, article, date, sort) with duplicates, the
+        /// others unique. Unlike the other tables here, none of them is NOT MODIFIABLE, so their key
+        /// values may be updated.
         /// </summary>
         internal void CreateTableKalksql(int Status, bool Online)
         {
@@ -578,7 +579,7 @@ namespace DorraVo
                 cmd.ExecuteNonQuery();
 
                 //Key anlegen
-                sSQL = "CREATE UNIQUE INDEX key2 " + sDictionaryIndex +
+                sSQL = "CREATE INDEX key2 " + sDictionaryIndex +
                         "ON kalksql (lklagernrnum2, lkekarnr2, lkdatum2, lksort2)";
 
                 cmd.CommandText = sSQL;

@@ -180,6 +180,9 @@ namespace Kasse.Tests
         {
             Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlaistinkle, arladiffinkle, arlaistdatum) VALUES (10, 1, 12, 9, -3, 241216)");
             Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlaistdatum) VALUES (99, 1, 4, 241216)");
+            // Ein Wareneingang desselben Tages hat seine Zeile im Archiv schon (Lager, Artikel, Datum, Sort 1)
+            Sql("INSERT INTO kalksql (lkdatum, lksortierung, lkekarnr, lksort, lkart1, lkekarnr1, lkdatum1, lksort1, lklagernrnum2, lkekarnr2, lkdatum2, lksort2, lkekarnr3, lklagernrnum3, lkdatum3, lksortierung3, lksort3) " +
+                "VALUES (241216, 0, 10, 1, 1, 10, 241216, 1, 1, 10, 241216, 1, 10, 1, 241216, 0, 1)");
 
             Bediener.Bedienen(() => sql.ShowLagerkorrektur(false),
                 f => { if (!(f is formKAWEBASQL)) return false; Bediener.Klick(f, "btnSpeichern"); return true; },
@@ -194,11 +197,11 @@ namespace Kasse.Tests
             Assert.Equal(0L, Convert.ToInt64(Sql("SELECT arlaistdatum FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 1")));
             // Lagersatz ohne Artikel wird gelöscht, ohne Archivzeile
             Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarlasql WHERE arlanr = 99")));
-            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kalksql")));
-            Assert.Equal("10", Sql("SELECT RTRIM(lkekarnr) FROM kalksql").ToString());
-            Assert.Equal(-3d, Convert.ToDouble(Sql("SELECT lkbestveraendinkle FROM kalksql")));
-            Assert.Equal(9d, Convert.ToDouble(Sql("SELECT lkbestandneuinkle FROM kalksql")));
-            Assert.Equal("K", Sql("SELECT RTRIM(lkgrund) FROM kalksql").ToString());
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kalksql WHERE lkart1 = 4")));
+            Assert.Equal("10", Sql("SELECT RTRIM(lkekarnr) FROM kalksql WHERE lkart1 = 4").ToString());
+            Assert.Equal(-3d, Convert.ToDouble(Sql("SELECT lkbestveraendinkle FROM kalksql WHERE lkart1 = 4")));
+            Assert.Equal(9d, Convert.ToDouble(Sql("SELECT lkbestandneuinkle FROM kalksql WHERE lkart1 = 4")));
+            Assert.Equal("K", Sql("SELECT RTRIM(lkgrund) FROM kalksql WHERE lkart1 = 4").ToString());
         }
 
         [Fact]
