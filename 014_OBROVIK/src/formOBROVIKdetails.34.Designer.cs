@@ -22,19 +22,20 @@ namespace OBROVIK
 
         /// <summary>
         /// Setzt das Feld Name auf die Seite und übernimmt Lage und Größe von der Vorlage gleichen
-        /// Musters auf einer anderen Seite (Lager 0-19 wie Lager 20-29).
+        /// Musters auf einer anderen Seite (Lager 0-19 wie Lager 20-29); ein Feld, das schon ohne Lage
+        /// auf der Seite steht, wird so gelegt.
         /// </summary>
         private void AufSeite(Control Seite, string Name, Control Vorlage)
         {
             Control ctl = Feld(Name);
-            if (ctl == null || ctl.Parent != null) return;
+            if (ctl == null || ctl.Parent != null && (ctl.Parent != Seite || ctl.Location != Point.Empty)) return;
             if (Vorlage != null)
             {
                 ctl.Location = Vorlage.Location;
                 ctl.Size = Vorlage.Size;
                 ctl.TabIndex = Vorlage.TabIndex;
             }
-            Seite.Controls.Add(ctl);
+            if (ctl.Parent == null) Seite.Controls.Add(ctl);
         }
 
         /// <summary>
@@ -301,16 +302,27 @@ namespace OBROVIK
         private void InitializeComponentPart59()
         {
             // Bestände und Korrektur der Lager 0-19 liegen wie die der Lager 20-29 (Bestände)
-            // bzw. 0-9 (Korrektur)
+            // bzw. 10-19 und 0-9 (Korrektur)
             string[] sBest = { "ulblBestLager_", "xtbBestEinhGeb_", "xtbBestGeb_", "xtbBestEinh_", "xtbBestOffen_", "xtbBestMindGeb_", "xtbBestMindEinh_", "xtbBestMindOffen_", "xtbBestSollGeb_", "xtbBestSollEinh_", "ulblBestDiffGeb_", "ulblBestDiffEinh_", "ulblBestDiffOffen_" };
             string[] sKorr = { "ulblKorrLager_", "ulblKorrDatum_", "ulblKorrGespBestGeb_", "ulblKorrGespBestEinh_", "ulblKorrGespBestOffen_", "xtbKorrIstBestGeb_", "xtbKorrIstBestEinh_", "xtbKorrIstBestOffen_", "xtbKorrAnzFl_", "xtbKorrGramm_", "ulblKorrDiffGeb_", "ulblKorrDiffEinh_", "ulblKorrDiffOffen_" };
+            // Die Namen der Lager 0-9 (Bestände) und 0-4 (Korrektur) vor ihrer Zeile wie die der Lager 10-19
+            for (int i = 0; i < 10; i++)
+                foreach (UltraLabel ulbl in i < 5 ? new[] { (UltraLabel)Feld("ulblKorrLager_" + i), (UltraLabel)Feld("ulblBestLager_" + i) } : new[] { (UltraLabel)Feld("ulblBestLager_" + i) })
+                {
+                    ulbl.Appearance.BackColor = Color.Transparent;
+                    ulbl.Appearance.ForeColor = Color.FromArgb(53, 79, 112);
+                    ulbl.Appearance.TextHAlign = Infragistics.Win.HAlign.Left;
+                    ulbl.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
+                    ulbl.Location = new Point(3, 6 + 25 * i);
+                    ulbl.MaximumSize = ulbl.Size = new Size(124, 19);
+                    ulbl.WrapText = false;
+                }
             for (int i = 0; i < 20; i++)
             {
                 foreach (string sName in sBest)
                     AufSeite(i < 10 ? this.ultraTabPageControlBest1 : this.ultraTabPageControlBest2, sName + i, Feld(sName + (20 + i % 10)));
-                if (i >= 10)
-                    foreach (string sName in sKorr)
-                        AufSeite(this.ultraTabPageControlKorr2, sName + i, Feld(sName + (i - 10)));
+                foreach (string sName in sKorr)
+                    AufSeite(i < 10 ? this.ultraTabPageControlKorr1 : this.ultraTabPageControlKorr2, sName + i, Feld(sName + (i < 10 ? i + 10 : i - 10)));
             }
             for (int i = 15; i < 30; i++)
                 AufSeite(this.ultraTabPageControlRezeptur2, "xtbRezAbbuch_" + i, Feld("xtbRezAbbuch_" + (i - 15)));

@@ -420,6 +420,47 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void LagernamenNebenIhrenZeilenAufBestaendenUndKorrektur()
+        {
+            Sql("INSERT INTO kalasql (lasqlnr, lasqlbez) VALUES (2, 'Bar')");
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    ((formOBROVIK)f).ultraGrid1.Rows[0].Activate();
+                    Klick(f, "btnBearbeiten");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKdetails)) return false;
+                    // Jeder Name steht frei in der Zeile seines Lagers, wie deren Bestand
+                    foreach (string sSeite in new[] { "Best", "Korr" })
+                    {
+                        Control seite = Feld<Control>(f, "ultraTabPageControl" + sSeite + "1");
+                        for (int i = 1; i <= 2; i++)
+                        {
+                            Control name = Feld<Control>(f, "ulbl" + sSeite + "Lager_" + i);
+                            Assert.Equal(i == 1 ? "1 - Keller" : "2 - Bar", name.Text);
+                            Assert.Same(seite, name.Parent);
+                            Assert.Equal(Feld<Control>(f, sSeite == "Best" ? "ulblBestDiffGeb_" + i : "ulblKorrGespBestGeb_" + i).Top, name.Top);
+                            Assert.True(name.Width >= name.PreferredSize.Width, name.Name + " schneidet seinen Namen ab");
+                            foreach (Control c in seite.Controls)
+                                Assert.False(c != name && c.Bounds.IntersectsWith(name.Bounds), c.Name + " liegt über " + name.Name);
+                        }
+                    }
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+        }
+
+        [Fact]
         public void NeuerArtikelMitPruefungDerEingaben()
         {
             formOBROVIK liste = null;
