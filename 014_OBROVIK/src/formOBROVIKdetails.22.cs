@@ -16,7 +16,8 @@ namespace OBROVIK
         /// <summary>
         /// Schreibt die Maske in die Sätze, aus denen Felder_fuellen sie liest: Artikel, Artikel je
         /// Betrieb, Preise der Filiale, Zeilen, Lager und Rezepturen. Eine Nummer außerhalb von 1 bis
-        /// zur höchsten Artikelnummer oder eine leere Bezeichnung wird nicht gespeichert.
+        /// zur höchsten Artikelnummer, eine leere Bezeichnung oder ein Artikel ohne Warengruppe (Felder_fuellen
+        /// wählt in Zeile 1 immer eine) wird nicht gespeichert.
         /// </summary>
         private bool Speichern()
         {
@@ -31,6 +32,12 @@ namespace OBROVIK
             {
                 tbBezeichnung.Text = string.Empty;
                 tbBezeichnung.Focus();
+                return false;
+            }
+            if (uceWG1.SelectedItem == null)
+            {
+                formOBROVIK.help.log.Show_MessageBox(clsKalog.enumTabellen.ARTIKEL_I, "Bei Warengruppe 1 muss eine Warengruppe ausgewählt werden!", MessageBoxButtons.OK);
+                uceWG1.Focus();
                 return false;
             }
 

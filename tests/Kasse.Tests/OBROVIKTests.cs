@@ -461,6 +461,85 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void EinkaufsartikelBehaeltLieferantUndEinkaufspreis()
+        {
+            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname) VALUES (50, 'Brauerei')");
+            formOBROVIK liste = null;
+            Form details = null;
+            Func<Form, bool> Bearbeiten = f =>
+            {
+                if (f != liste || formOBROVIK.bRefresh || liste.ultraGrid1.Rows.Count != 4) return false;
+                foreach (UltraGridRow row in liste.ultraGrid1.Rows)
+                    if (Convert.ToInt32(row.Cells["Nr"].Value) == 30) row.Activate();
+                Klick(f, "btnBearbeiten");
+                return true;
+            };
+            Func<Form, bool> WiederSpeichern = f =>
+            {
+                // Wieder gelesen mit Lieferant und Preis und so gespeichert
+                if (f != details || Feld<TextBox>(f, "tbBezeichnung").Text != "Pils Fass" || !f.Visible) return false;
+                Assert.Equal(50, Convert.ToInt32(Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uceLief_0").Value));
+                Assert.Equal(0.8, double.Parse(Feld<XTextBox.XTextBox>(f, "xtbLiefPreis_0").Text), 3);
+                Klick(f, "btnSpeichern");
+                return true;
+            };
+            Func<Form, bool> Gespeichert = f =>
+            {
+                if (f != details || !formOBROVIK.bRefresh) return false;
+                Klick(f, "btnSchliessen");
+                return true;
+            };
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    liste = (formOBROVIK)f;
+                    Klick(f, "btnNeu");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKneu_kopieren)) return false;
+                    Feld<XTextBox.XTextBox>(f, "xtbArtNr").Text = "30";
+                    Klick(f, "btnOK");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKdetails)) return false;
+                    details = f;
+                    // Ohne Warengruppe wird nicht gespeichert: das Öffnen wählte sie und verlöre dabei Lieferant und Preis
+                    Feld<TextBox>(f, "tbBezeichnung").Text = "Pils Fass";
+                    Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ucbEinkauf").Checked = true;
+                    Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uceWG1").SelectedIndex = -1;
+                    Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uceLief_0").Value = 50;
+                    Feld<XTextBox.XTextBox>(f, "xtbLiefPreis_0").Text = 0.8.ToString("0.000");
+                    Klick(f, "btnSpeichern");
+                    return true;
+                },
+                Meldung("Bei Warengruppe 1 muss eine Warengruppe", DialogResult.OK),
+                f =>
+                {
+                    if (f != details) return false;
+                    Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM obrovik WHERE arnr = 30")));
+                    Feld<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "uceWG1").Value = 1;
+                    Klick(f, "btnSpeichern");
+                    return true;
+                },
+                Gespeichert, Bearbeiten, WiederSpeichern, Gespeichert, Bearbeiten, WiederSpeichern, Gespeichert,
+                f =>
+                {
+                    if (f != liste) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal(0.8, Convert.ToDouble(Sql("SELECT arxliekp FROM kaarxsql WHERE arxnr = 30 AND arxlinr = 50")), 3);
+            // Die Bestellung (034) bietet dem Lieferanten seine aktiven Einkaufsartikel an
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM obrovik a WHERE a.areinkauf = 1 AND a.arinaktiv = 0 AND a.arnr IN (SELECT arxnr FROM kaarxsql WHERE arxnr = a.arnr AND arxlinr = 50)")));
+        }
+
+        [Fact]
         public void NeuerArtikelMitPruefungDerEingaben()
         {
             formOBROVIK liste = null;
