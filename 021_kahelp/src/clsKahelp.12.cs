@@ -183,7 +183,9 @@ namespace kahelp
             }
             else
             {
-                form.Location = new Point(formParent.Left + (formParent.Width - form.Width) / 2, formParent.Top + (formParent.Height - form.Height) / 2);
+                // A form larger than its parent stays within the parent's screen
+                Rectangle rBildschirm = Screen.GetWorkingArea(formParent);
+                form.Location = new Point(Math.Max(rBildschirm.Left, formParent.Left + (formParent.Width - form.Width) / 2), Math.Max(rBildschirm.Top, formParent.Top + (formParent.Height - form.Height) / 2));
             }
         }
 

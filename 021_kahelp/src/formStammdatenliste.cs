@@ -164,7 +164,7 @@ namespace kahelp
             sNewRow = sNr;
             iNewRow = sNr == null || bTextSchluessel ? 0 : Convert.ToInt32(sNr);
             Form formDetails = Details(sNr);
-            help.SetWindowStateLocationSize(true, this, formDetails);
+            help.SetWindowStateLocationSize(false, this, formDetails);
             Details_anzeigen(formDetails, sNr);
             formDetails.Dispose();
             this.Show();

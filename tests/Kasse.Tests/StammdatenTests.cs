@@ -240,6 +240,49 @@ namespace Kasse.Tests
             Assert.Equal(1000, frm.ReturnValue);
         }
 
+        /// <summary>
+        /// Die Detaildialoge der Warengruppen, Chipgruppen, Lieferanten, Tischgruppen und der
+        /// Steuertabelle behalten ihre Größe: jeder Knopf, auch Zurück, Vor und Neu, die erst ein
+        /// gespeicherter Satz zeigt, liegt in seinem Fenster
+        /// </summary>
+        [Fact]
+        public void DetaildialogeZeigenJedenKnopfImFenster()
+        {
+            Form[] Listen = { new KAWGSQL.formKAWGSQL(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent),
+                new KACGSQL.formKACGSQL(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent),
+                new DALNENOR.formDALNENOR(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent),
+                new KATGSQL.formKATGSQL(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent),
+                new KAFASTSQL.formKAFASTSQL(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent) };
+            foreach (Form Liste in Listen)
+            {
+                Bedienen(Liste,
+                    f =>
+                    {
+                        if (f != Liste) return false;
+                        Klick(f, "btnNeu");
+                        return true;
+                    },
+                    f =>
+                    {
+                        if (f == Liste) return false;
+                        foreach (Button b in Bedienung.Alle<Button>(f))
+                        {
+                            System.Drawing.Rectangle r = b.Bounds;
+                            for (Control c = b.Parent; c != f; c = c.Parent) r.Offset(c.Location);
+                            Assert.True(f.ClientRectangle.Contains(r), f.Text + ": " + b.Text + " " + r);
+                        }
+                        Klick(f, "btnSchliessen");
+                        return true;
+                    },
+                    f =>
+                    {
+                        if (f != Liste) return false;
+                        Klick(f, "btnSchliessen");
+                        return true;
+                    });
+            }
+        }
+
         [Fact]
         public void WarenhauptgruppenAnlegenBearbeitenLoeschen()
         {
