@@ -220,9 +220,9 @@ namespace KACDSQL
 
         private void textBox_KeyUp(object sender, KeyEventArgs e)
         {
-            // Key codes 33 and 34 are Page Up and Page Down. They leave the selection as it is;
-            // every other key selects all.
-            if (e.KeyValue != 33 && e.KeyValue != 34)
+            // Key codes 33 and 34 are Page Up and Page Down. They select all; every other key
+            // leaves the selection as it is.
+            if (e.KeyValue == 33 || e.KeyValue == 34)
                 ((TextBox)sender).SelectAll();
         }
 

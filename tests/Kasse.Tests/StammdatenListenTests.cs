@@ -428,6 +428,62 @@ namespace Kasse.Tests
             Assert.Equal(201L, kartei.ChipNr);
         }
 
+        /// <summary>
+        /// Tippt in das Feld, wie der Benutzer tippt: je Taste KeyDown, KeyPress (eingefügt an der
+        /// Einfügemarke, wo KeyPress sie nicht behandelt) und KeyUp
+        /// </summary>
+        private static void Tasten(TextBox tb, string sTasten)
+        {
+            tb.Focus();
+            foreach (char ch in sTasten)
+            {
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tb, new object[] { new KeyEventArgs((Keys)ch) });
+                KeyPressEventArgs e = new KeyPressEventArgs(ch);
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tb, new object[] { e });
+                if (!e.Handled) tb.SelectedText = ch.ToString();
+                typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tb, new object[] { new KeyEventArgs((Keys)ch) });
+            }
+        }
+
+        [Fact]
+        public void ChipbereichGetipptLoeschen()
+        {
+            for (int i = 2000; i <= 2006; i++)
+                Sql("INSERT INTO kacdsql (cdnr, cdchipgrnr, cdnachname) VALUES (?, 10, 'Gast')", i);
+
+            KACDSQL.formKACDSQL frm = null;
+            Bedienen(() => (frm = new KACDSQL.formKACDSQL(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
+                f =>
+                {
+                    if (f != frm) return false;
+                    Klick(f, "btnLoeschen");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is KACDSQL.formKACDSQLcdloeschen)) return false;
+                    Tasten(Feld<TextBox>(f, "xtbChipVon"), "2001");
+                    Tasten(Feld<TextBox>(f, "xtbChipBis"), "2005");
+                    Klick(f, "btnLoeschen");
+                    return true;
+                },
+                Meldung("Chipdetails wirklich löschen?", DialogResult.Yes),
+                f =>
+                {
+                    if (!(f is KACDSQL.formKACDSQLcdloeschen) || Feld<Button>(f, "btnLoeschen").Text != "OK") return false;
+                    Klick(f, "btnLoeschen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal("2000,2006", string.Join(",", Spalte("SELECT cdnr FROM kacdsql ORDER BY cdnr")));
+        }
+
         private List<string> Spalte(string sSQL)
         {
             List<string> liste = new List<string>();
