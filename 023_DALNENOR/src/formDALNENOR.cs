@@ -28,6 +28,7 @@ namespace DALNENOR
             : base(con, DataPath, PRSTART, kahelp, WSNR, formParent)
         {
             this.ultraGrid1.DisplayLayout.Override.RowSelectorHeaderStyle = RowSelectorHeaderStyle.ColumnChooserButton;
+            this.ultraGrid1.DisplayLayout.Override.FilterUIType = FilterUIType.FilterRow;
             this.ultraGrid1.BeforeColumnChooserDisplayed += new BeforeColumnChooserDisplayedEventHandler(this.ultraGrid1_BeforeColumnChooserDisplayed);
             this.Name = "formDALNENOR";
             this.Text = "Lieferanten";

@@ -575,7 +575,7 @@ namespace DALNENOR
             cmd.Parameters.Add("Liefemail", PsqlDbType.Char, 30).Value = tbLiefEmail.Text;
             // Parsed with the current culture, matching the separator swapped in when the fields
             // are filled.
-            cmd.Parameters.Add("Liefminbest", PsqlDbType.Integer).Value = double.Parse(xtbLiefMinBest.Text);
+            cmd.Parameters.Add("Liefminbest", PsqlDbType.Decimal).Value = double.Parse(xtbLiefMinBest.Text);
             cmd.Parameters.Add("Netto", PsqlDbType.Integer).Value = Convert.ToInt32(ucbLiefNettoverrechnung.Checked);
             cmd.Parameters.Add("Pfeiffer", PsqlDbType.Integer).Value = Convert.ToInt32(ucbImportLS.Checked);
             cmd.Parameters.Add("lisqlzastandard", PsqlDbType.Char).Value = uceZA.Value.ToString();

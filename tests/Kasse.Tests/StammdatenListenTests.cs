@@ -564,6 +564,76 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void LieferantenUeberFilterzeileFiltern()
+        {
+            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname) VALUES (1, 'Brauerei'), (2, 'Metzger'), (3, 'Brennerei')");
+
+            DALNENOR.formDALNENOR frm = null;
+            Bedienen(() => (frm = new DALNENOR.formDALNENOR(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
+                f =>
+                {
+                    if (f != frm) return false;
+                    // In die Filterzeile unter dem Kopf des Namens tippen
+                    DataGridView grid = frm.ultraGrid1;
+                    DataGridViewColumn spalte = System.Linq.Enumerable.First(System.Linq.Enumerable.Cast<DataGridViewColumn>(grid.Columns), c => c.DataPropertyName == "Name");
+                    System.Drawing.Rectangle kopf = grid.GetColumnDisplayRectangle(spalte.Index, true);
+                    ((TextBox)grid.GetChildAtPoint(new System.Drawing.Point(kopf.X + kopf.Width / 2, grid.ColumnHeadersHeight - 8))).Text = "Br";
+                    Assert.Equal(2, frm.ultraGrid1.Rows.FilteredInRowCount);
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+        }
+
+        [Fact]
+        public void LieferantMindestbestellwertMitCent()
+        {
+            string sKomma = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            DALNENOR.formDALNENOR frm = null;
+            Bedienen(() => (frm = new DALNENOR.formDALNENOR(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
+                f =>
+                {
+                    if (f != frm) return false;
+                    Klick(f, "btnNeu");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is DALNENOR.formDALNENORdetails)) return false;
+                    Setze(f, "xtbLiefNr", "1", "tbLiefName", "Brauerei", "xtbLiefMinBest", "12" + sKomma + "5");
+                    Klick(f, "btnSpeichern");
+                    return true;
+                },
+                f =>
+                {
+                    if (!f.Text.EndsWith("Bearbeiten")) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm) return false;
+                    Zeile(frm.ultraGrid1, 0);
+                    Klick(f, "btnBearbeiten");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is DALNENOR.formDALNENORdetails)) return false;
+                    Assert.Equal("12" + sKomma + "50", Feld<TextBox>(f, "xtbLiefMinBest").Text);
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal(12.5m, Convert.ToDecimal(Sql("SELECT lisqlminbest FROM dalnenor WHERE lisqlnr = 1")));
+        }
+
+        [Fact]
         public void LieferantenFreieNummerBlaetternSpaltenauswahl()
         {
             Sql("INSERT INTO kazasql (zakurz, zabez) VALUES ('BA', 'Bar')");
