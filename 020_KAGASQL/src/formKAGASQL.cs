@@ -140,11 +140,19 @@ namespace KAGASQL
         /// </summary>
         protected override Form Details(string sNr)
         {
-            // Each card holds the save image among its controls and disposes it with itself
+            Speicherbild_anlegen();
+            return new formKAGASQLdetails(this);
+        }
+
+        /// <summary>
+        /// Each guest card and the salutation table hold the save image among their controls and
+        /// dispose it with themselves: each gets a new one
+        /// </summary>
+        private static void Speicherbild_anlegen()
+        {
             pictureBoxSave = new PictureBox();
             pictureBoxSave.Size = new Size(100, 100);
             pictureBoxSave.Visible = false;
-            return new formKAGASQLdetails(this);
         }
 
         /// <summary>
@@ -190,6 +198,7 @@ namespace KAGASQL
 
         private void btnAnreden_Click(object sender, EventArgs e)
         {
+            Speicherbild_anlegen();
             formKAGASQLanreden formAnreden = new formKAGASQLanreden(this);
             help.SetWindowStateLocationSize(true, this, formAnreden);
             formAnreden.ShowDialog();
