@@ -147,11 +147,12 @@ namespace kahelp
         }
 
         /// <summary>
-        /// Datum im Format yyMMdd, führende Nullen dürfen fehlen: 50312 ist der 12.03.2005
+        /// Datum im Format yyMMdd, führende Nullen dürfen fehlen: 50312 ist der 12.03.2005; das
+        /// Jahr liegt wie überall in der Kasse in 2000 bis 2099 (540501 ist der 01.05.2054)
         /// </summary>
         public DateTime DatumParsen(string DatumYYMMDD)
         {
-            return DateTime.ParseExact(DatumYYMMDD.Trim().PadLeft(6, '0'), "yyMMdd", null);
+            return DateTime.ParseExact("20" + DatumYYMMDD.Trim().PadLeft(6, '0'), "yyyyMMdd", null);
         }
 
         /// <summary>

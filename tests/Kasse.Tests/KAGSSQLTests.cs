@@ -215,6 +215,31 @@ namespace Kasse.Tests
             Assert.Equal(0L, Anzahl("gsnr = 'GS3'"));
         }
 
+        /// <summary>
+        /// Ohne Gültigkeitsdauer im Firmensatz gilt ein neuer Gutschein 9999 Tage: in der Liste bis in die Zukunft
+        /// </summary>
+        [Fact]
+        public void NeuerGutscheinGiltBisInDieZukunft()
+        {
+            Sql("UPDATE kafasql SET fagsgueltiganztage = 0");
+            DorraVo.clsSqlHandler sqlHandler = Bedienung.Feld<DorraVo.clsSqlHandler>(umgebung, "sqlHandler");
+            Bedienung.Bedienen(() => sqlHandler.ShowGutscheine(false),
+                Liste(f => Bedienung.Klick(f, "btnNeu")),
+                f =>
+                {
+                    if (!(f is formKAGSSQLneu)) return false;
+                    Bedienung.Setze(f, "xtbNr", "GS4", "tbNachname", "Moser", "xtbWert", "25");
+                    Bedienung.Klick(f, "btnSpeichern");
+                    return true;
+                },
+                Liste(f =>
+                {
+                    Assert.Equal("GS4", f.ultraGrid1.ActiveRow.Cells["Nr"].Value);
+                    Assert.Equal(DateTime.Today.AddDays(9999), Convert.ToDateTime(f.ultraGrid1.ActiveRow.Cells["GültigBis"].Value));
+                    f.Close();
+                }));
+        }
+
         [Fact]
         public void GutscheinBearbeiten()
         {
