@@ -41,14 +41,16 @@ namespace OBVARO
             {
                 formOBVARO.help.log.Show_MessageBox_PSQLException(clsKalog.enumTabellen.obvaro, ex, MessageBoxButtons.OK);
             }
-            dgvBs.DataSource = tbl;
+            // Ungebunden: Monos DataGridView verliert an eine Tabelle gebunden die getippten neuen Zeilen
+            foreach (DataColumn col in tbl.Columns)
+                dgvBs.Columns[dgvBs.Columns.Add(col.ColumnName, col.ColumnName)].ValueType = col.DataType;
+            foreach (DataRow row in tbl.Rows)
+                dgvBs.Rows.Add(row.ItemArray);
         }
 
         private void btnSpeichern_Click(object sender, EventArgs e)
         {
             dgvBs.EndEdit();
-            // Eine gerade getippte neue Zeile steht erst nach EndCurrentEdit in der Tabelle
-            BindingContext[tbl].EndCurrentEdit();
             PsqlTransaction trans = null;
             try
             {
@@ -56,15 +58,15 @@ namespace OBVARO
                 _form.cmd.CommandText = "DELETE FROM " + formOBVARO.help.DB_NameEX_AR + "kakabssql";
                 _form.cmd.Parameters.Clear();
                 _form.cmd.ExecuteNonQuery();
-                foreach (DataRow row in tbl.Rows)
+                foreach (DataGridViewRow row in dgvBs.Rows)
                 {
-                    if (row.RowState == DataRowState.Deleted || row["Karte"] == DBNull.Value || row["Karte"].ToString().Trim() == string.Empty) continue;
+                    if (Convert.ToString(row.Cells["Karte"].Value).Trim() == string.Empty) continue;
                     _form.cmd.CommandText = "INSERT INTO " + formOBVARO.help.DB_NameEX_AR + "kakabssql (kabskurz, kabswsnr, kabsnr, " +
                         formOBVARO.help.BtrvFiller[clsKahelp.Table.KAKABSSQL] + ") VALUES (?, ?, ?, ?)";
                     _form.cmd.Parameters.Clear();
-                    _form.cmd.Parameters.Add("kabskurz", PsqlDbType.Varchar, 4).Value = row["Karte"].ToString().Trim().ToUpper();
-                    _form.cmd.Parameters.Add("kabswsnr", PsqlDbType.Integer).Value = row["WSNR"] == DBNull.Value ? 0 : Convert.ToInt32(row["WSNR"]);
-                    _form.cmd.Parameters.Add("kabsnr", PsqlDbType.Integer).Value = row["Bonsteuerung"] == DBNull.Value ? 0 : Convert.ToInt32(row["Bonsteuerung"]);
+                    _form.cmd.Parameters.Add("kabskurz", PsqlDbType.Varchar, 4).Value = row.Cells["Karte"].Value.ToString().Trim().ToUpper();
+                    _form.cmd.Parameters.Add("kabswsnr", PsqlDbType.Integer).Value = Zahl(row.Cells["WSNR"].Value);
+                    _form.cmd.Parameters.Add("kabsnr", PsqlDbType.Integer).Value = Zahl(row.Cells["Bonsteuerung"].Value);
                     _form.cmd.Parameters.Add("filler", PsqlDbType.Varchar).Value = string.Empty;
                     _form.cmd.ExecuteNonQuery();
                 }
@@ -76,6 +78,15 @@ namespace OBVARO
                 try { trans.Rollback(); } catch { }
                 formOBVARO.help.log.Show_MessageBox_PSQLException(clsKalog.enumTabellen.obvaro, ex, MessageBoxButtons.OK);
             }
+        }
+
+        /// <summary>
+        /// Eine leer gelassene Zelle ist 0
+        /// </summary>
+        private static int Zahl(object Wert)
+        {
+            string s = Convert.ToString(Wert).Trim();
+            return s == string.Empty ? 0 : Convert.ToInt32(s);
         }
 
         private void btnSchliessen_Click(object sender, EventArgs e)

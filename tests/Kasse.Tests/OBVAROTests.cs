@@ -51,21 +51,29 @@ namespace Kasse.Tests
                 });
         }
 
+        /// <summary>
+        /// Auf der leeren Tabelle zwei Zeilen getippt und gespeichert, dann eine dritte dazu
+        /// </summary>
         [Fact]
         public void BonsteuerungVerknuepfen()
         {
+            Sql("DELETE FROM kakabssql");
             Karten(
                 Menue("verknuepfungKarteUndBonsteuerungToolStripMenuItem"),
                 f =>
                 {
                     if (!(f is OBVARO.formOBVARObs)) return false;
+                    Tippen(Feld<DataGridView>(f, "dgvBs"), "SP1", "1", "3", "GK", "1", "4");
+                    Klick(f, "btnSpeichern");
+                    return true;
+                },
+                Menue("verknuepfungKarteUndBonsteuerungToolStripMenuItem"),
+                f =>
+                {
+                    if (!(f is OBVARO.formOBVARObs)) return false;
                     DataGridView dgv = Feld<DataGridView>(f, "dgvBs");
-                    Assert.Equal(4, Convert.ToInt32(dgv.Rows[0].Cells["Bonsteuerung"].Value));
-                    // die neue Zeile, Zelle für Zelle getippt wie am Bildschirm, dann gleich Speichern
-                    Tippen(dgv, dgv.NewRowIndex, 0, "mitt");
-                    int iZeile = dgv.CurrentCell.RowIndex;
-                    Tippen(dgv, iZeile, 1, "2");
-                    Tippen(dgv, iZeile, 2, "7");
+                    Assert.Equal(3, dgv.Rows.Count);
+                    Tippen(dgv, "AB", "2", "5");
                     Klick(f, "btnSpeichern");
                     return true;
                 },
@@ -76,17 +84,23 @@ namespace Kasse.Tests
                     return true;
                 });
 
-            Assert.Equal(4L, Convert.ToInt64(Sql("SELECT kabsnr FROM kakabssql WHERE kabskurz = 'MITT' AND kabswsnr = 1")));
-            Assert.Equal(7L, Convert.ToInt64(Sql("SELECT kabsnr FROM kakabssql WHERE kabskurz = 'MITT' AND kabswsnr = 2")));
+            Assert.Equal("AB|2|5,GK|1|4,SP1|1|3", Sql("SELECT GROUP_CONCAT(RTRIM(kabskurz) || '|' || kabswsnr || '|' || kabsnr) FROM (SELECT * FROM kakabssql ORDER BY kabskurz)"));
         }
 
-        private static void Tippen(DataGridView dgv, int Zeile, int Spalte, string Text)
+        /// <summary>
+        /// Tippt ab der neuen Zeile einen Text je Zelle, wie am Bildschirm mit Tab danach
+        /// </summary>
+        private static void Tippen(DataGridView dgv, params string[] Texte)
         {
-            dgv.CurrentCell = dgv.Rows[Zeile].Cells[Spalte];
-            dgv.BeginEdit(true);
-            dgv.EditingControl.Text = Text;
-            dgv.NotifyCurrentCellDirty(true);
-            dgv.EndEdit();
+            System.Reflection.MethodInfo tab = typeof(DataGridView).GetMethod("ProcessTabKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            dgv.CurrentCell = dgv.Rows[dgv.NewRowIndex].Cells[0];
+            foreach (string sText in Texte)
+            {
+                dgv.BeginEdit(true);
+                dgv.EditingControl.Text = sText;
+                dgv.NotifyCurrentCellDirty(true);
+                tab.Invoke(dgv, new object[] { Keys.Tab });
+            }
         }
 
         [Fact]
