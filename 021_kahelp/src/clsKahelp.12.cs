@@ -147,11 +147,12 @@ namespace kahelp
         }
 
         /// <summary>
-        /// Datum im Format yyMMdd, führende Nullen dürfen fehlen: 50312 ist der 12.03.2005
+        /// Datum im Format yyMMdd, führende Nullen dürfen fehlen: 50312 ist der 12.03.2005; das
+        /// Jahr liegt wie überall in der Kasse in 2000 bis 2099 (540501 ist der 01.05.2054)
         /// </summary>
         public DateTime DatumParsen(string DatumYYMMDD)
         {
-            return DateTime.ParseExact(DatumYYMMDD.Trim().PadLeft(6, '0'), "yyMMdd", null);
+            return DateTime.ParseExact("20" + DatumYYMMDD.Trim().PadLeft(6, '0'), "yyyyMMdd", null);
         }
 
         /// <summary>
@@ -183,7 +184,9 @@ namespace kahelp
             }
             else
             {
-                form.Location = new Point(formParent.Left + (formParent.Width - form.Width) / 2, formParent.Top + (formParent.Height - form.Height) / 2);
+                // A form larger than its parent stays within the parent's screen
+                Rectangle rBildschirm = Screen.GetWorkingArea(formParent);
+                form.Location = new Point(Math.Max(rBildschirm.Left, formParent.Left + (formParent.Width - form.Width) / 2), Math.Max(rBildschirm.Top, formParent.Top + (formParent.Height - form.Height) / 2));
             }
         }
 

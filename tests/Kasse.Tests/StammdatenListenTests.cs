@@ -428,6 +428,62 @@ namespace Kasse.Tests
             Assert.Equal(201L, kartei.ChipNr);
         }
 
+        /// <summary>
+        /// Tippt in das Feld, wie der Benutzer tippt: je Taste KeyDown, KeyPress (eingefügt an der
+        /// Einfügemarke, wo KeyPress sie nicht behandelt) und KeyUp
+        /// </summary>
+        private static void Tasten(TextBox tb, string sTasten)
+        {
+            tb.Focus();
+            foreach (char ch in sTasten)
+            {
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tb, new object[] { new KeyEventArgs((Keys)ch) });
+                KeyPressEventArgs e = new KeyPressEventArgs(ch);
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tb, new object[] { e });
+                if (!e.Handled) tb.SelectedText = ch.ToString();
+                typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tb, new object[] { new KeyEventArgs((Keys)ch) });
+            }
+        }
+
+        [Fact]
+        public void ChipbereichGetipptLoeschen()
+        {
+            for (int i = 2000; i <= 2006; i++)
+                Sql("INSERT INTO kacdsql (cdnr, cdchipgrnr, cdnachname) VALUES (?, 10, 'Gast')", i);
+
+            KACDSQL.formKACDSQL frm = null;
+            Bedienen(() => (frm = new KACDSQL.formKACDSQL(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
+                f =>
+                {
+                    if (f != frm) return false;
+                    Klick(f, "btnLoeschen");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is KACDSQL.formKACDSQLcdloeschen)) return false;
+                    Tasten(Feld<TextBox>(f, "xtbChipVon"), "2001");
+                    Tasten(Feld<TextBox>(f, "xtbChipBis"), "2005");
+                    Klick(f, "btnLoeschen");
+                    return true;
+                },
+                Meldung("Chipdetails wirklich löschen?", DialogResult.Yes),
+                f =>
+                {
+                    if (!(f is KACDSQL.formKACDSQLcdloeschen) || Feld<Button>(f, "btnLoeschen").Text != "OK") return false;
+                    Klick(f, "btnLoeschen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal("2000,2006", string.Join(",", Spalte("SELECT cdnr FROM kacdsql ORDER BY cdnr")));
+        }
+
         private List<string> Spalte(string sSQL)
         {
             List<string> liste = new List<string>();
@@ -505,6 +561,76 @@ namespace Kasse.Tests
             Assert.Equal(4, Convert.ToInt32(Sql("SELECT zaart FROM kazasql WHERE zakurz = 'KR'")));
             Assert.Equal(50, Convert.ToInt32(Sql("SELECT zatitinrb FROM kazatisql WHERE zatikurz = 'KR' AND zatizeilennr = 1")));
             Assert.Equal(60, Convert.ToInt32(Sql("SELECT zatitinrv FROM kazatisql WHERE zatikurz = 'KR' AND zatizeilennr = 2")));
+        }
+
+        [Fact]
+        public void LieferantenUeberFilterzeileFiltern()
+        {
+            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname) VALUES (1, 'Brauerei'), (2, 'Metzger'), (3, 'Brennerei')");
+
+            DALNENOR.formDALNENOR frm = null;
+            Bedienen(() => (frm = new DALNENOR.formDALNENOR(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
+                f =>
+                {
+                    if (f != frm) return false;
+                    // In die Filterzeile unter dem Kopf des Namens tippen
+                    DataGridView grid = frm.ultraGrid1;
+                    DataGridViewColumn spalte = System.Linq.Enumerable.First(System.Linq.Enumerable.Cast<DataGridViewColumn>(grid.Columns), c => c.DataPropertyName == "Name");
+                    System.Drawing.Rectangle kopf = grid.GetColumnDisplayRectangle(spalte.Index, true);
+                    ((TextBox)grid.GetChildAtPoint(new System.Drawing.Point(kopf.X + kopf.Width / 2, grid.ColumnHeadersHeight - 8))).Text = "Br";
+                    Assert.Equal(2, frm.ultraGrid1.Rows.FilteredInRowCount);
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+        }
+
+        [Fact]
+        public void LieferantMindestbestellwertMitCent()
+        {
+            string sKomma = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            DALNENOR.formDALNENOR frm = null;
+            Bedienen(() => (frm = new DALNENOR.formDALNENOR(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
+                f =>
+                {
+                    if (f != frm) return false;
+                    Klick(f, "btnNeu");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is DALNENOR.formDALNENORdetails)) return false;
+                    Setze(f, "xtbLiefNr", "1", "tbLiefName", "Brauerei", "xtbLiefMinBest", "12" + sKomma + "5");
+                    Klick(f, "btnSpeichern");
+                    return true;
+                },
+                f =>
+                {
+                    if (!f.Text.EndsWith("Bearbeiten")) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm) return false;
+                    Zeile(frm.ultraGrid1, 0);
+                    Klick(f, "btnBearbeiten");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is DALNENOR.formDALNENORdetails)) return false;
+                    Assert.Equal("12" + sKomma + "50", Feld<TextBox>(f, "xtbLiefMinBest").Text);
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal(12.5m, Convert.ToDecimal(Sql("SELECT lisqlminbest FROM dalnenor WHERE lisqlnr = 1")));
         }
 
         [Fact]
