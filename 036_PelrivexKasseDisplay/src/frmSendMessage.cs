@@ -201,7 +201,16 @@ namespace Pelrivex.Kasse.Display {
     private void keyboardcontrol1_UserKeyPressed(object sender, KeyboardClassLibrary.KeyboardEventArgs e) {
       this.textBox1.Focus();
       // SendKeys goes to the focused control, so focus must be set first.
-      System.Windows.Forms.SendKeys.Send(e.KeyboardKeyPressed);
+      if(Type.GetType("Mono.Runtime") == null) {
+        System.Windows.Forms.SendKeys.Send(e.KeyboardKeyPressed);
+      } else if(e.KeyboardKeyPressed == "{BACKSPACE}") {
+        // Under Mono SendKeys reaches no field without a window manager: the key is written at the
+        // caret, {BACKSPACE} deletes the character before it, {ENTER} does nothing in this one-line box.
+        if(this.textBox1.SelectionLength == 0 && this.textBox1.SelectionStart > 0) this.textBox1.Select(this.textBox1.SelectionStart - 1, 1);
+        this.textBox1.SelectedText = string.Empty;
+      } else if(!e.KeyboardKeyPressed.StartsWith("{")) {
+        this.textBox1.SelectedText = e.KeyboardKeyPressed;
+      }
     }
 
     /// <summary>

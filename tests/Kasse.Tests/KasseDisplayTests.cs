@@ -216,18 +216,6 @@ namespace Kasse.Tests
             };
         }
 
-        [System.Runtime.InteropServices.DllImport("libX11")]
-        static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
-
-        // SendKeys schreibt in das aktive Fenster; unter Xvfb ohne Fenstermanager gibt dem Dialog
-        // niemand den Fokus, das tut hier der Test
-        static void Fokus(Form f)
-        {
-            IntPtr display = (IntPtr)Type.GetType("System.Windows.Forms.XplatUIX11, System.Windows.Forms")
-                .GetField("DisplayHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
-            XSetInputFocus(display, f.Handle, 2, IntPtr.Zero);
-        }
-
         [Fact]
         public void Nachricht_an_den_Kellner_wird_auf_der_Bildschirmtastatur_getippt()
         {
@@ -239,10 +227,9 @@ namespace Kasse.Tests
             Bedienung.Bedienen(() => ((Button)display.flowBons.Controls[0].Controls.Find("btnMessage", true)[0]).PerformClick(),
                 Nachricht(f => true, f =>
                 {
-                    Fokus(f);
                     Control tastatur = f.Controls.Find("keyboardcontrol1", true)[0];
-                    foreach (char c in "fertig")
-                        Bedienung.Alle<Button>(tastatur).First(b => b.Text == c.ToString()).PerformClick();
+                    foreach (string taste in new[] { "f", "e", "r", "t", "i", "g", "s", "←" })
+                        Bedienung.Alle<Button>(tastatur).First(b => b.Text == taste).PerformClick();
                 }),
                 Nachricht(f => Bedienung.Feld<TextBox>(f, "textBox1").Text == "fertig", f => Bedienung.Klick(f, "btnSend")),
                 Nachricht(f => Bedienung.Feld<Label>(f, "lblStatus").Text != "", f => { dialog = f; besitzer = f.Owner; Bedienung.Klick(f, "btnExit"); }));
