@@ -521,8 +521,8 @@ namespace Pelrivex.Kasse.Display
         private void ultraButton2_Click(object sender, EventArgs e)
         {
             // The dialog gets the current table and ticket number.
-            frmBonnummer box = new frmBonnummer(_getbons, _tischnummer, _bonnummer);
-            if (box.ShowDialog() == DialogResult.OK)
+            using (frmBonnummer box = new frmBonnummer(_getbons, _tischnummer, _bonnummer))
+            if (box.ShowDialog(this) == DialogResult.OK)
             {
                 decimal oldBonnr = _bonnummer;
                 decimal newBonnr = box.BonData.BonNr;

@@ -139,12 +139,15 @@ namespace Kasse.Tests
         public void Bonnummer_aendern_schreibt_die_neue_Nummer_an_alle_Artikel()
         {
             frmKasseDisplay display = Display(Zeile("+", 1, "0520", "SCHNITZEL", 12, 4711), Zeile("+", 1, "0530", "SALAT", 12, 4711));
+            Form dialog = null, besitzer = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.OfType<Pelrivex.Kasse.Display.Forms.frmBonnummer>().ToList())
                 {
                     timer.Stop();
+                    dialog = f;
+                    besitzer = f.Owner;
                     f.Controls.OfType<NumericUpDown>().Single().Value = 4800;
                     f.Controls.OfType<Button>().Single().PerformClick();
                 }
@@ -155,6 +158,9 @@ namespace Kasse.Tests
 
             Assert.All(new GetDisplayBonsPvsw().GetOpenBons(false, true, false), b => Assert.Equal(4800m, b.BonNr));
             Assert.Single(display.flowBons.Controls);
+            // wie der Nachrichtendialog über dem Display und nach dem Schließen freigegeben
+            Assert.True(dialog.IsDisposed);
+            Assert.Same(display, besitzer);
         }
 
         [Fact]
@@ -178,12 +184,15 @@ namespace Kasse.Tests
         public void Teilmenge_und_angetippter_Artikel_werden_fertig_gemeldet()
         {
             frmKasseDisplay display = Display(Zeile("+", 3, "0520", "SCHNITZEL", 12, 4711), Zeile("+", 1, "0530", "SALAT", 12, 4711));
+            Form dialog = null, besitzer = null;
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.OfType<Pelrivex.Kasse.Display.Forms.frmZifferneingabe>().ToList())
                 {
                     timer.Stop();
+                    dialog = f;
+                    besitzer = f.Owner;
                     f.Controls.OfType<NumericUpDown>().Single().Value = 2;
                     f.Controls.OfType<Button>().Single().PerformClick();
                 }
@@ -193,6 +202,8 @@ namespace Kasse.Tests
             Control schnitzel = Alle(display.flowBons).Single(l => l.Text.Trim() == "SCHNITZEL");
             Tippen(schnitzel.Parent.Controls.Find("ME", false)[0]);
             Assert.Equal("2/3", schnitzel.Parent.Controls.Find("ME", false)[0].Text);
+            Assert.True(dialog.IsDisposed);
+            Assert.Same(display, besitzer);
             ((Button)display.flowBons.Controls[0].Controls.Find("btnFertig", true)[0]).PerformClick();
 
             BonDisplayData[] bons = new GetDisplayBonsPvsw().GetOpenBons(false, true, false).ToArray();

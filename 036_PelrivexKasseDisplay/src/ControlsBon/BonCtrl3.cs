@@ -776,9 +776,8 @@ namespace Pelrivex.Kasse.Display.ControlsBon
             {
                 if (data.Menge > 1)
                 {
-                    frmZifferneingabe fm = new frmZifferneingabe(data);
-
-                    if (fm.ShowDialog() == DialogResult.OK)
+                    using (frmZifferneingabe fm = new frmZifferneingabe(data))
+                    if (fm.ShowDialog(this) == DialogResult.OK)
                     {
                         menge = fm.Uebergabemenge;
                         if (menge == 0)
@@ -1029,8 +1028,8 @@ namespace Pelrivex.Kasse.Display.ControlsBon
         /// </summary>
         private void ultraButton2_Click(object sender, EventArgs e)    // Bonnummer ändern
         {
-            frmBonnummer fm = new frmBonnummer(_getbons, this._tischnummer, this._bonnummer);
-            if (fm.ShowDialog() == DialogResult.OK)
+            using (frmBonnummer fm = new frmBonnummer(_getbons, this._tischnummer, this._bonnummer))
+            if (fm.ShowDialog(this) == DialogResult.OK)
             {
                 decimal oldBonNr = this._bonnummer;
                 decimal newBonNr = fm.BonData.BonNr;

@@ -35,6 +35,7 @@ namespace Pelrivex.Kasse.Display.Forms
             this.Controls.Add(btnOk);
             this.AcceptButton = btnOk;
             this.Height = 120;
+            this.StartPosition = FormStartPosition.CenterParent;
         }
 
         internal void btnOk_Click(object sender, EventArgs e)

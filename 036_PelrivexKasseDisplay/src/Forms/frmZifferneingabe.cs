@@ -28,6 +28,7 @@ namespace Pelrivex.Kasse.Display.Forms
             this.Controls.Add(btnOk);
             this.AcceptButton = btnOk;
             this.Height = 120;
+            this.StartPosition = FormStartPosition.CenterParent;
         }
     }
 }
