@@ -3,6 +3,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.Misc
@@ -64,7 +65,14 @@ namespace Infragistics.Win.Misc
     public class UltraButtonBase : Button
     {
         private readonly AppearanceHolder appearance;
-        public UltraButtonBase() { appearance = new AppearanceHolder(this); }
+        public UltraButtonBase()
+        {
+            appearance = new AppearanceHolder(this);
+            // Monos Knopf zeigt nur ganze Zeilen (TextBoxControl) in einem Feld 4 px innerhalb seines Rands: ohne diese Grenze
+            // erscheint die Schrift auch auf einem niedrigen Knopf (22 px, 9,75 pt)
+            FieldInfo flags = typeof(ButtonBase).GetField("text_format_flags", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (flags != null) flags.SetValue(this, (TextFormatFlags)flags.GetValue(this) & ~TextFormatFlags.TextBoxControl);
+        }
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }

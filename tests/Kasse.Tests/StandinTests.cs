@@ -122,7 +122,21 @@ namespace Kasse.Tests
             Assert.True(l.Bounds.Width > 0 && liste.ClientRectangle.Contains(l.Bounds), eintrag + " ist in der Liste nicht zu sehen");
             l.Checked = true;
             b.CloseUp();
+            Assert.True(TextZuSehen(b), "Der Knopf zeigt seinen Text '" + b.Text + "' nicht");
             return true;
+        }
+
+        /// <summary>Ob der Knopf seinen Text zeichnet: innerhalb seines Rands stehen Punkte in anderer Farbe als sein Grund</summary>
+        private static bool TextZuSehen(Button b)
+        {
+            using (System.Drawing.Bitmap bild = new System.Drawing.Bitmap(b.Width, b.Height))
+            {
+                b.DrawToBitmap(bild, new System.Drawing.Rectangle(System.Drawing.Point.Empty, b.Size));
+                for (int x = 5; x < b.Width - 5; x++)
+                    for (int y = 5; y < b.Height - 5; y++)
+                        if (bild.GetPixel(x, y) != bild.GetPixel(5, 5)) return true;
+            }
+            return false;
         }
 
         /// <summary>Klickt den Knopf und meldet den Schritt als bedient</summary>
