@@ -101,12 +101,24 @@ namespace Infragistics.Win.UltraWinGrid
             row.Expanded = !row.Expanded;
         }
 
-        /// <summary>Mono zeichnet ein Kontrollkästchen mittig über die ganze Zeile, also unter die Kindzeilen: in einer
-        /// aufgeklappten Zeile steht es oben.</summary>
+        /// <summary>Mono zeichnet ein Kontrollkästchen mittig über die ganze Zeile, also unter die Kindzeilen, und den Kopftext
+        /// mittig über den ganzen Kopf, also unter die Filterzeile: in einer aufgeklappten Zeile und über der Filterzeile stehen
+        /// sie oben.</summary>
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
             base.OnCellPainting(e);
-            if (e.Handled || e.RowIndex < 0 || e.ColumnIndex < 0 || !(Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) || e.CellStyle.Padding.Bottom == 0) return;
+            if (e.Handled || e.ColumnIndex < 0 || e.CellStyle.Padding.Bottom == 0) return;
+            if (e.RowIndex == -1)
+            {
+                e.PaintBackground(e.ClipBounds, false);
+                System.Drawing.Drawing2D.GraphicsState g = e.Graphics.Save();
+                e.Graphics.TranslateTransform(0, -e.CellStyle.Padding.Bottom / 2);
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.ContentForeground);
+                e.Graphics.Restore(g);
+                e.Handled = true;
+                return;
+            }
+            if (e.RowIndex < 0 || !(Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)) return;
             e.PaintBackground(e.ClipBounds, false);
             int h = e.CellBounds.Height - e.CellStyle.Padding.Bottom;
             ControlPaint.DrawCheckBox(e.Graphics, e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (h - 13) / 2, 13, 13,

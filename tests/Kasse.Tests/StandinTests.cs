@@ -259,6 +259,33 @@ namespace Kasse.Tests
         }
 
         /// <summary>
+        /// 3250: in einer neuen Bestellung klappt die Artikelwahl so hoch auf, wie die Bestellung sie für die Artikel des
+        /// Lieferanten setzt, und zeigt jeden ganz
+        /// </summary>
+        [Fact]
+        public void BestellungZeigtJedenArtikelInDerAufgeklapptenWahl()
+        {
+            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname, lisqlzastandard) VALUES (1, 'Brauerei', 'BA')");
+            Sql("INSERT INTO obrovik (arnr, arbez, areinheit, arme, arinhalt, areinkauf, arinaktiv, arwearnr, arean_a) VALUES (10, 'Bier', 'ST', 'Kiste', 1, 1, 0, 0, '0'), (11, 'Wein', 'ST', 'Kiste', 1, 1, 0, 0, '0'), (12, 'Saft', 'ST', 'Kiste', 1, 1, 0, 0, '0')");
+            Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr, arxlinr, arxliarnr, arxliekp) VALUES (10, 1, 1, 1, 'B-10', 2.5), (11, 1, 1, 1, 'B-11', 2.5), (12, 1, 1, 1, 'B-12', 2.5)");
+            int gezeigt = 0;
+            Bedienen(() => sqlHandler.ShowWareneingang(true, false),
+                f => f is TELDANIA.formTELDANIA && (Feld<TextBox>(f, "xtbLiefNr").Text = "1") != null && Druecken(f, "btnLiefOK"),
+                f => f is TELDANIA.formTELDANIA && Feld<Button>(f, "btnWE_Neu").Enabled && Druecken(f, "btnWE_Neu"),
+                f =>
+                {
+                    if (!(f is TELDANIA.formTELDANIA) || !Feld<GroupBox>(f, "groupBoxWE").Visible) return false;
+                    Infragistics.Win.Misc.UltraDropDownButton artikel = Feld<Infragistics.Win.Misc.UltraDropDownButton>(f, "uDropDownBtnArtikel");
+                    artikel.PerformClick();
+                    gezeigt = Feld<DataGridView>(f, "ultraGridArtikel").DisplayedRowCount(false);
+                    artikel.CloseUp();
+                    return Druecken(f, "btnWE_Abbrechen");
+                },
+                f => f is TELDANIA.formTELDANIA && Feld<Button>(f, "btnWE_Neu").Text == "Neue Bestellung" && f.BeginInvoke(new Action(f.Close)) != null);
+            Assert.Equal(3, gezeigt);
+        }
+
+        /// <summary>
         /// 2500: die aufklappbaren Felder (Chip-Selektion, kompr. pro Artikel/WG) stehen nicht über der Berichtsart;
         /// die Chip-Selektion zeigt sich aufgeklappt, eine Benutzer-Nr darin wählt aus
         /// </summary>
