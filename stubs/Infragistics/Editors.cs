@@ -200,7 +200,8 @@ namespace Infragistics.Win.UltraWinEditors
         public UIElementButtonStyle ButtonStyle { get; set; }
         public bool Nullable { get; set; }
         public string NullText { get; set; }
-        public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
+        /// <summary>Never: ohne Kalenderknopf; ein DateTimePicker zeigt dann Drehknöpfe.</summary>
+        public ButtonDisplayStyle DropDownButtonDisplayStyle { get { return ShowUpDown ? ButtonDisplayStyle.Never : ButtonDisplayStyle.Always; } set { ShowUpDown = value == ButtonDisplayStyle.Never; } }
         public DropDownListAlignment DropDownCalendarAlignment { get; set; }
         public Appearance ButtonAppearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle { get; set; }
