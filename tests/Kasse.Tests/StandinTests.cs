@@ -122,7 +122,21 @@ namespace Kasse.Tests
             Assert.True(l.Bounds.Width > 0 && liste.ClientRectangle.Contains(l.Bounds), eintrag + " ist in der Liste nicht zu sehen");
             l.Checked = true;
             b.CloseUp();
+            Assert.True(TextZuSehen(b), "Der Knopf zeigt seinen Text '" + b.Text + "' nicht");
             return true;
+        }
+
+        /// <summary>Ob der Knopf seinen Text zeichnet: innerhalb seines Rands stehen Punkte in anderer Farbe als sein Grund</summary>
+        private static bool TextZuSehen(Button b)
+        {
+            using (System.Drawing.Bitmap bild = new System.Drawing.Bitmap(b.Width, b.Height))
+            {
+                b.DrawToBitmap(bild, new System.Drawing.Rectangle(System.Drawing.Point.Empty, b.Size));
+                for (int x = 5; x < b.Width - 5; x++)
+                    for (int y = 5; y < b.Height - 5; y++)
+                        if (bild.GetPixel(x, y) != bild.GetPixel(5, 5)) return true;
+            }
+            return false;
         }
 
         /// <summary>Klickt den Knopf und meldet den Schritt als bedient</summary>
@@ -216,6 +230,7 @@ namespace Kasse.Tests
                 Sql("INSERT INTO obvarofarben (id) VALUES (1)");
                 Sql("INSERT INTO kawgsql (wgnr, wgbez) VALUES (1, 'Getränke')");
                 Sql("INSERT INTO obrovik (arnr, arbez, arme, areinheit, areinheitoffen, areinheitschwund, arinhalt, areinkauf) VALUES (20, 'Fass Bier', 'Glas', 'ST', 'ST', 'ST', 1, 1)");
+                Sql("INSERT INTO kawgsql (wgnr, wgbez, wgmwkz) VALUES (1, 'Getränke', 1)");
                 Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr) VALUES (20, 1, 1)");
                 Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlaistdatum, arlabestinkle, arlaistinkle) VALUES (20, 1, 50301, 10, 10), (20, 2, 50301, 4, 4)");
                 Form details = null;
@@ -243,6 +258,33 @@ namespace Kasse.Tests
             Assert.Equal("Korrektur", reiter);
             Assert.Equal(7d, Convert.ToDouble(Sql("SELECT arlaistinkle FROM kaarlasql WHERE arlanr = 20 AND arlalagernr = 1")), 3);
             Assert.Equal(5d, Convert.ToDouble(Sql("SELECT arlaistinkle FROM kaarlasql WHERE arlanr = 20 AND arlalagernr = 2")), 3);
+        }
+
+        /// <summary>
+        /// 3250: in einer neuen Bestellung klappt die Artikelwahl so hoch auf, wie die Bestellung sie für die Artikel des
+        /// Lieferanten setzt, und zeigt jeden ganz
+        /// </summary>
+        [Fact]
+        public void BestellungZeigtJedenArtikelInDerAufgeklapptenWahl()
+        {
+            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname, lisqlzastandard) VALUES (1, 'Brauerei', 'BA')");
+            Sql("INSERT INTO obrovik (arnr, arbez, areinheit, arme, arinhalt, areinkauf, arinaktiv, arwearnr, arean_a) VALUES (10, 'Bier', 'ST', 'Kiste', 1, 1, 0, 0, '0'), (11, 'Wein', 'ST', 'Kiste', 1, 1, 0, 0, '0'), (12, 'Saft', 'ST', 'Kiste', 1, 1, 0, 0, '0')");
+            Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr, arxlinr, arxliarnr, arxliekp) VALUES (10, 1, 1, 1, 'B-10', 2.5), (11, 1, 1, 1, 'B-11', 2.5), (12, 1, 1, 1, 'B-12', 2.5)");
+            int gezeigt = 0;
+            Bedienen(() => sqlHandler.ShowWareneingang(true, false),
+                f => f is TELDANIA.formTELDANIA && (Feld<TextBox>(f, "xtbLiefNr").Text = "1") != null && Druecken(f, "btnLiefOK"),
+                f => f is TELDANIA.formTELDANIA && Feld<Button>(f, "btnWE_Neu").Enabled && Druecken(f, "btnWE_Neu"),
+                f =>
+                {
+                    if (!(f is TELDANIA.formTELDANIA) || !Feld<GroupBox>(f, "groupBoxWE").Visible) return false;
+                    Infragistics.Win.Misc.UltraDropDownButton artikel = Feld<Infragistics.Win.Misc.UltraDropDownButton>(f, "uDropDownBtnArtikel");
+                    artikel.PerformClick();
+                    gezeigt = Feld<DataGridView>(f, "ultraGridArtikel").DisplayedRowCount(false);
+                    artikel.CloseUp();
+                    return Druecken(f, "btnWE_Abbrechen");
+                },
+                f => f is TELDANIA.formTELDANIA && Feld<Button>(f, "btnWE_Neu").Text == "Neue Bestellung" && f.BeginInvoke(new Action(f.Close)) != null);
+            Assert.Equal(3, gezeigt);
         }
 
         /// <summary>
