@@ -228,7 +228,6 @@ namespace Kasse.Tests
                 Assert.Equal(0, rc);
                 Sql("INSERT INTO kalasql (lasqlnr, lasqlbez) VALUES (1, 'Keller'), (2, 'Bar')");
                 Sql("INSERT INTO obvarofarben (id) VALUES (1)");
-                Sql("INSERT INTO kawgsql (wgnr, wgbez) VALUES (1, 'Getränke')");
                 Sql("INSERT INTO obrovik (arnr, arbez, arme, areinheit, areinheitoffen, areinheitschwund, arinhalt, areinkauf) VALUES (20, 'Fass Bier', 'Glas', 'ST', 'ST', 'ST', 1, 1)");
                 Sql("INSERT INTO kawgsql (wgnr, wgbez, wgmwkz) VALUES (1, 'Getränke', 1)");
                 Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr) VALUES (20, 1, 1)");
