@@ -146,10 +146,10 @@ namespace OBROVIK
         /// </summary>
         private string[] sArrayAnteilSchwundEK = new string[30];
         /// <summary>
-        /// Ten rows of nine values. The correction controls run from 0 to 29 across the three pages
-        /// Korr1 to Korr3, ten per page, so this array has one row per row of a single page.
+        /// Thirty rows of nine values, one per store: the correction controls run from 0 to 29 across
+        /// the three pages Korr1 to Korr3, and Felder_fuellen fills the row of the store's number.
         /// </summary>
-        private Double[,] dblArrayKorrektur = new Double[10, 9];
+        private Double[,] dblArrayKorrektur = new Double[30, 9];
 
         /// <summary>
         /// Only the outer array of ten rows exists; every inner row is null until it is assigned

@@ -423,6 +423,8 @@ namespace Kasse.Tests
         public void LagernamenNebenIhrenZeilenAufBestaendenUndKorrektur()
         {
             Sql("INSERT INTO kalasql (lasqlnr, lasqlbez) VALUES (2, 'Bar')");
+            // Gezählt in Lager 1 und 11: gespeicherter Bestand 12,5 und 8
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlaistdatum, arlabestinkle, arlabestaltinkle, arlaistinkle, arladiffinkle) VALUES (10, 1, 261215, 12.5, 12.5, 11, -1.5), (10, 11, 261215, 8, 8, 7, -1)");
             Bedienen(
                 f =>
                 {
@@ -449,6 +451,8 @@ namespace Kasse.Tests
                                 Assert.False(c != name && c.Bounds.IntersectsWith(name.Bounds), c.Name + " liegt über " + name.Name);
                         }
                     }
+                    Assert.Equal("12", Feld<Control>(f, "ulblKorrGespBestEinh_1").Text);
+                    Assert.Equal("8", Feld<Control>(f, "ulblKorrGespBestEinh_11").Text);
                     Klick(f, "btnSchliessen");
                     return true;
                 },
