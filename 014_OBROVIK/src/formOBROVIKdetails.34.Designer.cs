@@ -21,9 +21,9 @@ namespace OBROVIK
         }
 
         /// <summary>
-        /// Setzt das Feld Name auf die Seite und übernimmt Lage und Größe von der Vorlage gleichen
-        /// Musters auf einer anderen Seite (Lager 0-19 wie Lager 20-29); ein Feld, das schon ohne Lage
-        /// auf der Seite steht, wird so gelegt.
+        /// Setzt das Feld Name auf die Seite und übernimmt Lage, Größe, Aussehen und Format von der
+        /// Vorlage gleichen Musters auf einer anderen Seite (Lager 0-19 wie Lager 20-29); ein Feld, das
+        /// schon ohne Lage auf der Seite steht, wird so gelegt.
         /// </summary>
         private void AufSeite(Control Seite, string Name, Control Vorlage)
         {
@@ -34,6 +34,20 @@ namespace OBROVIK
                 ctl.Location = Vorlage.Location;
                 ctl.Size = Vorlage.Size;
                 ctl.TabIndex = Vorlage.TabIndex;
+                foreach (string sEigenschaft in new[] { "Appearance", "AcceptMinus", "AcceptSpaces", "BackColor", "DigitsDecimal", "DigitsPredecimal", "Enabled", "ErlaubteSonderzeichen", "Font", "ForeColor",
+                                                        "FormateNumericOnLeave", "InsertMode", "MaxLength", "NumericAcceptStringEmpty", "RightToLeft", "ShortcutsEnabled", "ShowGroupSeparator", "Suppress_0_Values", "TextAlign" })
+                {
+                    PropertyInfo pi = ctl.GetType().GetProperty(sEigenschaft);
+                    if (pi != null) pi.SetValue(ctl, pi.GetValue(Vorlage, null), null);
+                }
+                // Ohne Namen aus dem Designer fehlen dem Eingabefeld auch seine Ereignisse
+                if (ctl is XTextBox.XTextBox && ctl.Name == string.Empty)
+                {
+                    ctl.Enter += new EventHandler(this.textBox_Enter);
+                    ctl.KeyUp += new KeyEventHandler(this.textBox_KeyUp);
+                    ctl.Leave += new EventHandler(this.textBox_Leave);
+                    ctl.MouseUp += new MouseEventHandler(this.textBox_MouseUp);
+                }
             }
             if (ctl.Parent == null) Seite.Controls.Add(ctl);
         }
@@ -324,6 +338,8 @@ namespace OBROVIK
                 foreach (string sName in sKorr)
                     AufSeite(i < 10 ? this.ultraTabPageControlKorr1 : this.ultraTabPageControlKorr2, sName + i, Feld(sName + (i < 10 ? i + 10 : i - 10)));
             }
+            // Der Differenz (offen) des Lagers 9 fehlt nur ihr Aussehen
+            this.ulblBestDiffOffen_9.Appearance = this.ulblBestDiffOffen_19.Appearance;
             for (int i = 15; i < 30; i++)
                 AufSeite(this.ultraTabPageControlRezeptur2, "xtbRezAbbuch_" + i, Feld("xtbRezAbbuch_" + (i - 15)));
             // Prozente der Pauschalen 0-8 wie das der Zeile 9, neben ihrer Warengruppe

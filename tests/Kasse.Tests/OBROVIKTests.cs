@@ -451,6 +451,14 @@ namespace Kasse.Tests
                                 Assert.False(c != name && c.Bounds.IntersectsWith(name.Bounds), c.Name + " liegt über " + name.Name);
                         }
                     }
+                    // Die Bestände der Lager 0-9 stehen wie die der Lager 10-19 (Lager 1 und 11 haben einen)
+                    foreach (string sName in new[] { "xtbBestGeb_", "xtbBestEinh_", "xtbBestOffen_", "xtbBestMindGeb_", "xtbBestMindEinh_", "xtbBestMindOffen_", "xtbBestSollGeb_", "xtbBestSollEinh_", "ulblBestDiffGeb_", "ulblBestDiffEinh_", "ulblBestDiffOffen_" })
+                        for (int i = 0; i < 10; i++)
+                        {
+                            Control feld = Feld<Control>(f, sName + i), nachbar = Feld<Control>(f, sName + (i + 10));
+                            Assert.True(feld.Font.Equals(nachbar.Font) && feld.Top == nachbar.Top && feld.Right == nachbar.Right && (i == 1 || feld.Text == nachbar.Text), feld.Name + " steht nicht wie " + nachbar.Name + ": " + feld.Text);
+                        }
+                    Assert.Equal(12.ToString("#,0.000"), Feld<Control>(f, "xtbBestEinh_1").Text);
                     Assert.Equal("12", Feld<Control>(f, "ulblKorrGespBestEinh_1").Text);
                     Assert.Equal("8", Feld<Control>(f, "ulblKorrGespBestEinh_11").Text);
                     Klick(f, "btnSchliessen");
