@@ -35,7 +35,7 @@ namespace OBROVIK
                 ctl.Size = Vorlage.Size;
                 ctl.TabIndex = Vorlage.TabIndex;
                 foreach (string sEigenschaft in new[] { "Appearance", "AcceptMinus", "AcceptSpaces", "BackColor", "DigitsDecimal", "DigitsPredecimal", "Enabled", "ErlaubteSonderzeichen", "Font", "ForeColor",
-                                                        "FormateNumericOnLeave", "InsertMode", "MaxLength", "NumericAcceptStringEmpty", "RightToLeft", "ShortcutsEnabled", "ShowGroupSeparator", "Suppress_0_Values", "TextAlign" })
+                                                        "FormateNumericOnLeave", "Image", "InsertMode", "MaxLength", "NumericAcceptStringEmpty", "RightToLeft", "ShortcutsEnabled", "ShowGroupSeparator", "Suppress_0_Values", "TextAlign" })
                 {
                     PropertyInfo pi = ctl.GetType().GetProperty(sEigenschaft);
                     if (pi != null) pi.SetValue(ctl, pi.GetValue(Vorlage, null), null);
@@ -340,8 +340,16 @@ namespace OBROVIK
             }
             // Der Differenz (offen) des Lagers 9 fehlt nur ihr Aussehen
             this.ulblBestDiffOffen_9.Appearance = this.ulblBestDiffOffen_19.Appearance;
+            // Die Rezepturzeilen 15-29 und die Werte unter ihnen liegen wie auf Rezeptur 1 (ohne Lage
+            // standen sie übereinander über den Überschriften der Seite)
             for (int i = 15; i < 30; i++)
-                AufSeite(this.ultraTabPageControlRezeptur2, "xtbRezAbbuch_" + i, Feld("xtbRezAbbuch_" + (i - 15)));
+                foreach (string sName in new[] { "xtbRezAbbuch_", "btnRezInfo_", "uceRezEinh_", "uceRezLager_" })
+                    AufSeite(this.ultraTabPageControlRezeptur2, sName + i, Feld(sName + (i - 15)));
+            foreach (string sName in new[] { "ulblEKnettoWert", "ulblVKnettoWert", "ulblAufschlBetragWert", "ulblAufschlProzWert" })
+                AufSeite(this.ultraTabPageControlRezeptur2, sName + 2, Feld(sName + 1));
+            // Die Vorschalttaste der Zeile 0 eine Zeile über der Zeile 1, nicht über den Überschriften
+            foreach (string sName in new[] { "uDropDownBtnVorschTaste_", "uDropDownBtnVorschArt_", "btnVorschDel_" })
+                Feld(sName + 0).Bounds = new Rectangle(Feld(sName + 1).Left, 2 * Feld(sName + 1).Top - Feld(sName + 2).Top, Feld(sName + 1).Width, Feld(sName + 1).Height);
             // Prozente der Pauschalen 0-8 wie das der Zeile 9, neben ihrer Warengruppe
             for (int i = 0; i < 9; i++)
             {

@@ -461,6 +461,14 @@ namespace Kasse.Tests
                     Assert.Equal(12.ToString("#,0.000"), Feld<Control>(f, "xtbBestEinh_1").Text);
                     Assert.Equal("12", Feld<Control>(f, "ulblKorrGespBestEinh_1").Text);
                     Assert.Equal("8", Feld<Control>(f, "ulblKorrGespBestEinh_11").Text);
+                    // Auf Rezeptur 2 liegt kein Feld ohne Lage über den Überschriften (bis auf die Angaben zur Rezeptur,
+                    // die nur bei mehreren Rezepturen erscheinen), ebenso die Vorschalttaste der Zeile 0
+                    string sOben = string.Empty;
+                    foreach (Control c in Feld<Control>(f, "ultraTabPageControlRezeptur2").Controls)
+                        if (c.Left < 10 && c.Top < 10 && !c.Name.StartsWith("ulblRezRezeptur")) sOben += c.Name + " ";
+                    foreach (string sName in new[] { "uDropDownBtnVorschTaste_0", "uDropDownBtnVorschArt_0", "btnVorschDel_0" })
+                        if (Feld<Control>(f, sName).Top < 10) sOben += sName + " ";
+                    Assert.True(sOben == string.Empty, sOben);
                     Klick(f, "btnSchliessen");
                     return true;
                 },
