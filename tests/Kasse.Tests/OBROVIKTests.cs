@@ -423,6 +423,8 @@ namespace Kasse.Tests
         public void LagernamenNebenIhrenZeilenAufBestaendenUndKorrektur()
         {
             Sql("INSERT INTO kalasql (lasqlnr, lasqlbez) VALUES (2, 'Bar')");
+            // Gezählt in Lager 1 und 11: gespeicherter Bestand 12,5 und 8
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlaistdatum, arlabestinkle, arlabestaltinkle, arlaistinkle, arladiffinkle) VALUES (10, 1, 261215, 12.5, 12.5, 11, -1.5), (10, 11, 261215, 8, 8, 7, -1)");
             Bedienen(
                 f =>
                 {
@@ -449,6 +451,24 @@ namespace Kasse.Tests
                                 Assert.False(c != name && c.Bounds.IntersectsWith(name.Bounds), c.Name + " liegt über " + name.Name);
                         }
                     }
+                    // Die Bestände der Lager 0-9 stehen wie die der Lager 10-19 (Lager 1 und 11 haben einen)
+                    foreach (string sName in new[] { "xtbBestGeb_", "xtbBestEinh_", "xtbBestOffen_", "xtbBestMindGeb_", "xtbBestMindEinh_", "xtbBestMindOffen_", "xtbBestSollGeb_", "xtbBestSollEinh_", "ulblBestDiffGeb_", "ulblBestDiffEinh_", "ulblBestDiffOffen_" })
+                        for (int i = 0; i < 10; i++)
+                        {
+                            Control feld = Feld<Control>(f, sName + i), nachbar = Feld<Control>(f, sName + (i + 10));
+                            Assert.True(feld.Font.Equals(nachbar.Font) && feld.Top == nachbar.Top && feld.Right == nachbar.Right && (i == 1 || feld.Text == nachbar.Text), feld.Name + " steht nicht wie " + nachbar.Name + ": " + feld.Text);
+                        }
+                    Assert.Equal(12.ToString("#,0.000"), Feld<Control>(f, "xtbBestEinh_1").Text);
+                    Assert.Equal("12", Feld<Control>(f, "ulblKorrGespBestEinh_1").Text);
+                    Assert.Equal("8", Feld<Control>(f, "ulblKorrGespBestEinh_11").Text);
+                    // Auf Rezeptur 2 liegt kein Feld ohne Lage über den Überschriften (bis auf die Angaben zur Rezeptur,
+                    // die nur bei mehreren Rezepturen erscheinen), ebenso die Vorschalttaste der Zeile 0
+                    string sOben = string.Empty;
+                    foreach (Control c in Feld<Control>(f, "ultraTabPageControlRezeptur2").Controls)
+                        if (c.Left < 10 && c.Top < 10 && !c.Name.StartsWith("ulblRezRezeptur")) sOben += c.Name + " ";
+                    foreach (string sName in new[] { "uDropDownBtnVorschTaste_0", "uDropDownBtnVorschArt_0", "btnVorschDel_0" })
+                        if (Feld<Control>(f, sName).Top < 10) sOben += sName + " ";
+                    Assert.True(sOben == string.Empty, sOben);
                     Klick(f, "btnSchliessen");
                     return true;
                 },
