@@ -96,37 +96,37 @@ namespace AlmeDex
         {
             // Focus first so the sent key reaches the list and moves its selection.
             lstBediener.Focus();
-            SendKeys.Send("{PGUP}");
+            clsHelpFunc.SendKeysSend(lstBediener, "{PGUP}");
         }
 
         private void btnPageDown_Click(object sender, EventArgs e)
         {
             lstBediener.Focus();
-            SendKeys.Send("{PGDN}");
+            clsHelpFunc.SendKeysSend(lstBediener, "{PGDN}");
         }
 
         private void btnMoveNext_Click(object sender, EventArgs e)
         {
             lstBediener.Focus();
-            SendKeys.Send("{DOWN}");
+            clsHelpFunc.SendKeysSend(lstBediener, "{DOWN}");
         }
 
         private void btnMovePrev_Click(object sender, EventArgs e)
         {
             lstBediener.Focus();
-            SendKeys.Send("{UP}");
+            clsHelpFunc.SendKeysSend(lstBediener, "{UP}");
         }
 
         private void btnUp_Click(object sender, EventArgs e)
         {
             lstBediener.Focus();
-            SendKeys.Send("{HOME}");
+            clsHelpFunc.SendKeysSend(lstBediener, "{HOME}");
         }
 
         private void btnDwn_Click(object sender, EventArgs e)
         {
             lstBediener.Focus();
-            SendKeys.Send("{END}");
+            clsHelpFunc.SendKeysSend(lstBediener, "{END}");
         }
 
         private void DboxBedienerUebersicht_FormClosing(object sender, FormClosingEventArgs e)

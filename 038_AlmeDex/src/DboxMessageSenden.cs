@@ -373,7 +373,7 @@ namespace AlmeDex
             }
             else
             {
-                System.Windows.Forms.SendKeys.Send(e.KeyboardKeyPressed);
+                clsHelpFunc.SendKeysSend(txtMessage, e.KeyboardKeyPressed);
             }
         }
 

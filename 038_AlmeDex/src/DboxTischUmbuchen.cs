@@ -145,7 +145,7 @@ namespace AlmeDex
         {
             Button btnQ = (Button)sender;
             txtTischnummer.Focus();
-            SendKeys.Send(btnQ.Text);
+            clsHelpFunc.SendKeysSend(txtTischnummer, btnQ.Text);
         }
 
         private void DboxBedienerTischUebergabe_Activated(object sender, EventArgs e)
@@ -165,6 +165,7 @@ namespace AlmeDex
         {
             txtTischnummer.Text = clsVariablen.SetToNull2NachKomma;
             txtTischnummer.Focus();
+            txtTischnummer.SelectAll();
         }
 
         /// <summary>

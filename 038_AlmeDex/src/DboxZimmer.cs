@@ -1110,7 +1110,7 @@ namespace AlmeDex
                 txtTischUebernehmen.Focus();
                 // SendKeys delivers to the focused control, so the box is focused first. Tag holds
                 // the digit to type.
-                SendKeys.Send(b.Tag.ToString());
+                clsHelpFunc.SendKeysSend(txtTischUebernehmen, b.Tag.ToString());
             }
             catch (Exception ex)
             {

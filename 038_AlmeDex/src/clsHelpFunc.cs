@@ -133,15 +133,40 @@ namespace AlmeDex
         }
         /// <summary>
         /// Tippt text in das Feld: unter Windows mit SendKeys an das Feld mit dem Fokus, unter Mono an
-        /// die Einfügemarke des Felds.
+        /// die Einfügemarke des Felds ({BACKSPACE} löscht das Zeichen davor); in einer Liste wählen
+        /// unter Mono {UP}, {DOWN}, {PGUP}, {PGDN}, {HOME} und {END} die Zeile.
         /// </summary>
-        public static void SendKeysSend(TextBoxBase feld, string text)
+        public static void SendKeysSend(Control feld, string text)
         {
             feld.Focus();
-            if (mono)
-                feld.SelectedText = text;
-            else
+            TextBoxBase box = feld as TextBoxBase;
+            if (!mono)
                 SendKeys.Send(text);
+            else if (box == null)
+                Blaettern((ListView)feld, text);
+            else if (text == "{BACKSPACE}")
+            {
+                if (box.SelectionLength == 0 && box.SelectionStart > 0) box.Select(box.SelectionStart - 1, 1);
+                box.SelectedText = string.Empty;
+            }
+            else
+                box.SelectedText = text;
+        }
+        private static void Blaettern(ListView liste, string taste)
+        {
+            if (liste.Items.Count == 0) return;
+            int zeile = liste.FocusedItem != null ? liste.FocusedItem.Index : liste.SelectedIndices.Count > 0 ? liste.SelectedIndices[0] : 0;
+            int seite = Math.Max(1, liste.ClientSize.Height / liste.GetItemRect(0).Height - 1);
+            if (taste == "{UP}") zeile--;
+            else if (taste == "{DOWN}") zeile++;
+            else if (taste == "{PGUP}") zeile -= seite;
+            else if (taste == "{PGDN}") zeile += seite;
+            else if (taste == "{HOME}") zeile = 0;
+            else if (taste == "{END}") zeile = liste.Items.Count - 1;
+            ListViewItem item = liste.Items[Math.Max(0, Math.Min(liste.Items.Count - 1, zeile))];
+            item.Selected = true;
+            item.Focused = true;
+            item.EnsureVisible();
         }
         public static string ConvToString(params byte[] data)
         {

@@ -69,7 +69,7 @@ namespace Kasse.Tests
         }
 
         /// <summary>
-        /// Nachricht senden: die Kasse schickt die Bediener; die Nachricht landet in
+        /// Nachricht senden: die Kasse schickt die Bediener; die Nachricht, auf der Bildschirmtastatur getippt, landet in
         /// message&lt;Bediener&gt;.txt und messages.log, ohne Text gibt es einen Hinweis.
         /// </summary>
         [Fact]
@@ -81,12 +81,14 @@ namespace Kasse.Tests
             senden.Invoke(new Action(() => Bedienung.Feld<ListView>(senden, "lstBediener").Items[0].Selected = true));
             senden.BeginInvoke(new Action(() => Bedienung.Feld<Button>(senden, "btnSend").PerformClick()));
             Meldung("keine Nachricht", DialogResult.OK);
-            Eingeben(senden, "txtMessage", "Tisch 12 abholen");
+            Klicke(senden, "Tastatur anzeigen");
+            foreach (string taste in new[] { "t", "i", "s", "c", "h", "Leer", "1", "2", "←", "3" })
+                Klicke(senden, taste);
             Klicke(senden, "Senden");
             Klicke(senden, "Zurück");
             Assert.Equal(new[] { "OK", "T-MESS", "OK" }, Antworten(3));
-            Assert.EndsWith(">> Tisch 12 abholen", File.ReadAllLines(Path.Combine(verzeichnis, "message0007.txt")).Single());
-            Assert.EndsWith(">> Tisch 12 abholen", File.ReadAllLines(Path.Combine(verzeichnis, "messages.log")).Single());
+            Assert.EndsWith(">> tisch 13", File.ReadAllLines(Path.Combine(verzeichnis, "message0007.txt")).Single());
+            Assert.EndsWith(">> tisch 13", File.ReadAllLines(Path.Combine(verzeichnis, "messages.log")).Single());
         }
 
         /// <summary>

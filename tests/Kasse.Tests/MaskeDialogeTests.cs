@@ -103,7 +103,7 @@ namespace Kasse.Tests
 
         /// <summary>
         /// Daten ohne Tische brechen das Umbuchen mit C ab; sonst steht der Zieltisch der Kasse
-        /// vorbelegt da, und OK schickt ihn.
+        /// vorbelegt da, die Tasten 1 und 5 ersetzen ihn, nach C beginnen 1 und 2 eine neue Zahl, und OK schickt sie.
         /// </summary>
         [Fact]
         public void TischUmbuchenOhneUndMitDaten()
@@ -112,8 +112,13 @@ namespace Kasse.Tests
             Assert.Equal(new[] { "OK", "C" }, Antworten(2));
             DboxTischUmbuchen umbuchen = Maske<DboxTischUmbuchen>();
             Assert.Contains("7", (string)umbuchen.Invoke(new Func<string>(() => Bedienung.Feld<Label>(umbuchen, "lblaktTi").Text)));
+            Func<string> tisch = () => (string)umbuchen.Invoke(new Func<string>(() => Bedienung.Feld<TextBox>(umbuchen, "txtTischnummer").Text));
+            foreach (string taste in new[] { "1", "5" }) Klicke(umbuchen, taste);
+            Assert.Equal("15", tisch());
+            foreach (string taste in new[] { "C", "1", "2" }) Klicke(umbuchen, taste);
+            Assert.Equal("12", tisch());
             Klicke(umbuchen, "OK");
-            Assert.Equal(new[] { "OK", "C", "OK|0000000000001250|" }, Antworten(3));
+            Assert.Equal(new[] { "OK", "C", "OK|0000000000001200|" }, Antworten(3));
         }
 
         [Fact]
