@@ -234,12 +234,12 @@ namespace AlmeDex
             {
                 if ((sender as Button).Tag.ToString() == "BACK")
                 {
-                    SendKeys.Send("{BACKSPACE}");
+                    clsHelpFunc.SendKeysSend(txtArSelect, "{BACKSPACE}");
                     return;
                 }
             }
 
-            SendKeys.Send((sender as Button).Text);
+            clsHelpFunc.SendKeysSend(txtArSelect, (sender as Button).Text);
 
         }
 

@@ -1814,6 +1814,7 @@ namespace AlmeDex
             // DboxBonieren
             // 
             this.ClientSize = new System.Drawing.Size(1024, 768);
+            this.Controls.Add(this.pnAddArtikel);
             this.Controls.Add(this.pnFunktionen);
             this.Controls.Add(this.pnView);
             this.Controls.Add(this.pnSparten);
@@ -1822,7 +1823,6 @@ namespace AlmeDex
             this.Controls.Add(this.pnEdit);
             this.Controls.Add(this.pnInfo);
             this.Controls.Add(this.pnMBDisp);
-            this.Controls.Add(this.pnAddArtikel);
             this.Controls.Add(this.btnArtikelstamm);
             this.Controls.Add(this.btnDelArtikel);
             this.Controls.Add(this.btnAddArtikel);

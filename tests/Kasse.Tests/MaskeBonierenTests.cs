@@ -141,8 +141,8 @@ namespace Kasse.Tests
         }
 
         /// <summary>
-        /// Im PGM-Modus sucht „Artikel hinzufügen“ im Artikelstamm (obrovik); der gefundene Artikel
-        /// geht mit dem getippten Knopf an die Kasse.
+        /// Im PGM-Modus sucht „Artikel hinzufügen“ im Artikelstamm (obrovik) nach den Buchstabentasten; der gefundene,
+        /// sichtbare Artikel geht mit dem getippten Knopf an die Kasse.
         /// </summary>
         [Fact]
         public void ArtikelsucheImPgmModus()
@@ -169,12 +169,16 @@ namespace Kasse.Tests
             Klicke(bon, "PGM");
             // die Suche meldet einen Fehler in einem eigenen Fenster: nicht darauf warten
             bon.BeginInvoke(new Action(() => Bedienung.Alle<Button>(bon).First(b => b.Text == "Artikel hinzufügen").PerformClick()));
-            bon.BeginInvoke(new Action(() => Bedienung.Feld<TextBox>(bon, "txtSelectArbez").Text = "schn"));
+            foreach (string taste in new[] { "btnArg", "btnAru", "btnArl" })
+                bon.BeginInvoke(new Action(Bedienung.Feld<Button>(bon, taste).PerformClick));
             DataGridView gefunden = Bedienung.Feld<DataGridView>(bon, "dvArtikel");
             Assert.True(System.Threading.SpinWait.SpinUntil(() => (int)bon.Invoke(new Func<int>(() => gefunden.Rows.Count)) == 1, 10000));
+            // die Zeile liegt obenauf: an ihrer Stelle zeigt das Fenster die Suche
+            Assert.Same(Bedienung.Feld<Panel>(bon, "pnAddArtikel"), bon.Invoke(new Func<Control>(() =>
+                bon.GetChildAtPoint(bon.PointToClient(gefunden.PointToScreen(gefunden.GetRowDisplayRectangle(0, false).Location))))));
             bon.Invoke(new Action(() => gefunden.Rows[0].Selected = true));
-            bon.Invoke(new Action(() => Artikel(bon, "Gulasch").PerformClick()));
-            Assert.Equal(new[] { "PBTXTNR24", "ADDARTIKEL|00042|00043|" }, Antworten(8).Skip(6));
+            bon.Invoke(new Action(() => Artikel(bon, "Schnitzel").PerformClick()));
+            Assert.Equal(new[] { "PBTXTNR24", "ADDARTIKEL|00043|00042|" }, Antworten(8).Skip(6));
         }
 
         /// <summary>
