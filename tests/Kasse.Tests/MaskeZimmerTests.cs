@@ -16,12 +16,12 @@ namespace Kasse.Tests
     public partial class MaskeTests
     {
         /// <summary>
-        /// Die Kasse legt die Tabellen mit OPEN-PSQL an; die Gäste schreibt hier der Test, während
+        /// Mit der PARAM.INI der Maske legt die Kasse die Tabellen mit OPEN-PSQL an; die Gäste schreibt hier der Test, während
         /// die Anmeldung offen ist. Danach öffnet die Kasse die Zimmerliste mit ihren Schaltern.
         /// </summary>
         private void StarteZimmer(string schalter)
         {
-            File.WriteAllText(Path.Combine(verzeichnis, "PARAM.INI"), "[SQL]\nSQLDB=1\nSQLSERVER=localhost\nSQLDATENBANK=KASSE;./PSQL;./PSQL\n");
+            File.Copy(Path.Combine(KAGASQLTests.Quelle(), "038_AlmeDex", "PARAM.INI"), Path.Combine(verzeichnis, "PARAM.INI"), true);
             foreach (string ordner in new[] { "Reports", "WS1" })
             {
                 Directory.CreateDirectory(Path.Combine(verzeichnis, ordner));
