@@ -295,9 +295,9 @@ namespace AlmeDex
             // 
             // lblPreisEbene
             // 
-            this.lblPreisEbene.Location = new System.Drawing.Point(0, 0);
+            this.lblPreisEbene.Location = new System.Drawing.Point(294, 0);
             this.lblPreisEbene.Name = "lblPreisEbene";
-            this.lblPreisEbene.Size = new System.Drawing.Size(150, 20);
+            this.lblPreisEbene.Size = new System.Drawing.Size(181, 20);
             // 
             // btnTi2
             // 
@@ -308,15 +308,15 @@ namespace AlmeDex
             // 
             // lblGastname2
             // 
-            this.lblGastname2.Location = new System.Drawing.Point(304, 0);
+            this.lblGastname2.Location = new System.Drawing.Point(82, 0);
             this.lblGastname2.Name = "lblGastname2";
-            this.lblGastname2.Size = new System.Drawing.Size(150, 20);
+            this.lblGastname2.Size = new System.Drawing.Size(210, 20);
             // 
             // lblGastKurz2
             // 
-            this.lblGastKurz2.Location = new System.Drawing.Point(456, 0);
+            this.lblGastKurz2.Location = new System.Drawing.Point(0, 0);
             this.lblGastKurz2.Name = "lblGastKurz2";
-            this.lblGastKurz2.Size = new System.Drawing.Size(150, 20);
+            this.lblGastKurz2.Size = new System.Drawing.Size(80, 20);
             // 
             // btnAltTab
             // 
@@ -335,9 +335,9 @@ namespace AlmeDex
             // 
             // lblChip
             // 
-            this.lblChip.Location = new System.Drawing.Point(608, 0);
+            this.lblChip.Location = new System.Drawing.Point(294, 20);
             this.lblChip.Name = "lblChip";
-            this.lblChip.Size = new System.Drawing.Size(150, 20);
+            this.lblChip.Size = new System.Drawing.Size(181, 20);
             // 
             // btnZwReSB
             // 
@@ -356,21 +356,21 @@ namespace AlmeDex
             // 
             // lblBediener
             // 
-            this.lblBediener.Location = new System.Drawing.Point(0, 22);
+            this.lblBediener.Location = new System.Drawing.Point(0, 40);
             this.lblBediener.Name = "lblBediener";
             this.lblBediener.Size = new System.Drawing.Size(150, 20);
             // 
             // lblGastname
             // 
-            this.lblGastname.Location = new System.Drawing.Point(152, 22);
+            this.lblGastname.Location = new System.Drawing.Point(82, 20);
             this.lblGastname.Name = "lblGastname";
-            this.lblGastname.Size = new System.Drawing.Size(150, 20);
+            this.lblGastname.Size = new System.Drawing.Size(210, 20);
             // 
             // lblGastKurz
             // 
-            this.lblGastKurz.Location = new System.Drawing.Point(304, 22);
+            this.lblGastKurz.Location = new System.Drawing.Point(0, 20);
             this.lblGastKurz.Name = "lblGastKurz";
-            this.lblGastKurz.Size = new System.Drawing.Size(150, 20);
+            this.lblGastKurz.Size = new System.Drawing.Size(80, 20);
             // 
             // btnKomma
             // 
@@ -453,15 +453,15 @@ namespace AlmeDex
             // 
             // lblRetr
             // 
-            this.lblRetr.Location = new System.Drawing.Point(456, 22);
+            this.lblRetr.Location = new System.Drawing.Point(152, 40);
             this.lblRetr.Name = "lblRetr";
-            this.lblRetr.Size = new System.Drawing.Size(150, 20);
+            this.lblRetr.Size = new System.Drawing.Size(60, 20);
             // 
             // lblTischnummer
             // 
-            this.lblTischnummer.Location = new System.Drawing.Point(608, 22);
+            this.lblTischnummer.Location = new System.Drawing.Point(214, 40);
             this.lblTischnummer.Name = "lblTischnummer";
-            this.lblTischnummer.Size = new System.Drawing.Size(150, 20);
+            this.lblTischnummer.Size = new System.Drawing.Size(100, 20);
             // 
             // btnRetr
             // 
@@ -562,9 +562,9 @@ namespace AlmeDex
             // 
             // lblTagesdatum
             // 
-            this.lblTagesdatum.Location = new System.Drawing.Point(456, 44);
+            this.lblTagesdatum.Location = new System.Drawing.Point(316, 40);
             this.lblTagesdatum.Name = "lblTagesdatum";
-            this.lblTagesdatum.Size = new System.Drawing.Size(150, 20);
+            this.lblTagesdatum.Size = new System.Drawing.Size(159, 20);
             // 
             // btnDown
             // 

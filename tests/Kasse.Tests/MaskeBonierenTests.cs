@@ -36,7 +36,7 @@ namespace Kasse.Tests
         }
 
         /// <summary>
-        /// Die Menge kommt von den Ziffernknöpfen des Bildschirms (2, 5), der Artikel bucht sie.
+        /// Die Menge kommt von den Ziffernknöpfen des Bildschirms (2, 5), der Artikel bucht sie; der Kopf zeigt Tisch und Datum.
         /// </summary>
         [Fact]
         public void ArtikelWirdBoniert()
@@ -46,6 +46,14 @@ namespace Kasse.Tests
             DboxBonieren bon = Maske<DboxBonieren>(f => Artikel(f, "Schnitzel") != null);
             Assert.Equal("PREISE?|SP1|", Antworten(6)[5]);
             Assert.Null(Artikel(bon, "Bier"));
+            // Tisch, Datum, Bediener und das Guthaben eines Chips stehen ganz im Kopf
+            Assert.Equal("", (string)bon.Invoke(new Func<string>(() =>
+            {
+                Bedienung.Feld<Label>(bon, "lblGastname").Text = "Details: Preis1 Guthaben: 125,50";
+                Panel kopf = Bedienung.Feld<Panel>(bon, "pnAnzeige");
+                return string.Join(" ", new[] { "lblTischnummer", "lblTagesdatum", "lblRetr", "lblGastname" }.Select(n => Bedienung.Feld<Label>(bon, n))
+                    .Where(l => !kopf.ClientRectangle.Contains(l.Bounds) || TextRenderer.MeasureText(l.Text, l.Font).Width > l.Width).Select(l => l.Name + " " + l.Bounds));
+            })));
             Klicke(bon, "2");
             Klicke(bon, "5");
             bon.Invoke(new Action(() => Artikel(bon, "Schnitzel").PerformClick()));
