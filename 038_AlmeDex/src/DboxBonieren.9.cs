@@ -1233,31 +1233,31 @@ namespace AlmeDex
             // 
             // txtSelectArbez
             // 
-            this.txtSelectArbez.Location = new System.Drawing.Point(94, 0);
+            this.txtSelectArbez.Location = new System.Drawing.Point(94, 20);
             this.txtSelectArbez.Name = "txtSelectArbez";
-            this.txtSelectArbez.Size = new System.Drawing.Size(92, 50);
+            this.txtSelectArbez.Size = new System.Drawing.Size(150, 20);
             this.txtSelectArbez.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
             this.txtSelectArbez.Enter += new System.EventHandler(this.txtSelectArbez_Enter);
             // 
             // label6
             // 
-            this.label6.Location = new System.Drawing.Point(304, 0);
+            this.label6.Location = new System.Drawing.Point(94, 0);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(150, 20);
             this.label6.Text = "Bezeichnung";
             // 
             // label7
             // 
-            this.label7.Location = new System.Drawing.Point(456, 0);
+            this.label7.Location = new System.Drawing.Point(250, 0);
             this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(150, 20);
+            this.label7.Size = new System.Drawing.Size(100, 20);
             this.label7.Text = "Karte";
             // 
             // txtSelectKarte
             // 
-            this.txtSelectKarte.Location = new System.Drawing.Point(376, 0);
+            this.txtSelectKarte.Location = new System.Drawing.Point(250, 20);
             this.txtSelectKarte.Name = "txtSelectKarte";
-            this.txtSelectKarte.Size = new System.Drawing.Size(92, 50);
+            this.txtSelectKarte.Size = new System.Drawing.Size(100, 20);
             // 
             // dvArtikel
             // 
@@ -1267,7 +1267,7 @@ namespace AlmeDex
             this.dvArtikel.Name = "dvArtikel";
             this.dvArtikel.ReadOnly = true;
             this.dvArtikel.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dvArtikel.Size = new System.Drawing.Size(475, 380);
+            this.dvArtikel.Size = new System.Drawing.Size(475, 240);
             this.dvArtikel.SelectionChanged += new System.EventHandler(this.dvArtikel_SelectionChanged);
             this.dvArtikel.RowStateChanged += new System.Windows.Forms.DataGridViewRowStateChangedEventHandler(this.dvArtikel_RowStateChanged);
             // 
@@ -1536,9 +1536,9 @@ namespace AlmeDex
             // 
             // pnArSelect2
             // 
-            this.pnArSelect2.Location = new System.Drawing.Point(0, 465);
+            this.pnArSelect2.Location = new System.Drawing.Point(0, 325);
             this.pnArSelect2.Name = "pnArSelect2";
-            this.pnArSelect2.Size = new System.Drawing.Size(475, 230);
+            this.pnArSelect2.Size = new System.Drawing.Size(475, 370);
             this.pnArSelect2.Controls.Add(this.btnArsemi);
             this.pnArSelect2.Controls.Add(this.btnArue);
             this.pnArSelect2.Controls.Add(this.btnArae);

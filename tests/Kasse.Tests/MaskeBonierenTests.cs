@@ -149,7 +149,7 @@ namespace Kasse.Tests
         }
 
         /// <summary>
-        /// Im PGM-Modus sucht „Artikel hinzufügen“ im Artikelstamm (obrovik) nach den Buchstabentasten; der gefundene,
+        /// Im PGM-Modus sucht „Artikel hinzufügen“ im Artikelstamm (obrovik) nach den Buchstabentasten (alle zu sehen); der gefundene,
         /// sichtbare Artikel geht mit dem getippten Knopf an die Kasse.
         /// </summary>
         [Fact]
@@ -177,6 +177,8 @@ namespace Kasse.Tests
             Klicke(bon, "PGM");
             // die Suche meldet einen Fehler in einem eigenen Fenster: nicht darauf warten
             bon.BeginInvoke(new Action(() => Bedienung.Alle<Button>(bon).First(b => b.Text == "Artikel hinzufügen").PerformClick()));
+            Panel tasten = Bedienung.Feld<Panel>(bon, "pnArSelect2");
+            Assert.True((bool)bon.Invoke(new Func<bool>(() => Bedienung.Alle<Button>(tasten).All(b => tasten.ClientRectangle.Contains(b.Bounds)))));
             foreach (string taste in new[] { "btnArg", "btnAru", "btnArl" })
                 bon.BeginInvoke(new Action(Bedienung.Feld<Button>(bon, taste).PerformClick));
             DataGridView gefunden = Bedienung.Feld<DataGridView>(bon, "dvArtikel");
