@@ -295,9 +295,9 @@ namespace AlmeDex
             // 
             // lblPreisEbene
             // 
-            this.lblPreisEbene.Location = new System.Drawing.Point(0, 0);
+            this.lblPreisEbene.Location = new System.Drawing.Point(294, 0);
             this.lblPreisEbene.Name = "lblPreisEbene";
-            this.lblPreisEbene.Size = new System.Drawing.Size(150, 20);
+            this.lblPreisEbene.Size = new System.Drawing.Size(181, 20);
             // 
             // btnTi2
             // 
@@ -308,15 +308,15 @@ namespace AlmeDex
             // 
             // lblGastname2
             // 
-            this.lblGastname2.Location = new System.Drawing.Point(304, 0);
+            this.lblGastname2.Location = new System.Drawing.Point(82, 0);
             this.lblGastname2.Name = "lblGastname2";
-            this.lblGastname2.Size = new System.Drawing.Size(150, 20);
+            this.lblGastname2.Size = new System.Drawing.Size(210, 20);
             // 
             // lblGastKurz2
             // 
-            this.lblGastKurz2.Location = new System.Drawing.Point(456, 0);
+            this.lblGastKurz2.Location = new System.Drawing.Point(0, 0);
             this.lblGastKurz2.Name = "lblGastKurz2";
-            this.lblGastKurz2.Size = new System.Drawing.Size(150, 20);
+            this.lblGastKurz2.Size = new System.Drawing.Size(80, 20);
             // 
             // btnAltTab
             // 
@@ -335,9 +335,9 @@ namespace AlmeDex
             // 
             // lblChip
             // 
-            this.lblChip.Location = new System.Drawing.Point(608, 0);
+            this.lblChip.Location = new System.Drawing.Point(294, 20);
             this.lblChip.Name = "lblChip";
-            this.lblChip.Size = new System.Drawing.Size(150, 20);
+            this.lblChip.Size = new System.Drawing.Size(181, 20);
             // 
             // btnZwReSB
             // 
@@ -356,21 +356,21 @@ namespace AlmeDex
             // 
             // lblBediener
             // 
-            this.lblBediener.Location = new System.Drawing.Point(0, 22);
+            this.lblBediener.Location = new System.Drawing.Point(0, 40);
             this.lblBediener.Name = "lblBediener";
             this.lblBediener.Size = new System.Drawing.Size(150, 20);
             // 
             // lblGastname
             // 
-            this.lblGastname.Location = new System.Drawing.Point(152, 22);
+            this.lblGastname.Location = new System.Drawing.Point(82, 20);
             this.lblGastname.Name = "lblGastname";
-            this.lblGastname.Size = new System.Drawing.Size(150, 20);
+            this.lblGastname.Size = new System.Drawing.Size(210, 20);
             // 
             // lblGastKurz
             // 
-            this.lblGastKurz.Location = new System.Drawing.Point(304, 22);
+            this.lblGastKurz.Location = new System.Drawing.Point(0, 20);
             this.lblGastKurz.Name = "lblGastKurz";
-            this.lblGastKurz.Size = new System.Drawing.Size(150, 20);
+            this.lblGastKurz.Size = new System.Drawing.Size(80, 20);
             // 
             // btnKomma
             // 
@@ -453,15 +453,15 @@ namespace AlmeDex
             // 
             // lblRetr
             // 
-            this.lblRetr.Location = new System.Drawing.Point(456, 22);
+            this.lblRetr.Location = new System.Drawing.Point(152, 40);
             this.lblRetr.Name = "lblRetr";
-            this.lblRetr.Size = new System.Drawing.Size(150, 20);
+            this.lblRetr.Size = new System.Drawing.Size(60, 20);
             // 
             // lblTischnummer
             // 
-            this.lblTischnummer.Location = new System.Drawing.Point(608, 22);
+            this.lblTischnummer.Location = new System.Drawing.Point(214, 40);
             this.lblTischnummer.Name = "lblTischnummer";
-            this.lblTischnummer.Size = new System.Drawing.Size(150, 20);
+            this.lblTischnummer.Size = new System.Drawing.Size(100, 20);
             // 
             // btnRetr
             // 
@@ -562,9 +562,9 @@ namespace AlmeDex
             // 
             // lblTagesdatum
             // 
-            this.lblTagesdatum.Location = new System.Drawing.Point(456, 44);
+            this.lblTagesdatum.Location = new System.Drawing.Point(316, 40);
             this.lblTagesdatum.Name = "lblTagesdatum";
-            this.lblTagesdatum.Size = new System.Drawing.Size(150, 20);
+            this.lblTagesdatum.Size = new System.Drawing.Size(159, 20);
             // 
             // btnDown
             // 
@@ -1233,31 +1233,31 @@ namespace AlmeDex
             // 
             // txtSelectArbez
             // 
-            this.txtSelectArbez.Location = new System.Drawing.Point(94, 0);
+            this.txtSelectArbez.Location = new System.Drawing.Point(94, 20);
             this.txtSelectArbez.Name = "txtSelectArbez";
-            this.txtSelectArbez.Size = new System.Drawing.Size(92, 50);
+            this.txtSelectArbez.Size = new System.Drawing.Size(150, 20);
             this.txtSelectArbez.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
             this.txtSelectArbez.Enter += new System.EventHandler(this.txtSelectArbez_Enter);
             // 
             // label6
             // 
-            this.label6.Location = new System.Drawing.Point(304, 0);
+            this.label6.Location = new System.Drawing.Point(94, 0);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(150, 20);
             this.label6.Text = "Bezeichnung";
             // 
             // label7
             // 
-            this.label7.Location = new System.Drawing.Point(456, 0);
+            this.label7.Location = new System.Drawing.Point(250, 0);
             this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(150, 20);
+            this.label7.Size = new System.Drawing.Size(100, 20);
             this.label7.Text = "Karte";
             // 
             // txtSelectKarte
             // 
-            this.txtSelectKarte.Location = new System.Drawing.Point(376, 0);
+            this.txtSelectKarte.Location = new System.Drawing.Point(250, 20);
             this.txtSelectKarte.Name = "txtSelectKarte";
-            this.txtSelectKarte.Size = new System.Drawing.Size(92, 50);
+            this.txtSelectKarte.Size = new System.Drawing.Size(100, 20);
             // 
             // dvArtikel
             // 
@@ -1267,7 +1267,7 @@ namespace AlmeDex
             this.dvArtikel.Name = "dvArtikel";
             this.dvArtikel.ReadOnly = true;
             this.dvArtikel.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dvArtikel.Size = new System.Drawing.Size(475, 380);
+            this.dvArtikel.Size = new System.Drawing.Size(475, 240);
             this.dvArtikel.SelectionChanged += new System.EventHandler(this.dvArtikel_SelectionChanged);
             this.dvArtikel.RowStateChanged += new System.Windows.Forms.DataGridViewRowStateChangedEventHandler(this.dvArtikel_RowStateChanged);
             // 
@@ -1536,9 +1536,9 @@ namespace AlmeDex
             // 
             // pnArSelect2
             // 
-            this.pnArSelect2.Location = new System.Drawing.Point(0, 465);
+            this.pnArSelect2.Location = new System.Drawing.Point(0, 325);
             this.pnArSelect2.Name = "pnArSelect2";
-            this.pnArSelect2.Size = new System.Drawing.Size(475, 230);
+            this.pnArSelect2.Size = new System.Drawing.Size(475, 370);
             this.pnArSelect2.Controls.Add(this.btnArsemi);
             this.pnArSelect2.Controls.Add(this.btnArue);
             this.pnArSelect2.Controls.Add(this.btnArae);
@@ -1814,6 +1814,7 @@ namespace AlmeDex
             // DboxBonieren
             // 
             this.ClientSize = new System.Drawing.Size(1024, 768);
+            this.Controls.Add(this.pnAddArtikel);
             this.Controls.Add(this.pnFunktionen);
             this.Controls.Add(this.pnView);
             this.Controls.Add(this.pnSparten);
@@ -1822,7 +1823,6 @@ namespace AlmeDex
             this.Controls.Add(this.pnEdit);
             this.Controls.Add(this.pnInfo);
             this.Controls.Add(this.pnMBDisp);
-            this.Controls.Add(this.pnAddArtikel);
             this.Controls.Add(this.btnArtikelstamm);
             this.Controls.Add(this.btnDelArtikel);
             this.Controls.Add(this.btnAddArtikel);

@@ -36,7 +36,7 @@ namespace Kasse.Tests
         }
 
         /// <summary>
-        /// Die Menge kommt von den Ziffernknöpfen des Bildschirms (2, 5), der Artikel bucht sie.
+        /// Die Menge kommt von den Ziffernknöpfen des Bildschirms (2, 5), der Artikel bucht sie; der Kopf zeigt Tisch und Datum.
         /// </summary>
         [Fact]
         public void ArtikelWirdBoniert()
@@ -46,6 +46,14 @@ namespace Kasse.Tests
             DboxBonieren bon = Maske<DboxBonieren>(f => Artikel(f, "Schnitzel") != null);
             Assert.Equal("PREISE?|SP1|", Antworten(6)[5]);
             Assert.Null(Artikel(bon, "Bier"));
+            // Tisch, Datum, Bediener und das Guthaben eines Chips stehen ganz im Kopf
+            Assert.Equal("", (string)bon.Invoke(new Func<string>(() =>
+            {
+                Bedienung.Feld<Label>(bon, "lblGastname").Text = "Details: Preis1 Guthaben: 125,50";
+                Panel kopf = Bedienung.Feld<Panel>(bon, "pnAnzeige");
+                return string.Join(" ", new[] { "lblTischnummer", "lblTagesdatum", "lblRetr", "lblGastname" }.Select(n => Bedienung.Feld<Label>(bon, n))
+                    .Where(l => !kopf.ClientRectangle.Contains(l.Bounds) || TextRenderer.MeasureText(l.Text, l.Font).Width > l.Width).Select(l => l.Name + " " + l.Bounds));
+            })));
             Klicke(bon, "2");
             Klicke(bon, "5");
             bon.Invoke(new Action(() => Artikel(bon, "Schnitzel").PerformClick()));
@@ -141,8 +149,8 @@ namespace Kasse.Tests
         }
 
         /// <summary>
-        /// Im PGM-Modus sucht „Artikel hinzufügen“ im Artikelstamm (obrovik); der gefundene Artikel
-        /// geht mit dem getippten Knopf an die Kasse.
+        /// Im PGM-Modus sucht „Artikel hinzufügen“ im Artikelstamm (obrovik) nach den Buchstabentasten (alle zu sehen); der gefundene,
+        /// sichtbare Artikel geht mit dem getippten Knopf an die Kasse.
         /// </summary>
         [Fact]
         public void ArtikelsucheImPgmModus()
@@ -169,12 +177,18 @@ namespace Kasse.Tests
             Klicke(bon, "PGM");
             // die Suche meldet einen Fehler in einem eigenen Fenster: nicht darauf warten
             bon.BeginInvoke(new Action(() => Bedienung.Alle<Button>(bon).First(b => b.Text == "Artikel hinzufügen").PerformClick()));
-            bon.BeginInvoke(new Action(() => Bedienung.Feld<TextBox>(bon, "txtSelectArbez").Text = "schn"));
+            Panel tasten = Bedienung.Feld<Panel>(bon, "pnArSelect2");
+            Assert.True((bool)bon.Invoke(new Func<bool>(() => Bedienung.Alle<Button>(tasten).All(b => tasten.ClientRectangle.Contains(b.Bounds)))));
+            foreach (string taste in new[] { "btnArg", "btnAru", "btnArl" })
+                bon.BeginInvoke(new Action(Bedienung.Feld<Button>(bon, taste).PerformClick));
             DataGridView gefunden = Bedienung.Feld<DataGridView>(bon, "dvArtikel");
             Assert.True(System.Threading.SpinWait.SpinUntil(() => (int)bon.Invoke(new Func<int>(() => gefunden.Rows.Count)) == 1, 10000));
+            // die Zeile liegt obenauf: an ihrer Stelle zeigt das Fenster die Suche
+            Assert.Same(Bedienung.Feld<Panel>(bon, "pnAddArtikel"), bon.Invoke(new Func<Control>(() =>
+                bon.GetChildAtPoint(bon.PointToClient(gefunden.PointToScreen(gefunden.GetRowDisplayRectangle(0, false).Location))))));
             bon.Invoke(new Action(() => gefunden.Rows[0].Selected = true));
-            bon.Invoke(new Action(() => Artikel(bon, "Gulasch").PerformClick()));
-            Assert.Equal(new[] { "PBTXTNR24", "ADDARTIKEL|00042|00043|" }, Antworten(8).Skip(6));
+            bon.Invoke(new Action(() => Artikel(bon, "Schnitzel").PerformClick()));
+            Assert.Equal(new[] { "PBTXTNR24", "ADDARTIKEL|00043|00042|" }, Antworten(8).Skip(6));
         }
 
         /// <summary>
