@@ -136,6 +136,7 @@ namespace AlmeDex
             this.btnMoveNext.Name = "btnMoveNext";
             this.btnMoveNext.Size = new System.Drawing.Size(54, 47);
             this.btnMoveNext.TabIndex = 44;
+            this.btnMoveNext.Text = "↓";
             this.btnMoveNext.UseVisualStyleBackColor = false;
             this.btnMoveNext.Click += new System.EventHandler(this.btnMoveNext_Click);
             // 
@@ -148,6 +149,7 @@ namespace AlmeDex
             this.btnMovePrev.Name = "btnMovePrev";
             this.btnMovePrev.Size = new System.Drawing.Size(54, 47);
             this.btnMovePrev.TabIndex = 43;
+            this.btnMovePrev.Text = "↑";
             this.btnMovePrev.UseVisualStyleBackColor = false;
             this.btnMovePrev.Click += new System.EventHandler(this.btnMovePrev_Click);
             // 
@@ -160,6 +162,7 @@ namespace AlmeDex
             this.btnPageDown.Name = "btnPageDown";
             this.btnPageDown.Size = new System.Drawing.Size(54, 44);
             this.btnPageDown.TabIndex = 42;
+            this.btnPageDown.Text = "Bild ↓";
             this.btnPageDown.UseVisualStyleBackColor = false;
             this.btnPageDown.Click += new System.EventHandler(this.btnPageDown_Click);
             // 
@@ -172,6 +175,7 @@ namespace AlmeDex
             this.btnPageUp.Name = "btnPageUp";
             this.btnPageUp.Size = new System.Drawing.Size(54, 47);
             this.btnPageUp.TabIndex = 41;
+            this.btnPageUp.Text = "Bild ↑";
             this.btnPageUp.UseVisualStyleBackColor = false;
             this.btnPageUp.Click += new System.EventHandler(this.btnPageUp_Click);
             // 

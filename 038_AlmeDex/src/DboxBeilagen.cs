@@ -258,28 +258,28 @@ namespace AlmeDex
         {
             //Hoch Button
             lstBeilagen.Focus();
-            SendKeys.Send("{UP}");
+            clsHelpFunc.SendKeysSend(lstBeilagen, "{UP}");
         }
 
         private void btnPageDown_Click(object sender, EventArgs e)
         {
             //Pagedown Button
             lstBeilagen.Focus();
-            SendKeys.Send("{PGDN}");
+            clsHelpFunc.SendKeysSend(lstBeilagen, "{PGDN}");
         }
 
         private void btnPageUp_Click(object sender, EventArgs e)
         {
             //Pageup Button
             lstBeilagen.Focus();
-            SendKeys.Send("{PGUP}");
+            clsHelpFunc.SendKeysSend(lstBeilagen, "{PGUP}");
         }
 
         private void btnMoveNext_Click(object sender, EventArgs e)
         {
             //Runter Button
             lstBeilagen.Focus();
-            SendKeys.Send("{DOWN}");
+            clsHelpFunc.SendKeysSend(lstBeilagen, "{DOWN}");
         }
 
         /// <summary>

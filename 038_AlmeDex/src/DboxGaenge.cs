@@ -134,22 +134,22 @@ namespace AlmeDex {
             // The list must take focus first, otherwise SendKeys would deliver the key to the
             // button just pressed.
             lstBeilagen.Focus();
-            SendKeys.Send("{UP}");
+            clsHelpFunc.SendKeysSend(lstBeilagen, "{UP}");
         }
 
         private void btnPageDown_Click(object sender, EventArgs e) {
             lstBeilagen.Focus();
-            SendKeys.Send("{PGDN}");
+            clsHelpFunc.SendKeysSend(lstBeilagen, "{PGDN}");
         }
 
         private void btnPageUp_Click(object sender, EventArgs e) {
             lstBeilagen.Focus();
-            SendKeys.Send("{PGUP}");
+            clsHelpFunc.SendKeysSend(lstBeilagen, "{PGUP}");
         }
 
         private void btnMoveNext_Click(object sender, EventArgs e) {
             lstBeilagen.Focus();
-            SendKeys.Send("{DOWN}");
+            clsHelpFunc.SendKeysSend(lstBeilagen, "{DOWN}");
         }
 
         /// <summary>

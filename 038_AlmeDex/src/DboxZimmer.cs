@@ -103,6 +103,8 @@ namespace AlmeDex
         public DboxZimmer()
         {
             this.InitializeComponent();
+            // Die Tasten zeigen, was sie tippen (Tag); die Taste unten links blendet den Block aus.
+            foreach (Control taste in pnNumpad.Controls) taste.Text = taste == btnTastOff ? "Aus" : taste.Tag.ToString();
         }
 
         public DboxZimmer(PelrivexKasseDevice mkd) : this()
@@ -736,13 +738,13 @@ namespace AlmeDex
         private void btnPageUp_Click(object sender, EventArgs e)
         {
             dgZimmer.Focus();
-            SendKeys.Send("{PGUP}");
+            clsHelpFunc.SendKeysSend(dgZimmer, "{PGUP}");
         }
 
         private void btnPageDown_Click(object sender, EventArgs e)
         {
             dgZimmer.Focus();
-            SendKeys.Send("{PGDN}");
+            clsHelpFunc.SendKeysSend(dgZimmer, "{PGDN}");
         }
 
         /// <summary>

@@ -181,13 +181,14 @@ namespace AlmeDex
                 _MKD = mkd;
                 // Journal text layout. The form is 730 high and the list 630. The button is 70
                 // high and sits at y = 710 - 70 = 640. The list is 70 narrower than the form to
-                // leave room for the paging buttons at x = list width.
+                // leave room for the paging buttons at x = list width. The height is set first, as a
+                // resize scales the list back to the form's width.
                 Point p = new Point(this.Location.X, _MKD.KasseDaten.Ypos);
                 this.FormBorderStyle = FormBorderStyle.SizableToolWindow;
+                this.Height = 730;
                 lstZlDisp.Dock = DockStyle.None;
                 lstZlDisp.Width = this.Width - 70;
                 this.Location = p;
-                this.Height = 730;
                 // A fixed-width font keeps the journal columns aligned. Columns 1 and 2 get width
                 // 0, so only the text column shows.
                 lstZlDisp.Font = new System.Drawing.Font("Courier New", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -401,15 +402,15 @@ namespace AlmeDex
             // The list must have focus for SendKeys to reach it. Two key presses move two pages
             // per tap.
             lstZlDisp.Focus();
-            SendKeys.Send("{PGUP}");
-            SendKeys.Send("{PGUP}");
+            clsHelpFunc.SendKeysSend(lstZlDisp, "{PGUP}");
+            clsHelpFunc.SendKeysSend(lstZlDisp, "{PGUP}");
         }
 
         private void btnPageDown_Click(object sender, EventArgs e)
         {
             lstZlDisp.Focus();
-            SendKeys.Send("{PGDN}");
-            SendKeys.Send("{PGDN}");
+            clsHelpFunc.SendKeysSend(lstZlDisp, "{PGDN}");
+            clsHelpFunc.SendKeysSend(lstZlDisp, "{PGDN}");
         }
     }
 }

@@ -133,7 +133,7 @@ namespace AlmeDex
         }
         /// <summary>
         /// Tippt text in das Feld: unter Windows mit SendKeys an das Feld mit dem Fokus, unter Mono an
-        /// die Einfügemarke des Felds ({BACKSPACE} löscht das Zeichen davor); in einer Liste wählen
+        /// die Einfügemarke des Felds ({BACKSPACE} löscht das Zeichen davor); in einer Liste oder Tabelle wählen
         /// unter Mono {UP}, {DOWN}, {PGUP}, {PGDN}, {HOME} und {END} die Zeile.
         /// </summary>
         public static void SendKeysSend(Control feld, string text)
@@ -143,7 +143,7 @@ namespace AlmeDex
             if (!mono)
                 SendKeys.Send(text);
             else if (box == null)
-                Blaettern((ListView)feld, text);
+                Blaettern(feld, text);
             else if (text == "{BACKSPACE}")
             {
                 if (box.SelectionLength == 0 && box.SelectionStart > 0) box.Select(box.SelectionStart - 1, 1);
@@ -152,18 +152,28 @@ namespace AlmeDex
             else
                 box.SelectedText = text;
         }
-        private static void Blaettern(ListView liste, string taste)
+        private static void Blaettern(Control feld, string taste)
         {
-            if (liste.Items.Count == 0) return;
-            int zeile = liste.FocusedItem != null ? liste.FocusedItem.Index : liste.SelectedIndices.Count > 0 ? liste.SelectedIndices[0] : 0;
-            int seite = Math.Max(1, liste.ClientSize.Height / liste.GetItemRect(0).Height - 1);
+            ListView liste = feld as ListView;
+            DataGridView grid = feld as DataGridView;
+            int anzahl = liste != null ? liste.Items.Count : grid.RowCount;
+            if (anzahl == 0) return;
+            int zeile = grid != null ? (grid.CurrentCell != null ? grid.CurrentCell.RowIndex : 0) : liste.FocusedItem != null ? liste.FocusedItem.Index : liste.SelectedIndices.Count > 0 ? liste.SelectedIndices[0] : 0;
+            int seite = Math.Max(1, grid != null ? grid.DisplayedRowCount(false) : liste.ClientSize.Height / liste.GetItemRect(0).Height - 1);
             if (taste == "{UP}") zeile--;
             else if (taste == "{DOWN}") zeile++;
             else if (taste == "{PGUP}") zeile -= seite;
             else if (taste == "{PGDN}") zeile += seite;
             else if (taste == "{HOME}") zeile = 0;
-            else if (taste == "{END}") zeile = liste.Items.Count - 1;
-            ListViewItem item = liste.Items[Math.Max(0, Math.Min(liste.Items.Count - 1, zeile))];
+            else if (taste == "{END}") zeile = anzahl - 1;
+            zeile = Math.Max(0, Math.Min(anzahl - 1, zeile));
+            if (grid != null)
+            {
+                grid.CurrentCell = grid.Rows[zeile].Cells[grid.CurrentCell != null ? grid.CurrentCell.ColumnIndex : 0];
+                return;
+            }
+            ListViewItem item = liste.Items[zeile];
+            liste.SelectedItems.Clear();
             item.Selected = true;
             item.Focused = true;
             item.EnsureVisible();

@@ -87,26 +87,28 @@ namespace Kasse.Tests
         }
 
         /// <summary>
-        /// Ohne Eingabe öffnet Gang die Übersicht der Gänge (Artikel 9900-9999); der gewählte geht
-        /// als Bonierung an die Kasse.
+        /// Ohne Eingabe öffnet Gang die Übersicht der Gänge (Artikel 9900-9999); die Taste ab wählt den
+        /// nächsten, der als Bonierung an die Kasse geht.
         /// </summary>
         [Fact]
         public void GangAusDerUebersicht()
         {
             Artikeldateien();
+            File.AppendAllLines(Path.Combine(verzeichnis, "arstatus.fil"), new[] { "V|GANG|09904|4. Gang|0|0|1|0|0|0|0|0|0|0|0|0|Stk|0|0|0" });
             Starte(Init + Bonieren);
             DboxBonieren bon = Maske<DboxBonieren>();
             bon.BeginInvoke(new Action(() => Bedienung.Alle<Button>(bon).First(b => b.Text == "Gang").PerformClick()));
             DboxGaenge gaenge = Maske<DboxGaenge>();
             ListView liste = Bedienung.Feld<ListView>(gaenge, "lstBeilagen");
             gaenge.Invoke(new Action(() => liste.Items[0].Selected = true));
+            gaenge.Invoke(new Action(Bedienung.Feld<Button>(gaenge, "btnMoveNext").PerformClick));
             Klicke(gaenge, "Gang übernehmen");
-            Assert.Equal("BONIERUNG|00000|+|00001000|09903|00000|0|0000|", Antworten(7)[6]);
+            Assert.Equal("BONIERUNG|00000|+|00001000|09904|00000|0|0000|", Antworten(7)[6]);
         }
 
         /// <summary>
-        /// Die Kasse schickt die Beilagen (Mindest- und Höchstmenge 1); ein zweites Plus wird
-        /// zurückgenommen, OK schickt jede Zeile mit ihrer Menge.
+        /// Die Kasse schickt die Beilagen (Mindest- und Höchstmenge 1); die Taste ab wählt die
+        /// zweite Zeile, ein zweites Plus wird zurückgenommen, OK schickt jede Zeile mit ihrer Menge.
         /// </summary>
         [Fact]
         public void BeilagenHoechstensBisZurHoechstmenge()
@@ -116,10 +118,11 @@ namespace Kasse.Tests
             DboxBeilagen beilagen = Maske<DboxBeilagen>();
             ListView liste = Bedienung.Feld<ListView>(beilagen, "lstBeilagen");
             beilagen.Invoke(new Action(() => liste.Items[0].Selected = true));
+            beilagen.Invoke(new Action(Bedienung.Feld<Button>(beilagen, "btnMoveNext").PerformClick));
             beilagen.Invoke(new Action(() => Bedienung.Feld<Button>(beilagen, "btnPlus").PerformClick()));
             beilagen.Invoke(new Action(() => Bedienung.Feld<Button>(beilagen, "btnPlus").PerformClick()));
             beilagen.Invoke(new Action(() => Bedienung.Feld<Button>(beilagen, "btnOK").PerformClick()));
-            Assert.Equal("OK|00001|00017||00000|00018|", Antworten(7)[6]);
+            Assert.Equal("OK|00000|00017||00001|00018|", Antworten(7)[6]);
         }
 
         /// <summary>

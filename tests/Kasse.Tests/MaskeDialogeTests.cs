@@ -86,16 +86,20 @@ namespace Kasse.Tests
 
         /// <summary>
         /// Die Rechte zeigen nur "Umsatz bisher"; die Zahlungsliste der Kasse füllt die Liste, die es
-        /// öffnet, und Abbrechen kehrt ohne Tisch zurück.
+        /// öffnet, dann ihr Text mit Blättertasten (Bild ab wählt die letzte Zeile), und Abbrechen kehrt ohne Tisch zurück.
         /// </summary>
         [Fact]
         public void FunktionenMitUmsatzBisher()
         {
-            Starte(Init + "?SHOW-DBOXTISCHFUNKTIONEN\n00000000000100000|\n--\n?SHOW-DBOXZLDISP\n01|EUR|+|1250\n02|EUR|-|300\n--\n");
+            Starte(Init + "?SHOW-DBOXTISCHFUNKTIONEN\n00000000000100000|\n--\nSHOW-DBOXZLDISP\n01|EUR|+|1250\n02|EUR|-|300\n--\n"
+                + "?SHOW-DBOXZLDISPSTRING\nBar 12,50\nKarte 3,00\nSumme 15,50\n--\n");
             DboxFunktionen funktionen = Maske<DboxFunktionen>();
             Assert.False((bool)funktionen.Invoke(new Func<bool>(() => Bedienung.Alle<Button>(funktionen).Find(b => b.Text == "Sammelrechnung").Visible)));
             funktionen.BeginInvoke(new Action(() => Bedienung.Alle<Button>(funktionen).Find(b => b.Text == "Umsatz bisher").PerformClick()));
-            DboxZlDisp umsatz = Maske<DboxZlDisp>(f => Bedienung.Feld<ListView>(f, "lstZlDisp").Items.Count == 2);
+            DboxZlDisp umsatz = Maske<DboxZlDisp>(f => Bedienung.Feld<Button>(f, "btnPageDown").Visible);
+            ListView liste = Bedienung.Feld<ListView>(umsatz, "lstZlDisp");
+            umsatz.Invoke(new Action(Bedienung.Feld<Button>(umsatz, "btnPageDown").PerformClick));
+            Assert.Equal("Summe 15,50", (string)umsatz.Invoke(new Func<string>(() => liste.SelectedItems[0].Text)));
             Klicke(umsatz, "Schließen");
             Klicke(funktionen, "Abbrechen");
             Assert.Equal(new[] { "OK", "T-UMSATZ", "C", "T-TI|0000000000000000|" }, Antworten(4));

@@ -66,8 +66,8 @@ namespace Kasse.Tests
         }
 
         /// <summary>
-        /// Ohne Zahl meldet die Maske den Fehler, setzt 0 ein und schreibt nichts; mit Tisch 12 (auf den Tasten) stehen Gast und
-        /// Tisch in kaztsql und der Tisch beim Zimmer in kazisql.
+        /// Ohne Zahl meldet die Maske den Fehler, setzt 0 ein und schreibt nichts; Bild ab wählt die zweite Zeile, und mit Tisch 12 (auf den
+        /// Tasten 1 und 2) stehen Gast und Tisch in kaztsql und der Tisch beim Zimmer in kazisql.
         /// </summary>
         [Fact]
         public void TischZumZimmerUebernehmen()
@@ -82,9 +82,11 @@ namespace Kasse.Tests
             Meldung("Tischnummer", DialogResult.OK);
             Maske<DboxZimmer>(f => Bedienung.Feld<TextBox>(f, "txtTischUebernehmen").Text == "0");
             Assert.Null(Sql("SELECT zttinr FROM kaztsql"));
-            zimmer.Invoke(new Action(() => { liste.CurrentCell = liste.Rows[0].Cells[0]; liste.CurrentCell = liste.Rows[1].Cells[0]; }));
-            foreach (string taste in new[] { "btnTastatur", "btn1", "btn2" })
+            zimmer.Invoke(new Action(() => liste.CurrentCell = liste.Rows[0].Cells[0]));
+            foreach (string taste in new[] { "btnPageDown", "btnTastatur" })
                 zimmer.Invoke(new Action(Bedienung.Feld<Button>(zimmer, taste).PerformClick));
+            Klicke(zimmer, "1");
+            Klicke(zimmer, "2");
             zimmer.Invoke(new Action(Bedienung.Feld<Button>(zimmer, "btnTiUebernehemen").PerformClick));
             Assert.Equal(12L, Convert.ToInt64(Sql("SELECT zttinr FROM kaztsql WHERE ztganr = '4711' AND ztzinr = 102")));
             Assert.Equal(12m, Convert.ToDecimal(Sql("SELECT zitinr FROM kazisql WHERE ziganr = '4711'"), System.Globalization.CultureInfo.InvariantCulture));
@@ -113,7 +115,7 @@ namespace Kasse.Tests
         }
 
         /// <summary>
-        /// Die Liste der Kasse, der erste Bediener gewählt; OK ohne Wahl gibt einen Hinweis; Ende, Anfang, nächste Zeile wählen den zweiten.
+        /// Die Liste der Kasse, der erste Bediener gewählt; OK ohne Wahl gibt einen Hinweis; Ende, ↑, Bild ↓, Bild ↑, ↓ wählen den zweiten.
         /// </summary>
         [Fact]
         public void BedienerUebersichtOhneUndMitWahl()
@@ -127,8 +129,9 @@ namespace Kasse.Tests
             uebersicht.Invoke(new Action(() => liste.SelectedItems.Clear()));
             uebersicht.BeginInvoke(new Action(Bedienung.Feld<Button>(uebersicht, "btnOK").PerformClick));
             Klicke(Maske<frmShowMessageBox>(), "OK");
-            foreach (string taste in new[] { "btnDwn", "btnUp", "btnMoveNext" })
-                uebersicht.Invoke(new Action(Bedienung.Feld<Button>(uebersicht, taste).PerformClick));
+            uebersicht.Invoke(new Action(Bedienung.Feld<Button>(uebersicht, "btnDwn").PerformClick));
+            foreach (string taste in new[] { "↑", "Bild ↓", "Bild ↑", "↓" })
+                Klicke(uebersicht, taste);
             Assert.Equal(1, (int)uebersicht.Invoke(new Func<int>(() => liste.SelectedItems.Count)));
             Klicke(uebersicht, "OK");
             Assert.Equal(new[] { "OK", "OK|0007|" }, Antworten(2));
