@@ -188,6 +188,7 @@ namespace AlmeDex
             this.btnUp.Name = "btnUp";
             this.btnUp.Size = new System.Drawing.Size(54, 47);
             this.btnUp.TabIndex = 40;
+            this.btnUp.Text = "Anfang";
             this.btnUp.UseVisualStyleBackColor = false;
             this.btnUp.Click += new System.EventHandler(this.btnUp_Click);
             // 
@@ -200,6 +201,7 @@ namespace AlmeDex
             this.btnDwn.Name = "btnDwn";
             this.btnDwn.Size = new System.Drawing.Size(54, 44);
             this.btnDwn.TabIndex = 39;
+            this.btnDwn.Text = "Ende";
             this.btnDwn.UseVisualStyleBackColor = false;
             this.btnDwn.Click += new System.EventHandler(this.btnDwn_Click);
             // 

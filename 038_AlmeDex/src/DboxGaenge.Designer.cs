@@ -121,6 +121,7 @@ namespace AlmeDex {
             this.btnMoveNext.Name = "btnMoveNext";
             this.btnMoveNext.Size = new System.Drawing.Size(70, 60);
             this.btnMoveNext.TabIndex = 48;
+            this.btnMoveNext.Text = "↓";
             this.btnMoveNext.UseVisualStyleBackColor = false;
             this.btnMoveNext.Click += new System.EventHandler(this.btnMoveNext_Click);
             // 
@@ -133,6 +134,7 @@ namespace AlmeDex {
             this.btnMovePrev.Name = "btnMovePrev";
             this.btnMovePrev.Size = new System.Drawing.Size(70, 60);
             this.btnMovePrev.TabIndex = 47;
+            this.btnMovePrev.Text = "↑";
             this.btnMovePrev.UseVisualStyleBackColor = false;
             this.btnMovePrev.Click += new System.EventHandler(this.btnMovePrev_Click);
             // 
@@ -145,6 +147,7 @@ namespace AlmeDex {
             this.btnPageDown.Name = "btnPageDown";
             this.btnPageDown.Size = new System.Drawing.Size(70, 60);
             this.btnPageDown.TabIndex = 46;
+            this.btnPageDown.Text = "Bild ↓";
             this.btnPageDown.UseVisualStyleBackColor = false;
             this.btnPageDown.Click += new System.EventHandler(this.btnPageDown_Click);
             // 
@@ -157,6 +160,7 @@ namespace AlmeDex {
             this.btnPageUp.Name = "btnPageUp";
             this.btnPageUp.Size = new System.Drawing.Size(70, 60);
             this.btnPageUp.TabIndex = 45;
+            this.btnPageUp.Text = "Bild ↑";
             this.btnPageUp.UseVisualStyleBackColor = false;
             this.btnPageUp.Click += new System.EventHandler(this.btnPageUp_Click);
             // 

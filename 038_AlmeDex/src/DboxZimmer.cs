@@ -105,6 +105,7 @@ namespace AlmeDex
             this.InitializeComponent();
             // Die Tasten zeigen, was sie tippen (Tag); die Taste unten links blendet den Block aus.
             foreach (Control taste in pnNumpad.Controls) taste.Text = taste == btnTastOff ? "Aus" : taste.Tag.ToString();
+            btnPageUp.Text = "Bild ↑"; btnPageDown.Text = "Bild ↓"; btnTastatur.Text = "123";
         }
 
         public DboxZimmer(PelrivexKasseDevice mkd) : this()

@@ -127,6 +127,7 @@ namespace AlmeDex
             this.btnPageDown.Name = "btnPageDown";
             this.btnPageDown.Size = new System.Drawing.Size(54, 44);
             this.btnPageDown.TabIndex = 44;
+            this.btnPageDown.Text = "Bild ↓";
             this.btnPageDown.UseVisualStyleBackColor = false;
             this.btnPageDown.Visible = false;
             this.btnPageDown.Click += new System.EventHandler(this.btnPageDown_Click);
@@ -142,6 +143,7 @@ namespace AlmeDex
             this.btnPageUp.Name = "btnPageUp";
             this.btnPageUp.Size = new System.Drawing.Size(54, 47);
             this.btnPageUp.TabIndex = 43;
+            this.btnPageUp.Text = "Bild ↑";
             this.btnPageUp.UseVisualStyleBackColor = false;
             this.btnPageUp.Visible = false;
             this.btnPageUp.Click += new System.EventHandler(this.btnPageUp_Click);

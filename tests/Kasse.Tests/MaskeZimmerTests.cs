@@ -83,8 +83,7 @@ namespace Kasse.Tests
             Maske<DboxZimmer>(f => Bedienung.Feld<TextBox>(f, "txtTischUebernehmen").Text == "0");
             Assert.Null(Sql("SELECT zttinr FROM kaztsql"));
             zimmer.Invoke(new Action(() => liste.CurrentCell = liste.Rows[0].Cells[0]));
-            foreach (string taste in new[] { "btnPageDown", "btnTastatur" })
-                zimmer.Invoke(new Action(Bedienung.Feld<Button>(zimmer, taste).PerformClick));
+            foreach (string taste in new[] { "Bild ↓", "123" }) Klicke(zimmer, taste);
             Klicke(zimmer, "1");
             Klicke(zimmer, "2");
             zimmer.Invoke(new Action(Bedienung.Feld<Button>(zimmer, "btnTiUebernehemen").PerformClick));
@@ -130,7 +129,7 @@ namespace Kasse.Tests
             uebersicht.BeginInvoke(new Action(Bedienung.Feld<Button>(uebersicht, "btnOK").PerformClick));
             Klicke(Maske<frmShowMessageBox>(), "OK");
             uebersicht.Invoke(new Action(Bedienung.Feld<Button>(uebersicht, "btnDwn").PerformClick));
-            foreach (string taste in new[] { "↑", "Bild ↓", "Bild ↑", "↓" })
+            foreach (string taste in new[] { "Anfang", "Ende", "↑", "Bild ↓", "Bild ↑", "↓" })
                 Klicke(uebersicht, taste);
             Assert.Equal(1, (int)uebersicht.Invoke(new Func<int>(() => liste.SelectedItems.Count)));
             Klicke(uebersicht, "OK");
