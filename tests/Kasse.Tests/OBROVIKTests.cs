@@ -102,6 +102,18 @@ namespace Kasse.Tests
             };
         }
 
+        /// <summary>Der Dialog Neu nimmt die Artikelnummer</summary>
+        private static Func<Form, bool> Nummer(string sNr)
+        {
+            return f =>
+            {
+                if (!(f is formOBROVIKneu_kopieren)) return false;
+                Feld<XTextBox.XTextBox>(f, "xtbArtNr").Text = sNr;
+                Klick(f, "btnOK");
+                return true;
+            };
+        }
+
         /// <summary>
         /// Öffnet die Artikelliste wie clsSqlHandler und gibt jedem Schritt das jeweils oberste
         /// Fenster, bis der Schritt es bedient hat (true). Bleibt ein Schritt offen, schlägt der Test fehl
@@ -263,13 +275,6 @@ namespace Kasse.Tests
         {
             formOBROVIK liste = null;
             Form details = null;
-            Func<string, Func<Form, bool>> Nummer = sNr => f =>
-            {
-                if (!(f is formOBROVIKneu_kopieren)) return false;
-                Feld<XTextBox.XTextBox>(f, "xtbArtNr").Text = sNr;
-                Klick(f, "btnOK");
-                return true;
-            };
             Bedienen(
                 f =>
                 {
@@ -517,13 +522,7 @@ namespace Kasse.Tests
                     Klick(f, "btnNeu");
                     return true;
                 },
-                f =>
-                {
-                    if (!(f is formOBROVIKneu_kopieren)) return false;
-                    Feld<XTextBox.XTextBox>(f, "xtbArtNr").Text = "30";
-                    Klick(f, "btnOK");
-                    return true;
-                },
+                Nummer("30"),
                 f =>
                 {
                     if (!(f is formOBROVIKdetails)) return false;
@@ -572,13 +571,7 @@ namespace Kasse.Tests
                     Klick(f, "btnNeu");
                     return true;
                 },
-                f =>
-                {
-                    if (!(f is formOBROVIKneu_kopieren)) return false;
-                    Feld<XTextBox.XTextBox>(f, "xtbArtNr").Text = "30";
-                    Klick(f, "btnOK");
-                    return true;
-                },
+                Nummer("30"),
                 f =>
                 {
                     if (!(f is formOBROVIKdetails)) return false;
