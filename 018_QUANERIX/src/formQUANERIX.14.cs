@@ -301,7 +301,7 @@ namespace QUANERIX
             this.uDateTimeTagesw.Location = new System.Drawing.Point(208, 22);
             this.uDateTimeTagesw.MaskInput = "{LOC}hh:mm";
             this.uDateTimeTagesw.Name = "uDateTimeTagesw";
-            this.uDateTimeTagesw.Size = new System.Drawing.Size(45, 24);
+            this.uDateTimeTagesw.Size = new System.Drawing.Size(52, 24);
             this.uDateTimeTagesw.TabIndex = 1;
             this.uDateTimeTagesw.Value = null;
             this.uDateTimeTagesw.Enter += new System.EventHandler(this.textBox_Enter);

@@ -112,6 +112,10 @@ namespace Kasse.Tests
                         Assert.Equal("C:\\HOTEL\\", Bedienung.Feld<TextBox>(f, "tbSchnittHotelPfad").Text);
                         Assert.True(Bedienung.Feld<RadioButton>(f, "rbSonderPreisEV_3").Checked);
                         Assert.Equal(new TimeSpan(6, 30, 0), ((DateTime)Bedienung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(f, "uDateTimeTagesw").Value).TimeOfDay);
+                        // Die Uhrzeit steht ganz neben dem Knopf des Kalenders (Rand 2 Punkte je Seite)
+                        Infragistics.Win.UltraWinEditors.UltraDateTimeEditor uhrzeit = Bedienung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(f, "uDateTimeTagesw");
+                        string sUhrzeit = uhrzeit.DateTime.ToString(uhrzeit.CustomFormat);
+                        Assert.True(TextRenderer.MeasureText(sUhrzeit, uhrzeit.Font, System.Drawing.Size.Empty, TextFormatFlags.NoPadding).Width + SystemInformation.VerticalScrollBarWidth + 4 <= uhrzeit.Width, sUhrzeit + " in " + uhrzeit.Width);
                         Assert.Equal("Danke für Ihren Besuch", Bedienung.Feld<TextBox>(f, "tbDiv3RgText_1").Text);
                     }),
                     Klick("btnAbbrechen")));
