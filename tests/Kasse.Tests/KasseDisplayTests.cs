@@ -193,7 +193,8 @@ namespace Kasse.Tests
                     timer.Stop();
                     dialog = f;
                     besitzer = f.Owner;
-                    f.Controls.OfType<NumericUpDown>().Single().Value = 2;
+                    // getippt, wie Monos Feld die Taste weitergibt
+                    f.Controls.OfType<NumericUpDown>().Single().Controls.OfType<TextBox>().Single().Text = "2";
                     f.Controls.OfType<Button>().Single().PerformClick();
                 }
             };

@@ -19,6 +19,9 @@ namespace Pelrivex.Kasse.Display.Forms
         {
             this.Text = data.ArBez;
             numMenge.Maximum = data.Menge;
+            // Monos NumericUpDown haelt die erste getippte Aenderung seiner 0 fuer eine eigene und nimmt sie
+            // nicht in Value: ein leeres Feld nimmt, was getippt wird (OK ohne Eingabe bleibt 0)
+            numMenge.Text = "";
             numMenge.Dock = DockStyle.Top;
             Button btnOk = new Button();
             btnOk.Text = "OK";
