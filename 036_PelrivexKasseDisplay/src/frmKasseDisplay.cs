@@ -97,7 +97,7 @@ namespace Pelrivex.Kasse.Display
 
         /// <summary>
         /// Zeigt je Bon ein BonCtrl3 mit seinen offenen Artikeln, bei angekommener Reservierung des
-        /// Tisches daneben ein BonCtrl mit der Reservierung
+        /// Tisches daneben ein BonCtrl mit der Reservierung und denselben Artikeln
         /// </summary>
         public void RefreshBons()
         {
@@ -105,6 +105,7 @@ namespace Pelrivex.Kasse.Display
             flowBons.SuspendLayout();
             flowBons.Controls.Clear();
             BonCtrl3 ctrl = null;
+            BonCtrl res = null;
             foreach (BonDisplayData data in _getbons.GetOpenBons(false, true, false))
             {
                 if (ctrl == null || ctrl.BonList[0].BonNr != data.BonNr || ctrl.BonList[0].Tisch != data.Tisch)
@@ -115,10 +116,19 @@ namespace Pelrivex.Kasse.Display
                     ctrl.KasseDispDoubleClick += new KasseDisplayEventHandler(bon_DoubleClick);
                     ctrl.KasseDisplayRefresh += new KasseDisplayEventHandler(bon_Refresh);
                     flowBons.Controls.Add(ctrl);
+                    res = null;
                     if (htRes.ContainsKey(data.lngTisch))
-                        flowBons.Controls.Add(new BonCtrl(data, _einstDisp, (ReservationData)htRes[data.lngTisch]));
+                    {
+                        res = new BonCtrl(data, _einstDisp, (ReservationData)htRes[data.lngTisch]);
+                        res.KasseDisplayBonsReady += new KasseDisplayEventHandler(bon_BonsReady);
+                        res.KasseDispDeleteGesBon += new KasseDisplayEventHandler(bon_DeleteGesBon);
+                        res.KasseDispDoubleClick += new KasseDisplayEventHandler(bon_DoubleClick);
+                        flowBons.Controls.Add(res);
+                    }
                 }
                 ctrl.AddControl(string.IsNullOrEmpty(data.FilenameBeilage) ? EnumControls.Label : EnumControls.PictureBox, data);
+                if (res != null)
+                    res.SetItemToList(data);
             }
             foreach (BonCtrl3 bon in flowBons.Controls.OfType<BonCtrl3>())
                 bon.CheckIfAllReady();

@@ -403,5 +403,24 @@ namespace Kasse.Tests
             Assert.Contains("Bemerkung: Fensterplatz", info);
             Assert.EndsWith("T: 12.00 Küche: Tisch frei", File.ReadAllLines("MESSAGE0012.txt", Encoding.GetEncoding(1252)).Single());
         }
+
+        [Fact]
+        public void Reservierung_meldet_die_Artikel_ihres_Bons_fertig_und_loescht_ihn()
+        {
+            ReservierungAnlegen("N", 12);
+            frmKasseDisplay display = Display(Zeile("+", 2, "0520", "SCHNITZEL", 1200, 4711), Zeile("+", 1, "0530", "SALAT", 1200, 4711));
+            ListView liste = (ListView)display.flowBons.Controls[1].Controls.Find("lstVBon", true)[0];
+
+            Assert.Equal(new[] { "SCHNITZEL", "SALAT" }, liste.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text.Trim()));
+            liste.Items[1].Selected = true;
+            typeof(Control).GetMethod("OnMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(liste, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+            Assert.Equal(new[] { "O", "F" }, new GetDisplayBonsPvsw().GetOpenBons(false, true, false).Select(b => b.Status));
+            ((Button)display.flowBons.Controls[1].Controls.Find("btnSetBonStatus", true)[0]).PerformClick();
+            Assert.All(new GetDisplayBonsPvsw().GetOpenBons(false, true, false), b => Assert.Equal("F", b.Status));
+            ((Button)display.flowBons.Controls[1].Controls.Find("btnDeletebon", true)[0]).PerformClick();
+
+            Assert.Empty(display.flowBons.Controls);
+            Assert.Equal(2, new GetDisplayBonsPvsw().GetOpenBonsArchiv().Count);
+        }
     }
 }
