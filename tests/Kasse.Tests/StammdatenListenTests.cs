@@ -585,6 +585,49 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void LieferantenFilterzeileNachAusgeblendeterSpalte()
+        {
+            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname, lisqlfax, lisqlemail) VALUES (1, 'Brauerei', '0815', 'bier@brauerei.de'), "
+                + "(2, 'Metzger', '0816', 'wurst@metzger.de'), (3, 'Metzgerei Huber', '0817', 'huber@metzger.de')");
+
+            DALNENOR.formDALNENOR frm = null;
+            // Das Textfeld der Filterzeile unter dem Kopf der Spalte
+            Func<string, TextBox> unterKopf = sSpalte =>
+            {
+                DataGridView grid = frm.ultraGrid1;
+                System.Drawing.Rectangle kopf = grid.GetColumnDisplayRectangle(grid.Columns[sSpalte].Index, true);
+                return (TextBox)grid.GetChildAtPoint(new System.Drawing.Point(kopf.X + kopf.Width / 2, grid.ColumnHeadersHeight - 8));
+            };
+            Bedienen(() => (frm = new DALNENOR.formDALNENOR(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
+                f =>
+                {
+                    if (f != frm) return false;
+                    // Klick auf die Ecke links oben: die Spaltenauswahl der Liste
+                    MethodInfo mi = typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                    f.BeginInvoke(new Action(() => mi.Invoke(frm.ultraGrid1, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) })));
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is DALNENOR.formColumnChooser)) return false;
+                    Feld<Infragistics.Win.UltraWinListView.UltraListView>(f, "ulvColumns").Items["Fax"].CheckState = CheckState.Unchecked;
+                    f.BeginInvoke(new Action(f.Close));
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm) return false;
+                    unterKopf("Name").Text = "Metz";
+                    Assert.Equal(2, frm.ultraGrid1.Rows.FilteredInRowCount);
+                    // Email steht nun, wo Fax stand: das Feld darunter filtert Email
+                    unterKopf("Email").Text = "wurst";
+                    Assert.Equal(1, frm.ultraGrid1.Rows.FilteredInRowCount);
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+        }
+
+        [Fact]
         public void LieferantMindestbestellwertMitCent()
         {
             string sKomma = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
