@@ -330,6 +330,8 @@ namespace OBROVIK
                     ulbl.Location = new Point(3, 6 + 25 * i);
                     ulbl.MaximumSize = ulbl.Size = new Size(124, 19);
                     ulbl.WrapText = false;
+                    // Ohne Lager trägt die Zeile ihre Nummer wie die der Lager 10-19
+                    ulbl.Text = (ulbl == Feld("ulblKorrLager_" + i) ? "Lager " : string.Empty) + i;
                 }
             for (int i = 0; i < 20; i++)
             {
@@ -337,6 +339,8 @@ namespace OBROVIK
                     AufSeite(i < 10 ? this.ultraTabPageControlBest1 : this.ultraTabPageControlBest2, sName + i, Feld(sName + (20 + i % 10)));
                 foreach (string sName in sKorr)
                     AufSeite(i < 10 ? this.ultraTabPageControlKorr1 : this.ultraTabPageControlKorr2, sName + i, Feld(sName + (i < 10 ? i + 10 : i - 10)));
+                // Die Anzahl Flaschen ist wie in allen Zeilen verborgen
+                Feld("xtbKorrAnzFl_" + i).Visible = false;
             }
             // Der Differenz (offen) des Lagers 9 fehlt nur ihr Aussehen
             this.ulblBestDiffOffen_9.Appearance = this.ulblBestDiffOffen_19.Appearance;

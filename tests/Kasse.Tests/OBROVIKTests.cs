@@ -466,6 +466,10 @@ namespace Kasse.Tests
                     Assert.Equal(12.ToString("#,0.000"), Feld<Control>(f, "xtbBestEinh_1").Text);
                     Assert.Equal("12", Feld<Control>(f, "ulblKorrGespBestEinh_1").Text);
                     Assert.Equal("8", Feld<Control>(f, "ulblKorrGespBestEinh_11").Text);
+                    // Zeilen ohne Lager tragen ihre Nummer; die Anzahl Flaschen steht in keiner Zeile, auch nicht in Lager 11
+                    Assert.Equal("Lager 3|3", Feld<Control>(f, "ulblKorrLager_3").Text + "|" + Feld<Control>(f, "ulblBestLager_3").Text);
+                    Feld<UltraTabPageControl>(f, "ultraTabPageControlKorrektur").Tab.Selected = Feld<UltraTabPageControl>(f, "ultraTabPageControlKorr2").Tab.Selected = true;
+                    Assert.True(Feld<Control>(f, "xtbKorrIstBestGeb_11").Visible && !Feld<Control>(f, "xtbKorrAnzFl_11").Visible);
                     // Auf Rezeptur 2 liegt kein Feld ohne Lage über den Überschriften (bis auf die Angaben zur Rezeptur,
                     // die nur bei mehreren Rezepturen erscheinen), ebenso die Vorschalttaste der Zeile 0
                     string sOben = string.Empty;
