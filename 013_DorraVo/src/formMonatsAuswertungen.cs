@@ -64,14 +64,6 @@ namespace DorraVo
         }
 
         /// <summary>
-        /// Nach ihrer automatischen Ausgabe (eigener Shown-Handler) wird die Auswertung geschlossen.
-        /// </summary>
-        private void Auswertung_Shown(object sender, EventArgs e)
-        {
-            ((Form)sender).Close();
-        }
-
-        /// <summary>
         /// Die Auswertungen übernehmen Zeitraum und Ausgabe aus help.
         /// </summary>
         private void btnAusgabe_Click(object sender, EventArgs e)
@@ -83,27 +75,21 @@ namespace DorraVo
             help.MonatsauswertungenEmail = false;
             help.MonatsauswertungenAutomatisch = true;
             help.Monatsauswertungen = true;
-            // Die Auswertungen blenden ihr Elternfenster aus; dieses hier bleibt dabei stehen. Das Ersatzfenster gehört
-            // zu den Vorschauen: es lebt, bis dieses Fenster schließt, sonst verschwände eine noch offene Vorschau mit ihm
-            Form frmEltern = new Form() { StartPosition = FormStartPosition.Manual, Location = Location, Size = Size };
             try
             {
                 if (ucbArtikel.Checked)
                 {
-                    KAPRARSQL.formKAPRARSQL frmKaprAr = new KAPRARSQL.formKAPRARSQL(_con, sDataPath, sPRSTART, help, sMyWSNR, frmEltern);
-                    frmKaprAr.Shown += new EventHandler(Auswertung_Shown);
+                    KAPRARSQL.formKAPRARSQL frmKaprAr = new KAPRARSQL.formKAPRARSQL(_con, sDataPath, sPRSTART, help, sMyWSNR, this);
                     frmKaprAr.form_show(iPasswortEbeneAktiv);
                 }
                 if (ucbWarengruppen.Checked)
                 {
-                    KAPRWGSQL.formKAPRWGSQL frmKaprWg = new KAPRWGSQL.formKAPRWGSQL(_con, sDataPath, sPRSTART, help, sMyWSNR, frmEltern, new ZENLAVIO.formZENLAVIO(_con, sDataPath, sPRSTART, help, sMyWSNR, frmEltern));
-                    frmKaprWg.Shown += new EventHandler(Auswertung_Shown);
+                    KAPRWGSQL.formKAPRWGSQL frmKaprWg = new KAPRWGSQL.formKAPRWGSQL(_con, sDataPath, sPRSTART, help, sMyWSNR, this, new ZENLAVIO.formZENLAVIO(_con, sDataPath, sPRSTART, help, sMyWSNR, this));
                     frmKaprWg.form_show(iPasswortEbeneAktiv);
                 }
                 if (ucbZahlungsarten.Checked)
                 {
-                    KAPRZASQL.formKAPRZASQL frmKaprZa = new KAPRZASQL.formKAPRZASQL(_con, sDataPath, sPRSTART, help, sMyWSNR, frmEltern, true);
-                    frmKaprZa.Shown += new EventHandler(Auswertung_Shown);
+                    KAPRZASQL.formKAPRZASQL frmKaprZa = new KAPRZASQL.formKAPRZASQL(_con, sDataPath, sPRSTART, help, sMyWSNR, this, true);
                     frmKaprZa.form_show(iPasswortEbeneAktiv);
                 }
             }
@@ -111,7 +97,8 @@ namespace DorraVo
             {
                 help.Monatsauswertungen = false;
                 help.MonatsauswertungenAutomatisch = false;
-                FormClosed += delegate { frmEltern.Dispose(); };
+                // Die Auswertungen blenden ihr Elternfenster, dieses hier, aus und schließen sich selbst; danach steht es wieder
+                Show();
             }
         }
     }

@@ -175,6 +175,8 @@ namespace KAPRZASQL
                     rpt.PrinterSettings.ShowDialog = bAusgabe_A4;
                     rpt.Print(printer);
                 }
+                // Als Monatsauswertung schließt das Formular nach seiner Ausgabe, wie Artikel- und Warengruppenstatistik
+                if (help.Monatsauswertungen) Close();
             }
             catch (Exception ex)
             {

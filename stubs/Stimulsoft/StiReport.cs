@@ -280,7 +280,11 @@ namespace Stimulsoft.Report
             Show(null);
         }
 
-        /// <summary>Shows the rendered text in a window; modal where the thread runs no message loop.</summary>
+        /// <summary>
+        /// Shows the rendered text in a window; modal where the thread runs no message loop. A modal parent runs one:
+        /// under Mono Application.MessageLoop turns false as soon as an inner modal window ends, though the parent's
+        /// loop still runs (a chain of modal forms over one parent got one preview without waiting, the next ones modal).
+        /// </summary>
         public void Show(Form parentForm)
         {
             Form fenster = new Form();
@@ -300,7 +304,7 @@ namespace Stimulsoft.Report
             fenster.CancelButton = schliessen;
             fenster.Controls.Add(box);
             fenster.Controls.Add(schliessen);
-            if (Application.MessageLoop)
+            if (Application.MessageLoop || (parentForm != null && parentForm.Modal))
                 fenster.Show(parentForm);
             else
                 fenster.ShowDialog(parentForm);

@@ -1,9 +1,14 @@
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
@@ -146,62 +151,105 @@ namespace Kasse.Tests
             return true;
         }
 
+        [DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr display);
+        [DllImport("libX11")] private static extern int XSetInputFocus(IntPtr display, IntPtr window, int revert_to, IntPtr time);
+        [DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
+
         /// <summary>
-        /// 3210 auf dem Bildschirm: Artikel-, Warengruppenstatistik und Zahlungsaufstellung des Vormonats zeigen
-        /// nacheinander ihre Vorschau, jede wird von innen geschlossen
+        /// 3210, wie TillHost.exe 3210 es öffnet, bedient wie von einem Benutzer unter Xvfb: das Fenster bekommt die Tastatur
+        /// (ohne Fenstermanager bleibt sie dort, bis es verschwindet), Dezember 2026 und Bildschirm oder Drucker, Ausgabe;
+        /// jede Vorschau schließt mit ihrem Knopf, und ist die Kette durch und steht nur noch dieses Fenster, Schließen.
+        /// Gibt je Vorschau ihren Titel und ihren Text
         /// </summary>
-        [Fact]
-        public void MonatsauswertungenZeigenIhreVorschauenNacheinander()
+        private List<string> Monatsauswertungen(bool bDrucker)
         {
             Sql("INSERT INTO obrovik (arnr, arbez) VALUES (10, 'Bier')");
             Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr) VALUES (10, 1, 1)");
             Sql("INSERT INTO kawgsql (wgnr, wgbez, wghauptgruppe, wgmwkz) VALUES (1, 'Getränke', 1, 1)");
-            Sql("INSERT INTO kawhsql (whnr, whbez) VALUES (1, 'Keller')");
-            Bon(DateTime.Today.AddMonths(-1), 1, "BA", 4.50m);
-            string[] berichte = new string[3];
-            Bedienen(() => sqlHandler.ShowMonatsAuswertungen(false),
-                f => f is DorraVo.formMonatsAuswertungen && Druecken(f),
-                Vorschau("AuswArtikelstatistik", t => berichte[0] = t),
-                Vorschau("AuswWarengruppenstatistik", t => berichte[1] = t),
-                Vorschau("AuswZahlungsaufstellung", t => berichte[2] = t),
-                f => f is DorraVo.formMonatsAuswertungen && Druecken(f, "btnSchliessen"));
-            Assert.Contains("Bier", berichte[0]);
-            Assert.Contains("Getränke", berichte[1]);
-            Assert.Matches(@"BA\s+4\.5\s", berichte[2]);
+            Bon(new DateTime(2026, 11, 30), 1, "BA", 100m);
+            Bon(new DateTime(2026, 12, 10), 2, "BA", 4.50m);
+            Bon(new DateTime(2026, 12, 20), 3, "KR", 13.50m);
+            List<string> vorschauen = new List<string>();
+            List<Form> fenster = new List<Form>();
+            bool bAusgabe = false, bKette = false;
+            string sOffen = null;
+            Stopwatch uhr = Stopwatch.StartNew();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                List<Form> offen = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+                fenster.AddRange(offen.Except(fenster));
+                DorraVo.formMonatsAuswertungen monat = offen.OfType<DorraVo.formMonatsAuswertungen>().SingleOrDefault();
+                Form vorschau = offen.FirstOrDefault(f => f.Text.StartsWith("Preview - "));
+                bKette |= help.Monatsauswertungen;
+                if (uhr.ElapsedMilliseconds > 30000)
+                {
+                    // Ein Wartefenster auf seinem eigenen Thread bleibt stehen; jedes andere modale Fenster endet, wenn es verschwindet
+                    sOffen = sOffen ?? string.Join(", ", offen.Select(f => f.GetType().Name + " '" + f.Text + "'"));
+                    offen.Where(f => !f.InvokeRequired).ToList().ForEach(f => f.Hide());
+                }
+                else if (!bAusgabe && monat != null)
+                {
+                    Feld<UltraDateTimeEditor>(monat, "udtMonat").DateTime = new DateTime(2026, 12, 1);
+                    Feld<RadioButton>(monat, "rbAusgabeDrucker").Checked = bDrucker;
+                    IntPtr display = XOpenDisplay(IntPtr.Zero);
+                    XSetInputFocus(display, monat.Handle, 1, IntPtr.Zero);
+                    XCloseDisplay(display);
+                    bAusgabe = Druecken(monat);
+                }
+                else if (vorschau != null)
+                {
+                    // Der Benutzer liest die älteste Vorschau eine Sekunde lang, dann klickt er ihren Knopf, bis sie zu ist
+                    if (vorschau.Tag == null) vorschauen.Add(vorschau.Text + "\n" + Alle(vorschau).OfType<TextBox>().Single().Text);
+                    vorschau.Tag = vorschau.Tag ?? uhr.ElapsedMilliseconds + 1000;
+                    if (uhr.ElapsedMilliseconds < (long)vorschau.Tag) return;
+                    vorschau.Tag = uhr.ElapsedMilliseconds + 1000;
+                    vorschau.BeginInvoke(new Action(Alle(vorschau).OfType<Button>().Single().PerformClick));
+                }
+                else if (bKette && !help.Monatsauswertungen && offen.SequenceEqual(new Form[] { monat }))
+                    bKette = !Druecken(monat, "btnSchliessen");
+            };
+            timer.Start();
+            try { sqlHandler.ShowMonatsAuswertungen(false); }
+            finally
+            {
+                timer.Dispose();
+                fenster.Where(f => !f.InvokeRequired).ToList().ForEach(f => f.Dispose());
+            }
+            Assert.True(sOffen == null, "Nach 30 s noch offen: " + sOffen);
+            return vorschauen;
         }
 
         /// <summary>
-        /// 3210: eine Vorschau, die ohne Warten auf ihr Schließen aufgeht (unter Mono die erste der Kette), steht nach
-        /// dem Ende der Kette noch in ihrem Fenster, bis sie geschlossen wird; die modalen werden nacheinander geschlossen
+        /// 3210 auf dem Bildschirm: die Vorschauen von Artikel-, Warengruppenstatistik und Zahlungsaufstellung kommen
+        /// nacheinander mit den Zahlen des Dezembers, jede schließt mit ihrem Knopf; Auswertungen und Wartefenster sind zu
         /// </summary>
         [Fact]
-        public void MonatsauswertungenOffeneVorschauBleibtNachDerKette()
+        public void MonatsauswertungenZeigenIhreVorschauenNacheinander()
         {
-            Sql("INSERT INTO obrovik (arnr, arbez) VALUES (10, 'Bier')");
-            Bon(DateTime.Today.AddMonths(-1), 1, "BA", 4.50m);
-            bool bKette = false;
-            Form offen = null;
-            Bedienen(() => sqlHandler.ShowMonatsAuswertungen(false),
-                f => f is DorraVo.formMonatsAuswertungen && Druecken(f),
-                f =>
-                {
-                    if (f.Modal && f.Tag == null && f.Text.StartsWith("Preview"))
-                    {
-                        f.Tag = true;
-                        f.BeginInvoke(new Action(Alle(f).OfType<Button>().Single().PerformClick));
-                    }
-                    bKette |= help.Monatsauswertungen;
-                    if (!bKette || help.Monatsauswertungen) return false;
-                    offen = Application.OpenForms.Cast<Form>().FirstOrDefault(v => v.Visible && !v.Modal && v.Text.StartsWith("Preview"));
-                    if (offen != null) Assert.False(offen.Owner == null || offen.Owner.IsDisposed, offen.Text + ": ihr Elternfenster ist entsorgt");
-                    return true;
-                },
-                f =>
-                {
-                    if (offen != null) offen.Close();
-                    return f is DorraVo.formMonatsAuswertungen && Druecken(f, "btnSchliessen");
-                });
-            Assert.NotNull(offen);
+            List<string> vorschauen = Monatsauswertungen(false);
+            Assert.Equal(3, vorschauen.Count);
+            Assert.Matches(@"^Preview - AuswArtikelstatistik\n(.|\n)*\s10\s+Bier\s+2\s", vorschauen[0]);
+            Assert.Matches(@"^Preview - AuswWarengruppenstatistik\n(.|\n)*\s1\s+18\s(.|\n)*Getränke", vorschauen[1]);
+            Assert.Matches(@"^Preview - AuswZahlungsaufstellung\n(.|\n)*BA\s+4\.5\s(.|\n)*KR\s+13\.5\s", vorschauen[2]);
+        }
+
+        /// <summary>3210 auf den Drucker: drei Druckaufträge, kein Fenster bleibt offen, Schließen beendet</summary>
+        [Fact]
+        public void MonatsauswertungenDruckenDreiAuftraege()
+        {
+            int iLetzter = Druckauftraege().DefaultIfEmpty(0).Max();
+            Assert.Empty(Monatsauswertungen(true));
+            Assert.Equal(3, Druckauftraege().Count(i => i > iLetzter));
+        }
+
+        /// <summary>Die Nummern der Aufträge des Druckers Kassendrucker, wie lpstat sie zeigt</summary>
+        private static List<int> Druckauftraege()
+        {
+            Process p = Process.Start(new ProcessStartInfo("lpstat", "-W all -o Kassendrucker") { UseShellExecute = false, RedirectStandardOutput = true });
+            string sAusgabe = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return Regex.Matches(sAusgabe, @"^Kassendrucker-(\d+)", RegexOptions.Multiline).Cast<Match>().Select(m => int.Parse(m.Groups[1].Value)).ToList();
         }
 
         /// <summary>
