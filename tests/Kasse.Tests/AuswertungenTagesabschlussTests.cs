@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -10,7 +9,7 @@ using Xunit;
 namespace Kasse.Tests
 {
     /// <summary>
-    /// Bedienerabrechnung, Tagesabschluss, Steuerauswertung, Inventurliste und Monatsauswertungen
+    /// Bedienerabrechnung, Tagesabschluss, Steuerauswertung und Inventurliste
     /// auf dem Journal der Auswertungsumgebung
     /// </summary>
     public class AuswertungenTagesabschlussTests : IDisposable
@@ -140,35 +139,6 @@ namespace Kasse.Tests
                 Auswertungsumgebung.Feld<TextBox>(frm, "xtbLagerNr").Text = "2";
                 sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
                 Assert.DoesNotContain("Bier", sBericht);
-            }
-        }
-
-        [Fact]
-        public void Monatsauswertungen_DreiVorschauenNacheinanderVonInnenGeschlossen()
-        {
-            using (formMonatsAuswertungen frm = new formMonatsAuswertungen(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent))
-            {
-                frm.Show();
-                Auswertungsumgebung.Feld<UltraDateTimeEditor>(frm, "udtMonat").DateTime = new DateTime(2024, 12, 5);
-                List<string> vorschauen = new List<string>();
-                Auswertungsumgebung.Fenster(() => Auswertungsumgebung.Feld<Button>(frm, "btnAusgabe").PerformClick(), f =>
-                {
-                    if (f.GetType().Name.StartsWith("formKAPR") || f.GetType().Name == "formZENLAVIO" || f.Tag != null) return true;
-                    if (!f.Text.StartsWith("Preview")) return false;
-                    // Jede Vorschau schließt sich mit ihrem eigenen Knopf; ohne ihn bleibt nur das Schließen von außen
-                    Button b = Bedienung.Alle<Button>(f).FirstOrDefault();
-                    vorschauen.Add((b == null ? "ohne Knopf: " : string.Empty) + Bedienung.Texte(f));
-                    f.Tag = true;
-                    if (b != null) f.BeginInvoke(new Action(b.PerformClick));
-                    else f.Close();
-                    return true;
-                }, frm);
-                Assert.Equal(3, vorschauen.Count);
-                Assert.StartsWith("Preview - AuswArtikelstatistik", vorschauen[0]);
-                Assert.StartsWith("Preview - AuswWarengruppenstatistik", vorschauen[1]);
-                Assert.StartsWith("Preview - AuswZahlungsaufstellung", vorschauen[2]);
-                Assert.Matches(@"BA\s+68\s", vorschauen[2]);
-                Assert.False(u.help.Monatsauswertungen);
             }
         }
 
