@@ -303,9 +303,11 @@ namespace Infragistics.Win.UltraWinEditors
         }
         private string maskInput;
 
-        public object MinValue { get { return Minimum; } set { Minimum = Convert.ToDecimal(value); } }
-        public object MaxValue { get { return Maximum; } set { Maximum = Convert.ToDecimal(value); } }
-        public new object Value { get { return base.Value; } set { base.Value = value == null || value == DBNull.Value ? 0m : Convert.ToDecimal(value); } }
+        // Ein im Code gesetzter Wert außerhalb von MinValue/MaxValue ist kein Fehler: der Bereich wird so weit, dass er ihn hält
+        public object MinValue { get { return minValue; } set { Minimum = minValue = Convert.ToDecimal(value); } }
+        public object MaxValue { get { return maxValue; } set { Maximum = maxValue = Convert.ToDecimal(value); } }
+        private decimal minValue = decimal.MinValue, maxValue = decimal.MaxValue;
+        public new object Value { get { return base.Value; } set { decimal d = value == null || value == DBNull.Value ? 0m : Convert.ToDecimal(value); Minimum = Math.Min(Minimum, d); Maximum = Math.Max(Maximum, d); base.Value = d; } }
     }
 
     /// <summary>Optionsgruppe: je Eintrag ein RadioButton.</summary>
