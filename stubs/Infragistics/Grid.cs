@@ -511,7 +511,7 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridBand Band { get { return band; } }
         public ColumnHeader Header { get; private set; }
         public Type DataType { get; set; }
-        public bool Hidden { get { return hidden; } set { hidden = value; Anwenden(); if (Spalte != null && band.grid != null) band.grid.FilterFelderSetzen(); } }
+        public bool Hidden { get { return hidden; } set { hidden = value; Anwenden(); if (Spalte != null && band.grid != null) band.grid.FilterFelderSpaeterSetzen(); } }
         public int Width { get { return Spalte != null ? Spalte.Width : width; } set { width = value; Anwenden(); } }
         public int MinWidth { get { return minWidth; } set { minWidth = value; Anwenden(); } }
         public int MaxWidth { get { return maxWidth; } set { maxWidth = value; Anwenden(); } }
