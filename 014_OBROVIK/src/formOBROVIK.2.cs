@@ -711,6 +711,7 @@ namespace OBROVIK
             if (formArtAend == null) formArtAend = new formOBROVIKartaendprog(this);
             help.SetWindowStateLocationSize(true, this, formArtAend);
             formArtAend.ShowDialog();
+            Show();
             // bRefresh is a static flag set from outside this method. Without it the grid is not
             // reloaded after the dialog.
             if (!bRefresh) return;

@@ -921,6 +921,13 @@ namespace Kasse.Tests
                     if (f != programm) return false;
                     Klick(f, "btnSchliessen");
                     return true;
+                },
+                f =>
+                {
+                    // Die Liste, die sich für das Programm ausgeblendet hat, bleibt offen und nimmt den nächsten Klick
+                    if (!(f is formOBROVIK)) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
                 });
 
             Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM obrovik WHERE arnr IN (10, 11)")));
