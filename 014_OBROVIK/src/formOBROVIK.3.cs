@@ -29,6 +29,7 @@ namespace OBROVIK
             formOBROVIKgruppen gruppen = new formOBROVIKgruppen(this);
             help.SetWindowStateLocationSize(true, this, (Form)gruppen);
             gruppen.ShowDialog();
+            Show();
             }
         // =================================================================
         private void preisebenenBezeichnungToolStripMenuItem_Click(object sender, EventArgs e)
@@ -36,6 +37,7 @@ namespace OBROVIK
             formOBROVIKprebenebez fOBROVIKprebenebez = new formOBROVIKprebenebez(this);
             help.SetWindowStateLocationSize(true, this, (Form)fOBROVIKprebenebez);
             fOBROVIKprebenebez.ShowDialog();
+            Show();
             }
         // =================================================================
         private void rezepturenToolStripMenuItem_Click(object sender, EventArgs e)

@@ -102,6 +102,14 @@ namespace Kasse.Tests
             };
         }
 
+        /// <summary>Die Liste, die sich für ein Fenster ihres Menüs ausgeblendet hat, ist wieder offen und nimmt den Klick auf Schließen</summary>
+        private static bool ListeSchliessen(Form f)
+        {
+            if (!(f is formOBROVIK)) return false;
+            Klick(f, "btnSchliessen");
+            return true;
+        }
+
         /// <summary>Der Dialog Neu nimmt die Artikelnummer</summary>
         private static Func<Form, bool> Nummer(string sNr)
         {
@@ -844,11 +852,11 @@ namespace Kasse.Tests
                 },
                 f =>
                 {
-                    // Die Artikelliste hat sich beim Öffnen der Gruppen ausgeblendet und endet mit ihnen
                     if (f != gruppen || Feld<Button>(f, "btnNeu").Text != "Neu") return false;
                     Klick(f, "btnSchliessen");
                     return true;
-                });
+                },
+                ListeSchliessen);
 
             Assert.Equal(19L, Convert.ToInt64(Sql("SELECT argrnrbis FROM kaargrsql WHERE argrnr = 1")));
         }
@@ -922,13 +930,7 @@ namespace Kasse.Tests
                     Klick(f, "btnSchliessen");
                     return true;
                 },
-                f =>
-                {
-                    // Die Liste, die sich für das Programm ausgeblendet hat, bleibt offen und nimmt den nächsten Klick
-                    if (!(f is formOBROVIK)) return false;
-                    Klick(f, "btnSchliessen");
-                    return true;
-                });
+                ListeSchliessen);
 
             Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM obrovik WHERE arnr IN (10, 11)")));
             Assert.Equal("Wein", Sql("SELECT RTRIM(arbez) FROM obrovik WHERE arnr = 111"));
@@ -1053,7 +1055,8 @@ namespace Kasse.Tests
                     if (!(f is formOBROVIKprebenebez)) return false;
                     Klick(f, "btnSchliessen");
                     return true;
-                });
+                },
+                ListeSchliessen);
 
             Assert.Equal("Happy Hour", Sql("SELECT RTRIM(arprbzbez) FROM kaarprbzsql WHERE arprbzfilnr = 2 AND arprbzprebene = 2"));
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarprbzsql WHERE arprbzfilnr = 2")));
