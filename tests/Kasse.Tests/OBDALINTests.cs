@@ -217,7 +217,8 @@ namespace Kasse.Tests
                         Bedienung.Feld<ComboBox>(f, "cbDrucker").Text = "ba";
                         return QUANERIXTests.Klick("btnOK")(f);
                     },
-                    QUANERIXTests.Klick("btnSchliessen"));
+                    // Schließen erst, wenn der Dialog zurückgekehrt ist: sein Ende lässt noch Zeitgeber-Schritte zu
+                    f => f is OBDALIN.formOBDALIN && Bedienung.Feld<string>(f, "sDruckerUmlOffline") == "BA      " && QUANERIXTests.Klick("btnSchliessen")(f));
                 Assert.Equal("Kassendrucker|12|BAR|Kassendrucker", k.Sql("SELECT RTRIM(fapxeinzugdrucker) || '|' || fapxeinzugmillimeter || '|' || RTRIM(fapxalias) || '|' || RTRIM(fapxaliasdrucker) FROM kafapxsql WHERE fapxwsnr = 1 AND fapxzeilennr = 1"));
                 Assert.Equal("BA", k.Sql("SELECT RTRIM(fapdruckerkasseoff) FROM kafapsql WHERE fapwsnr = 1"));
                 k.Starten(19,
@@ -255,7 +256,7 @@ namespace Kasse.Tests
                         f.BeginInvoke(new Action(((Button)Seite(f, "COM", "ctrlCo")["btnComStandard"]).PerformClick));
                     }),
                     Bedienung.Meldung("Standardwerte", DialogResult.Yes),
-                    QUANERIXTests.Klick("btnSchliessen"));
+                    f => f is OBDALIN.formOBDALIN && ((UltraComboEditor)Bedienung.Feld<Control.ControlCollection>(f, "ctrlCo")["uComboEditorComPar_32"]).Value != null && QUANERIXTests.Klick("btnSchliessen")(f));
                 Assert.Equal("3|16|127.0.0.1", k.Sql("SELECT faplade || '|' || faptransfer || '|' || RTRIM(faptransferip) FROM kafapsql WHERE fapwsnr = 1"));
                 Assert.Equal("32|9600|N", k.Sql("SELECT COUNT(*) || '|' || MIN(fapcombaud) || '|' || MIN(fapcomparitiy) FROM kafapcomsql WHERE fapcomwsnr = 1 AND fapcomparitiy = 'N'"));
             }
