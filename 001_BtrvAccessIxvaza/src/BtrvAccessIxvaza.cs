@@ -536,7 +536,7 @@ namespace BtrvAccessIxvaza
 
             // The cache per room is dropped whenever the table-plan file's last write time
             // changes, so edits made by other workstations are picked up on the next call.
-            FileInfo fi = new FileInfo(m_Datapath +"\\" + fileIxvaza);
+            FileInfo fi = new FileInfo((string.IsNullOrEmpty(m_Datapath) ? Environment.CurrentDirectory + "\\psql" : m_Datapath) + "\\" + fileIxvaza);
             if (vglDateTi != fi.LastWriteTime)
             {
                 vglDateTi = fi.LastWriteTime;
@@ -786,6 +786,8 @@ namespace BtrvAccessIxvaza
         /// </summary>
         public bool CheckButtonTag(string tag)
         {
+            try
+            {
             m_ixvazaAllg.IndexNumber = 0;
             m_ixvazaAllg["id"] = 0;
 
@@ -810,6 +812,12 @@ namespace BtrvAccessIxvaza
                 }
             }
             return false;
+            }
+            catch (System.Exception ex)
+            {
+                WriteLogFile(ex.Message);
+                return true;
+            }
         }
 
         public bool DeleteTischplanDaten(string tag)
@@ -1322,6 +1330,7 @@ namespace BtrvAccessIxvaza
                         DataRow dr = dt_kabd.NewRow();
                         dr["bdsqlkurz"] = m_kabd["bdsqlkurz"];
                         dr["bdsqlname"] = m_kabd["bdsqlname"];
+                        dr["bdsqlsond"] = m_kabd["bdsqlsond"];
                         dt_kabd.Rows.Add(dr);
                     }
                     if (m_kabd.Read(Operation.GetNextNe) == 0)
@@ -3287,6 +3296,8 @@ namespace BtrvAccessIxvaza
                     {
                         if (m_kapr["prdatum"].ToString() != datum)
                         {
+                            m_kapr["prdatum"] = datum;
+                            m_kapr["prsort"] = currSortNr.ToString();
                             firstrecordpr = false;
                         }
                         else if (m_kapr["prke2"].ToString() == "98" || m_kapr["prke2"].ToString() == "9999")
@@ -4136,6 +4147,8 @@ namespace BtrvAccessIxvaza
                             bool locked = _kalock.Try_insert_lock(cdnr, kalock.clsKalock.enumTabellen.kacd, false);
                             if (!locked)
                             {
+                                if (m_kacd.Read(Operation.GetNextNe) != 0)
+                                    firstrecord = false;
                                 continue;
                             }
                             // The export flag is cleared before the row is built. If the caller
@@ -4151,6 +4164,8 @@ namespace BtrvAccessIxvaza
                                 locked = _kalock.Try_insert_lock(cdcdnr, kalock.clsKalock.enumTabellen.kaga, true);
                                 if (!locked)
                                 {
+                                    if (m_kacd.Read(Operation.GetNextNe) != 0)
+                                        firstrecord = false;
                                     continue;
                                 }
                                 this.UpdateGaesteExportMarketing(0, cdcdnr, 0, 0);
@@ -4262,7 +4277,11 @@ namespace BtrvAccessIxvaza
                         // article lock.
                         bool locked = _kalock.Try_insert_lock(arnr, kalock.clsKalock.enumTabellen.kaar, true);
                         if (!locked)
+                        {
+                            if (m_kaar.Read(Operation.GetNextNe) != 0)
+                                firstrecord = false;
                             continue;
+                        }
 
                         m_kaar["arexportmarketing"] = 0;
                         m_kaar.Write(Operation.Update);
@@ -4575,7 +4594,11 @@ namespace BtrvAccessIxvaza
                         // before the row is added.
                         bool locked = _kalock.Try_insert_lock(wgnr, kalock.clsKalock.enumTabellen.kawg, true);
                         if (!locked)
+                        {
+                            if (m_kawg.Read(Operation.GetNextNe) != 0)
+                                firstrecord = false;
                             continue;
+                        }
 
                         m_kawg["wgexportmarketing"] = 0;
                         m_kawg.Write(Operation.Update);
@@ -4641,7 +4664,7 @@ namespace BtrvAccessIxvaza
             {
                 if (dr["bdsqlsond"].ToString() == "U")
                 {
-                    ht.Add(dr["bdsqlkurz"], "");
+                    ht.Add(dr["bdsqlkurz"].ToString(), "");
                 }
             }
             DataTable dt = new DataTable("Rechnungen");
@@ -4755,6 +4778,8 @@ namespace BtrvAccessIxvaza
                             bool locked = _kalock.Try_insert_lock(sKey, kalock.clsKalock.enumTabellen.karz, true);
                             if (!locked)
                             {
+                                if (m_karz.Read(Operation.GetNextNe) != 0)
+                                    firstrecord = false;
                                 continue;
                             }
                             // The position reads above moved m_karp only, so m_karz is still on
