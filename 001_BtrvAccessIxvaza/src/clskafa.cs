@@ -524,10 +524,10 @@ namespace BtrvAccessIxvaza
                 fazabetrag0anfuehren = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.fazabetrag0anfuehren)].ToString();   //fazabetrag0anfuehren, int (4);
                 fapauschprebene = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.fapauschprebene)].ToString();   //fapauschprebene, int (4);
                 famodulfilverwanzfil = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.famodulfilverwanzfil)].ToString();   //famodulfilverwanzfil, int (4);
-                famodulfibu_bmd = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.famodulfibu)].ToString();   //famodulfibu, int (4);
+                famodulfibu_bmd = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.famodulfibu_bmd)].ToString();   //famodulfibu_bmd, int (4);
                 famodulfunkccanschl = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.famodulfunkccanschl)].ToString();   //famodulfunkccanschl, int (4);
                 fakdispbonsofortdr = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.fakdispbonsofortdr)].ToString();   //fakdispbonsofortdr, int (4);
-                famodulcc_elpay = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.famodulcc)].ToString();   //famodulcc, int (4);
+                famodulcc_elpay = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.famodulcc_elpay)].ToString();   //famodulcc_elpay, int (4);
                 fafilenamelogo = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.fafilenamelogo)].ToString();   //fafilenamelogo, char (64);                
                 famodulimportga = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.famodulimportga)].ToString();   //famodulimportga, int (4);
                 famodulhot_hs3 = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.famodulhot_hs3)].ToString();   //famodulhot_hs3, int (4);
@@ -541,7 +541,7 @@ namespace BtrvAccessIxvaza
                 famarketing = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.famarketing)].ToString();  //famarketing, CHAR (4);
                 fatischplanaenderung = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.fatischplanaenderung)].ToString();  //fatischplanaenderung, CHAR (4);
                 faprotmengekomma = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.faprotmengekomma)].ToString();
-                faprotbetragkomma = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.faprotmengekomma)].ToString();  // CHAR (4);
+                faprotbetragkomma = ((System.Collections.Hashtable)kafa)[GetEnName(kafasqlKeys.faprotbetragkomma)].ToString();  // CHAR (4);
             }
             catch (Exception ex)
             {
