@@ -40,6 +40,7 @@ namespace ReportDRABELIO
         private char[] chArrayNull;
         private string sDecSep;
         private string sWorkingDir;
+        private readonly object oReportLock = new object();
 
         /// <summary>
         /// True only when the queue is empty and Ausgabe is not currently running.
@@ -130,8 +131,10 @@ namespace ReportDRABELIO
                 return 1;
             }
 
+            bool bReportLock = false;
             try
             {
+                if (AusgabeArt.ToLower() != "d") Monitor.Enter(oReportLock, ref bReportLock);
                 switch (AusgabeArt.ToLower())
                 {
                     case "d":
@@ -163,7 +166,7 @@ namespace ReportDRABELIO
 
                         // The margin offset is divided by 10 when queued. For example, 25 is
                         // stored as 2.5.
-                        tblPrint.Rows.Add(ReportName, psD, Anzahl, Datasource, sDatasourceNeu, KassendatumYYMMDD, SeiteneinzugPlusMinusMillimeter / 10.0);
+                        lock (tblPrint) tblPrint.Rows.Add(ReportName, psD, Anzahl, Datasource, sDatasourceNeu, KassendatumYYMMDD, SeiteneinzugPlusMinusMillimeter / 10.0);
 
                         bPrintJobInWork = false;
                         break;
@@ -325,6 +328,10 @@ namespace ReportDRABELIO
                 bPrintJobInWork = false;
                 return 3;
             }
+            finally
+            {
+                if (bReportLock) Monitor.Exit(oReportLock);
+            }
         }
 
         private void Drucken()
@@ -341,6 +348,7 @@ namespace ReportDRABELIO
             int iCount;
             int k;
             FileInfo fi;
+            DataRow drJob;
 
             while (true)
             {
@@ -351,11 +359,15 @@ namespace ReportDRABELIO
                     continue;
                 }
 
+                lock (tblPrint) drJob = tblPrint.Rows[0];
+
+                lock (oReportLock)
                 try
                 {
-                    sRpt = tblPrint.Rows[0]["rpt"].ToString();
-                    sKassendatumYYMMDD = tblPrint.Rows[0]["Kassendatum"].ToString();
-                    dblLokalSeiteneinzug = Convert.ToDouble(tblPrint.Rows[0]["Seiteneinzug"]);
+                    sDatasourceBEW = drJob["DS_Path"].ToString();
+                    sRpt = drJob["rpt"].ToString();
+                    sKassendatumYYMMDD = drJob["Kassendatum"].ToString();
+                    dblLokalSeiteneinzug = Convert.ToDouble(drJob["Seiteneinzug"]);
 
                     if (sListReports.Contains(sRpt))
                     {
@@ -366,6 +378,8 @@ namespace ReportDRABELIO
                         {
                             rpt.Load(sRpt);
                             dtListReports[iReportArrayIndex] = File.GetLastWriteTime(sRpt);
+                            dblListSeiteneinzugOrig[iReportArrayIndex] = rpt.Pages[0].Margins.Left;
+                            dblListSeiteneinzugLetzter[iReportArrayIndex] = 0;
                         }
                     }
                     else
@@ -381,16 +395,15 @@ namespace ReportDRABELIO
                         iReportArrayIndex = sListReports.Count - 1;
                     }
 
-                    iAnzahl = (int)tblPrint.Rows[0]["Anzahl"];
-                    iDatasource = (int)tblPrint.Rows[0]["DS_Index"];
+                    iAnzahl = (int)drJob["Anzahl"];
+                    iDatasource = (int)drJob["DS_Index"];
                     sDatasource = "BonRg";
-                    sDatasourceBEW = tblPrint.Rows[0]["DS_Path"].ToString();
                     sDatasourceBEW_Temp = @"C:\mfserver\DRABELIO" + sWSNR + "x.BEW";
                     // The report reads from a fixed temporary copy, so the queued snapshot is left
                     // unchanged by the replacements below.
                     File.Copy(sDatasourceBEW, sDatasourceBEW_Temp, true);
 
-                    if ((int)tblPrint.Rows[0]["DS_Index"] == 1)
+                    if ((int)drJob["DS_Index"] == 1)
                     {
                         // Read and written as code page 1252, the same code page the data source
                         // is set to.
@@ -430,10 +443,10 @@ namespace ReportDRABELIO
                     // Each copy is printed separately, and each copy writes its own log line.
                     for (int i = 0; i < iAnzahl; i++)
                     {
-                        rpt.Print(false, (PrinterSettings)tblPrint.Rows[0]["printset"]);
+                        rpt.Print(false, (PrinterSettings)drJob["printset"]);
                         try
                         {
-                            string sLogString = DateTime.Now.ToString("dd.MM.yyyy, HH:mm:ss") + ": Drucker: " + ((PrinterSettings)tblPrint.Rows[0]["printset"]).PrinterName + "; Report: " + sRpt + "; ";
+                            string sLogString = DateTime.Now.ToString("dd.MM.yyyy, HH:mm:ss") + ": Drucker: " + ((PrinterSettings)drJob["printset"]).PrinterName + "; Report: " + sRpt + "; ";
 
                             // An empty first payment-type field is logged as a receipt with its
                             // line items. Otherwise it is logged as an invoice number only.
@@ -511,7 +524,7 @@ namespace ReportDRABELIO
                 {
                     // Runs on success and on failure alike, so a failing job is removed rather
                     // than retried forever. The queued copy of the data file is deleted with it.
-                    tblPrint.Rows[0].Delete();
+                    lock (tblPrint) drJob.Delete();
                     File.Delete(sDatasourceBEW);
                 }
             }
