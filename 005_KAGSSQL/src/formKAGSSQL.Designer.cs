@@ -256,6 +256,8 @@ namespace KAGSSQL
 
 				while ((zeile = sr.ReadLine ()) != null) {
 					zeile = zeile.ToUpper ();
+					if (zeile.Length == 0)
+						continue;
 					iLines++;
 					bNotAlpha = false;
 
