@@ -125,14 +125,10 @@ namespace ExtendedTextBox
 		{
 			bool ret = default(bool);
 
-			string strDec = ",";
+			string strDec = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
 
-			// The decimal separator depends only on the region name: "." when it is "CH",
-			// otherwise ",". Culture settings are not consulted here.
-			if (string.CompareOrdinal(System.Globalization.RegionInfo.CurrentRegion.Name, "CH") == 0)
-			{
-				strDec = ".";
-			}
+			// The decimal separator is taken from the current culture, the same one the
+			// decimal parse below uses.
 
 			string strMinus = "-";
 
