@@ -154,7 +154,7 @@ namespace GALVONIA.OrdercardLibrary
 
         public void Dispose()
         {
-            _serial.WriteLine("CMD_OC_OFF");
+            if (_serial.IsOpen) _serial.WriteLine("CMD_OC_OFF");
             _serial.Close();
             _serial.Dispose();
             _ordercardTimer.Stop();
@@ -177,6 +177,7 @@ namespace GALVONIA.OrdercardLibrary
             catch (Exception ex)
             {
                 WriteLogFile("Fehler: StartReader:" + ex.Message + "Stack:" + ex.StackTrace);
+                ExceptionHandler(ex);
             }
         }
 
