@@ -95,7 +95,7 @@ namespace KATGSQL
             if (!ErsterAufruf)
             {
                 //Satz im alten Modus wieder entsperren
-                formKATGSQL.help.kalock.Delete_lock(iTischgrNr.ToString(), kalock.clsKalock.enumTabellen.katgsql);
+                if (!bNeuanlage) formKATGSQL.help.kalock.Delete_lock(iTischgrNr.ToString(), kalock.clsKalock.enumTabellen.katgsql);
 
                 Felder_leeren();
             }
@@ -576,14 +576,15 @@ namespace KATGSQL
                             formKATGSQL.help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.katgsql, "Nummer bereits vergeben!", MessageBoxButtons.OK);
                             xtbNr.Text = "0";
                             xtbNr.Focus();
+                            tran.Rollback();
                             return;
                         }
                         else
-                            formKATGSQL.help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.katgsql, ex, MessageBoxButtons.OK);
+                            throw;
                     }
-                    catch (System.Exception ex)
+                    catch (System.Exception)
                     {
-                        formKATGSQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.katgsql, ex, MessageBoxButtons.OK);
+                        throw;
                     }
                     #endregion
 
@@ -796,9 +797,9 @@ namespace KATGSQL
         {
             try
             {
-                // Only a held record (number above 0) has a lock to release; window state is saved
-                // in every case.
-                if (iTischgrNr > 0)
+                // Only a held record (number above 0, not in new-record mode) has a lock to
+                // release; window state is saved in every case.
+                if (iTischgrNr > 0 && !bNeuanlage)
                 {
                     formKATGSQL.help.kalock.Delete_lock(iTischgrNr.ToString(), kalock.clsKalock.enumTabellen.katgsql);
                 }
