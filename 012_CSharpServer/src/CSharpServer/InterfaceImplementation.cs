@@ -857,17 +857,14 @@ namespace CSharpServer
             {
                 string ipstr = string.Empty;
                 int port = 28001;
-                if (this.adrUDP == null)
+                string[] ipport = ip.Split(new Char[] { ':' });
+                this.adrUDP = IPAddress.Parse(ipport[0]);
+                if (ipport.Length > 1)
                 {
-                    string[] ipport = ip.Split(new Char[] { ':' });
-                    this.adrUDP = IPAddress.Parse(ipport[0]);
                     port = int.Parse(ipport[1]);
-                    // The address and endpoint are cached from the first call, so a later,
-                    // different IP is ignored until the TCP methods reset adrUDP. The port, on the
-                    // other hand, is parsed fresh only when no address is cached; otherwise it
-                    // stays 28001.
-                    this.epUDP = new IPEndPoint(this.adrUDP, 28001);
                 }
+                // The address and port are read on every call. Without a port, 28001 is used.
+                this.epUDP = new IPEndPoint(this.adrUDP, port);
 
                 UdpClient client = new UdpClient();
                 if (timeout > 0)
@@ -1042,10 +1039,10 @@ namespace CSharpServer
                     }
                     recBytes = new byte[length];
 
-                    // A single Receive may return fewer bytes than asked for. The whole buffer is
-                    // still decoded, so any unfilled tail is NUL characters.
-                    _tcpClient.Client.Receive(recBytes, length, SocketFlags.None);
-                    return Encoding.GetEncoding(1252).GetString(recBytes, 0, length);
+                    // A single Receive may return fewer bytes than asked for. Only the bytes
+                    // actually received are decoded.
+                    int received = _tcpClient.Client.Receive(recBytes, length, SocketFlags.None);
+                    return Encoding.GetEncoding(1252).GetString(recBytes, 0, received);
                 }
                 else
                 {
@@ -2192,11 +2189,11 @@ namespace CSharpServer
             // to 0.
             errorCounter = 0;
             // Every pass through this loop builds a new service and a new message id. A redeem or
-            // charge that fails after reaching the server is therefore sent again, up to four
-            // times in all.
+            // charge that fails once its request has been sent is not sent again and returns -1.
             while (true)
             {
                 int progpos = 0;
+                bool redeemSent = false;
                 try
                 {
                     RedemptionService service = new RedemptionService();
@@ -2365,12 +2362,13 @@ namespace CSharpServer
                             redeemrequest.Amount = redeemamount;
                             redeemrequest.PIN = string.Empty;
 
+                            redeemSent = true;
                             RedeemVoucherResponseType redeemresponse = service.redeem_voucher(redeemrequest);
                             bool isSuccess = false;
 
                             // An Item that is neither an error nor a success leaves isSuccess
-                            // false. The cast in the error branch then throws, and the call is
-                            // retried.
+                            // false. The cast in the error branch then throws, and the call
+                            // returns -1.
                             if (redeemresponse.Item is RedeemVoucherResponseTypeError)
                             {
                                 isSuccess = false;
@@ -2457,6 +2455,12 @@ namespace CSharpServer
 
                     WriteLogFile("Incert.log", ex.Message + " Position: " + progpos.ToString() + " IncertVoucher ");
 
+                    if (redeemSent)
+                    {
+                        errorCounter = 0;
+                        return -1;
+                    }
+
                     if (errorCounter > 3)
                     {
                         errorCounter = 0;
@@ -2473,6 +2477,7 @@ namespace CSharpServer
             errorCounter = 0;
             while (true)
             {
+                bool chargeSent = false;
                 try
                 {
                     RedemptionService service = new RedemptionService();
@@ -2541,6 +2546,7 @@ namespace CSharpServer
                         }
                     }
 
+                    chargeSent = true;
                     ChargeGiftcardResponseType chargeresponse = service.charge_giftcard(charge);
                     bool isSuccess = false;
 
@@ -2602,6 +2608,12 @@ namespace CSharpServer
                     errorCounter++;
 
                     WriteLogFile("Incert.log", ex.Message + " IncerVoucherVerkauf ");
+
+                    if (chargeSent)
+                    {
+                        errorCounter = 0;
+                        return -1;
+                    }
 
                     if (errorCounter > 3)
                     {
