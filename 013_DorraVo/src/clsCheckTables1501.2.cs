@@ -82,9 +82,18 @@ namespace DorraVo
                     // nicht vorhandene Tabelle -1206
                     if (PsqlEx.Number == -1206 || PsqlEx.Number == -3398)
                     {
-                        // After a successful creation _errorNumber stays 0 and no further error is
-                        // set for this connection.
+                        // After a successful creation the connection is opened; _errorNumber stays 0
+                        // unless that open fails.
                         if (!this.CreateDatabase()) _errorNumber = -1;
+                        else
+                        {
+                            try { _con.Open(); }
+                            catch (Exception exOpen)
+                            {
+                                this.log.Logfiles_write(kalog.clsKalog.enumTabellen.WAM1501, "DB-Online: " + exOpen.Message);
+                                _errorNumber = -1;
+                            }
+                        }
                     }
                     else if (PsqlEx.Number == -1903)
                     {
@@ -95,7 +104,7 @@ namespace DorraVo
                         this.log.Logfiles_write(kalog.clsKalog.enumTabellen.WAM1501, "DB-Online: " + PsqlEx.Message);
                         _errorNumber = -1;
                     }
-                    return;
+                    if (_errorNumber != 0) return;
                 }
                 catch (Exception ex)
                 {
@@ -121,6 +130,15 @@ namespace DorraVo
                     if (PsqlEx.Number == -1206 || PsqlEx.Number == -3398)
                     {
                         if (!this.CreateDatabaseOFF()) _errorNumber = -1;
+                        else
+                        {
+                            try { _conOFF.Open(); }
+                            catch (Exception exOpen)
+                            {
+                                this.log.Logfiles_write(kalog.clsKalog.enumTabellen.WAM1501, "DB-Offline: " + exOpen.Message);
+                                _errorNumber = -3;
+                            }
+                        }
                     }
                     else if (PsqlEx.Number == -1903)
                     {
