@@ -160,14 +160,14 @@ namespace DorraVo
                                         bModify = true;
                                         log.Logfiles_write(clsKalog.enumTabellen.get_unbekannt, @"Abweichung bei Native_Data_Type: Tabelle " + sTableName + ", Feld " + sFieldNameExist, clsKalog.enumLogModus.trace);
                                         #region Umwandlung von J/N nach 0/1 bei kaprbosql.prboumsneutral und kaprbosql.prboumsneutral2
-                                        // These updates run on _con, not on _conCheckTableFields,
+                                        // These updates run on _conCheckTableFields,
                                         // and always against zenlavio, whatever sTableName is.
                                         try
                                         {
-                                            cmd.Connection = _con;
+                                            cmd.Connection = _conCheckTableFields;
                                             // 'J' becomes '1' first; in the second statement every
                                             // other value becomes '0', including values that are
-                                            // already '0' or '1'. The order matters: swapping the
+                                            // already '0'. The order matters: swapping the
                                             // two would turn every row into '0'.
                                             sSQL2 = "UPDATE kaprbosql SET " + sColArray[i, 0] + " = '1' WHERE " + sColArray[i, 0] + " = 'J'";
                                             cmd.CommandText = sSQL2;
@@ -175,7 +175,7 @@ namespace DorraVo
                                             cmd.CommandTimeout = 60000;
                                             cmd.ExecuteNonQuery();
 
-                                            sSQL2 = "UPDATE kaprbosql SET " + sColArray[i, 0] + " = '0' WHERE " + sColArray[i, 0] + " <> 'J'";
+                                            sSQL2 = "UPDATE kaprbosql SET " + sColArray[i, 0] + " = '0' WHERE " + sColArray[i, 0] + " <> '1'";
                                             cmd.CommandText = sSQL2;
                                             cmd.Parameters.Clear();
                                             cmd.CommandTimeout = 60000;
@@ -287,7 +287,7 @@ namespace DorraVo
                                 if (sColArray[i, 0] == "prsort2" && sFieldNameExist == "prguid")
                                 {
                                     // Slot 7 here matches the later move of prsort2 to physical
-                                    // position 9, since the PSQL_PHYSICAL numbers in these moves
+                                    // position 8, since the PSQL_PHYSICAL numbers in these moves
                                     // are one-based.
                                     schemaCols.Insert(7, null);
                                     bPrsort2 = true;
@@ -423,9 +423,9 @@ namespace DorraVo
                         return false;
                     }
                 }
-                // An empty sSQL1 means no structural change was needed. In that case the data
-                // updates below do not run either.
-                if (sSQL1 != string.Empty)
+                // An empty sSQL1 with no pending rename means no structural change was needed. In
+                // that case the data updates below do not run either.
+                if (sSQL1 != string.Empty || bKabdRekorrRename)
                 {
                     // The user is asked at most once, across all tables. No question is asked for
                     // the _conOFF connection, on the database server, or when the question has
@@ -483,6 +483,7 @@ namespace DorraVo
                     }
                     try
                     {
+                        bool bAlterColumns = sSQL1 != string.Empty;
                         sSQL1 = "ALTER TABLE " + sTableName + " (" + sSQL1;
                         // Cuts off the ", " left after the last clause. For example, "ALTER TABLE
                         // t (ADD a INTEGER, " becomes "ALTER TABLE t (ADD a INTEGER" before ")" is
@@ -508,7 +509,7 @@ namespace DorraVo
                         {
                             splash.UdpateStatusText(sStatusText);
                         }
-                        cmd.ExecuteNonQuery();
+                        if (bAlterColumns) cmd.ExecuteNonQuery();
 
                         if (sTableName == "kafasql")
                         {
@@ -547,7 +548,7 @@ namespace DorraVo
                                 cmd.Parameters.Clear();
                                 cmd.CommandTimeout = 60000;
                                 cmd.ExecuteNonQuery();
-                                sSQL1 = "ALTER TABLE zenlavio PSQL_MOVE prsort2 to PSQL_PHYSICAL 9";
+                                sSQL1 = "ALTER TABLE zenlavio PSQL_MOVE prsort2 to PSQL_PHYSICAL 8";
                                 cmd.CommandText = sSQL1;
                                 cmd.Parameters.Clear();
                                 cmd.CommandTimeout = 60000;
