@@ -1478,7 +1478,7 @@ namespace DorraVo
 						// table, even when it concerns other tables.
 						log.Logfiles_write(kalog.clsKalog.enumTabellen.kafasql, "Tabelle upgedatet: zenlavio Feld prchef", clsKalog.enumLogModus.logMeldungOffen);
 
-						splash.UdpateStatusText("Update karpsql.rpchef");
+						if (splash != null) splash.UdpateStatusText("Update karpsql.rpchef");
 						sSQL = "UPDATE "
 								+ karpsql
 								+ " SET "
@@ -1497,7 +1497,7 @@ namespace DorraVo
 
 						log.Logfiles_write(kalog.clsKalog.enumTabellen.kafasql, "Tabelle upgedatet: karpsql Feld rpchef", clsKalog.enumLogModus.logMeldungOffen);
 
-						splash.UdpateStatusText("Update karzsql.rzchef");
+						if (splash != null) splash.UdpateStatusText("Update karzsql.rzchef");
 						sSQL = "UPDATE " + karzsql
 								+ " SET " + rzchef
 								+ " = 1 WHERE "
@@ -1568,12 +1568,12 @@ namespace DorraVo
                         cmd.CommandText = sSQL;
 						cmd.ExecuteNonQuery();
 
-                        splash.UdpateStatusText("Initialisiere karpsql.rppreisprogramm");
+                        if (splash != null) splash.UdpateStatusText("Initialisiere karpsql.rppreisprogramm");
 						sSQL = "UPDATE karpsql SET rppreisprogramm = 100 WHERE rpgramm != 0";
 						cmd.CommandText = sSQL;
 						cmd.ExecuteNonQuery();
 
-                        splash.UdpateStatusText("Initialisiere katisql.tipreisprogramm");
+                        if (splash != null) splash.UdpateStatusText("Initialisiere katisql.tipreisprogramm");
 						sSQL = "UPDATE katisql SET tipreisprogramm = 100 WHERE tigramm != 0";
 						cmd.CommandText = sSQL;
 						cmd.ExecuteNonQuery();
@@ -1607,7 +1607,7 @@ namespace DorraVo
 						// When article tables are external, both tables are qualified with the
 						// external database name while the command still runs on _conExec. The
 						// name prefix makes the statement reach the other database.
-						string sDatabase = bDB_extern_AR ? _conEX.Database + "." : string.Empty;
+						string sDatabase = Online && bDB_extern_AR ? _conEX.Database + "." : string.Empty;
 						// Only lines with arxrezeptarnr > 0 are copied, all with recipe number 0
 						// and an empty filler. NOT EXISTS skips article/line pairs already in
 						// kaarrzzusql, so a repeated run adds no duplicates.
