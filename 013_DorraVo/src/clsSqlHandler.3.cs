@@ -21,8 +21,8 @@ namespace DorraVo
 		{
 			// This overwrites the shared _conExec field, so later commands on this handler keep
 			// using the connection chosen here. Online with bDB_extern_GA set uses _conEX, online
-			// without it keeps the current _conExec, and offline always uses _conOFF.
-			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._conExec ) : this._conOFF;
+			// without it uses _con, and offline always uses _conOFF.
+			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._con ) : this._conOFF;
 			// cmd is shared across all CreateTable methods, so its connection must be reset on
 			// every call.
 			cmd.Connection = _conExec;
