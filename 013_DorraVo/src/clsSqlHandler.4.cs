@@ -750,10 +750,9 @@ namespace DorraVo {
         /// </summary>
         private bool CreateTableKazisql(int Status, bool Online) {
 
-            // Online with bDB_extern_ZI uses _conEX. Online without it leaves _conExec unchanged,
-            // so the table goes to whatever connection an earlier call last assigned. Offline
+            // Online with bDB_extern_ZI uses _conEX. Online without it uses _con. Offline
             // always uses _conOFF.
-            _conExec = Online ? (bDB_extern_ZI ? _conEX : _conExec) : _conOFF;
+            _conExec = Online ? (bDB_extern_ZI ? _conEX : _con) : _conOFF;
             cmd.Connection = _conExec;
             cmd.Parameters.Clear();
 
