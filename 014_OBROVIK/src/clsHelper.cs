@@ -23,7 +23,7 @@ namespace OBROVIK
                 // Rounding to three decimals removes float noise, so 12.40 compares equal to the
                 // step.
                 dblNachkomma = Math.Round(PreisOrig - Math.Floor(PreisOrig), 3);
-                if ((dblNachkomma != 0) && (dblNachkomma != RundenAuf))
+                if ((dblNachkomma != 0) && (dblNachkomma != RundenAuf) && (RundenAuf > 0))
                 {
                     if (dblNachkomma < RundenAuf)
                     {
