@@ -24,6 +24,7 @@ namespace OBROVIK
             if (help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.OBROVIK, "Istbestand laut Pocket PC importieren?", MessageBoxButtons.YesNo) == DialogResult.No) return true;
             if (MobileInventur_Sync() == false) return false;                           //Dateien kopieren
 
+            string sGesperrterArtikel = null;
             try
             {
                 StreamReader sr = new StreamReader(sFileInventurPC, Encoding.GetEncoding(1252));
@@ -49,8 +50,8 @@ namespace OBROVIK
                     help.BtrvRec[(int)kahelp.clsKahelp.Table.arla]["arlanr"] = sZeile.Substring(0, 5);
                     help.BtrvRec[(int)kahelp.clsKahelp.Table.arla]["arlalagernr"] = sZeile.Substring(6, 2);
                     // A branch record that exists but has an arlaistdatum of 0 is reported. A
-                    // branch record that is missing is not reported here, and the read on it in
-                    // the second pass is not checked.
+                    // branch record that is missing is not reported here, and the second pass
+                    // stops at it.
                     if (help.BtrvRec[(int)kahelp.clsKahelp.Table.arla].Read(Operation.BTR_EQ_KEY) == 0 &&                       //Lagersatz vorhanden
                         Convert.ToInt32(help.BtrvRec[(int)kahelp.clsKahelp.Table.arla]["arlaistdatum"]) == 0)                   //und kein Ist berechnet
                     {
@@ -99,10 +100,18 @@ namespace OBROVIK
                         help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.OBROVIK, "Aktion abgebrochen bei Artikel " + sArtikel + ", Lager " + sZeile.Substring(6, 2), MessageBoxButtons.OK);
                         return false;
                     }
+                    sGesperrterArtikel = sArtikel;
 
                     help.BtrvRec[(int)kahelp.clsKahelp.Table.arla]["arlanr"] = sArtikel;
                     help.BtrvRec[(int)kahelp.clsKahelp.Table.arla]["arlalagernr"] = sZeile.Substring(6, 2);
-                    help.BtrvRec[(int)kahelp.clsKahelp.Table.arla].Read(Operation.BTR_EQ_KEY);
+                    if (help.BtrvRec[(int)kahelp.clsKahelp.Table.arla].Read(Operation.BTR_EQ_KEY) != 0)
+                    {
+                        help.kalock.Delete_lock(sArtikel, kalock.clsKalock.enumTabellen.arInf4);
+                        sGesperrterArtikel = null;
+                        sr.Close();
+                        help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.OBROVIK, "Aktion abgebrochen bei Artikel " + sArtikel + ", Lager " + sZeile.Substring(6, 2), MessageBoxButtons.OK);
+                        return false;
+                    }
                     // The quantity starts at column 9 and a decimal separator is put in after its
                     // ninth character, so the device sends the amount as a fixed-width integer
                     // with the decimals implied. Lines shorter than 18 characters throw, and the
@@ -130,6 +139,7 @@ namespace OBROVIK
                     help.BtrvRec[(int)kahelp.clsKahelp.Table.arla].Write(Operation.BTR_UPD_REC);
 
                     help.kalock.Delete_lock(sArtikel, kalock.clsKalock.enumTabellen.arInf4);
+                    sGesperrterArtikel = null;
                 }
                 sr.Close();
                 // The processed file is kept as a copy with a timestamp inserted before ".txt" and
@@ -142,11 +152,13 @@ namespace OBROVIK
             }
             catch (BtLib.Exception x)
             {
+                if (sGesperrterArtikel != null) help.kalock.Delete_lock(sGesperrterArtikel, kalock.clsKalock.enumTabellen.arInf4);
                 help.log.Show_MessageBox_BtrieveException(kalog.clsKalog.enumTabellen.OBROVIK, x, MessageBoxButtons.OK);
                 return false;
             }
             catch (System.Exception x)
             {
+                if (sGesperrterArtikel != null) help.kalock.Delete_lock(sGesperrterArtikel, kalock.clsKalock.enumTabellen.arInf4);
                 help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.OBROVIK, x, MessageBoxButtons.OK);
                 return false;
             }
