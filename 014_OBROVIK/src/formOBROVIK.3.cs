@@ -57,12 +57,18 @@ namespace OBROVIK
                 return;
                 }
 
-            formOBROVIKstornoGruende gruende = new formOBROVIKstornoGruende(this);
-            help.SetWindowStateLocationSize(true, this, (Form)gruende);
-            gruende.ShowDialog();
-
-            // Lock wieder freigeben
-            help.kalock.Delete_lock("", kalock.clsKalock.enumTabellen.KAFASQL, kalog.clsKalog.enumTabellen.KAFASQL);
+            formOBROVIKstornoGruende gruende = null;
+            try
+                {
+                gruende = new formOBROVIKstornoGruende(this);
+                help.SetWindowStateLocationSize(true, this, (Form)gruende);
+                gruende.ShowDialog();
+                }
+            finally
+                {
+                // Lock wieder freigeben
+                help.kalock.Delete_lock("", kalock.clsKalock.enumTabellen.KAFASQL, kalog.clsKalog.enumTabellen.KAFASQL);
+                }
 
 
             // Künstlich Änderung an KAFASQL erzeugen, damit das Hauptfenster
