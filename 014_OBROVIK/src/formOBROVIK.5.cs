@@ -464,8 +464,7 @@ namespace OBROVIK
                 cmd.Parameters.Clear();
                 cmd.CommandText = sSQL;
                 _dr = cmd.ExecuteReader();
-                _dr.Read();
-                if (_dr.GetValue(0) != System.DBNull.Value)
+                if (_dr.Read() && _dr.GetValue(0) != System.DBNull.Value)
                 {
                     help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.Meldung, "Artikel wurde bereits boniert und kann nicht gelöscht werden", MessageBoxButtons.OK);
                     _dr.Close();
@@ -525,6 +524,7 @@ namespace OBROVIK
                 // The four deletes run in one transaction, so either all the article tables lose
                 // the row or none does.
                 _trans = _con.BeginTransaction();
+                cmd.Transaction = _trans;
 
                 //== obrovik ==
                 this.sSQL = "DELETE " + help.DB_NameEX_AR + "obrovik WHERE arnr = " + iArtNr;
@@ -560,6 +560,7 @@ namespace OBROVIK
                 catch { }
                 help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.Meldung, exc, MessageBoxButtons.OK);
             }
+            cmd.Transaction = null;
 
 
             //== Datensatz wurde geändert, löschen, hinzugefügt ==
