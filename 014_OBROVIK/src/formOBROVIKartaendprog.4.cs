@@ -502,10 +502,12 @@ namespace OBROVIK
                                     catch (PsqlException psqlex)
                                     {
                                        formOBROVIK.help.log.Show_MessageBox_PSQLException(clsKalog.enumTabellen.OHNE, psqlex, System.Windows.Forms.MessageBoxButtons.OK);
+                                       return;
                                     }
                                     catch (System.Exception ex)
                                     {
                                        formOBROVIK.help.log.Show_MessageBox_Exception(clsKalog.enumTabellen.OHNE, ex, System.Windows.Forms.MessageBoxButtons.OK);
+                                       return;
                                     }
                                     finally
                                     {
@@ -757,6 +759,9 @@ namespace OBROVIK
                                        // already processed keep their changes.
                                        if (!formOBROVIK.help.kalock.Try_insert_lock(iArtNrBasis[f].ToString(), clsKalock.enumTabellen.Artikeldatei, true))
                                        {
+                                          if (ucbArtikelNrAendern.Checked && !ucbArtikelNrKopieren.Checked)
+                                             for (int g = 0; g < iListSchankprogramme.Count; g++)
+                                                formOBROVIK.help.kalock.Delete_lock(iListSchankprogramme[g].ToString(), clsKalock.enumTabellen.CA_Transaktion);
                                           tbArtikel.Focus();
                                           tbArtikel.SelectAll();
                                           return;
@@ -1443,6 +1448,8 @@ namespace OBROVIK
                                                    formOBROVIK.help.BtrvRec[clsKahelp.Table.ArtikelPreise].Write(Operation.Insert);
                                                 }
 
+                                                if (retval != 0)
+                                                   continue;
                                                 dblPreisVor = double.Parse(formOBROVIK.help.BtrvRec[clsKahelp.Table.ArtikelPreise]["arprpreis"].ToString().Replace(".", sDecSep));
                                                 if (this.ucbPreisNeuBasisAktuellBetrag.Checked)
                                                 {
@@ -1619,10 +1626,14 @@ namespace OBROVIK
                                           {
                                              // An existing target article is deleted only if
                                              // nobody else holds its lock. Otherwise the whole run
-                                             // stops, and the locks of the draught programs and of
-                                             // the current article are not released on this path.
+                                             // stops after the locks of the draught programs and of
+                                             // the current article are released.
                                              if (formOBROVIK.help.kalock.Check_lock_exists((iArtNrBasis[f] + iArtikelNrAendernUm).ToString(), clsKalock.enumTabellen.Artikeldatei, clsKalock.enumShowMessage.JA))
                                              {
+                                                formOBROVIK.help.kalock.Delete_lock(iArtNrBasis[f].ToString(), clsKalock.enumTabellen.Artikeldatei);
+                                                if (!ucbArtikelNrKopieren.Checked)
+                                                   for (int g = 0; g < iListSchankprogramme.Count; g++)
+                                                      formOBROVIK.help.kalock.Delete_lock(iListSchankprogramme[g].ToString(), clsKalock.enumTabellen.CA_Transaktion);
                                                 return;
                                              }
 
@@ -1802,6 +1813,9 @@ namespace OBROVIK
                                              {
                                                 formOBROVIK.help.BtrvRec[clsKahelp.Table.ArtikelBetrieb]["arbxnr"] = iArtNrBasis[f] + iArtikelNrAendernUm;
                                                 formOBROVIK.help.BtrvRec[clsKahelp.Table.ArtikelBetrieb].Write(Operation.Insert);
+                                                formOBROVIK.help.BtrvRec[clsKahelp.Table.ArtikelBetrieb]["arbxnr"] = iArtNrBasis[f];
+                                                formOBROVIK.help.BtrvRec[clsKahelp.Table.ArtikelBetrieb]["arbxzeilennr"] = Convert.ToInt32(formOBROVIK.help.BtrvRec[clsKahelp.Table.ArtikelBetrieb]["arbxzeilennr"]) + 1;
+                                                retval = formOBROVIK.help.BtrvRec[clsKahelp.Table.ArtikelBetrieb].Read(Operation.GetGreaterOrEqual);
                                              }
 
                                              formOBROVIK.help.Write_StammdatenAend_Ins_Del((iArtNrBasis[f] + iArtikelNrAendernUm), formOBROVIK.help.BtrvRec[clsKahelp.Table.Artikel]["arbez"].ToString(), 1); //N
