@@ -330,6 +330,10 @@ namespace OBROVIK
                                                        e,
                                                        MessageBoxButtons.OK);
                 }
+                finally
+                {
+                    if (_dr != null && !_dr.IsClosed) _dr.Close();
+                }
                 #endregion
                 #region Preisebenen Rabatt
                 // The popup list is created once and reused on later calls, only clearing its
