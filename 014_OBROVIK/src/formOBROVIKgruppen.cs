@@ -138,7 +138,7 @@ namespace OBROVIK
             // Gruppe bearbeiten  ----------------------------------------------------------------------------------------------------------------------
             if (((Button)sender).Text == "Bearbeiten")
             {
-                if (this.ultraGrid1.ActiveRow.Index < 0)
+                if (this.ultraGrid1.ActiveRow == null || this.ultraGrid1.ActiveRow.Index < 0)
                 {
                     formOBROVIK.help.log.Show_MessageBox(clsKalog.enumTabellen.None_Spezial, "Bitte eine Zeile auswählen", MessageBoxButtons.OK);
                     return;
