@@ -268,7 +268,7 @@ namespace OBROVIK
 
         /// <summary>
         /// Fills the first free item number into the input box. The search uses the active group's
-        /// range, or from the source number + 1 up to 99999 when no groups exist.
+        /// range, or from the source number + 1 up to 99999 when no group is active.
         /// </summary>
         private void btnFreieNr_Click(object sender, EventArgs e)
         {
@@ -277,7 +277,7 @@ namespace OBROVIK
 
             iArtNrVon = iArtNr + 1;
             iArtNrBis = 99999;
-            if (ultraGrid1.Rows.Count > 0)
+            if (ultraGrid1.Rows.Count > 0 && ultraGrid1.ActiveRow != null)
             {
                 iArtNrVon = Convert.ToInt32(ultraGrid1.ActiveRow.Cells[2].Value);
                 iArtNrBis = Convert.ToInt32(ultraGrid1.ActiveRow.Cells[3].Value);
@@ -298,7 +298,7 @@ namespace OBROVIK
                     if (i == iArtNrBis && retval == 0) //Okay, bis zum Schluss gab es schon Einträge, also passt etwas in der Datenbank nicht zusammen 
                     {
                         sSQL = "Keine weiteren Nummern ";
-                        if (ultraGrid1.Rows.Count > 0)
+                        if (ultraGrid1.Rows.Count > 0 && ultraGrid1.ActiveRow != null)
                             sSQL += "in dieser Artikelgruppe ";
                         sSQL += "verfügbar!";
                         formOBROVIK.help.log.Show_MessageBox(formOBROVIK.enumThisTable, sSQL, MessageBoxButtons.OK);
