@@ -243,6 +243,11 @@ namespace OBROVIK
             e.Cancel = true;
         }
 
+        private void ultraGrid1_BeforeRowDeactivate(object sender, CancelEventArgs e)
+        {
+            if (btnZuBearbeiten.Text == "Abbrechen") e.Cancel = true;
+        }
+
         /// <summary>
         /// Second half of copying. After btnKopieren arms iKopieren, clicking another branch row
         /// overwrites that branch with the source's ranges. Clicking the source row itself, or
@@ -260,7 +265,7 @@ namespace OBROVIK
                 return;
             }
 
-            if (formOBROVIK.help.kalock.Check_lock_exists(iKopieren.ToString(), kalock.clsKalock.enumTabellen.Kunden, kalock.clsKalock.enumShowMessage.Kurztext) &&
+            if (formOBROVIK.help.kalock.Check_lock_exists(iKopieren.ToString(), kalock.clsKalock.enumTabellen.Kunden, kalock.clsKalock.enumShowMessage.Kurztext) ||
                 formOBROVIK.help.kalock.Check_lock_exists(e.Cell.Row.Cells["Nr"].Value.ToString(), kalock.clsKalock.enumTabellen.Kunden, kalock.clsKalock.enumShowMessage.Kurztext))
             {
                 iKopieren = -1;
@@ -779,7 +784,6 @@ namespace OBROVIK
                 
                 try
                 {
-                    btnZuBearbeiten.Text = "Abbrechen";
                     // Branch 0 has no kabesql record, so only branch numbers above 0 are checked
                     // against kabesql with GetEqual.
                     if (Convert.ToInt32(ultraGrid1.ActiveRow.Cells["Nr"].Value) > 0)
@@ -802,6 +806,7 @@ namespace OBROVIK
                 if (!formOBROVIK.help.kalock.Try_insert_lock(ultraGrid1.ActiveRow.Cells["Nr"].Value.ToString(), kalock.clsKalock.enumTabellen.Kunden, true))
                     return;
 
+                btnZuBearbeiten.Text = "Abbrechen";
                 btnKopieren.Enabled = false;
                 btnLoeschen.Enabled = false;
                 btnZuSpeichern.Enabled = true;
@@ -1274,6 +1279,7 @@ namespace OBROVIK
             this.ultraGrid1.TabIndex = 1;
             this.ultraGrid1.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.ultraGrid1_InitializeLayout);
             this.ultraGrid1.ClickCell += new Infragistics.Win.UltraWinGrid.ClickCellEventHandler(this.ultraGrid1_ClickCell);
+            this.ultraGrid1.BeforeRowDeactivate += new System.ComponentModel.CancelEventHandler(this.ultraGrid1_BeforeRowDeactivate);
             this.ultraGrid1.BeforeColumnChooserDisplayed += new Infragistics.Win.UltraWinGrid.BeforeColumnChooserDisplayedEventHandler(this.ultraGrid1_BeforeColumnChooserDisplayed);
             this.ultraGrid1.Click += new System.EventHandler(this.Control_Click);
             // 
