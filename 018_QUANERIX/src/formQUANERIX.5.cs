@@ -401,13 +401,15 @@ namespace QUANERIX
 						}
 
 						// Verlassen des Bildschirms
+						bool bTransaktionOffen = false;
 						try
 						{
 							// Every write from here to Transaction.End belongs to one concurrent
 							// transaction, covering kafaenv, kavector and kafaehp. An exception
-							// jumps to the catch blocks, which only show a message and leave the
-							// form open.
+							// jumps to the catch blocks, which abort an open transaction, show a
+							// message and leave the form open.
 							BtLib.Transaction.BeginConCurrent();
+							bTransaktionOffen = true;
 
 							help.BtrvRec[clsKahelp.Table.kafaenv]["faort"] = tbDiv1Ort.Text;
 							if (uComboEditorDiv1Staat.Value == null)
@@ -891,6 +893,7 @@ namespace QUANERIX
 							// The indicator and the restart hints below appear only after a
 							// successful commit.
 							BtLib.Transaction.End();
+							bTransaktionOffen = false;
 
 							// The save indicator is centred on the form. It is then moved back
 							// inside the primary screen wherever it would stick out, using the
@@ -945,10 +948,12 @@ namespace QUANERIX
 						}
 						catch (BtLib.Exception ex)
 						{
+							if (bTransaktionOffen) BtLib.Transaction.Abort();
 							help.log.Show_MessageBox_BtrieveException(kalog.clsKalog.enumTabellen.diverses, ex, System.Windows.Forms.MessageBoxButtons.OK);
 						}
 						catch (Exception ex)
 						{
+							if (bTransaktionOffen) BtLib.Transaction.Abort();
 							help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.diverses, ex, System.Windows.Forms.MessageBoxButtons.OK);
 						}
 					}
