@@ -28,9 +28,10 @@ namespace OBDALIN
             {
                 var withBlock = help.BtrvRec[clsKahelp.Table.Artikelpreise];
                 withBlock["fapwsnr"] = sWSNR;
-                // A failed read is not checked here. The level below is then taken from whatever
-                // the record buffer holds.
-                withBlock.Read(Operation.GetEqual);
+                // When the read fails, the level is set to 0, so no value from another
+                // workstation is shown.
+                if (withBlock.Read(Operation.GetEqual) != 0)
+                    withBlock["fapprebene"] = 0;
             }
             ((UltraCheckEditor)ctrlPr["uGroupBoxPreiseFix"].Controls["ucbPreiseFix"]).Checked = (Convert.ToInt32(help.BtrvRec[clsKahelp.Table.Artikelpreise]["fapprebene"]) > 0);
 
