@@ -648,9 +648,9 @@ namespace OBDALIN
 
             //CC-Pepper
             if (!(((RadioButton)ctrlSc["uGroupBoxKreditkarten"].Controls["rbSchnittKreditKeine"]).Checked
-                || ((RadioButton)ctrlSc["uGroupBoxKreditkarten"].Controls["rbSchnittKreditElpay"]).Checked)
+                || ((RadioButton)ctrlSc["uGroupBoxKreditkarten"].Controls["rbSchnittKreditElpay"]).Checked
                 || ((RadioButton)ctrlSc["uGroupBoxKreditkarten"].Controls["rbSchnittKreditPepper"]).Checked &&
-                ctrlSc["uGroupBoxKreditkarten"].Controls["tbSchnittKreditPepperIP"].Text.Trim() != string.Empty)
+                ctrlSc["uGroupBoxKreditkarten"].Controls["tbSchnittKreditPepperIP"].Text.Trim() != string.Empty))
             {
                 if (((UltraComboEditor)ctrlSc["uGroupBoxKreditkarten"].Controls["uceSchnittKreditCom"]).SelectedIndex == 0)
                 {
@@ -788,11 +788,13 @@ namespace OBDALIN
              * Write
              * ************/
 
+            bool bTransAktiv = false;
             try
             {
                 // All record writes below happen inside one Btrieve transaction. Every check above
                 // returns before this point, so a rejected input writes nothing.
                 BtLib.Transaction.BeginConCurrent();
+                bTransAktiv = true;
 
 
                 /*************
@@ -1764,6 +1766,7 @@ namespace OBDALIN
 
                 // The transaction is ended only after all four tables have been written.
                 BtLib.Transaction.End();
+                bTransAktiv = false;
 
                 /***********
                  * Speichern OK
@@ -1811,11 +1814,15 @@ namespace OBDALIN
             }
             catch (BtLib.Exception exBtrieve)
             {
+                if (bTransAktiv)
+                    BtLib.Transaction.Abort();
                 help.log.Show_MessageBox_BtrieveException(kalog.clsKalog.enumTabellen.Arbeitsstation, exBtrieve, MessageBoxButtons.OK);
                 return false;
             }
             catch (System.Exception exSys)
             {
+                if (bTransAktiv)
+                    BtLib.Transaction.Abort();
                 help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.Arbeitsstation, exSys, MessageBoxButtons.OK);
                 return false;
             }
