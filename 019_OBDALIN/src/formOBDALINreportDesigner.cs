@@ -279,6 +279,7 @@ namespace OBDALIN
             MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 speichernToolStripMenuItem_Click(speichernToolStripMenuItem, new EventArgs());
+                if (bAenderung) return;
             }
 
             ResetReport();
@@ -589,6 +590,8 @@ namespace OBDALIN
                     // On any parse error the report is cleared rather than left half loaded.
                     // iZeile gives the 1-based line of the error.
                     ResetReport();
+                    sReport = string.Empty;
+                    Text = "Report Designer - Neuer Report";
                 }                
             }
         }
@@ -815,9 +818,10 @@ namespace OBDALIN
             // Labels always sit at Top 0 inside their band.
             locMouseDownAbs.Y = 0;
 
-            LabelAnlegen(contextMenuBereich.SourceControl, string.Empty, false, locMouseDownAbs.X, labelCutCopy.Width);
+            LabelAnlegen(contextMenuBereich.SourceControl, string.Empty, labelCutCopy.PictureBox, locMouseDownAbs.X, labelCutCopy.Width);
 
             labelAktuell.Text = labelCutCopy.Text;
+            labelAktuell.FontGrade = labelCutCopy.FontGrade;
             labelAktuell.Format = labelCutCopy.Format;
             labelAktuell.Suppress0 = labelCutCopy.Suppress0;
             labelAktuell.DecDigits = labelCutCopy.DecDigits;
@@ -1749,6 +1753,11 @@ namespace OBDALIN
                         MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 speichernToolStripMenuItem_Click(speichernToolStripMenuItem, new EventArgs());
+                if (bAenderung)
+                {
+                    e.Cancel = true;
+                    return;
+                }
             }
 
             // The designer is emptied on close.
