@@ -502,7 +502,7 @@ namespace KAGASQL
                     if (_dr.GetValue(0) != DBNull.Value)
                     {
                         formKAGASQL.help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.KAGASQL, "ChipNr wurde bereits an '"
-                            + _dr.GetString(0) + " (" + _dr.GetString(1) + ")' vergeben", MessageBoxButtons.OK);
+                            + _dr.GetString(0) + " (" + _dr.GetValue(1).ToString() + ")' vergeben", MessageBoxButtons.OK);
                         _dr.Close();
                         return true;
                     }
@@ -519,6 +519,10 @@ namespace KAGASQL
             {
                 formKAGASQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.KAGASQL, ex, MessageBoxButtons.OK);
                 return false;
+            }
+            finally
+            {
+                if (_dr != null && !_dr.IsClosed) _dr.Close();
             }
 
         }
