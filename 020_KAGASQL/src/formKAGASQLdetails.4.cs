@@ -191,14 +191,18 @@ namespace KAGASQL
                     }
                     else
                     {
-                        // Any other error is shown to the user only, so the detail rows below are
-                        // still written and the transaction is still committed.
+                        // Any other error is shown to the user and the whole transaction is rolled
+                        // back, so no detail rows are written.
                         formKAGASQL.help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.KAGASQL, ex, MessageBoxButtons.OK);
+                        try { tr.Rollback(); } catch { }
+                        return;
                     }
                 }
                 catch (Exception ex)
                 {
                     formKAGASQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.KAGASQL, ex, MessageBoxButtons.OK);
+                    try { tr.Rollback(); } catch { }
+                    return;
                 }
 
                 // Each of the five discount slots maps to line number 1 to 5, so a slot always
