@@ -9,7 +9,13 @@ namespace KAGASQL
         /// </summary>
         bool Sammeltisch_pruefen()
         {
-            if (System.Convert.ToDecimal(xtbSammeltisch.Text) == decSammeltisch)
+            decimal decNeu;
+            if (!decimal.TryParse(xtbSammeltisch.Text, out decNeu))
+            {
+                return false;
+            }
+
+            if (decNeu == decSammeltisch)
             {
                 return true;
             }
