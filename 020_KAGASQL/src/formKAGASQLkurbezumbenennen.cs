@@ -103,7 +103,7 @@ namespace KAGASQL
 				// collide with the copies inserted below.
 				this.cmd.CommandText = this.sSQL;
 				this.cmd.Parameters.Clear();
-				this.cmd.Parameters.Add("Kurzbez", PsqlDbType.Char, 3).Value = this.sKurzbezNeu;
+				this.cmd.Parameters.Add("Kurzbez", PsqlDbType.Char).Value = this.sKurzbezNeu;
 				this.cmd.ExecuteNonQuery();
 				
 
@@ -111,14 +111,14 @@ namespace KAGASQL
 				this.sSQL = "DELETE " + formKAGASQL.help.DB_NameEX_GA + @"kagarasql WHERE garasqlkurz = ?";
 				this.cmd.CommandText = this.sSQL;
 				this.cmd.Parameters.Clear();
-				this.cmd.Parameters.Add("Kurzbez", PsqlDbType.Char, 3).Value = this.sKurzbezNeu;
+				this.cmd.Parameters.Add("Kurzbez", PsqlDbType.Char).Value = this.sKurzbezNeu;
 				this.cmd.ExecuteNonQuery();
 
 				// => kagabemsql
 				this.sSQL = "DELETE " + formKAGASQL.help.DB_NameEX_GA + @"kagabemsql WHERE gabemsqlkurz = ?";
 				this.cmd.CommandText = this.sSQL;
 				this.cmd.Parameters.Clear();
-				this.cmd.Parameters.Add("Kurzbez", PsqlDbType.Char, 3).Value = this.sKurzbezNeu;
+				this.cmd.Parameters.Add("Kurzbez", PsqlDbType.Char).Value = this.sKurzbezNeu;
 				this.cmd.ExecuteNonQuery();
  
 				// Transaction beenden
