@@ -114,10 +114,9 @@ namespace kahelp
 					}
 					else
 					{
-						// No article extension row: a single placeholder is written in place of
-						// both product group and VAT fields, so this line has one column fewer
-						// than others.
-						_s = _s + "0000,00";
+						// No article extension row: zero placeholders are written for both
+						// product group and VAT fields, so the column count stays the same.
+						_s = _s + "00;00,00";
 					}
 
 					_sw.WriteLine(_s);
@@ -591,12 +590,14 @@ namespace kahelp
 				if (DatumZuAlt) return true;
 
 				// Spins every 100 ms until the lock is granted, with no limit; the lock is
-				// released only after the write succeeds, since an exception skips the Delete_lock
-				// call.
+				// released after the write, whether it succeeds or throws.
 				while (kalock.Try_insert_lock(string.Empty, global::kalock.clsKalock.enumTabellen.KASTEUERSQL, false) == false)
 				{
 					System.Threading.Thread.Sleep(100);
 				}
+
+				try
+				{
 
 				if (WSNRfound)
 				{
@@ -655,7 +656,11 @@ namespace kahelp
 
 				cmd.CommandTimeout = 60000;
 				cmd.ExecuteNonQuery();
-				kalock.Delete_lock(string.Empty, global::kalock.clsKalock.enumTabellen.KASTEUERSQL);
+				}
+				finally
+				{
+					kalock.Delete_lock(string.Empty, global::kalock.clsKalock.enumTabellen.KASTEUERSQL);
+				}
 
 			}
 			catch (PsqlException ex)
