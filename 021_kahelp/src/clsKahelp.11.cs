@@ -52,9 +52,8 @@ namespace kahelp
                 // cursor off the start date.
                 _recKapr[KaprFields.prdatum.ToString()] = DatumVonYYMMDD;
                 _recKapr[KaprFields.prsort.ToString()] = 0;
-                _recKapr.Read(Btrieve.B_GET_GREATER_OR_EQUAL);
+                retval = _recKapr.Read(Btrieve.B_GET_GREATER_OR_EQUAL);
 
-                retval = 0;
                 while (retval == 0)
                 {
                     // Only rows with prloe 0 take the next number, so the sequence stays gap-free
@@ -73,10 +72,12 @@ namespace kahelp
             }
             catch (BtLib.Exception btrvE)
             {
+                kalock.Delete_lock(string.Empty, global::kalock.clsKalock.enumTabellen.kapr);
                 MessageBox.Show("Vorgang fehlgeschlagen: \n" + btrvE.Message);
             }
             catch (System.Exception ex)
             {
+                kalock.Delete_lock(string.Empty, global::kalock.clsKalock.enumTabellen.kapr);
                 MessageBox.Show("Vorgang fehlgeschlagen: \n" + ex.Message);
             }
             return false;
@@ -172,10 +173,12 @@ namespace kahelp
             }
             catch (BtLib.Exception btrvE)
             {
+                kalock.Delete_lock(string.Empty, global::kalock.clsKalock.enumTabellen.kapr);
                 log.Show_MessageBox_BtrieveException(kalog.clsKalog.enumTabellen.anywhere, btrvE, MessageBoxButtons.OK);
             }
             catch (System.Exception ex)
             {
+                kalock.Delete_lock(string.Empty, global::kalock.clsKalock.enumTabellen.kapr);
                 log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.anywhere, ex, MessageBoxButtons.OK);
             }
             return false;
@@ -480,8 +483,7 @@ namespace kahelp
                 cmd.Parameters.Add(new PsqlParameter("fapxeinzugdrucker", Drucker));
                 cmd.CommandText = sSQL;
                 _dr = cmd.ExecuteReader();
-                _dr.Read();
-                if (_dr.GetValue(0) != DBNull.Value)
+                if (_dr.Read() && _dr.GetValue(0) != DBNull.Value)
                     retval = Convert.ToInt32(_dr.GetValue(0));
                 _dr.Close();
             }
