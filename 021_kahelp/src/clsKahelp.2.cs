@@ -636,12 +636,14 @@ namespace kahelp
 
         public bool TagesabschlussPrlfnrNeuVergeben(DateTime AbDatum)  // Fortlaufende Nummer prlfnr (Beleg-Nr) pro Kassentag neu vergeben
         {
+            bool bLocked = false;
             try
             {
                 // Waits in 100 ms steps, with no limit, until the kapr lock is taken, so no other
                 // workstation writes receipts while they are renumbered.
                 while (!kalock.Try_insert_lock(string.Empty, global::kalock.clsKalock.enumTabellen.kapr, false))
                     Thread.Sleep(100);
+                bLocked = true;
 
                 // The last receipt of the day before is found with the highest sort key and
                 // GetLTE; its prlfnr plus one starts the new count, e.g. 57 gives 58. With no
@@ -670,11 +672,13 @@ namespace kahelp
             }
             catch (BtLib.Exception ex)
             {
+                if (bLocked) kalock.Delete_lock(string.Empty, global::kalock.clsKalock.enumTabellen.kapr);
                 log.Show_MessageBox_BtrieveException(clsKalog.enumTabellen.Btrieve, ex, MessageBoxButtons.OK);
                 return false;
             }
             catch (Exception ex)
             {
+                if (bLocked) kalock.Delete_lock(string.Empty, global::kalock.clsKalock.enumTabellen.kapr);
                 log.Show_MessageBox_Exception(clsKalog.enumTabellen.Btrieve, ex, MessageBoxButtons.OK);
                 return false;
             }
