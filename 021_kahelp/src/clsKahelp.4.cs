@@ -976,10 +976,10 @@ namespace kahelp
                 _recKaarLa[(object)"arlanr"] = ArtikelNr;
                 _recKaarLa[(object)"arlalagernr"] = LagerNr;
 
-                // int.Parse throws on a value with a fractional part, for example "6.0" after the
-                // separator swap. That exception is caught below and the method returns 0.
+                // The value is parsed as a double first, so a stored "6.0" after the separator
+                // swap gives 6 units per package.
                 if (_recKaarLa.Read(Operation.Equal) == 0)
-                    iAnzEinhGeb = int.Parse(_recKaarLa[(object)"arlaeinheitengebinde"].ToString().Replace(".", sDecSep));
+                    iAnzEinhGeb = Convert.ToInt32(double.Parse(_recKaarLa[(object)"arlaeinheitengebinde"].ToString().Replace(".", sDecSep)));
             }
 
             catch (BtLib.Exception B_Ex)
