@@ -28,6 +28,7 @@ namespace kahelp
             // Next sequence number for this date's log entries. It stays 0 when the date has no
             // entry yet, so the first entry of a day gets 1.
             long lngSortPruef = 0;
+            bool bLockGesetzt = false;
             try
             {
                 // Waits in 100 ms steps with no timeout until this workstation holds the log table
@@ -37,6 +38,7 @@ namespace kahelp
                 {
                     System.Threading.Thread.Sleep(100);
                 }
+                bLockGesetzt = true;
 
                 // Setting the highest possible sort value with GetLessOrEqual positions on the
                 // last entry of this date, or on the last entry of an earlier date if this one has
@@ -101,6 +103,7 @@ namespace kahelp
                 // The lock is released before the insert result is checked, so other tills can
                 // continue even when the insert failed.
                 kalock.Delete_lock(string.Empty, clsKalock.enumTabellen.kapr_Protokoll);
+                bLockGesetzt = false;
 
                 // Returns true only when the insert reported no error. A lock or read problem that
                 // throws ends up in the catch blocks and returns false.
@@ -117,6 +120,11 @@ namespace kahelp
             {
                 log.Show_MessageBox_Exception(clsKalog.enumTabellen.Kahelp, ex, MessageBoxButtons.OK);
                 return false;
+            }
+            finally
+            {
+                if (bLockGesetzt)
+                    kalock.Delete_lock(string.Empty, clsKalock.enumTabellen.kapr_Protokoll);
             }
         }
 
@@ -739,6 +747,7 @@ namespace kahelp
                 _recKaarRzZu["arrzzuarnr"] = ArtikelNr;
                 // The recipe number is part of the key only when the article is set to use recipe
                 // numbers. Otherwise recipe 0 is read.
+                if (!Convert.ToBoolean(Convert.ToInt32(_recKaar["arrezeptnrverwenden"]))) RezepturNr = 0;
                 _recKaarRzZu["arrzzurezeptnr"] = Convert.ToBoolean(Convert.ToInt32(_recKaar["arrezeptnrverwenden"])) ? RezepturNr : 0;
                 _recKaarRzZu["arrzzuzeilennr"] = 1;
                 retval = _recKaarRzZu.Read(Btrieve.B_Equal); //Negativ-Rezepte lesen
