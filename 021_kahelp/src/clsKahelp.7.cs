@@ -73,13 +73,14 @@ namespace kahelp
 					else {
 						_recKaarRzZu["arrzzuarnr"] = ArtikelNr;
 						// The recipe number is only used when the item asks for it; otherwise
-						// recipe 0 is read. The loop below still compares against the recipe
-						// number passed in.
-						_recKaarRzZu["arrzzurezeptnr"] = (Convert.ToBoolean(Convert.ToInt32(_recKaar["arrezeptnrverwenden"]))) ? RezepturNr : 0;
+						// recipe 0 is read. The loop below compares against the recipe
+						// number that is read.
+						int iRezeptNr = (Convert.ToBoolean(Convert.ToInt32(_recKaar["arrezeptnrverwenden"]))) ? RezepturNr : 0;
+						_recKaarRzZu["arrzzurezeptnr"] = iRezeptNr;
 						_recKaarRzZu["arrzzuzeilennr"] = 1;
 						retval = _recKaarRzZu.Read(Operation.EqualEqual);
 						if (retval != BtrError.NoError || Convert.ToInt32(_recKaarRzZu["arrzzurezeptarnr"]) == 0) return Double.Parse(_recKaar["arkalkekp"].ToString().Replace(".", sDecSep));
-						while (retval == BtrError.NoError && Convert.ToInt32(_recKaarRzZu["arrzzuarnr"]) == ArtikelNr && Convert.ToInt32(_recKaarRzZu["arrzzurezeptnr"]) == RezepturNr) {
+						while (retval == BtrError.NoError && Convert.ToInt32(_recKaarRzZu["arrzzuarnr"]) == ArtikelNr && Convert.ToInt32(_recKaarRzZu["arrzzurezeptnr"]) == iRezeptNr) {
 							_recKaar["arnr"] = _recKaarRzZu["arrzzurezeptarnr"];
 							if (_recKaar.Read(Operation.EqualEqual) == BtrError.NoError) {
 								iArtikelNr.Add(Convert.ToInt32(_recKaarRzZu["arrzzurezeptarnr"]));
@@ -347,11 +348,12 @@ namespace kahelp
 				else return 0;
 				if (bWe) {
 					_recKaarRzZu["arrzzuarnr"] = ArtikelNr;
-					_recKaarRzZu["arrzzurezeptnr"] = (Convert.ToBoolean(Convert.ToInt32(_recKaar["arrezeptnrverwenden"]))) ? RezepturNr : 0;
+					int iRezeptNr = (Convert.ToBoolean(Convert.ToInt32(_recKaar["arrezeptnrverwenden"]))) ? RezepturNr : 0;
+					_recKaarRzZu["arrzzurezeptnr"] = iRezeptNr;
 					_recKaarRzZu["arrzzuzeilennr"] = 1;
 					retval = _recKaarRzZu.Read(Operation.EqualEqual);
 					if (retval != BtrError.NoError || Convert.ToInt32(_recKaarRzZu["arrzzurezeptarnr"]) == 0) return Double.Parse(_recKaar["arkalkekp"].ToString().Replace(".", sDecSep));
-					while (retval == BtrError.NoError && Convert.ToInt32(_recKaarRzZu["arrzzuarnr"]) == ArtikelNr && Convert.ToInt32(_recKaarRzZu["arrzzurezeptnr"]) == RezepturNr) {
+					while (retval == BtrError.NoError && Convert.ToInt32(_recKaarRzZu["arrzzuarnr"]) == ArtikelNr && Convert.ToInt32(_recKaarRzZu["arrzzurezeptnr"]) == iRezeptNr) {
 						_recKaar["arnr"] = _recKaarRzZu["arrzzurezeptarnr"];
 						if (_recKaar.Read(Operation.EqualEqual) == BtrError.NoError) {
 							iArtikelNr.Add(Convert.ToInt32(_recKaarRzZu["arrzzurezeptarnr"]));
