@@ -47,6 +47,8 @@ namespace OBVARO {
       try {
         cmd.Parameters.Clear();
         trans = _con.BeginTransaction();
+        cmd.Transaction = trans;
+        cmd1.Transaction = trans;
         // Child rows already stored under the target key are removed first, so the copies do not
         // add to leftovers. If a later step fails, the rollback restores them.
         sSQL = "DELETE " + help.DB_NameEX_AR + "kakaeksql WHERE kaekkurz = '" + sKurzbezNeu.Replace("'", "''") + "'";
@@ -186,6 +188,8 @@ namespace OBVARO {
         // Only after the commit does the grid reload and move the selection to the new card. A
         // reload before the commit would not show it.
         trans.Commit();
+        cmd.Transaction = null;
+        cmd1.Transaction = null;
         ultraGrid1_refresh();
         foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ultraGrid1.Rows) {
           if (row.Cells[0].Value.ToString() == sKurzbezNeu) {
@@ -203,6 +207,10 @@ namespace OBVARO {
       catch (System.Exception ex) {
         help.log.Show_MessageBox_Exception(clsKalog.enumTabellen.obvaro, ex, MessageBoxButtons.OK);
         try { trans.Rollback(); } catch { } 
+      }
+      finally {
+        cmd.Transaction = null;
+        cmd1.Transaction = null;
       }
     }
 
