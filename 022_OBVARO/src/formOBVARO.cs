@@ -276,7 +276,7 @@ namespace OBVARO
 
         private void btnAusgabe_Click(object sender, EventArgs e)
         {
-            if (ulvAusgabe.SelectedItems == null)
+            if (ulvAusgabe.ActiveItem == null)
             {
                 ulvAusgabe.Focus();
                 return; //keine Ausgabeart gewählt.
