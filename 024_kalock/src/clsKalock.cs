@@ -535,10 +535,10 @@ namespace kalock
                 case enumTabellen.Tisch:
                     sTabelle = "TI";
                     sTabBezeichnung = "Tisch";
-                    // No filler is set here, so the padding uses whatever chLockKeyFiller the last
-                    // configured type left behind, or '\0' if none has been set yet. Keys for the
-                    // same table number can therefore differ from one call to the next.
+                    // The table number is padded with '0', so the same table number always gives
+                    // the same key.
                     iLockKeyStellen = 16; //tibs_nr2 auf 16 Stellen aufgefüllt
+                    chLockKeyFiller = '0';
                     if (LockTabIsLogTab) _LogTab = (clsKalog.enumTabellen)(44);
                     _recKalockExec = _recKalock;
                     sFillerKalockExec = sFillerKalock;
