@@ -1073,7 +1073,7 @@ namespace KAPRARSQL
                         sSQL2 = "SELECT CAST(rzdatum AS INT) AS rzdatum, COUNT(DISTINCT rzrenr) AS AnzRg FROM karzsql WHERE rzdatum BETWEEN " + udtDatumVon.DateTime.ToString("yyMMdd") + " AND " + udtDatumBis.DateTime.ToString("yyMMdd") + " AND rzreart = '' AND rzstorno = 0 GROUP BY rzdatum ORDER BY rzdatum";
                         // Lists all items in the item master. Later, the ones without sales in the
                         // range are added as zero rows.
-                        sSQL3 = "SELECT CAST(" + help.DB_NameEX_AR + "arnr AS INT) AS ArtikelNr, RTRIM(arbez) AS ArtikelBez, CAST(ISNULL(arxwgnr, 99) AS INT) AS WG FROM " + help.DB_NameEX_AR + "obrovik LEFT JOIN " + help.DB_NameEX_AR + "kaarxsql ON arnr = arxnr AND arxzeilennr = 1 WHERE 1 = 1 ";
+                        sSQL3 = "SELECT CAST(arnr AS INT) AS ArtikelNr, RTRIM(arbez) AS ArtikelBez, CAST(ISNULL(arxwgnr, 99) AS INT) AS WG FROM " + help.DB_NameEX_AR + "obrovik LEFT JOIN " + help.DB_NameEX_AR + "kaarxsql ON arnr = arxnr AND arxzeilennr = 1 WHERE 1 = 1 ";
                     }
                     // The extended record is joined on the line that matches the VAT level of the
                     // sale (arxzeilennr = prbomwebene), so the product group can differ per level.
@@ -1490,7 +1490,7 @@ namespace KAPRARSQL
                                 _ds.Tables["Pauschalen"].Columns.Add("Netto_1", typeof(double));
                                 _ds.Tables["Pauschalen"].Columns.Add("Netto_2", typeof(double));
                                 _ds.Tables["Pauschalen"].Columns.Add("Netto_3", typeof(double));
-                                _ds.Tables["Pauschalen"].Columns.Add("Netto_4", typeof(int));
+                                _ds.Tables["Pauschalen"].Columns.Add("Netto_4", typeof(double));
                                 _ds.Tables["Pauschalen"].Columns.Add("WG_MwSt_KZ", typeof(int));
                                 _ds.Tables["Pauschalen"].Columns.Add("WG_MwSt_Prozent", typeof(double));
                                 _ds.Tables["Pauschalen"].Columns.Add("MwSt_0_Betrag", typeof(double));
@@ -1718,7 +1718,7 @@ namespace KAPRARSQL
                                     if (bPauschalArtikel && (bool)row2["Pauschalartikel"])
                                     {
                                         // für Pauschalartikel
-                                        row2["Netto_0"] = Convert.ToDouble(row2["Netto_0"]) + (Convert.ToDouble(row2["Brutto"]) * dblPauschalRestProzent / 100.0);
+                                        row2["Netto_0"] = Convert.ToDouble(row2["Netto_0"]) + (Convert.ToDouble(row2["Brutto"]) * Convert.ToDouble(row2["PauschalRestProzent"]) / 100.0);
                                         // für Pauschalartikel Ende
                                     }
                                     else
