@@ -524,6 +524,7 @@ namespace KAPRARSQL {
 
 			//ulvBed Items erstellen
 			sSQL = "SELECT bdsqlkurz, RTRIM(bdsqlname) FROM " + help.DB_NameEX_BD + "lorvoro ORDER BY bdsqlkurz";
+			_dr = null;
 			try
 			{
 				cmd.CommandText = sSQL;
@@ -552,10 +553,9 @@ namespace KAPRARSQL {
 			}
 			finally
 			{
-				// The finally block closes _dr. If ExecuteReader itself throws, _dr is still null
-				// on the first run, or still holds the reader from an earlier query, so Close here
-				// can fail or can close a different reader.
-				_dr.Close();
+				// The finally block closes _dr. If ExecuteReader itself throws, _dr is still null,
+				// so there is no reader to close.
+				if (_dr != null) _dr.Close();
 			}
 			
 			upccBed.PopupControl = ulvBed;
