@@ -406,7 +406,7 @@ namespace ZENLAVIO
                     uDropDownBtn5kompWG_NurSummen_ClosedUp(uDropDownBtn5kompWG_NurSummen, new EventArgs());
 
                     // The reader is closed on both the success path and the no-row path. If an
-                    // exception is thrown, it stays open and is replaced on the next call.
+                    // exception is thrown, the finally block below closes it.
                     _dr.Close();
                     return true;
                 }
@@ -420,6 +420,10 @@ namespace ZENLAVIO
             catch (Exception ex)
             {
                 help.log.Show_MessageBox_Exception(clsKalog.enumTabellen.zenlaviofilter, ex, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                if (_dr != null && !_dr.IsClosed) _dr.Close();
             }
             // The result is false both when no filter with this ID exists and after any database
             // or other error has been shown to the user.
