@@ -59,6 +59,10 @@ namespace ZENLAVIO
 					ucbTischgruppeGrupp.Checked = false;
 					ucbIKGrupp.Checked = false;
 				}
+				else
+				{
+					ucbBonNrGrupp.Checked = false;
+				}
 
 				// The void-reason option is offered only for the void report in chronological
 				// output.
@@ -596,9 +600,10 @@ namespace ZENLAVIO
 		{
 			// The button stays in its normal colour only when every option inside still has its
 			// default (sort by number, all extras off, value zero); any change turns it red so
-			// non-default settings stay visible while it is closed. double.Parse throws when the
-			// text is not a number.
-			if ( rbKompArtSortNr.Checked && !ucbKompArtWE.Checked && !ucbKompArtEK.Checked && !ucbKompArtProArbStation.Checked && !ucbKompArtMengentabelle.Checked  && (double.Parse(xtbKompArtSaldosteuer.Text) == 0) && !ucbKompArtBeilagen.Checked && !ucbKompArtAlleArtikel.Checked) 
+			// non-default settings stay visible while it is closed. Text that is not a number
+			// counts as a change.
+			double saldosteuer;
+			if ( rbKompArtSortNr.Checked && !ucbKompArtWE.Checked && !ucbKompArtEK.Checked && !ucbKompArtProArbStation.Checked && !ucbKompArtMengentabelle.Checked  && double.TryParse(xtbKompArtSaldosteuer.Text, out saldosteuer) && (saldosteuer == 0) && !ucbKompArtBeilagen.Checked && !ucbKompArtAlleArtikel.Checked) 
 			{
 				uDropDownBtn5kompArt.Appearance.ForeColor = Color.FromArgb(53, 79, 112);
 			}
