@@ -647,6 +647,11 @@ namespace KAPRTGSQL
                                         }
                                     }
                                     _dr.Close();
+                                    if (sSQL_1.EndsWith("WHEN "))
+                                    {
+                                        sSQL_1 += "CAST(prtinr AS BIGINT) BETWEEN 1 AND 0 OR ";
+                                        sSQL_1_PRZL += "CAST(prtinr AS BIGINT) BETWEEN 1 AND 0 OR ";
+                                    }
                                     // Remove(Length - 3) drops the final "OR " and keeps the space
                                     // before THEN.
                                     sSQL_1 = sSQL_1.Remove(sSQL_1.Length - 3) + "THEN " + ulvTG.Items[i].Key + " ";//letztes " OR " abschneiden, dann die TischgruppeNr
