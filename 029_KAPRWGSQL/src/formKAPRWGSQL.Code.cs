@@ -1239,7 +1239,8 @@ namespace KAPRWGSQL {
                             for (int iTmp = 0; iTmp < _ds.Tables["zenlavio"].Rows.Count - 1; iTmp++) {
                                 row2 = _ds.Tables["zenlavio"].Rows[iTmp];
                                 row3 = _ds.Tables["zenlavio"].Rows[iTmp + 1];
-                                if (Convert.ToInt32(row3["BedNr"]) == Convert.ToInt32(row2["BedNr"])) {
+                                if (Convert.ToInt32(row3["BedNr"]) == Convert.ToInt32(row2["BedNr"])
+                                    && (!ucbVglPeriode.Checked || Convert.ToInt32(row3["Periode"]) == Convert.ToInt32(row2["Periode"]))) {
                                     row2["Umsatz"] = Convert.ToDouble(row2["Umsatz"]) + Convert.ToDouble(row3["Umsatz"]);
                                     row2[oArraySondertischeMwSt[0, 2].ToString()] = Convert.ToDouble(row2[oArraySondertischeMwSt[0, 2].ToString()]) + Convert.ToDouble(row3[oArraySondertischeMwSt[0, 2].ToString()]);
                                     row2[oArraySondertischeMwSt[1, 2].ToString()] = Convert.ToDouble(row2[oArraySondertischeMwSt[1, 2].ToString()]) + Convert.ToDouble(row3[oArraySondertischeMwSt[1, 2].ToString()]);
