@@ -386,7 +386,7 @@ namespace KAPRZASQL
             }
             finally
             {
-                _dr.Close();
+                if (_dr != null) _dr.Close();
             }
 
             upccBed.PopupControl = ulvBed;
