@@ -256,12 +256,14 @@ namespace TELDANIA
         //LIEFERANT
         private void btnLiefOK_Click(object sender, EventArgs e)
         {
-            // int.Parse throws on empty or non-numeric text; supplier number 0 is ignored.
-            if (int.Parse(xtbLiefNr.Text) == 0) return;
+            // Empty or non-numeric text matches no supplier; supplier number 0 is ignored.
+            int iLiefNr;
+            bool bZahl = int.TryParse(xtbLiefNr.Text, out iLiefNr);
+            if (bZahl && iLiefNr == 0) return;
 
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ultraGridLief.Rows)
             {
-                if (Convert.ToInt32(row.Cells["Nr"].Value) == int.Parse(xtbLiefNr.Text))
+                if (bZahl && Convert.ToInt32(row.Cells["Nr"].Value) == iLiefNr)
                 {
                     row.Activate();
                     // Selecting by number goes through the same double-click path as picking the
