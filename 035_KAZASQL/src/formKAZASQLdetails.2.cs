@@ -74,9 +74,8 @@ namespace KAZASQL
           cmd.Parameters.Add("zakurz", PsqlDbType.Char).Value = xtbKurzbez.Text;
           cmd.CommandText = sSQL;
           _dr = cmd.ExecuteReader();
-          _dr.Read();
           // Only the first conflicting method is named in the message.
-          if (_dr.GetValue(0) != DBNull.Value)
+          if (_dr.Read() && _dr.GetValue(0) != DBNull.Value)
           {
             formKAZASQL.help.log.Show_MessageBox(clsKalog.enumTabellen.KAZASQL, "Es wurde bereits eine Zahlungsart für Gutschein " +
               (rbGutscheinCasablanca.Checked ? "Casablanca" : rbGutscheinIncert.Checked ? "Incert" : "Intern") + " ausgewählt: \n" +
@@ -94,16 +93,22 @@ namespace KAZASQL
         {
           formKAZASQL.help.log.Show_MessageBox_Exception(clsKalog.enumTabellen.KAZASQL, ex, MessageBoxButtons.OK);
         }
+        finally
+        {
+          if (_dr != null && !_dr.IsClosed) _dr.Close();
+        }
       }
 
       //------ INSERT kazasql
       PsqlTransaction trans = null;
+      bool bCommitted = false;
 
       try
       {
         // The payment method row and both table range rows are written in one transaction, and it
         // is committed only after the loop.
         trans = cmd.Connection.BeginTransaction();
+        cmd.Transaction = trans;
         if (this.bNeuanlage)
         {
           // The ? markers are bound by position, so the order of the Add calls must match the
@@ -190,11 +195,13 @@ namespace KAZASQL
           else
           {
             formKAZASQL.help.log.Show_MessageBox_PSQLException(clsKalog.enumTabellen.KAZASQL, ex, MessageBoxButtons.OK);
+            return;
           }
         }
         catch (Exception ex)
         {
           formKAZASQL.help.log.Show_MessageBox_Exception(clsKalog.enumTabellen.KAZASQL, ex, MessageBoxButtons.OK);
+          return;
         }
 
         //-----------------------------------------------
@@ -295,6 +302,7 @@ namespace KAZASQL
         }
 
         trans.Commit();
+        bCommitted = true;
       }
       catch (PsqlException ex)
       {
@@ -309,6 +317,16 @@ namespace KAZASQL
         try { trans.Rollback(); }
         catch { }
         return;
+      }
+      finally
+      {
+        if (!bCommitted && trans != null)
+        {
+          try { trans.Rollback(); }
+          catch { }
+        }
+        if (trans != null) trans.Dispose();
+        cmd.Transaction = null;
       }
       
       //---------------------
