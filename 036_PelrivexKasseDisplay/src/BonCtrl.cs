@@ -73,11 +73,10 @@ namespace Pelrivex.Kasse.Display
         protected static ScrollBars GetVisibleScrollbars(Control ctl)
         {
             // GWL_STYLE (-16) gives the window style bits; WS_VSCROLL is 0x200000 and WS_HSCROLL
-            // is 0x100000, so the bit tested here as "vertical" is the horizontal one and the
-            // other way round. Both is unaffected by the swap.
+            // is 0x100000.
             int wndStyle = Win32.GetWindowLong(ctl.Handle, -16);
-            bool boolVScroll = (wndStyle & 0x100000) != 0;
-            bool boolHScroll = (wndStyle & 0x200000) != 0;
+            bool boolVScroll = (wndStyle & 0x200000) != 0;
+            bool boolHScroll = (wndStyle & 0x100000) != 0;
             if (boolVScroll)
                 return boolHScroll ? ScrollBars.Both : ScrollBars.Vertical;
             else
@@ -94,8 +93,8 @@ namespace Pelrivex.Kasse.Display
             ListViewItem itemListView;
             try
             {
-                // Every added item goes into bonList before its row is built, so bonList can hold
-                // an item whose row failed in the catch below.
+                // Every added item goes into bonList before its row is built; an item whose row
+                // failed gets the error row of the catch below.
                 if (bonList == null)
                     bonList = new List<BonDisplayData>();
 
@@ -237,6 +236,8 @@ namespace Pelrivex.Kasse.Display
                 String test = ex.Message;
 
                 itemListView = new ListViewItem("Ein fehler ist aufgetreten bei " + data.Arnr + " " + data.BonNr);
+                itemListView.Tag = data;
+                this.lstVBon.Items.Add(itemListView);
             }
 
 
