@@ -350,7 +350,7 @@ namespace Pelrivex.Kasse.Display
                 // though the field is decimal.
                 bon2 = int.Parse(row[21].ToString());
 
-                if (row[22] != null)
+                if (row[22] != null && row[22] != DBNull.Value)
                     isOnToDoListe = bool.Parse(row[22].ToString());
                 else
                     IsOnToDoListe = false;
