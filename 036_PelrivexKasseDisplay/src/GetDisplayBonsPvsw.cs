@@ -948,6 +948,8 @@ namespace Pelrivex.Kasse.Display
                 sperre = 1;
             }
 
+            if (this.conn.State == ConnectionState.Closed)
+                this.conn.Open();
             if (useOtherFile)
             {
                 // The numbers are ints concatenated into the SQL, so no quoting is needed. This
@@ -996,6 +998,8 @@ namespace Pelrivex.Kasse.Display
 
             if (useRestmenge)
                 restmenVerw = 1;
+            if (this.conn.State == ConnectionState.Closed)
+                this.conn.Open();
             if (useOtherFile)
             {
                 query = "SELECT arbxnr from kaarbxsql WHERE arbxnr = " + arnr + " AND arbxbenr = " + betriebsnummer;
