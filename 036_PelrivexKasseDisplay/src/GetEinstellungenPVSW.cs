@@ -77,8 +77,8 @@ namespace Pelrivex.Kasse.Display
 					}
 					bonEinst.Arnrvon=long.Parse(ssrow[13].ToString());
 					bonEinst.Arnrbis=long.Parse(ssrow[14].ToString());
-					// Column 15 is not read; the flag is always reset to false on load.
-					bonEinst.FertigeBonsRetour=false;
+					// Column 15 (slave) holds the returned-tickets flag written by InsertEinst.
+					bonEinst.FertigeBonsRetour=bool.Parse(ssrow[15].ToString());
 					bonEinst.Masternumber=ssrow[16].ToString();
 					bonEinst.GesbonOptions=bool.Parse(ssrow[17].ToString());
 					bonEinst.Autmessagesend=bool.Parse(ssrow[18].ToString());
@@ -330,7 +330,7 @@ namespace Pelrivex.Kasse.Display
 			}
 		}
 		/// <summary>
-		/// Sections are tracked by swRead: 1 inside [SQL], 0 elsewhere. A line containing REM
+		/// Sections are tracked by swRead: 1 inside [SQL], 0 elsewhere. A line starting with REM
 		/// inside the section is skipped whole.
 		/// </summary>
 		private void readParamValues(string input)
@@ -346,7 +346,7 @@ namespace Pelrivex.Kasse.Display
 					swRead=1;
 					return;
 				}
-				else if (swRead==1 && input.ToUpper().Contains("REM"))
+				else if (swRead==1 && input.TrimStart().ToUpper().StartsWith("REM"))
 				{
 					return;
 				}
