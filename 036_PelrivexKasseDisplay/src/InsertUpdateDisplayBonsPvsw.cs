@@ -460,15 +460,14 @@ namespace Pelrivex.Kasse.Display
 
         /// <summary>
         /// Copies rows with the given status into the archive and then deletes them from the live
-        /// table. The copy must run first, because the delete removes its source rows. "Select *"
-        /// fills the 17 listed archive columns by position, so the live table's leading columns
-        /// must keep this order.
+        /// table. The copy must run first, because the delete removes its source rows. Both tables
+        /// have the same columns, so "Select *" fills every archive column, knz included.
         /// </summary>
         public void ArchiveBons(string status)
         {
             PsqlCommand comm = new PsqlCommand();
 
-            string sSQL = " INSERT INTO BonDisplayArchiv(Id,DatumVon,DatumBis,Artikelnr,Artikelbez,Preis,Kellner,Kellnername,Tisch,Bon,Status,Beilage,BeilageID,Menge,BeilReihe,BonReihe,FertigZeitMin)Select * from BonDisplay where Status = ?";
+            string sSQL = " INSERT INTO BonDisplayArchiv Select * from BonDisplay where Status = ?";
             comm.Parameters.Add(":status", PsqlDbType.Char, 1).Value = status;
 
             ToSqlCommand(sSQL, comm);
@@ -506,7 +505,7 @@ namespace Pelrivex.Kasse.Display
                 UpdateBonStatus(data.ID, "S", data.DatumVon);
 
                 if(Variablen.listStornoBons != null) Variablen.listStornoBons.Add(data);
-                else Variablen.listStornoBons = list;
+                else Variablen.listStornoBons = new List<BonDisplayData> { data };
             }
         }
         
