@@ -473,8 +473,8 @@ namespace Pelrivex.Kasse.Display
 
 
     /// <summary>
-    /// Maps the enums to the one-letter codes stored in the table; gesRaum, gesRaumID and resTische
-    /// keep their default values (zero, null).
+    /// Maps the enums to the one-letter codes stored in the table; gesRaum and resTische keep their
+    /// default values (zero, null); gesRaumID starts empty.
     /// </summary>
     public ReservationData(DateTime datef, DateTime datet, DateTime timef, DateTime timet, int table, int room, string guestid, 
       ResArt art, ResStatus status, string titel, string anrede, string name, string vorname, string telefon, string email, 
@@ -549,6 +549,7 @@ namespace Pelrivex.Kasse.Display
       this._notiz = notiz;
       this._notizservice = notizservice;
       this._raucher = raucher;
+      this._gesRaumID = string.Empty;
     }
 
     /// <summary>
@@ -760,8 +761,7 @@ namespace Pelrivex.Kasse.Display
      public PsqlParameter GetGesRaumIDSqlParameter()
      {
        PsqlParameter parameter = new PsqlParameter(":gesRaumID", PsqlDbType.PsqlChar, 50);
-       // Throws NullReferenceException when _gesRaumID is null, as after the enum-based
-       // constructor.
+       // Throws NullReferenceException when _gesRaumID is null.
        parameter.Value = _gesRaumID.ToString();
        return parameter;
      }
