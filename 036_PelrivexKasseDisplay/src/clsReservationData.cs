@@ -96,6 +96,11 @@ namespace Pelrivex.Kasse.Display
       {
         return new Hashtable();
       }
+      finally
+      {
+        if (mrd != null && !mrd.IsClosed)
+          mrd.Close();
+      }
     }
   }
 }
