@@ -143,7 +143,7 @@ namespace Pelrivex.Kasse.Display {
 
       string msg;
       // Bon messages add the first bon's table and use "Küche:". Free messages use "Kü:".
-      if(isBonMessage) {
+      if(isBonMessage && this.data != null) {
         msg = syear + smonth + sday + " " + shour + " " + smin + "  T: " + this.data.sTisch + " Küche: " + this.textBox1.Text;
       } else {
         if(textBox1.Text == string.Empty) {
