@@ -185,6 +185,7 @@ namespace Kundendisplay
                     // After the rename the file no longer matches the .txt name searched for, so
                     // the next tick cannot pick it up again. The .kda copy is deleted only after a
                     // complete read. An exception while reading leaves it in place.
+                    System.IO.File.Delete(_sKundendisplayFileNameNew);
                     System.IO.File.Move(_sKundendisplayFileName, _sKundendisplayFileNameNew);
                 }
                 else { ChangeImage(); return;
