@@ -52,6 +52,7 @@ namespace AlmeDex
                 if (bedSelection == 0)
                 {
                     MessageBox.Show("Sie haben keinen Bediener ausgewählt");
+                    return;
                 }
                 else KassePelrivexFilePCOM.WriteKasseFile("OK", clsHelpFunc.GetBedienerFormatedInteger(bedSelection), clsVariablen.Workstation);
                 isClosingOK = true;
