@@ -397,9 +397,9 @@ namespace AlmeDex {
                 }
             }
 
-            // Overwrites the VAT text set earlier from field 34, this time with field 33, so the
-            // label that stays on screen comes from field 33.
-            btnMwst.Text = @"Mwst: " + KasseDaten[33];
+            // Sets the VAT text from field 34 again, so the label that stays on screen comes
+            // from field 34.
+            btnMwst.Text = @"Mwst: " + KasseDaten[34];
             i = 53;
             // If no card matched, aktKartename keeps its earlier value, which may be null, and the
             // button then shows just "Karte" followed by a line break.
@@ -802,6 +802,13 @@ namespace AlmeDex {
         try
         {
         SuspendLayout();
+        List<Font> alteFonts = new List<Font>();
+        foreach (Control c in pnArtikel.Controls)
+        {
+            if (c.Font != pnArtikel.Font && !alteFonts.Contains(c.Font)) alteFonts.Add(c.Font);
+        }
+        while (pnArtikel.Controls.Count > 0) pnArtikel.Controls[0].Dispose();
+        foreach (Font af in alteFonts) af.Dispose();
         pnArtikel.Controls.Clear();
         DataRow[] rowLikeST_Art;
 
@@ -1005,9 +1012,9 @@ if (
                 }
 
                 int mFarbcode = int.Parse(mdataRow["farbe"].ToString());
-                // Colour code 0 keeps the slot in the grid but hides it, and no click handlers are
-                // attached to it.
-                if (mFarbcode == 0)
+                // Colour code 0 keeps an article slot in the grid but hides it, and no click
+                // handlers are attached to it.
+                if (mFarbcode == 0 && !isart)
                 {
                     sb.Text = string.Empty;
                     sb.Visible = false;
@@ -1043,7 +1050,7 @@ if (
                 sb.DefaultStyle.Font = f;
                     sb.MouseOverStyle = sb.DefaultStyle;
 
-                if (mFarbcode != 0)
+                if (mFarbcode != 0 || isart)
                 {
                     sb.Click += this.bArtikel_Click;
                     sb.DoubleClick += this.bArtikel_DoubleClick;
