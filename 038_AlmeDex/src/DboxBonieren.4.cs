@@ -40,6 +40,8 @@ namespace AlmeDex
                 // Layout is suspended while many buttons are added and is resumed in the finally
                 // block, so a logged exception still leaves the form laying out again.
                 SuspendLayout();
+                for (var i = pnArtikel.Controls.Count - 1; i >= 0; i--)
+                    pnArtikel.Controls[i].Dispose();
                 pnArtikel.Controls.Clear();
                 //lade gewünschte artikel-ar-tastenbelgung 
                 var path2 = (@"c:\mfserver\kaar2-nurku-" + clsVariablen.Workstation + @".txt").Replace('\\', System.IO.Path.DirectorySeparatorChar);
@@ -406,6 +408,8 @@ namespace AlmeDex
             try
             {
                 SuspendLayout();
+                for (var i = pnArtikel.Controls.Count - 1; i >= 0; i--)
+                    pnArtikel.Controls[i].Dispose();
 
                 foreach (Control button in pnArtikel.Controls)
                 {
@@ -704,6 +708,8 @@ namespace AlmeDex
             var displaycolor = Color.LightYellow;
             try
             {
+                for (var i = pnArtikel.Controls.Count - 1; i >= 0; i--)
+                    pnArtikel.Controls[i].Dispose();
                 foreach (Control button in pnArtikel.Controls)
                 {
                     pnArtikel.Controls.Remove(button);
@@ -827,9 +833,15 @@ namespace AlmeDex
                             qties = dRow["einheit"].ToString();
                         else
                         {
-                            
+                            try
+                            {
                                 if (Convert.ToDouble(DButtonDaten[actTab]) > 0)
                                     qties = clsHelpFunc.GetFormatedDouble2(DButtonDaten[actTab]);
+                            }
+                            catch
+                            {
+                                qties = "0";
+                            }
 
                            
                         }
