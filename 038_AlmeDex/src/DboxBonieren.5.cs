@@ -52,12 +52,13 @@ namespace AlmeDex
 
             int maxX = 4;
             Color defBackColor = System.Drawing.Color.LightYellow;
+            Panel tmpPnArtikel = null;
 
             try
             {
-                // Daten2 holds one value per button, separated by '|'. On the cache path it is
-                // indexed from 0, and on the build path it is indexed by arid, which starts at 0
-                // on the first page and at 71 on the second page.
+                // Daten2 holds one value per button, separated by '|'. On both the cache path and
+                // the build path it is indexed from 0 on the first page and from 71 on the
+                // second page.
                 string[] abh = _MKD.KasseDaten.Daten2.Split('|');
 
                 // Any change to the products drops every cached panel at once. The dummy "PNNULL"
@@ -77,7 +78,7 @@ namespace AlmeDex
                     this.Controls.Remove(this.pnArtikel);
                     this.pnArtikel = (System.Windows.Forms.Panel)clsVariablen.hashArtikelPanel[lastSparte];
 
-                    int xxjj = 0;
+                    int xxjj = nextsite ? 71 : 0;
                     foreach (Control c in pnArtikel.Controls)
                     {
                         zz = string.Empty;
@@ -88,7 +89,7 @@ namespace AlmeDex
                             // The value index only advances while Daten2 still has entries. When
                             // there are more buttons than values, the remaining buttons get an
                             // empty value line.
-                            if (xxjj < abh.Length)
+                            if (!tiFassung && xxjj < abh.Length)
                             {
                                 if (double.Parse(abh[xxjj]) > 0)
                                     zz = clsHelpFunc.GetFormatedDouble2(abh[xxjj]);
@@ -98,7 +99,7 @@ namespace AlmeDex
                             }
 
 
-                            if (brt.Tag2 != null)
+                            if (brt.Tag2 != null && !tiFassung && !string.IsNullOrEmpty(c.Text))
                             {
                                 // Tag2 "####" marks the page-switch buttons. Their text stays
                                 // "-->>" or "<<--" and gets no value line.
@@ -120,7 +121,7 @@ namespace AlmeDex
 
                 // A new panel is built hidden, at the same place and size as the current one, so
                 // the half-filled grid is never visible.
-                Panel tmpPnArtikel = new Panel();
+                tmpPnArtikel = new Panel();
                 tmpPnArtikel.Location = this.pnArtikel.Location;
                 tmpPnArtikel.Size = this.pnArtikel.Size;
                 tmpPnArtikel.Visible = false;
@@ -268,7 +269,7 @@ namespace AlmeDex
                         {
                             // This throws if abh is shorter than arid+1 or the entry is not
                             // numeric. The exception is caught at the end of the method, and the
-                            // panel stays hidden.
+                            // previous panel is shown again.
                             if (double.Parse(abh[arid]) > 0)
                                 zzVal = clsHelpFunc.GetFormatedDouble2(abh[arid]);
                         }
@@ -335,24 +336,24 @@ namespace AlmeDex
                     }
 
                     // The colour is read from the row even for the "-->>" button, which then takes
-                    // that row's colours instead of the red set above.
+                    // that row's colours instead of the red set above, unless the colour is 0.
                     int farbe = int.Parse(dr["farbe"].ToString());
                     // Colour 0 produces a blank button with no click handlers: a placeholder cell
-                    // that fills a grid position.
-                    if (farbe == 0) cmd.Text = string.Empty;
-                    KassePelrivexFarben farbArt = this.GetColors(farbe);
+                    // that fills a grid position. The "-->>" button stays red and clickable.
+                    if (farbe == 0 && !exitfor) cmd.Text = string.Empty;
+                    KassePelrivexFarben farbArt = (farbe == 0 && exitfor) ? new KassePelrivexFarben(System.Drawing.Color.White, System.Drawing.Color.Red) : this.GetColors(farbe);
                     cmd.BackColor = farbArt.BackColor;
                     cmd.ForeColor = farbArt.ForeColor;
-                    cmd.DefaultStyle.BackColor1 = GetColors(farbe).BackColor;
-                    cmd.DefaultStyle.BackColor2 = GetColors(farbe).BackColor;
-                    cmd.DefaultStyle.GlowColor = GetColors(farbe).BackColor;
+                    cmd.DefaultStyle.BackColor1 = farbArt.BackColor;
+                    cmd.DefaultStyle.BackColor2 = farbArt.BackColor;
+                    cmd.DefaultStyle.GlowColor = farbArt.BackColor;
                     cmd.DefaultStyle.HightLightOpacity1 = 200;
                     cmd.DefaultStyle.HightLightOpacity2 = 0;
-                    cmd.DefaultStyle.TextColor = GetColors(farbe).ForeColor;
+                    cmd.DefaultStyle.TextColor = farbArt.ForeColor;
                     cmd.DefaultStyle.Font = fo;
                     cmd.MouseOverStyle = cmd.DefaultStyle;
 
-                    if (farbe != 0)
+                    if (farbe != 0 || exitfor)
                     {
                         cmd.Click += new System.EventHandler(this.bArtikel_Click);
                         cmd.DoubleClick += new System.EventHandler(this.bArtikel_DoubleClick);
@@ -431,6 +432,9 @@ namespace AlmeDex
             catch (Exception ex)
             {
                 clsLogException logException = new clsLogException(ex, clsVariablen.Workstation);
+                if (tmpPnArtikel != null && tmpPnArtikel != this.pnArtikel) this.Controls.Remove(tmpPnArtikel);
+                if (!this.Controls.Contains(this.pnArtikel)) this.Controls.Add(this.pnArtikel);
+                this.pnArtikel.Visible = true;
             }
         }
 
@@ -995,7 +999,7 @@ namespace AlmeDex
                             dzahl = 1;
                         }
 
-                        if (dzahl == 0) dzahl = 0;
+                        if (dzahl == 0) dzahl = 1;
                         string zzVorz;
                         // A negative quantity is sent as a positive amount with a "-" sign.
                         if (dzahl < 0)
