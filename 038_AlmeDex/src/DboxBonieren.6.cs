@@ -119,7 +119,7 @@ namespace AlmeDex
                     if (txtEingabe.Text.Trim() == string.Empty || txtEingabe.Text.Trim() == "0")
                     {
                         txtEingabe.Text = "1";
-                        txtEingabe.SelectionLength = txtEingabe.Text.Length;
+                        txtEingabe.SelectionStart = txtEingabe.Text.Length;
                     }
 
 
@@ -220,10 +220,10 @@ namespace AlmeDex
                                 return;
                             }
                         }
-                        isBonierungAktiv = true;
                         // Throws on a non-integer article after the x when eingabeMenge is false.
                         // The catch below reports it.
                         String artikel = string.Format("{0:D13}", long.Parse(items[1]));
+                        isBonierungAktiv = true;
 
                         WriteBonierungToCode(typ, iactMenge, artikel, string.Empty, 0);
                         ResetMengenEingabe();
