@@ -414,7 +414,7 @@ namespace AlmeDex
             // a load is running. This stops reader access from overlapping that work. Note that
             // the "E" and "Z" branches set isBonierungAktiv themselves, which blocks later ticks
             // until something outside this method clears it.
-            if (this.isBonierungAktiv || this.isStornoAktiv || this.isUpDown || this.isPreiseRefreshAktiv || this.isLoading)
+            if (this.isBonierungAktiv || this.isStornoAktiv || this.isUpDown || this.isPreiseRefreshAktiv || this.isLoading || this.lockReadChip)
             {
                 return;
             }
@@ -726,10 +726,8 @@ namespace AlmeDex
                                         guthaben = clsVariablen.m_ChipEvis.StrValue;
                                         this.chipValue = clsVariablen.m_ChipEvis.DblValue;
                                     }
-                                    // chipDetails is dereferenced here without a null check. When
-                                    // GetChipDetails returns null, the exception goes to the outer
-                                    // catch.
-                                    if (chipDetails.Abbuchen || chipDetails.AbbuchenIntern)
+                                    // When GetChipDetails returns null, no details line is shown.
+                                    if (chipDetails != null && (chipDetails.Abbuchen || chipDetails.AbbuchenIntern))
                                     {
                                         this.lblGastname.Text = "Details: Preis" + clsVariablen.m_ChipEvis.PreisKat.ToString() + " Guthaben: " + guthaben;
                                     }
