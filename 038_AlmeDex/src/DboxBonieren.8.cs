@@ -44,8 +44,8 @@ namespace AlmeDex
 
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
-            // The card filter is uppercased. The name text is passed as typed.
-            GetArtikelSortedAndSelected(txtSelectArbez.Text, txtSelectKarte.Text.ToUpper());
+            // The card filter is uppercased. The name text is lowercased.
+            GetArtikelSortedAndSelected(txtSelectArbez.Text.ToLower(), txtSelectKarte.Text.ToUpper());
         }
 
         private void GetArtikelSortedAndSelected(string arbez, string arkarte)
@@ -119,7 +119,7 @@ namespace AlmeDex
                     else
                         sqlSel = sqlSel + " AND";
 
-                    sqlSel = sqlSel + " (arku_a LIKE ? OR arku_b LIKE ? OR arku_c LIKE ? OR arku_d LIKE ? OR arku_e LIKE ? OR arku_f LIKE ? OR arku_g LIKE ? OR arku_g LIKE ? OR arku_i LIKE ? OR arku_j LIKE ? OR arku_k LIKE ? OR arku_l LIKE ? OR arku_m LIKE ? OR arku_n LIKE ?)";
+                    sqlSel = sqlSel + " (arku_a LIKE ? OR arku_b LIKE ? OR arku_c LIKE ? OR arku_d LIKE ? OR arku_e LIKE ? OR arku_f LIKE ? OR arku_g LIKE ? OR arku_h LIKE ? OR arku_i LIKE ? OR arku_j LIKE ? OR arku_k LIKE ? OR arku_l LIKE ? OR arku_m LIKE ? OR arku_n LIKE ?)";
                     // The same card text is bound once per placeholder, so this count must match
                     // the 14 '?' in the clause above.
                     for (int i = 0; i < 14; i++)
