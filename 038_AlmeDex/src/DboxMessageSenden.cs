@@ -155,11 +155,13 @@ namespace AlmeDex
             }
 
             //Dateien schreiben
-            StreamWriter swOut = new StreamWriter(messageFile, true, Encoding.GetEncoding(1252));
-            StreamWriter swOut2 = new StreamWriter(messageFile2, true, Encoding.GetEncoding(1252));
+            StreamWriter swOut = null;
+            StreamWriter swOut2 = null;
 
             try
             {
+                swOut = new StreamWriter(messageFile, true, Encoding.GetEncoding(1252));
+                swOut2 = new StreamWriter(messageFile2, true, Encoding.GetEncoding(1252));
                 swOut.WriteLine(text);
                 // The shared log gets one line per recipient. Sending to all with 5 operators adds
                 // 5 identical lines there and one line to each personal file.
@@ -177,8 +179,14 @@ namespace AlmeDex
             }
             finally
             {
-                swOut.Close();
-                swOut2.Close();
+                if (swOut != null)
+                {
+                    swOut.Close();
+                }
+                if (swOut2 != null)
+                {
+                    swOut2.Close();
+                }
             }
         }
 
