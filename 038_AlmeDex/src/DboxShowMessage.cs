@@ -144,9 +144,9 @@ namespace AlmeDex {
         }
 
         /// <summary>
-        /// A row marked eot is refused with a hint. A row marked eof removes itself and the marked
-        /// rows after it until an unmarked row is reached. An unmarked row is a whole message and
-        /// is removed alone.
+        /// A row marked eot is refused with a hint. A row marked eof removes all rows of its
+        /// message, from its first row up to and including the eot row. An unmarked row is a whole
+        /// message and is removed alone.
         /// </summary>
         private void btnRead_Click(object sender, EventArgs e) {
             ListViewItem selectedItem = null;
@@ -161,6 +161,11 @@ namespace AlmeDex {
                 if (lstMessage.SelectedItems[0].Text.EndsWith(eof)) {
                     isFound = true;
                     selectedItem = lstMessage.SelectedItems[0];
+                    int idx = selectedItem.Index;
+                    while (idx > 0 && lstMessage.Items[idx - 1].Text.EndsWith(eof)) {
+                        idx--;
+                    }
+                    selectedItem = lstMessage.Items[idx];
                 }
                 else {
                     lstMessage.SelectedItems[0].Remove();
@@ -170,12 +175,18 @@ namespace AlmeDex {
             
             if(isFound) {
                 bool isToRemove = false;
-                foreach(ListViewItem lv in lstMessage.Items) {
+                // A copy is walked, because removing from the list while walking it skips the row after each removed one.
+                ListViewItem[] zeilen = new ListViewItem[lstMessage.Items.Count];
+                lstMessage.Items.CopyTo(zeilen, 0);
+                foreach(ListViewItem lv in zeilen) {
                     if(lv==selectedItem||isToRemove) {
                         if(lv.Text.EndsWith(eof)||lv.Text.EndsWith(eot)) {
                             lstMessage.Items.Remove(lv);
                             isToRemove = true;
                             isToSave = true;
+                            if(lv.Text.EndsWith(eot)) {
+                                break;
+                            }
                         }
                         else {
                             break;
