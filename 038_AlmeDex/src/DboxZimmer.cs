@@ -827,7 +827,7 @@ namespace AlmeDex
             {
                 bool existWithRequeststring = false;
 
-                // An empty box is not parsed, so dziTinr keeps the value from the previous call.
+                // An empty box is not parsed, and nothing is written for it.
                 if (!string.IsNullOrEmpty(txtTischUebernehmen.Text))
                 {
                     if (!decimal.TryParse(txtTischUebernehmen.Text, out dziTinr))
@@ -837,6 +837,12 @@ namespace AlmeDex
                         txtTischUebernehmen.Focus();
                         return;
                     }
+                }
+                else
+                {
+                    error = true;
+                    txtTischUebernehmen.Focus();
+                    return;
                 }
 
                 // ganr and zinr come from columns 7 and 8. These stay hidden in the grid but are
@@ -888,6 +894,7 @@ namespace AlmeDex
                     // be taken, the method returns before writing.
                     if (!_kalock.Try_insert_lock(ziGanr, clsKalock.enumTabellen.KAZTSQL, true))
                     {
+                        error = true;
                         return;
                     }
                     int c = _command.ExecuteNonQuery();
@@ -906,6 +913,7 @@ namespace AlmeDex
                         _command.Parameters.Add(htm_ztganr2);
                         if (!_kalock.Try_insert_lock("GESAMT", clsKalock.enumTabellen.KAZISQL, true))
                         {
+                            error = true;
                             return;
                         }
                         int d = _command.ExecuteNonQuery();
@@ -930,6 +938,7 @@ namespace AlmeDex
                     _command.Parameters.Add(htm_zttinr);
                     if (!_kalock.Try_insert_lock(ziGanr, clsKalock.enumTabellen.KAZTSQL, true))
                     {
+                        error = true;
                         return;
                     }
                     int c = _command.ExecuteNonQuery();
@@ -946,6 +955,7 @@ namespace AlmeDex
                         _command.Parameters.Add(htm_ztganr2);
                         if (!_kalock.Try_insert_lock("GESAMT", clsKalock.enumTabellen.KAZISQL, true))
                         {
+                            error = true;
                             return;
                         }
                         int d = _command.ExecuteNonQuery();
@@ -1101,6 +1111,7 @@ namespace AlmeDex
         /// </summary>
         private void chkNurAnreisen_CheckedChanged(object sender, EventArgs e)
         {
+            if (_readFromBu) return;
             RefreshZimmer();
         }
 
@@ -1156,6 +1167,7 @@ namespace AlmeDex
                 {
                     if (File.Exists(fileReportTiKarte))
                     {
+                        curReport = new StiReport();
                         curReport.Load(fileReportTiKarte);
                     }
                     else
