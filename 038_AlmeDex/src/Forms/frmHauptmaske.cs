@@ -880,7 +880,8 @@ namespace AlmeDex.Forms
                 if (clsVariablen.btrvAccess != null)
                 {
                     BtrvAccessIxvaza.clskafa KafaEinstallungen = clsVariablen.btrvAccess.GetKafaEinstellungenAllgemeinInformationen();
-                    lblfaname.Text = "Lizenziert für " + KafaEinstallungen.Faname;
+                    if (KafaEinstallungen != null)
+                        lblfaname.Text = "Lizenziert für " + KafaEinstallungen.Faname;
                 }
                 lblWS.Text = "Arbeitsstation: " + clsVariablen.Workstation;
                 this.Text = "WSNR: " + clsVariablen.Workstation;
@@ -984,7 +985,7 @@ namespace AlmeDex.Forms
             // Every 3 seconds (the timer runs at 500 ms) the general settings are read again. This
             // picks up a new till date that another program has written after a day-end close.
             // Field [0] of those settings is the till date.
-            if (ts2.TotalSeconds > 3)
+            if (ts2.TotalSeconds > 3 && clsVariablen.btrvAccess != null)
             {
                 _vglDatum2 = DateTime.Now;
                 string einstellunenAllgemein;
