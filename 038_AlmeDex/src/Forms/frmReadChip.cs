@@ -474,7 +474,7 @@ namespace AlmeDex.Forms
                         }
                         else //Lesen erfolgreich
                         {
-                            clsChipDetails cd = GetChipDetails(clsVariablen.m_ChipEvis.BenutzerNr);
+                            clsChipDetails cd = GetChipDetails(Convert.ToInt64(clsVariablen.m_mprChipLeser.UserNbr));
                             if (cd != null)
                             {
                                 if (cd.AbbuchenIntern == true)
