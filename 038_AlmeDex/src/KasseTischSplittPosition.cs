@@ -81,8 +81,9 @@ namespace AlmeDex
 			        tiarbez = data[4].Trim();
 					tipreis = data[5].Trim();
 					tibondruck = data[6].Trim();
-					// Fields 7 and 8 are not read here, so the rebuilt line keeps whatever values
-					// an earlier call left in them.
+					// Fields 7 and 8 are read as well, so the rebuilt line keeps its own values.
+					suvorz = data[7].Trim();
+					subetrag = data[8].Trim();
 					menge2 = data[9].Trim();
 					int iMenge = int.Parse(menge);
 					int iMenge2 = int.Parse(menge2);
@@ -296,6 +297,8 @@ namespace AlmeDex
 				aktposition=origposition+8;
 				origposition = aktposition;
 			}
+			else
+				aktposition+=8;
 			blList.Clear();
 			for(int i = aktposition;i<aktposition+8;i++)
 			{
