@@ -786,12 +786,15 @@ namespace AlmeDex
                         useHardColor = true;
                     else
                         useHardColor = false;
-                    if (ch_motorola[4] == '1')
+                    if (ch_motorola.GetLength(0) > 4)
                     {
-                        clsVariablen.isWeakProcessor = true;
+                        if (ch_motorola[4] == '1')
+                        {
+                            clsVariablen.isWeakProcessor = true;
+                        }
+                        else
+                            clsVariablen.isWeakProcessor = false;
                     }
-                    else
-                        clsVariablen.isWeakProcessor = false;
                 }
                 if (ch_motorola.GetLength(0) > 5)
                 {
@@ -905,8 +908,10 @@ namespace AlmeDex
                     if (m_chipleser == "A")
                         m_chipleser = "E";
                     m_ChipLeserCom = data_inifile[11];
-                    m_ChipBaud = int.Parse(data_inifile[12]);
-                    m_ChipDatenBit = int.Parse(data_inifile[13]);
+                    if (data_inifile.GetUpperBound(0) > 11)
+                        m_ChipBaud = int.Parse(data_inifile[12]);
+                    if (data_inifile.GetUpperBound(0) > 12)
+                        m_ChipDatenBit = int.Parse(data_inifile[13]);
                     // Zero means unset and falls back to 9600 baud and 7 data bits.
                     if (m_ChipBaud == 0)
                         m_ChipBaud = 9600;
@@ -922,17 +927,20 @@ namespace AlmeDex
                 {
                     clsVariablen.ColorNumberKarten = int.Parse(data_inifile[19]);
                 }
-                // This block reads fields up to 25, even though the check only ensures that field
-                // 20 exists.
+                // This block reads fields up to 25; each field after 20 is read only when the line
+                // contains it.
                 if (data_inifile.GetUpperBound(0) > 19)
                 {
                     clsVariablen.ElPayClient = data_inifile[20];
-                    clsVariablen.IPCC = data_inifile[21];
-                    clsVariablen.ComCC = data_inifile[22];
+                    if (data_inifile.GetUpperBound(0) > 20)
+                        clsVariablen.IPCC = data_inifile[21];
+                    if (data_inifile.GetUpperBound(0) > 21)
+                        clsVariablen.ComCC = data_inifile[22];
                     // Leading zeros are dropped from the terminal type, so "007" becomes "7".
-                    clsVariablen.PepperTerminalTyp = data_inifile[23].TrimStart('0');
+                    if (data_inifile.GetUpperBound(0) > 22)
+                        clsVariablen.PepperTerminalTyp = data_inifile[23].TrimStart('0');
                     // An empty company-number field leaves the current value unchanged.
-                    if (!string.IsNullOrEmpty(data_inifile[25].Trim()))
+                    if (data_inifile.GetUpperBound(0) > 24 && !string.IsNullOrEmpty(data_inifile[25].Trim()))
                     {
                         clsVariablen.Betriebsnummer = int.Parse(data_inifile[25]);
                     }
