@@ -354,7 +354,7 @@ namespace AlmeDex.WPFForms
             }
             // "STOP" ends the run only when CancelAtValue100 is set. Otherwise it is shown as
             // ordinary status text.
-            if (e.UserState.ToString() == "STOP" && cancelAtValue100)
+            if (e.UserState != null && e.UserState.ToString() == "STOP" && cancelAtValue100)
             {
                 btnCancel.IsEnabled = false;
                 worker.CancelAsync();
