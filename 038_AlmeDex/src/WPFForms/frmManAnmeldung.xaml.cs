@@ -316,6 +316,7 @@ namespace AlmeDex.WPFForms
                 Keyboard.Focus(txtPassword);
                 // Closing must be approved again for each showing.
                 isClosingOK = false;
+                dispatcherTimer.Start();
             }
         }
 
