@@ -275,10 +275,8 @@ namespace AlmeDex.WPFForms
 
         private void regularListView1_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
-            // Sends "OK" with an empty payload, not the table/waiter string that OK_Click builds.
-            KassePelrivexFilePCOM.WriteKasseFile("OK", "", clsVariablen.Workstation);
-            this.isClosingOK = true;
-            Close();
+            // Sends the same table/waiter string that OK_Click builds.
+            OK_Click(sender, e);
         }
 
         /// <summary>
