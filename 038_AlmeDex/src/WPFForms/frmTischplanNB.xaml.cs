@@ -231,6 +231,7 @@ namespace AlmeDex.WPFForms
                 // Each showing starts unapproved, so a close not coming from a button is
                 // cancelled.
                 isClosingOK = false;
+                dispatcherTimer.Start();
             }
         }
         private void Button_Click(object sender, RoutedEventArgs e)
@@ -243,6 +244,7 @@ namespace AlmeDex.WPFForms
                 case "AB":
                     KassePelrivexFilePCOM.WriteKasseFile("T-KE", _MKD.WS);
                     isClosingOK = true;
+                    Close();
                     break;
                 case "FN":
                     KassePelrivexFilePCOM.WriteKasseFile("T-FUNKT", _MKD.WS);
