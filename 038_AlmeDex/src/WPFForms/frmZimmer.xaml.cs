@@ -204,7 +204,7 @@ namespace AlmeDex.WPFForms
 
                 _cmd = new PsqlCommand(sql, _con);
 
-                PsqlDataReader reader = _cmd.ExecuteReader();
+                using (PsqlDataReader reader = _cmd.ExecuteReader())
 
 
                 while (reader.Read())
@@ -465,6 +465,7 @@ namespace AlmeDex.WPFForms
             try
             {
 
+                _con = clsVariablen.sqlHandler.con;
                 if (_con.State == ConnectionState.Closed) _con.Open();
 
                 string sql = "SELECT * FROM " + clsVariablen.sqlHandler.help.DB_NameEX_ZI + "kazisql";
@@ -492,7 +493,7 @@ namespace AlmeDex.WPFForms
 
                 _cmd = new PsqlCommand(sql, _con);
 
-                PsqlDataReader reader = _cmd.ExecuteReader();
+                using (PsqlDataReader reader = _cmd.ExecuteReader())
 
 
                 while (reader.Read())
