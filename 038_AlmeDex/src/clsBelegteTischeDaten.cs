@@ -194,7 +194,8 @@ namespace AlmeDex
                             {
                                 continue;
                             }
-                            this._totalSaldo += double.Parse(Saldo);
+                            if (Saldo != "---")
+                                this._totalSaldo += double.Parse(Saldo);
                         }
                     }
                 }
@@ -327,6 +328,7 @@ namespace AlmeDex
         /// </summary>
         public void FillBelegteTische(ListView lsv, PelrivexKasseDevice mkd, int vglke, bool nurEigene, int Salden, bool showke, bool sortRetr, bool psql, bool alleBediener, long tischnummer, bool isUebungskellner, bool isTiJeder)
         {
+            Pervasive.Data.SqlClient.PsqlDataReader psqlRead = null;
             try
             {
                 bool showSpalteRetrNamenKonto = false;
@@ -368,7 +370,7 @@ namespace AlmeDex
                 }
 
 
-                Pervasive.Data.SqlClient.PsqlDataReader psqlRead = m_cmd.ExecuteReader();
+                psqlRead = m_cmd.ExecuteReader();
                 lsv.Items.Clear();
                 _totalSaldo = 0;
 
@@ -738,6 +740,11 @@ namespace AlmeDex
                 this.m_lsv = lsv;
                 this.m_lsv.Items.Clear();
             }
+            finally
+            {
+                if (psqlRead != null)
+                    psqlRead.Close();
+            }
         }
 
         /// <summary>
@@ -1053,6 +1060,7 @@ namespace AlmeDex
                     openTables.Add(cOT);
                 }
 
+                psqlRead.Close();
                 return openTables;
             }
             catch (Exception ex)
