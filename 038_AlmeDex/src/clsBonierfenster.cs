@@ -61,7 +61,7 @@ namespace AlmeDex
 
             try
             {
-                if (_bonFenster == null)
+                if (_bonFenster == null || _bonFenster.IsDisposed)
                     _bonFenster = new DboxBonieren(mkd);
 
                 // The ordering dialog becomes the active form before any parsing, even if the
@@ -77,10 +77,10 @@ namespace AlmeDex
                         // Daten is a pipe-separated record. The waiter name and the waiter number
                         // are read by fixed position.
                         ss = ss = _MKD.KasseDaten.Daten.Split('|');
-                        if (ss.Length > 32)
+                        if (ss.Length > 33)
                         {
                             _bonFenster.RefreshBedienerName(ss[33].Trim(), ss[29].Trim());
-                            if (ss.Length > 33)
+                            if (ss.Length > 35)
                             {
                                 // The field after the marker field is used when the marker starts
                                 // with "X". Otherwise the field one further on is used.
@@ -88,7 +88,7 @@ namespace AlmeDex
                                 {
                                     clsVariablen.BedienerKurzbezeichnung = int.Parse(ss[35].ToString());
                                 }
-                                else
+                                else if (ss.Length > 36)
                                     clsVariablen.BedienerKurzbezeichnung = int.Parse(ss[36].ToString());
                             }
                         }
