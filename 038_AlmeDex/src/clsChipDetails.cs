@@ -187,10 +187,10 @@ namespace AlmeDex
                             // The separator is swapped to match the number format expected for the
                             // setting, either "." or ",". Parsing uses the current culture.
                             _saldo = double.Parse(r["cdsaldo"].ToString().Replace(",", "."));
-                            // The balance is converted to whole cents by cutting off the fraction.
+                            // The balance is converted to whole cents by rounding to the nearest cent.
                             // For example, 12.34 gives 1234. A negative balance makes the ToUInt32
                             // conversion throw.
-                            int iAufwertung = (int)(_saldo * 100);
+                            int iAufwertung = (int)Math.Round(_saldo * 100);
                             _lsaldo = Convert.ToInt64(iAufwertung);
                             _iSaldo = Convert.ToInt32(iAufwertung);
                             _uSaldo = Convert.ToUInt32(iAufwertung);
@@ -199,7 +199,7 @@ namespace AlmeDex
                         else
                         {
                             _saldo = double.Parse(r["cdsaldo"].ToString().Replace(".", ","));
-                            int iAufwertung = (int)(_saldo * 100);
+                            int iAufwertung = (int)Math.Round(_saldo * 100);
                             _lsaldo = Convert.ToInt64(iAufwertung);
                             _iSaldo = Convert.ToInt32(iAufwertung);
                             _uSaldo = Convert.ToUInt32(iAufwertung);
