@@ -266,8 +266,8 @@ namespace AlmeDex
         #endregion
 
         /// <summary>
-        /// Returns true only when the reader is not open or the first synchronisation fails. All
-        /// read failures after that, including exceptions, still return false and reset errorStatus
+        /// Returns true when the reader is not open, the first synchronisation fails or an exception
+        /// occurs. All other read failures after that still return false and reset errorStatus
         /// to 0, so callers cannot tell a failed read from a good one by either value.
         /// </summary>
         public bool ReadVend()
@@ -329,6 +329,7 @@ namespace AlmeDex
             catch (Exception ex)
             {
                 clsLogException logex = new clsLogException(ex, clsVariablen.Workstation);
+                return true;
             }
             errorStatus = 0;
             return false;
@@ -405,6 +406,7 @@ namespace AlmeDex
             catch (Exception ex)
             {
                 clsLogException logex = new clsLogException(ex, clsVariablen.Workstation);
+                return false;
             }
             if (errNr != 0)
             {
@@ -442,6 +444,7 @@ namespace AlmeDex
             catch (Exception ex)
             {
                 clsLogException logex = new clsLogException(ex, clsVariablen.Workstation);
+                return true;
             }
             if (errNr != 0)
                 return true;
