@@ -79,7 +79,7 @@ namespace AlmeDex
                 {
                     // Name der Formel
                     string formulaName = formula.Substring(0,formula.IndexOf('='));
-                    string formulaText = formula.Substring(formula.LastIndexOf('=') +1);
+                    string formulaText = formula.Substring(formula.IndexOf('=') +1);
                     PESetFormula(jobnum, formulaName, formulaText);
                 }
                 resultat = PEOutputToWindow(jobnum, title, left, top, width, height, style, parentHandle);
