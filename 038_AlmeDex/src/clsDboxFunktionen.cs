@@ -131,17 +131,17 @@ namespace AlmeDex
 
         public void HandleDaten(PelrivexKasseDevice mkd)
         {
-            // Unlike HandleMask2 this uses the dialog without a null check and leaves the command
-            // in place after handling.
-            if (mkd.KasseDaten.Daten == "BONSTATUS")
+            // Like HandleMask2 this skips dialog commands while no dialog exists, but leaves the
+            // command in place after handling.
+            if (mkd.KasseDaten.Daten == "BONSTATUS" && _frmFunkt != null)
             {
                 _frmFunkt.SetBonstatus(mkd.KasseDaten.Daten2);
             }
-            if (mkd.KasseDaten.Daten == "ZLDISP")
+            if (mkd.KasseDaten.Daten == "ZLDISP" && _frmFunkt != null)
             {
                 _frmFunkt.FillZldipsWithData(mkd.KasseDaten.KasseList);
             }
-            if (mkd.KasseDaten.Daten == "ZLDISPSTRING")
+            if (mkd.KasseDaten.Daten == "ZLDISPSTRING" && _frmFunkt != null)
             {
 
                 _frmFunkt.FillZldipsWithDataString(mkd.KasseDaten.KasseList, mkd);
