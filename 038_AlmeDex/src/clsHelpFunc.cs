@@ -464,10 +464,11 @@ namespace AlmeDex
                     string tinr = string.Empty;
                     if (Int32.TryParse(data[4].Trim(), out tinri))
                     {
-                        // Only a numeric tinr is kept, with leading and trailing zeros stripped.
-                        // For example, "00120" becomes "12". A value that is all zeros becomes
+                        // Only a numeric tinr is kept, with leading zeros stripped.
+                        // For example, "00120" becomes "120". A value that is all zeros becomes
                         // empty.
-                        tinr = data[4].Trim(new char[] { '0' });
+                        if (tinri != 0)
+                            tinr = tinri.ToString();
                     }
                     DataRow dr = tab.NewRow();
                     dr["ganame"] = nachname;
