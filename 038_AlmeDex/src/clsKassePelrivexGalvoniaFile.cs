@@ -300,8 +300,8 @@ namespace AlmeDex
         {
             WriteLog.WriteLogFileOM("IO-Excption: " + ex.Message);
 
-            // The retry writes only the command text and drops the list lines.
-            WriteKasseFile(text, ws);
+            // The retry writes the command text and the list lines again.
+            WriteKasseFile(text, list, ws);
         }
         catch (System.Exception ex)
         {
@@ -350,11 +350,16 @@ namespace AlmeDex
 
         string filename = clsVariablen.GetPath + "maske-code" + webHwd + ws.Trim() + ".txt";
         
-        // Logs once every 10 ms for as long as the file exists, with no time limit.
+        // Waits for as long as the file exists, with no time limit, logging once.
+        bool existsLogged = false;
         while (File.Exists(filename))
         {
             Thread.Sleep(10);
-            WriteLog.WriteLogFileOM("File.Exists " + filename);
+            if (!existsLogged)
+            {
+                WriteLog.WriteLogFileOM("File.Exists " + filename);
+                existsLogged = true;
+            }
         }
 
         try
@@ -725,9 +730,9 @@ namespace AlmeDex
 
           while ((line = sr.ReadLine()) != null)
           {
-            // Any line containing REM is skipped, including the marker line if it also contained
-            // that text.
-            if (line.ToUpper().Contains("REM")) { }
+            // Any line starting with REM is skipped, including the marker line if it also started
+            // with that text.
+            if (line.Trim().ToUpper().StartsWith("REM")) { }
             else
             {
               if (isReading)
