@@ -70,11 +70,11 @@ namespace AlmeDex {
                 FileInfo serverInfo = new FileInfo(serverLog);
                 // A log larger than 25,600,000 bytes is renamed before writing, so this entry
                 // starts a new file.
-                if (serverInfo.Length > 25600000L) File.Move(serverLog, "c:\\mfserver\\kalog" + ws + "-" + DateTime.Now.ToShortTimeString() + " " + DateTime.Now.ToShortTimeString() + ".log");
+                if (serverInfo.Length > 25600000L) File.Move(serverLog, "c:\\mfserver\\kalog" + ws + "-" + DateTime.Now.ToString("yyyy-MM-dd") + " " + DateTime.Now.ToString("HH-mm-ss") + ".log");
             }
             if (File.Exists(lokalLog)) {
                 FileInfo lokalInfo = new FileInfo(lokalLog);
-                if (lokalInfo.Length > 25600000L) File.Move(lokalLog, "kalog" + ws + "-" + DateTime.Now.ToShortTimeString() + " " + DateTime.Now.ToShortTimeString() + ".log");
+                if (lokalInfo.Length > 25600000L) File.Move(lokalLog, "kalog" + ws + "-" + DateTime.Now.ToString("yyyy-MM-dd") + " " + DateTime.Now.ToString("HH-mm-ss") + ".log");
             }
             // The local log is a relative path, so it lands in the process's current directory.
             // Write errors are not caught here and reach the constructor's caller.
