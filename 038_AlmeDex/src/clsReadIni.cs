@@ -118,7 +118,7 @@ namespace AlmeDex
         }
 
         /// <summary>
-        /// Every check tests the raw line with Contains on the upper-cased text, so one line can
+        /// Most checks test the raw line with Contains on the upper-cased text, so one line can
         /// match several keys; for example "COMPORT=" also matches "COM", and any line containing
         /// "REM" is skipped whole.
         /// </summary>
@@ -126,15 +126,16 @@ namespace AlmeDex
         {
             try
             {
-                // A section header is only recognised while no section is open; a header met
-                // inside [MASKE] falls through to the "[" check below, which closes the section.
+                // [MASKE] is only recognised while no section is open; [MICROTRONIC] is recognised
+                // anywhere, and any other header met inside [MASKE] falls through to the "[" check
+                // below, which closes the section.
                 if (input.Trim() == "[MASKE]" && swRead == 0)
                 {
                     swRead = 1;
                     return;
                 }
 
-                if (input.Trim() == "[MICROTRONIC]" && swRead == 0)
+                if (input.Trim() == "[MICROTRONIC]")
                 {
                     swRead = 2;
                     return;
@@ -148,7 +149,7 @@ namespace AlmeDex
                 // Expects the station code in characters 2 to 4 and the number after the last '=';
                 // for "WS001=3" this stores 3 -> "001" and "001" -> 3. A repeated code or number
                 // makes Add throw, so that line is logged and only the first one is kept.
-                if (swRead == 1 && (input.ToUpper()).Contains("WS"))
+                if (swRead == 1 && (input.ToUpper()).StartsWith("WS"))
                 {
 
                     string temp = input.Substring(2, 3);
@@ -175,9 +176,9 @@ namespace AlmeDex
                     baud = input.Substring(input.LastIndexOf('=') + 1);
                 }
 
-                // Also matches any other [MASKE] line containing "COM", such as PATH2 values
-                // holding that text, so the last such line wins.
-                if (swRead == 1 && (input.ToUpper()).Contains("COM"))
+                // Also matches any other [MASKE] line containing "COM" except PATH lines, so the
+                // last such line wins.
+                if (swRead == 1 && (input.ToUpper()).Contains("COM") && !(input.ToUpper()).Contains("PATH"))
                 {
                     comport = input.Substring(input.LastIndexOf('=') + 1);
                 }
