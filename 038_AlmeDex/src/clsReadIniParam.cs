@@ -7,8 +7,8 @@ using System.Windows.Forms;
 namespace AlmeDex
 {
 	/// <summary>
-	/// Reads the database connection values from the [TISCHPLAN] section; once that section starts
-	/// it is never left, so keys in later sections overwrite these.
+	/// Reads the database connection values from the [TISCHPLAN] section; reading stops at the
+	/// next section header, so keys in later sections are ignored.
 	/// </summary>
 	class clsReadIniParam
 	{
@@ -74,6 +74,11 @@ namespace AlmeDex
             }
 
 
+            else if (swRead == 1 && input.Trim().StartsWith("["))
+            {
+                swRead = 2;
+            }
+
             else
             {
                 if (swRead == 1 && (input.ToUpper()).Contains("SQLDATENBANK="))
@@ -101,7 +106,7 @@ namespace AlmeDex
                 if (swRead == 1 && (input.ToUpper()).Contains("SQLPW="))
                 {
 
-                    password = input.Substring(input.LastIndexOf('=') + 1);
+                    password = input.Substring(input.IndexOf('=') + 1);
 
                 }
             }
