@@ -229,7 +229,7 @@ namespace AlmeDex
               // Ende Parameter
               if (swRead == 2 && (input.ToUpper()).Contains("["))
               {
-                  swRead = 0;
+                  swRead = (input.Trim() == "[SQL]") ? 1 : 0;
                   return;
 
               }
