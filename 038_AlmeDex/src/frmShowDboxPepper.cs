@@ -572,6 +572,7 @@ namespace AlmeDex
                             if (clsVariablen.pepperHandler.EftOpen())
                             {
                                 this.StartAbbuchung();
+                                return;
                             }
                             else
                             {
