@@ -66,7 +66,7 @@ namespace MaskeEFTPepper
 
         [DllImport(@"c:\mfserver\pepper.dll")]
         public static extern int eftClose(StringBuilder szDisplayText,
-                              StringBuilder ksOperatorNbr);
+                              ushort ksOperatorNbr);
 
         [DllImport(@"c:\mfserver\pepper.dll")]
         public static extern int eftStatus(StringBuilder szDisplay,
@@ -96,7 +96,7 @@ namespace MaskeEFTPepper
                        string pcReceiptSignature,
                        StringBuilder szReferralText,
                        StringBuilder szJournalLevel,
-                       ulong kulTrxType,
+                       uint kulTrxType,
                        StringBuilder szAmount,
                        string kszCurrency,
                        ushort kusTrackPresence,
