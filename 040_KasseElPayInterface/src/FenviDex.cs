@@ -491,7 +491,7 @@ namespace KasseElPayInterface
                 {
                     _pan = data.Substring(data.LastIndexOf(':') + 1);
                 }
-                if (data.Contains("Uhrzeit:"))
+                if (data.Contains("Uhrzeit:") && !data.Contains("Druckzeile"))
                 {
                     // IndexOf, not LastIndexOf, because the time itself holds colons:
                     // "Uhrzeit:12:34:56" gives "12:34:56". Every other key keeps only the text
@@ -526,7 +526,7 @@ namespace KasseElPayInterface
                         sb = new StringBuilder();
                         listsb.Add(sb);
 
-                        string s = data.Substring(data.LastIndexOf(':') + 1);
+                        string s = data.Substring(data.IndexOf(':') + 1);
 
                         // Remove assumes the tag opens the text. ZF;/FZ; lines are centred to
                         // _druckbreite. If _druckbreite is not a number, int.Parse throws, the
@@ -559,7 +559,7 @@ namespace KasseElPayInterface
                     }
                     else
                     {
-                        string s = data.Substring(data.LastIndexOf(':') + 1);
+                        string s = data.Substring(data.IndexOf(':') + 1);
                         if (s.Contains("ZF;"))
                         {
                             s = s.Remove(0, 3).Trim();
