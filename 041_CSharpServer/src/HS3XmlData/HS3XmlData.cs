@@ -485,17 +485,22 @@ namespace HS3XmlData
                     sw.Close();
                 }
 
-                _ds.ReadXml(filename);
+                if (new FileInfo(filename).Length > 0)
+                {
+                    _ds.ReadXml(filename);
+                }
                 if(_ds.Tables.Count > 0)
                 {
                     _dtHS3 = _ds.Tables[0];
-                }
 
-                DataView v = _dtHS3.DefaultView;
-                // Both keys sort ascending, and ToTable copies the rows in that order. GetObject
-                // and GetAllObjects therefore emit lines ordered by objectnr, then occupationid.
-                v.Sort = "objectnr, occupationid asc";
-                _dtHS3 = v.ToTable("Occupations");
+                    DataView v = _dtHS3.DefaultView;
+                    // Both keys sort ascending, and ToTable copies the rows in that order. GetObject
+                    // and GetAllObjects therefore emit lines ordered by objectnr, then occupationid.
+                    v.Sort = "objectnr, occupationid asc";
+                    _dtHS3 = v.ToTable("Occupations");
+                }
+                else
+                    _dtHS3.Columns.Add("objectnr");
 
             }
             catch(IOException)
@@ -573,16 +578,22 @@ namespace HS3XmlData
                     {
                         d7 = "000000";
                     }
+                    else
+                    {
+                        yearDiff = dtfrom.Year - 2000;
+                        // The date is written as yyMMdd, counted from 2000. For example, 2024-03-07
+                        // gives "24", "03" and "07", that is "240307".
+                        d7 = string.Format("{0:D2}", yearDiff) + string.Format("{0:D2}", dtfrom.Month) + string.Format("{0:D2}", dtfrom.Day);
+                    }
                     if(!DateTime.TryParse(dr[4].ToString(), out dtto))
                     {
                         d8 = "000000";
                     }
-                    yearDiff = dtfrom.Year - 2000;
-                    // The date is written as yyMMdd, counted from 2000. For example, 2024-03-07
-                    // gives "24", "03" and "07", that is "240307".
-                    d7 = string.Format("{0:D2}", yearDiff) + string.Format("{0:D2}", dtfrom.Month) + string.Format("{0:D2}", dtfrom.Day);
-                    yearDiff = dtto.Year - 2000;
-                    d8 = string.Format("{0:D2}", yearDiff) + string.Format("{0:D2}", dtto.Month) + string.Format("{0:D2}", dtto.Day);
+                    else
+                    {
+                        yearDiff = dtto.Year - 2000;
+                        d8 = string.Format("{0:D2}", yearDiff) + string.Format("{0:D2}", dtto.Month) + string.Format("{0:D2}", dtto.Day);
+                    }
 
                     // Line layout: count|dr0|occupation|dr2|from|to|000|0000| |/dr5|. The last
                     // field also ends with "|".
@@ -635,16 +646,22 @@ namespace HS3XmlData
                         {
                             d7 = "000000";
                         }
+                        else
+                        {
+                            yearDiff = dtfrom.Year - 2000;
+                            d7 = string.Format("{0:D2}", yearDiff) + string.Format("{0:D2}", dtfrom.Month) +
+                                 string.Format("{0:D2}", dtfrom.Day);
+                        }
                         if (!DateTime.TryParse(dr[4].ToString(), out dtto))
                         {
                             d8 = "000000";
                         }
-                        yearDiff = dtfrom.Year - 2000;
-                        d7 = string.Format("{0:D2}", yearDiff) + string.Format("{0:D2}", dtfrom.Month) +
-                             string.Format("{0:D2}", dtfrom.Day);
-                        yearDiff = dtto.Year - 2000;
-                        d8 = string.Format("{0:D2}", yearDiff) + string.Format("{0:D2}", dtto.Month) +
-                             string.Format("{0:D2}", dtto.Day);
+                        else
+                        {
+                            yearDiff = dtto.Year - 2000;
+                            d8 = string.Format("{0:D2}", yearDiff) + string.Format("{0:D2}", dtto.Month) +
+                                 string.Format("{0:D2}", dtto.Day);
+                        }
                         string d18 = "/" + dr[5].ToString();
 
                         list.Add(d1 + del + d2 + del + d3 + del + d4 + del + d7 + del + d8 + del + d15 + del + d16 + del +
