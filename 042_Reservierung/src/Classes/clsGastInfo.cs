@@ -95,9 +95,9 @@ namespace Reservierung.Classes
             }
             catch (Exception err)
             {
-                // Any failure is swallowed here, so a failed insert, such as a duplicate id,
-                // leaves no trace for the caller.
+                // Any failure, such as a duplicate id, is passed on to the caller.
                 string s = err.Message;
+                throw;
             }
         }
 
@@ -127,6 +127,7 @@ namespace Reservierung.Classes
             catch (Exception err)
             {
                 string s = err.Message;
+                throw;
             }
 
         }
@@ -188,24 +189,25 @@ namespace Reservierung.Classes
 
         /// <summary>
         /// Chooses between update and insert by looking for an existing row. Because ExistGastInfo
-        /// reports false on a read error, a failing lookup leads to an insert. The result is true
-        /// even when UpdateZeiten or InsertZeiten itself fails, since both catch their own errors
-        /// and only return false, which is ignored here.
+        /// reports false on a read error, a failing lookup leads to an insert. The result is false
+        /// when UpdateZeiten or InsertZeiten itself fails, since both catch their own errors
+        /// and return false, which is passed on here.
         /// </summary>
         public bool SaveZeiten()
         {
             try
             {
+                bool saved;
                 if (ExistGastInfo())
                 {
-                    UpdateZeiten();
+                    saved = UpdateZeiten();
                 }
                 else
                 {
-                    InsertZeiten();
+                    saved = InsertZeiten();
                 }
                 
-                return true;
+                return saved;
             }
             catch (Exception)
             {
