@@ -77,6 +77,7 @@ namespace Reservierung.Classes
             catch (Exception err)
             {
                 string s = err.Message;
+                throw;
             }
         }
 
@@ -106,6 +107,7 @@ namespace Reservierung.Classes
             catch (Exception err)
             {
                 string s = err.Message;
+                throw;
             }
         }
 
