@@ -228,8 +228,10 @@ namespace Reservierung.Classes
 
         public override string ToString()
         {
-            // Calls both date getters, so this throws for an object made by the parameterless
-            // constructor, whose dates are empty.
+            // Calls the date getters only when both dates are set, since the parameterless
+            // constructor leaves them empty.
+            if (string.IsNullOrEmpty(_anreise) || string.IsNullOrEmpty(_abreise))
+                return _zimmernummer.ToString().PadRight(6) + " " + _name;
             return _zimmernummer.ToString().PadRight(6) + " " + _name + " " + AnreiseDatum.ToShortDateString() + "-" + AbreiseDatum.ToShortDateString();
         }
 
