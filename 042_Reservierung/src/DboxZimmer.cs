@@ -100,8 +100,8 @@ namespace Reservierung
 
                 string query = "SELECT * FROM kazisql";
                 query += " ORDER BY ziZinrMitNachkomma";
-                _cmd = new PsqlCommand(query, _con);
-                PsqlDataReader dr = _cmd.ExecuteReader();
+                using (_cmd = new PsqlCommand(query, _con))
+                using (PsqlDataReader dr = _cmd.ExecuteReader())
 
                 while (dr.Read())
                 {
@@ -380,8 +380,8 @@ namespace Reservierung
                 // On a Swiss setup the decimal point in the room is turned into a comma.
                 if (clsVariablen.schweiz)
                 {
-                    if (selZimmer.Contains("."))
-                        selZimmer = selZimmer.Replace('.', ',');
+                    if (Zimmer.Contains("."))
+                        Zimmer = Zimmer.Replace('.', ',');
                 }
             }
             catch (Exception ex)
