@@ -670,6 +670,9 @@ namespace Reservierung
             this._hotelgast = true;
             // Stores a single guest number. More guests are appended with ";" as separator.
             this._hotelganr = zimmer.Gastnummer;
+            this._gesRaumID = string.Empty;
+            this._resTische = string.Empty;
+            this._wordFile = string.Empty;
         }
         /// <summary>
         /// Creates a new reservation with a fresh ID. Unknown ResArt values become "R", and unknown
@@ -854,7 +857,7 @@ namespace Reservierung
         public bool IsMittagsZeit()
         {
             DateTime start = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 14, 0, 0);
-            if (this._TimeFrom <= start)
+            if (this._TimeFrom.TimeOfDay <= start.TimeOfDay)
             {
                 return true;
             }
