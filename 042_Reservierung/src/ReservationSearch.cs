@@ -130,11 +130,13 @@ namespace Reservierung
 			psqlparams = new PsqlParameter[2];
 			eParam = RSerachParameters.DateFromTo;
 
+			sb.Append("(");
 			psqlparams[0] = GetParamDateFrom(opt);
 			// The join text goes between the two conditions, giving for example "DateFrom >= ? AND
 			// DateTo <= ?".
 			sb.Append(AddAndOr(lc));
 			psqlparams[1] = GetParamDateTo(opt1);
+			sb.Append(")");
 		}
 
 		public ReservationSearch(DateTime datefrom, RSearchOptions opt, DateTime dateto, RSearchOptions opt1, RSearchAndOrNone lc, RSearchSqlCommand cmdOpt, bool ausgabe)
