@@ -61,9 +61,9 @@ namespace Reservierung
             // A time already on the grid is returned unchanged, seconds included.
             if (iRoundUp > 0)
             {
-                // Integer division: for an odd step like 15 the midpoint is 7, so a remainder of 7
-                // already rounds up.
-                if (iRoundUp < iMilliSeconds / 2)
+                // Compared doubled to avoid integer division: for an odd step like 15 a remainder
+                // of 7 rounds down and 8 rounds up.
+                if (iRoundUp * 2 < iMilliSeconds)
                 {
                     dRounded = source.AddMinutes(-iRoundUp);
                 }
@@ -200,10 +200,9 @@ namespace Reservierung
                     for (int i = 0; i < myProc.Length; i++)
                     {
                         SetForegroundWindow(myProc[i].MainWindowHandle);
-                        // The outer test excludes titles containing "Main" and the inner test
-                        // requires it, so the inner block is never reached; only the
-                        // SetForegroundWindow above has effect.
-                        if (!myProc[i].MainWindowTitle.Trim().Contains("Main"))
+                        // Windows whose title contains "Main" are shown and raised by the
+                        // block below.
+                        if (myProc[i].MainWindowTitle.Trim().Contains("Main"))
                         {
                             String sname = myProc[i].MainWindowTitle;
                             if (sname.Contains("Main"))
