@@ -774,9 +774,12 @@ namespace Reservierung
                         if (e.TimeBarItem.Tag != null)
                         {
                             // The reservation object is changed in place before the overlap check.
-                            // If the move is refused, the object in the bar's Tag keeps the new
-                            // values until the next refresh.
+                            // If the move is refused, the old values are put back.
                             rData = (ReservationData)e.TimeBarItem.Tag;
+                            DateTime oldFrom = rData.TimeFrom, oldTo = rData.TimeTo;
+                            var oldTable = rData.Table;
+                            var oldRoom = rData.RoomNumber;
+                            var oldRaucher = rData.Raucher;
                             rData.TimeFrom = Start;
                             rData.TimeTo = End;
                             rData.Table = tableNrNew;
@@ -787,6 +790,8 @@ namespace Reservierung
                             // that time.
                             if (rData.CheckReservation(rHandler, true))
                             {
+                                rData.TimeFrom = oldFrom; rData.TimeTo = oldTo; rData.Table = oldTable;
+                                rData.RoomNumber = oldRoom; rData.Raucher = oldRaucher;
                                 MessageBox.Show("Es ist für diese Zeit und für diesen Tisch eine Reservierung vorhanden", "Hinweis", 
                                     MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 e.AllowMove = false;
@@ -807,6 +812,8 @@ namespace Reservierung
                             }
                             else
                             {
+                                rData.TimeFrom = oldFrom; rData.TimeTo = oldTo; rData.Table = oldTable;
+                                rData.RoomNumber = oldRoom; rData.Raucher = oldRaucher;
                                 if (rData.Gruppe)
                                     e.TimeBarItem.Text = "Gruppe " + rData.Name + " " + setText(rData.TimeFrom, rData.TimeTo) + " -> " + 
                                                           rData.PersonenAnzahl.ToString() + " Personen ";
@@ -859,12 +866,15 @@ namespace Reservierung
                             {
                                 return;
                             }
+                            DateTime oldFrom = rData.TimeFrom, oldTo = rData.TimeTo;
                             rData.TimeFrom = Start;
                             rData.TimeTo = End;
 
                             // The overlap check gets false here but true in the vertical branch.
                             if (rData.CheckReservation(rHandler, false))
                             {
+                                rData.TimeFrom = oldFrom;
+                                rData.TimeTo = oldTo;
                                 MessageBox.Show("Es ist für diese Zeit und für diesen Tisch eine Reservierung vorhanden",
                                     "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 e.AllowMove = false;
@@ -1341,14 +1351,14 @@ namespace Reservierung
                     if (dt == DateTime.Now.Date)
                     {
                         // For today the ruler starts two hours before the current hour, clamped at
-                        // 0. Other days start at 08:00. The end is set 16 days after the start.
+                        // 0. Other days start at 08:00. The end is set 16 hours after the start.
                         DbiSchedule1.Schedules[0].Start = new DateTime(dt.Year, dt.Month, dt.Day, Math.Max(DateTime.Now.Hour - 2, 0), 0, 0);
-                        DbiSchedule1.Schedules[0].End = DbiSchedule1.Schedules[0].Start.AddDays(16);
+                        DbiSchedule1.Schedules[0].End = DbiSchedule1.Schedules[0].Start.AddHours(16);
                     }
                     else
                     {
                         DbiSchedule1.Schedules[0].Start = new DateTime(dt.Year, dt.Month, dt.Day, timeNow, 0, 0);
-                        DbiSchedule1.Schedules[0].End = DbiSchedule1.Schedules[0].Start.AddDays(16);
+                        DbiSchedule1.Schedules[0].End = DbiSchedule1.Schedules[0].Start.AddHours(16);
                     }
                 }
             }
