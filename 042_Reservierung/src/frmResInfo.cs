@@ -206,7 +206,7 @@ namespace Reservierung
             if (listView1.SelectedItems.Count > 0)
             {
                 ReservationData data = (ReservationData)listView1.SelectedItems[0].Tag;
-                if (data != null)
+                if (data != null && rHandler != null)
                 {
 
                     // The item Tag holds the status code, so A, N, V, U or E is written back.
