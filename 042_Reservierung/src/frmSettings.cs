@@ -21,6 +21,7 @@ namespace Reservierung
         private clsReservationSettings _settings = null;
         private ReservationHandler _handler = null;
         private List<ResTables> lstTables = null;
+        private bool _mailLoaded = false;
 
         KeyboardHook keyboardhook;
 
@@ -216,6 +217,7 @@ namespace Reservierung
             ulTxtBenutzer.Text = _settings.MailUser;
             ulTxtPassword.Text = _settings.MailPw;
             ulChkEnableSSL.Checked = _settings.MailEnableSSL;
+            _mailLoaded = true;
         }
 
         /// <summary>
@@ -251,10 +253,11 @@ namespace Reservierung
             _settings.FontTimeBarRes = btnFontTimeBar.Font;
             _settings.FontTischList = btnFontTischliste.Font;
 
-            _settings.MailSettings = ulchkMailSettings.Checked;
+            if (_mailLoaded)
+                _settings.MailSettings = ulchkMailSettings.Checked;
             // When mail is switched off, only the flag is saved and the earlier mail values are
             // kept.
-            if (ulchkMailSettings.Checked)
+            if (_mailLoaded && ulchkMailSettings.Checked)
             {
                 _settings.MailEnableSSL = ulChkEnableSSL.Checked;
                 _settings.MailFrom = ulTxtMailFrom.Text;
