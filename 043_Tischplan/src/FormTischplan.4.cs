@@ -156,10 +156,12 @@ namespace Tischplan
           // Answering No leaves the room and the database unchanged.
           if (dr == DialogResult.No) return;
           // alle Räume >raumnummer um 1 reduzieren, bzw. unter sich selbst löschen
+          PsqlTransaction trans = null;
           try
           {
             cmd.Parameters.Clear();
-            PsqlTransaction trans = cmd.Connection.BeginTransaction();
+            trans = cmd.Connection.BeginTransaction();
+            cmd.Transaction = trans;
             // The room row and its tables, labels and bitmaps are removed before the renumbering,
             // otherwise rows of the next room up would be shifted onto the deleted number and then
             // deleted with it.
@@ -191,6 +193,9 @@ namespace Tischplan
             cmd.CommandText = sSQL;
             cmd.ExecuteNonQuery();
             trans.Commit();
+            trans.Dispose();
+            trans = null;
+            cmd.Transaction = null;
             RefreshRaeume();
             RefreshZimmer();
             RefreshGaeste();
@@ -205,11 +210,13 @@ namespace Tischplan
           }
           catch (PsqlException ex)
           {
+            TransaktionZuruecksetzen(trans);
             help.log.Show_MessageBox(clsKalog.enumTabellen.Tischplan, ex.Message + " \n" + ex.StackTrace, MessageBoxButtons.OK);
             return;
           }
           catch (Exception ex)
           {
+            TransaktionZuruecksetzen(trans);
             help.log.Show_MessageBox(clsKalog.enumTabellen.Tischplan, ex.Message + " \n" + ex.StackTrace, MessageBoxButtons.OK);
             return;
           }
@@ -221,6 +228,14 @@ namespace Tischplan
     #endregion
 
     #region Methods
+    private void TransaktionZuruecksetzen(PsqlTransaction trans)
+    {
+      if (trans == null) return;
+      try { trans.Rollback(); }
+      catch (Exception) { }
+      trans.Dispose();
+      cmd.Transaction = null;
+    }
     private void Raeume_anordnen()
     {
       int h;
