@@ -429,8 +429,15 @@ namespace Tischplan
 
 		private void btnReKorr_Click(object sender, System.EventArgs e)
 		{
-			// Throws if the number box does not hold a number.
-			dblTischNr = double.Parse(xtbTischNr.Text);
+			// If the number box does not hold a number, the form stays open.
+			double dblEingabe;
+			if (!double.TryParse(xtbTischNr.Text, out dblEingabe))
+			{
+				xtbTischNr.Focus();
+				xtbTischNr.SelectAll();
+				return;
+			}
+			dblTischNr = dblEingabe;
 			returnValue = enumReturnValue.ReKorr;
 			Close();
 		}
