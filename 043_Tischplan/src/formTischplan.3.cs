@@ -417,7 +417,8 @@ namespace Tischplan
                     {
                         if (zi.ZimmerNrNachkomma == znr_n)
                         {
-                            zi.TischButton.BelegtStatusAendern(true, bJederAufJedenTisch && (Convert.ToInt32(_dr.GetValue(2)) != iBedNr), bCovidSperrereko);
+                            if (zi.TischButton != null)
+                                zi.TischButton.BelegtStatusAendern(true, bJederAufJedenTisch && (Convert.ToInt32(_dr.GetValue(2)) != iBedNr), bCovidSperrereko);
                             belZimmer = zi;
                             break;
                         }
@@ -458,6 +459,11 @@ namespace Tischplan
             catch (Exception msg)
             {
                 help.log.Show_MessageBox(clsKalog.enumTabellen.none, msg.Message + " \n" + msg.StackTrace, MessageBoxButtons.OK);
+            }
+            finally
+            {
+                if (_dr != null && !_dr.IsClosed)
+                    _dr.Close();
             }
             #endregion
         }
