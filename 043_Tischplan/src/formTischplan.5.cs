@@ -47,8 +47,9 @@ namespace Tischplan
                     if (e.Location.X > locMouseDownAbs.X - iTischMinWidthHeight && e.Location.X < locMouseDownAbs.X + iTischMinWidthHeight && e.Location.Y > locMouseDownAbs.Y - iTischMinWidthHeight && e.Location.Y < locMouseDownAbs.Y + iTischMinWidthHeight)
                     {
                         PointTischRechtsLinks = e.Location;
-                        TischSize.Width = Int32.Parse(xtbTischAnlegenBreite.Text);
-                        TischSize.Height = Int32.Parse(xtbTischAnlegenHoehe.Text);
+                        int iBreite, iHoehe;
+                        TischSize.Width = Int32.TryParse(xtbTischAnlegenBreite.Text, out iBreite) ? iBreite : iTischMinWidthHeight;
+                        TischSize.Height = Int32.TryParse(xtbTischAnlegenHoehe.Text, out iHoehe) ? iHoehe : iTischMinWidthHeight;
                     }
                     else
                     {
@@ -343,7 +344,7 @@ namespace Tischplan
         /// <param name="e"></param>
         private void btnRaumBearbOK_Click(object sender, EventArgs e)
         {
-            PsqlTransaction psqlTransaction;
+            PsqlTransaction psqlTransaction = null;
 
             int iRaumPositionNeu;
 
@@ -455,6 +456,8 @@ namespace Tischplan
                     }
 
                     psqlTransaction.Commit();
+                    psqlTransaction.Dispose();
+                    psqlTransaction = null;
 
                     // After a reorder, the rooms and occupied tables are reloaded from the
                     // database because room numbers have changed. The first room is then selected.
@@ -491,12 +494,14 @@ namespace Tischplan
                 }
                 catch (PsqlException ex)
                 {
+                    TransaktionZuruecksetzen(psqlTransaction);
                     // On any error the message and stack trace are shown. The edit panel stays
                     // open, so the user can correct the input or cancel.
                     help.log.Show_MessageBox(clsKalog.enumTabellen.AnwGen, ex.Message + " \n" + ex.StackTrace, MessageBoxButtons.OK);
                 }
                 catch (Exception ex)
                 {
+                    TransaktionZuruecksetzen(psqlTransaction);
                     help.log.Show_MessageBox(clsKalog.enumTabellen.AnwGen, ex.Message + " \n" + ex.StackTrace, MessageBoxButtons.OK);
                 }
             }
