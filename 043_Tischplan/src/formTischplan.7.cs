@@ -451,7 +451,7 @@ namespace Tischplan
                     bgcolor1.ToArgb() + ", " +
                     bgcolor1.ToArgb() + ", " +
                     fontcolor.ToArgb() + ", " +
-                    fontsize + ", " +
+                    fontsize.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", " +
                     "'Microsoft Sans Serif', 0, 0, 1, 1, 0, 0, " +
                     Convert.ToInt16(Zusatzelement) +
                     ")";
