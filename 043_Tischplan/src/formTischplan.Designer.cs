@@ -46,7 +46,12 @@ namespace Tischplan {
       if (ListZimmerRaeume.Count > 0) ListZimmerRaeume[0].RaumButton.Enabled = false;
       if (ListGaesteRaeume.Count > 0) ListGaesteRaeume[0].RaumButton.Enabled = false;
       if (btnTischZusammen.BackColor == Color.Orange) btnTischZusammen_Click(btnTischZusammen, new EventArgs());
-      if (!help.kalock.Try_insert_lock("", clsKalock.enumTabellen.Plaene, true)) return;
+      if (!help.kalock.Try_insert_lock("", clsKalock.enumTabellen.Plaene, true)) {
+        ListBelTischeRaeume[0].RaumButton.Enabled = true;
+        if (ListZimmerRaeume.Count > 0) ListZimmerRaeume[0].RaumButton.Enabled = true;
+        if (ListGaesteRaeume.Count > 0) ListGaesteRaeume[0].RaumButton.Enabled = true;
+        return;
+      }
 
       TischplanAenderungPruefen(false, true);
 
