@@ -217,17 +217,18 @@ namespace XTextBox
         }
         private void clsXtextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
+            if (_InsertMode == enumInsertMode.NoValidation) return;
             if (_InsertMode == enumInsertMode.Alphabets)
             {
-                // Each allowed special character is added as it stands inside the bracket class,
-                // so characters with meaning inside brackets change what the pattern accepts.
+                // Each allowed special character is added as a \u escape, so characters with a
+                // meaning inside brackets, such as ']' or '\', stand for themselves.
                 sRegex = "^[a-zA-Z";
                 foreach (char ch in chListSonderzeichen)
                 {
-                    sRegex += ch.ToString();
+                    sRegex += "\\u" + ((int)ch).ToString("X4");
                 }
                 sRegex += "]";
-                if (!Regex.IsMatch(e.KeyChar.ToString(), sRegex))
+                if (!Regex.IsMatch(e.KeyChar.ToString(), sRegex) && "\u0003\u0018\u001A".IndexOf(e.KeyChar) < 0)
                 {
                     // A character outside the class is rejected unless it is backspace, or a space
                     // while AcceptSpaces is on.
@@ -242,10 +243,10 @@ namespace XTextBox
                     sRegex = "^[a-zA-Zä-üÄ-Ü0-9";
                     foreach(char ch in chListSonderzeichen)
                     {
-                        sRegex += ch.ToString();
+                        sRegex += "\\u" + ((int)ch).ToString("X4");
                     }
                     sRegex += "]";
-                    if (!Regex.IsMatch(e.KeyChar.ToString(), sRegex))
+                    if (!Regex.IsMatch(e.KeyChar.ToString(), sRegex) && "\u0003\u0018\u001A".IndexOf(e.KeyChar) < 0)
                     {
                         if (!(e.KeyChar == ' ' || e.KeyChar == '\b') || (e.KeyChar == ' ' && !bAcceptSpaces)) e.Handled = true;
                     }
