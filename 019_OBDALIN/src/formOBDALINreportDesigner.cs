@@ -322,6 +322,7 @@ namespace OBDALIN
                             MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         speichernToolStripMenuItem_Click(speichernToolStripMenuItem, new EventArgs());
+                        if (bAenderung) return;
                     }
 
                     sReport = openFileDialogForm.FileName;
