@@ -325,6 +325,26 @@ namespace Kasse.Tests
                 Assert.Matches(@"2\s+29\s+1\s+Saal\s+2\s+1\s+100\s+-16\s", sBericht);
             }
         }
+
+        /// <summary>
+        /// Eine Tischgruppe ohne Tischbereich (eben angelegt) stört die Statistik der anderen nicht
+        /// </summary>
+        [Fact]
+        public void Tischgruppenstatistik_GruppeOhneTischbereich()
+        {
+            u.Sql("INSERT INTO katgsql (tgnr, tgbez) VALUES (?, ?)", 1, "Saal");
+            u.Sql("INSERT INTO katgsql (tgnr, tgbez) VALUES (?, ?)", 2, "Bar");
+            u.Sql("INSERT INTO katgtisql (tgtinr, tgtitinrv, tgtitinrb) VALUES (?, ?, ?)", 1, 1, 6);
+            using (KAPRTGSQL.formKAPRTGSQL frm = new KAPRTGSQL.formKAPRTGSQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent))
+            {
+                List<string> texte = Auswertungsumgebung.Fenster(() => frm.Show(), frm);
+                Assert.True(texte.Count == 0, string.Join(" | ", texte));
+                Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "udtDatumVon1").DateTime = new DateTime(2024, 12, 10);
+                Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "udtDatumBis1").DateTime = new DateTime(2024, 12, 10);
+                string sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
+                Assert.Matches(@"1\s+45\s+1\s+Saal\s+1\s", sBericht);
+            }
+        }
     
         [Fact]
         public void Arbeitszeitauswertung_StundenJeBediener()
