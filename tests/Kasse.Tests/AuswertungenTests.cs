@@ -289,6 +289,27 @@ namespace Kasse.Tests
                 Assert.Matches(@"\n\s*3\s+0\s.*Tabak", sBericht);
             }
         }
+
+        /// <summary>
+        /// Pro Bediener auf einer Seite mit Vergleichszeitraum: jeder Zeitraum bleibt eine eigene Zeile des Bedieners
+        /// </summary>
+        [Fact]
+        public void Warengruppenstatistik_ProBedienerMitVergleichszeitraum()
+        {
+            ZENLAVIO.formZENLAVIO frmKapr = new ZENLAVIO.formZENLAVIO(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent);
+            using (KAPRWGSQL.formKAPRWGSQL frm = new KAPRWGSQL.formKAPRWGSQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent, frmKapr))
+            {
+                List<string> texte = Auswertungsumgebung.Fenster(() => frm.Show(), frm);
+                Assert.True(texte.Count == 0, string.Join(" | ", texte));
+                Auswertungsumgebung.Feld<RadioButton>(frm, "rbProBedienerEineSeite").Checked = true;
+                Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(frm, "ucbVglPeriode").Checked = true;
+                Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "udtDatumVon2").DateTime = new DateTime(2024, 12, 10);
+                Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "udtDatumBis2").DateTime = new DateTime(2024, 12, 10);
+                string sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
+                Assert.Matches(@"\n\s*7\s+Anna\s+1\s+29\s", sBericht);
+                Assert.Matches(@"\n\s*7\s+Anna\s+1\s+45\s", sBericht);
+            }
+        }
     
         [Fact]
         public void Artikelstatistik_MitVergleichszeitraum()
