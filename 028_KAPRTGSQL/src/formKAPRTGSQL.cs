@@ -261,9 +261,9 @@ namespace KAPRTGSQL
             }
             finally
             {
-                // If ExecuteReader throws before assigning, _dr is null on the first call or still
-                // holds the previous, already closed reader.
-                _dr.Close();
+                // If ExecuteReader throws before assigning, _dr is null on the first call, so there
+                // is no reader to close.
+                if (_dr != null) _dr.Close();
             }
             upccBed.PopupControl = ulvBed;
             uDropDownBtnBed.PopupItemProvider = upccBed;
