@@ -355,6 +355,33 @@ namespace Kasse.Tests
             Assert.Single(new GetDisplayBonsPvsw().GetOpenBonsArchiv());
         }
 
+        [Fact]
+        public void Datenbank_aus_PARAM_INI_wird_auch_mit_REM_im_Namen_gelesen()
+        {
+            File.WriteAllText("KDISP.INI", "KENNZEICHEN=001\r\nPFADKDISP=KDISP\r\nKASSEN=001\r\nINTERVALL=200\r\nBONSSOFORTLOESCHEN=0\r\nKONTROLLLOG=0\r\n");
+            File.WriteAllText("PARAM.INI", "[SQL]\r\nSQLSERVER=localhost\r\nSQLDATENBANK=BREMEN;./PSQL;./PSQL\r\n");
+            BonDatei(Zeile("+", 2, "0520", "SCHNITZEL", 1200, 4711));
+            // wie beim Start des Programms: noch keine Verbindung
+            DisplayConnectionPvsw.conn.Close();
+            DisplayConnectionPvsw.conn = null;
+
+            Bedienung.Bedienen(() => typeof(frmKasseDisplay).Assembly.GetType("Pelrivex.Kasse.Display.Program")
+                    .GetMethod("Main", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null),
+                f =>
+                {
+                    if (!(f is frmKasseDisplay) || ((frmKasseDisplay)f).flowBons.Controls.Count < 1) return false;
+                    Bedienung.Klick(f, "btnBeenden");
+                    return true;
+                });
+
+            // Der Bon steht in der Datenbank, die PARAM.INI nennt ("BREMEN" enthält REM, ist aber keine Bemerkung)
+            using (Pervasive.Data.SqlClient.PsqlConnection bremen = new Pervasive.Data.SqlClient.PsqlConnection("ServerDSN=BREMEN;ServerName=localhost"))
+            {
+                bremen.Open();
+                Assert.Equal("SCHNITZEL", Convert.ToString(new Pervasive.Data.SqlClient.PsqlCommand("SELECT Artikelbez FROM BonDisplay", bremen).ExecuteScalar()).Trim());
+            }
+        }
+
         static void ReservierungAnlegen(string status, int tisch)
         {
             Sql("INSERT INTO karessql (id, art, status, datefrom, dateto, timefrom, timeto, tablenr, roomnumber, guestid, titel, anrede, name, vorname, telefon, email, " +
