@@ -358,9 +358,9 @@ namespace Kasse.Tests
         [Fact]
         public void Datenbank_aus_PARAM_INI_wird_auch_mit_REM_im_Namen_gelesen()
         {
-            File.WriteAllText("KDISP.INI", "KENNZEICHEN=001\r\nPFADKDISP=KDISP\r\nKASSEN=001\r\nINTERVALL=200\r\nBONSSOFORTLOESCHEN=0\r\nKONTROLLLOG=0\r\n");
+            File.WriteAllText("KDISP.INI", "KENNZEICHEN=001\r\nPFADKDISP=KDISP\r\nKASSEN=003\r\nINTERVALL=200\r\nBONSSOFORTLOESCHEN=0\r\nKONTROLLLOG=0\r\n");
             File.WriteAllText("PARAM.INI", "[SQL]\r\nSQLSERVER=localhost\r\nSQLDATENBANK=BREMEN;./PSQL;./PSQL\r\n");
-            BonDatei(Zeile("+", 2, "0520", "SCHNITZEL", 1200, 4711));
+            File.WriteAllLines(Path.Combine("KDISP", "KASSE003-KDISP001.txt"), new[] { Zeile("+", 2, "0520", "SCHNITZEL", 1200, 4711) }, Encoding.GetEncoding(1252));
             // wie beim Start des Programms: noch keine Verbindung
             DisplayConnectionPvsw.conn.Close();
             DisplayConnectionPvsw.conn = null;
