@@ -1063,6 +1063,49 @@ namespace Kasse.Tests
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarprbzsql WHERE arprbzfilnr = 1")));
         }
 
+        [Fact]
+        public void PreisebenenBezeichnungBearbeitenSpeichertDieGesperrteFiliale()
+        {
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez) VALUES (1, 'Nord')");
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez) VALUES (2, 'Süd')");
+            Sql("INSERT INTO kaarprbzsql (arprbzfilnr, arprbzprebene, arprbzarnrvon, arprbzarnrbis, arprbzbez) VALUES (1, 2, 10, 19, 'Happy Hour')");
+            Sql("INSERT INTO kaarprbzsql (arprbzfilnr, arprbzprebene, arprbzarnrvon, arprbzarnrbis, arprbzbez) VALUES (2, 3, 10, 19, 'Alt')");
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    f.BeginInvoke(new Action(Feld<ToolStripMenuItem>(f, "preisebenenBezeichnungToolStripMenuItem").PerformClick));
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKprebenebez)) return false;
+                    Feld<UltraGrid>(f, "ultraGrid1").Rows[1].Activate();
+                    Klick(f, "btnZuBearbeiten");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKprebenebez) || Feld<Button>(f, "btnZuBearbeiten").Text != "Abbrechen") return false;
+                    // Beim Bearbeiten wird eine andere Filiale angeklickt
+                    Feld<UltraGrid>(f, "ultraGrid1").Rows[2].Activate();
+                    Feld<UltraGrid>(f, "ultraGrid2").Rows[0].Cells["Bezeichnung"].Value = "Mittag";
+                    Klick(f, "btnZuSpeichern");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKprebenebez) || Feld<Button>(f, "btnZuBearbeiten").Text == "Abbrechen") return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                ListeSchliessen);
+
+            Assert.Equal("Mittag", Sql("SELECT RTRIM(arprbzbez) FROM kaarprbzsql WHERE arprbzfilnr = 1 AND arprbzprebene = 2"));
+            Assert.Equal("Alt", Sql("SELECT RTRIM(arprbzbez) FROM kaarprbzsql WHERE arprbzfilnr = 2 AND arprbzprebene = 3"));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarprbzsql WHERE arprbzfilnr = 2")));
+        }
+
         /// <summary>
         /// Bestätigt den Speichern-Dialog mit dem Namen, den die Liste vorgibt
         /// </summary>
