@@ -776,10 +776,10 @@ namespace OBROVIK
                                        formOBROVIK.help.BtrvRec[clsKahelp.Table.Artikel]["arnr"] = iArtNrBasis[f];
 
                                        // An article that was in the selection but cannot be read
-                                       // by its key is skipped. Note that its lock is not released
-                                       // on this path.
+                                       // by its key is skipped, and its lock released.
                                        if (formOBROVIK.help.BtrvRec[clsKahelp.Table.Artikel].Read(Operation.GetEqual) != 0)
                                        {
+                                          formOBROVIK.help.kalock.Delete_lock(iArtNrBasis[f].ToString(), clsKalock.enumTabellen.Artikeldatei);
                                           continue;
                                        }
 
@@ -1937,11 +1937,17 @@ namespace OBROVIK
                                     // when the error occurred. Articles already processed keep
                                     // their changes.
                                     formOBROVIK.help.kalock.Delete_lock(iArtikelnummerMitFehler.ToString(), clsKalock.enumTabellen.Artikeldatei);
+                                    if (ucbArtikelNrAendern.Checked && !ucbArtikelNrKopieren.Checked)
+                                       for (int g = 0; g < iListSchankprogramme.Count; g++)
+                                          formOBROVIK.help.kalock.Delete_lock(iListSchankprogramme[g].ToString(), clsKalock.enumTabellen.CA_Transaktion);
                                  }
                                  catch (System.Exception ex)
                                  {
                                     formOBROVIK.help.log.Show_MessageBox_Exception(clsKalog.enumTabellen.OHNE, ex, MessageBoxButtons.OK);
                                     formOBROVIK.help.kalock.Delete_lock(iArtikelnummerMitFehler.ToString(), clsKalock.enumTabellen.Artikeldatei);
+                                    if (ucbArtikelNrAendern.Checked && !ucbArtikelNrKopieren.Checked)
+                                       for (int g = 0; g < iListSchankprogramme.Count; g++)
+                                          formOBROVIK.help.kalock.Delete_lock(iListSchankprogramme[g].ToString(), clsKalock.enumTabellen.CA_Transaktion);
                                  }
                                  finally
                                  {
