@@ -942,6 +942,50 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void AenderungsprogrammVerschiebtAlleBetriebszeilen()
+        {
+            Sql("INSERT INTO kaarbxsql (arbxnr, arbxbenr, arbxzeilennr, arbxrestmenge) VALUES (10, 0, 1, 5)");
+            Sql("INSERT INTO kaarbxsql (arbxnr, arbxbenr, arbxzeilennr, arbxrestmenge) VALUES (10, 0, 2, 7)");
+            Form programm = null;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    f.BeginInvoke(new Action(Feld<ToolStripMenuItem>(f, "artikeländerungsprogrammToolStripMenuItem").PerformClick));
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKartaendprog)) return false;
+                    programm = f;
+                    Feld<TextBox>(f, "tbArtikel").Text = "10";
+                    f.BeginInvoke(new Action(() => Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ucbArtikelNrAendern").Checked = true));
+                    return true;
+                },
+                Meldung("darf die Nummer nicht verändert werden", DialogResult.OK),
+                f =>
+                {
+                    if (f != programm) return false;
+                    Feld<XTextBox.XTextBox>(f, "xtbArtikelNrAendern").Text = "100";
+                    Klick(f, "btnStarten");
+                    return true;
+                },
+                Meldung("Vorgang beginnen", DialogResult.OK),
+                Meldung("Änderung erfolgreich!", DialogResult.OK),
+                f =>
+                {
+                    if (f != programm) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                ListeSchliessen);
+
+            Assert.Equal(7.0, Convert.ToDouble(Sql("SELECT arbxrestmenge FROM kaarbxsql WHERE arbxnr = 110 AND arbxzeilennr = 2")), 3);
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarbxsql WHERE arbxnr = 110")));
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarbxsql WHERE arbxnr = 10")));
+        }
+
+        [Fact]
         public void AusgabeArtikellisteAmBildschirm()
         {
             Sql("UPDATE obrovik SET arinaktiv = 1 WHERE arnr = 11");
