@@ -750,6 +750,36 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void MobileInventurOhneLagersatzBrichtAb()
+        {
+            Sql("UPDATE kafasql SET famobileinv = 1");
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlaistdatum, arlabestinkle, arlaistinkle, arladiffinkle, arlaeinheitengebinde) VALUES (20, 1, 50301, 10, 0, 0, 0)");
+            string sGeraet = Path.Combine(umgebung.Verzeichnis, "device", "Application", "MobileInventur");
+            Directory.CreateDirectory(sGeraet);
+            // Artikel 10 hat im Lager 1 keinen Lagersatz
+            File.WriteAllText(Path.Combine(sGeraet, "MobileInventur.txt"), "00020 01 000000007000\r\n00010 01 000000003000\r\n");
+            formOBROVIK.bStandardModus = false;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIKinventurLager)) return false;
+                    f.BeginInvoke(new Action(((Button)f.Controls["btnOK"]).PerformClick));
+                    return true;
+                },
+                Meldung("Istbestand laut Pocket PC importieren?", DialogResult.Yes),
+                Meldung("Aktion abgebrochen bei Artikel 00010, Lager 01", DialogResult.OK),
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal(7d, Convert.ToDouble(Sql("SELECT arlaistinkle FROM kaarlasql WHERE arlanr = 20 AND arlalagernr = 1")), 3);
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarlasql")));
+        }
+
+        [Fact]
         public void ArtikelAufNummernbereichKopieren()
         {
             formOBROVIK liste = null;
