@@ -61,6 +61,20 @@ namespace Kasse.Tests
         }
 
         /// <summary>
+        /// Ohne Menge bucht der Artikel eins.
+        /// </summary>
+        [Fact]
+        public void ArtikelOhneMengeBuchtEins()
+        {
+            Artikeldateien();
+            Starte(Init + Bonieren + "REFRESH-ARBUTTONS-PREISE\n1250|980\n--\n");
+            DboxBonieren bon = Maske<DboxBonieren>(f => Artikel(f, "Schnitzel") != null);
+            System.Threading.SpinWait.SpinUntil(() => !(bool)bon.Invoke(new Func<bool>(() => Bedienung.Feld<bool>(bon, "isLoading"))), 10000);
+            bon.Invoke(new Action(() => Artikel(bon, "Schnitzel").PerformClick()));
+            Assert.Equal("BONIERUNG|00000|+|00001000|0000000000042|00000|SP1|0000|", Antworten(7)[6]);
+        }
+
+        /// <summary>
         /// Die Kasse schickt den Tisch (REFRESH-TISCH); Storno schickt die gewählte Zeile.
         /// </summary>
         [Fact]
@@ -210,6 +224,24 @@ namespace Kasse.Tests
             Eingeben(bon, "txtEingabe", "2x42");
             bon.Invoke(new Action(() => Bedienung.Feld<Button>(bon, "btnAnzg").PerformClick()));
             Assert.Equal(new[] { "PREISE?|SP1|", "BONIERUNG|00000|+|00002000|0000000000042|00000||0000|" }, Antworten(7).Skip(5));
+        }
+
+        /// <summary>
+        /// X auf leerer Eingabe setzt die Menge 1 davor: X, 4, 2 bucht 1x42.
+        /// </summary>
+        [Fact]
+        public void MalTasteOhneMenge()
+        {
+            Artikeldateien();
+            Starte(Init + Bonieren);
+            DboxBonieren bon = Maske<DboxBonieren>();
+            System.Threading.SpinWait.SpinUntil(() => !(bool)bon.Invoke(new Func<bool>(() => Bedienung.Feld<bool>(bon, "isLoading"))), 10000);
+            bon.Invoke(new Action(Bedienung.Feld<Button>(bon, "btnMalX").PerformClick));
+            Klicke(bon, "4");
+            Klicke(bon, "2");
+            Assert.Equal("1x42", (string)bon.Invoke(new Func<string>(() => Bedienung.Feld<TextBox>(bon, "txtEingabe").Text)));
+            bon.Invoke(new Action(() => Bedienung.Feld<Button>(bon, "btnAnzg").PerformClick()));
+            Assert.Equal(new[] { "PREISE?|SP1|", "BONIERUNG|00000|+|00001000|0000000000042|00000||0000|" }, Antworten(7).Skip(5));
         }
 
         /// <summary>
