@@ -141,6 +141,17 @@ namespace Kasse.Tests
             Assert.NotNull(clsVariablen.Hintergrundmaske);
         }
 
+        /// <summary>
+        /// Vier Kennzeichen im INIT (die vierte: feste Farben): die Felder danach werden auch gelesen.
+        /// </summary>
+        [Fact]
+        public void InitMitVierKennzeichen()
+        {
+            Starte(Init.Replace("\n000|", "\n0001|"));
+            Assert.Equal(new[] { "OK" }, Antworten(1));
+            Assert.Equal("Gasthof Beispiel", KasseDaten().Faname);
+        }
+
         [Fact]
         public void DatenbankUndBtrieveOeffnen()
         {
