@@ -94,6 +94,26 @@ namespace Kasse.Tests
         }
 
         /// <summary>
+        /// Ein leeres Feld schreibt nichts: nach Tisch 12 für Mueller bekommt Huber ohne Zahl keinen Tisch, die Maske meldet es.
+        /// </summary>
+        [Fact]
+        public void LeeresTischfeldSchreibtNichts()
+        {
+            StarteZimmer("0N1");
+            DboxZimmer zimmer = Maske<DboxZimmer>();
+            DataGridView liste = Bedienung.Feld<DataGridView>(zimmer, "dgZimmer");
+            zimmer.Invoke(new Action(() => liste.CurrentCell = liste.Rows[1].Cells[0]));
+            Eingeben(zimmer, "txtTischUebernehmen", "12");
+            zimmer.Invoke(new Action(Bedienung.Feld<Button>(zimmer, "btnTiUebernehemen").PerformClick));
+            Assert.Equal(12L, Convert.ToInt64(Sql("SELECT zttinr FROM kaztsql WHERE ztganr = '4711'")));
+            zimmer.Invoke(new Action(() => liste.CurrentCell = liste.Rows[0].Cells[0]));
+            Assert.Equal("Huber", (string)zimmer.Invoke(new Func<string>(() => liste.SelectedRows[0].Cells[0].Value.ToString())));
+            zimmer.BeginInvoke(new Action(Bedienung.Feld<Button>(zimmer, "btnTiUebernehemen").PerformClick));
+            Meldung("nicht eingetragen", DialogResult.OK);
+            Assert.Null(Sql("SELECT zttinr FROM kaztsql WHERE ztganr = '4712'"));
+        }
+
+        /// <summary>
         /// Die Zimmerliste im Bonformat auf dem Bildschirm, dann die Tischkarten des Arbeitsplatzes:
         /// nur Gäste mit Tisch, die Gruppe vor dem Namen.
         /// </summary>
