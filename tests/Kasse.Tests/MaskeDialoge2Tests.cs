@@ -92,6 +92,30 @@ namespace Kasse.Tests
         }
 
         /// <summary>
+        /// Die Nachrichten des Bedieners vor dem Bonieren: „Gelesen“ auf einer Zeile mitten in einer langen Nachricht nimmt
+        /// genau diese Nachricht aus message&lt;Bediener&gt;.txt.
+        /// </summary>
+        [Fact]
+        public void NachrichtGelesen()
+        {
+            Artikeldateien();
+            string lang = new string('A', 80) + new string('B', 80) + new string('C', 10), zweite = new string('D', 80) + new string('E', 20);
+            File.WriteAllLines(Path.Combine(verzeichnis, "Message0012.txt"), new[] { lang, zweite, "kurz" }, System.Text.Encoding.GetEncoding(1252));
+            Starte(Init + Bonieren);
+            DboxShowMessage nachrichten = Maske<DboxShowMessage>();
+            ListView liste = Bedienung.Feld<ListView>(nachrichten, "lstMessage");
+            nachrichten.Invoke(new Action(() =>
+            {
+                liste.SelectedItems.Clear();
+                liste.Items[1].Selected = true;
+            }));
+            Klicke(nachrichten, "Gelesen");
+            Klicke(nachrichten, "Beenden");
+            Maske<DboxBonieren>();
+            Assert.Equal(new[] { zweite, "kurz" }, File.ReadAllLines(Path.Combine(verzeichnis, "Message0012.txt")));
+        }
+
+        /// <summary>
         /// Eine Meldung ohne CR nimmt OK nur mit der Maus an: ein Klick ohne Maus (Enter) schickt nichts.
         /// </summary>
         [Fact]
