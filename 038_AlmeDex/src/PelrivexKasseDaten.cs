@@ -850,8 +850,7 @@ namespace AlmeDex
                     else
                         clsVariablen.chipNurUidlesen = false;
                 }
-                // Once flag 11 exists, flags 12 to 15 are read too, so the flag string needs at
-                // least 16 characters.
+                // Flags 12 to 15 are read only when the flag string contains them.
                 if (ch_motorola.GetLength(0) > 11)
                 {
                     if (ch_motorola[11] == '1')
@@ -866,24 +865,36 @@ namespace AlmeDex
                         m_BonsortierungBegrenzung = 0;
                         m_Bonsortierung = false;
                     }
-                    if (ch_motorola[12] == '1')
+                    if (ch_motorola.GetLength(0) > 12)
                     {
-                        m_BonierzeilenGroß = true;
+                        if (ch_motorola[12] == '1')
+                        {
+                            m_BonierzeilenGroß = true;
+                        }
+                        else
+                            m_BonierzeilenGroß = false;
                     }
-                    else
-                        m_BonierzeilenGroß = false;
-                    if (ch_motorola[13] == '1')
-                        clsVariablen.BetriebsnummerPruefenArtikelsuche = true;
-                    else
-                        clsVariablen.BetriebsnummerPruefenArtikelsuche = false;
-                    if (ch_motorola[14] == '1')
-                        clsVariablen.LeseKaarLautBetrieb = true;
-                    else
-                        clsVariablen.LeseKaarLautBetrieb = false;
-                    if (ch_motorola[15] == '1')
-                        clsVariablen.MerkeKartenzuordnung = true;
-                    else
-                        clsVariablen.MerkeKartenzuordnung = false;
+                    if (ch_motorola.GetLength(0) > 13)
+                    {
+                        if (ch_motorola[13] == '1')
+                            clsVariablen.BetriebsnummerPruefenArtikelsuche = true;
+                        else
+                            clsVariablen.BetriebsnummerPruefenArtikelsuche = false;
+                    }
+                    if (ch_motorola.GetLength(0) > 14)
+                    {
+                        if (ch_motorola[14] == '1')
+                            clsVariablen.LeseKaarLautBetrieb = true;
+                        else
+                            clsVariablen.LeseKaarLautBetrieb = false;
+                    }
+                    if (ch_motorola.GetLength(0) > 15)
+                    {
+                        if (ch_motorola[15] == '1')
+                            clsVariablen.MerkeKartenzuordnung = true;
+                        else
+                            clsVariablen.MerkeKartenzuordnung = false;
+                    }
                 }
                 // Screen offsets are stored as a quarter of the configured value, with the sign
                 // taken from its own field: "-" and "400" give -100.
