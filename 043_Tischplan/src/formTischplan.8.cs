@@ -118,9 +118,14 @@ namespace Tischplan
                 btnTischZusammen_Click(btnTischZusammen, new EventArgs());
              
             // The plan lock is taken after ending a table merge and before showing the menu; if it
-            // cannot be set, the raum buttons stay disabled until the menu is closed another way.
+            // cannot be set, the raum buttons are enabled again.
             if (!help.kalock.Try_insert_lock(string.Empty, clsKalock.enumTabellen.Tischplan, true))   //lock setzen
+            {
+                ListBelTischeRaeume[0].RaumButton.Enabled = true;
+                if (ListZimmerRaeume.Count > 0) ListZimmerRaeume[0].RaumButton.Enabled = true;
+                if (ListGaesteRaeume.Count > 0) ListGaesteRaeume[0].RaumButton.Enabled = true;
                 return;
+            }
 
             // This must run before the menu is shown, because the change information is still
             // available at this point.
