@@ -149,9 +149,11 @@ namespace Reservierung
 			psqlparams = new PsqlParameter[2];
 			eParam = RSerachParameters.DateFromTo;
 
+			sb.Append("(");
 			psqlparams[0] = GetParamDateFrom(opt);
 			sb.Append(AddAndOr(lc));
 			psqlparams[1] = GetParamDateTo(opt1);
+			sb.Append(")");
 			// ORDER BY has to come last, after every condition.
 			if (ausgabe)
 				sb.Append(" ORDER BY gesRaumID, DateFrom, TimeFrom, Tablenr ");
