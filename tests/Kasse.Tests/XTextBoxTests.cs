@@ -83,5 +83,25 @@ namespace Kasse.Tests
             Tippen(xtb, " x");
             Assert.Equal("Ab1/ü x", xtb.Text);
         }
+
+        [Fact]
+        public void Klammer_als_Sonderzeichen_Strg_C_und_ohne_Pruefung_nehmen_die_Tasten_an()
+        {
+            XTextBox.XTextBox xtb = new XTextBox.XTextBox();
+            xtb.InsertMode = XTextBox.XTextBox.enumInsertMode.Text;
+            xtb.ErlaubteSonderzeichen.Add(']');
+            Tippen(xtb, "Ab]1");
+            Assert.Equal("Ab]1", xtb.Text);
+
+            // Ctrl+C reaches the box for copying.
+            KeyPressEventArgs strgC = new KeyPressEventArgs('\u0003');
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(xtb, new object[] { strgC });
+            Assert.False(strgC.Handled);
+
+            XTextBox.XTextBox xtbFrei = new XTextBox.XTextBox();
+            xtbFrei.InsertMode = XTextBox.XTextBox.enumInsertMode.NoValidation;
+            Tippen(xtbFrei, "a-b");
+            Assert.Equal("a-b", xtbFrei.Text);
+        }
     }
 }
