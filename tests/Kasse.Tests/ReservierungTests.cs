@@ -263,6 +263,13 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void Ein_Tag_im_Kalender_zeigt_sechzehn_Stunden()
+        {
+            Starten();
+            Assert.Equal(TimeSpan.FromHours(16), Plan.Schedules[0].End - Plan.Schedules[0].Start);
+        }
+
+        [Fact]
         public void Neuer_Balken_oeffnet_den_Dialog_und_speichert_die_Reservierung_ein_zweiter_ueberlappender_wird_abgewiesen()
         {
             Starten();
@@ -302,6 +309,19 @@ namespace Kasse.Tests
             b.End = morgen.AddHours(16);
             Aufruf(main, "DbiSchedule1_AfterTimeBarSized", Plan, new AfterTimeBarSizedEventArgs(b));
             Assert.Equal(morgen.AddHours(16), Gelesen(einzel).TimeTo);
+        }
+
+        [Fact]
+        public void Abgewiesenes_Verschieben_auf_einen_belegten_Tisch_laesst_die_Reservierung_wie_sie_war()
+        {
+            Starten();
+            Reservierung(2, 12, 14, "Huber");
+            Reservierung(3, 12, 14, "Meier");
+            dbiTimeBarItem b = Balken(3);
+            Bedienen(() => Aufruf(main, "DbiSchedule1_BeforeTimeBarMove", Plan, new BeforeTimeBarMoveEventArgs(b, morgen.AddHours(13), morgen.AddHours(15), Zeile(3), Zeile(2))),
+                Meldung("Reservierung vorhanden", DialogResult.OK));
+            Assert.Equal(3L, ((ReservationData)b.Tag).Table);
+            Assert.Equal(morgen.AddHours(12), ((ReservationData)b.Tag).TimeFrom);
         }
 
         [Fact]
