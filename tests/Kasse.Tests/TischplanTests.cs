@@ -570,6 +570,40 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void TischmenueLegtMitLeererBreiteEinenTischAn()
+        {
+            Zeigen(1, false, f =>
+            {
+                if (f != plan) return false;
+                Knopf(plan, "btnTischMenu");
+                return true;
+            }, f =>
+            {
+                if (Feld<Control>(plan, "uGroupBoxTisch") == null) return false;
+                Knopf(plan, "btnTischAnlegen");
+                return true;
+            }, f =>
+            {
+                if (Feld<object>(plan, "TischMenuStatus").ToString() != "TischAnlegen") return false;
+                Feld<TextBox>(plan, "xtbTischAnlegenBreite").Text = string.Empty;
+                Control panel = TischPanel();
+                plan.BeginInvoke(new Action(() =>
+                {
+                    Maus(panel, "Down", MouseButtons.Left, 500, 300);
+                    Maus(panel, "Up", MouseButtons.Left, 500, 300);
+                }));
+                return true;
+            }, f =>
+            {
+                if (Zahl("SELECT COUNT(*) FROM katpsqltipl") != 4) return false;
+                Assert.Equal(500, Zahl("SELECT buttonx FROM katpsqltipl WHERE id = 4"));
+                Knopf(plan, "btnTischMenuBeenden");
+                Knopf(plan, "btnBeenden");
+                return true;
+            });
+        }
+
+        [Fact]
         public void TischnummerNullLaesstDenPlanOffen()
         {
             Zeigen(1, false, f =>
