@@ -373,6 +373,7 @@ namespace Tischplan
                     cmd.Parameters.Clear();
 
                     psqlTransaction = cmd.Connection.BeginTransaction();
+                    cmd.Transaction = psqlTransaction;
 
                     // Colours are stored as ARGB integers. Only the room name goes in as a
                     // parameter, matching the single "?" placeholder.
@@ -458,6 +459,7 @@ namespace Tischplan
                     psqlTransaction.Commit();
                     psqlTransaction.Dispose();
                     psqlTransaction = null;
+                    cmd.Transaction = null;
 
                     // After a reorder, the rooms and occupied tables are reloaded from the
                     // database because room numbers have changed. The first room is then selected.
