@@ -96,7 +96,7 @@ namespace DorraVo
 		/// </summary>
 		private bool CreateTableKagarasql(int Status, bool Online)
 		{
-			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._conExec ) : this._conOFF;
+			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._con ) : this._conOFF;
 			cmd.Connection = _conExec;
 			cmd.Parameters.Clear();
 
@@ -146,7 +146,7 @@ namespace DorraVo
 		/// </summary>
 		private bool CreateTableKagasqlMotive(int Status, bool Online)
 		{
-			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._conExec ) : this._conOFF;
+			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._con ) : this._conOFF;
 			cmd.Connection = _conExec;
 			cmd.Parameters.Clear();
 
@@ -197,7 +197,7 @@ namespace DorraVo
 		/// </summary>
 		private bool CreateTableKagasqlOrte(int Status, bool Online)
 		{
-			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._conExec ) : this._conOFF;
+			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._con ) : this._conOFF;
 			cmd.Connection = _conExec;
 			cmd.Parameters.Clear();
 
@@ -247,7 +247,7 @@ namespace DorraVo
 		/// </summary>
 		private bool CreateTableKagasqlTitel(int Status, bool Online)
 		{
-			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._conExec ) : this._conOFF;
+			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._con ) : this._conOFF;
 			cmd.Connection = _conExec;
 			cmd.Parameters.Clear();
 
@@ -298,7 +298,7 @@ namespace DorraVo
 		/// </summary>
 		private bool CreateTableKagasqlAnreden(int Status, bool Online)
 		{
-			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._conExec ) : this._conOFF;
+			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._con ) : this._conOFF;
 			cmd.Connection = _conExec;
 			cmd.Parameters.Clear();
 
@@ -348,7 +348,7 @@ namespace DorraVo
 		/// </summary>
 		private bool CreateTableKagasqlStaaten(int Status, bool Online)
 		{
-			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._conExec ) : this._conOFF;
+			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._con ) : this._conOFF;
 			cmd.Connection = _conExec;
 			cmd.Parameters.Clear();
 
@@ -399,7 +399,7 @@ namespace DorraVo
 		/// </summary>
 		private bool CreateTableKagabemsql(int Status, bool Online)
 		{
-			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._conExec ) : this._conOFF;
+			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._con ) : this._conOFF;
 			cmd.Connection = _conExec;
 			cmd.Parameters.Clear();
 
@@ -449,7 +449,7 @@ namespace DorraVo
 		/// </summary>
 		private bool CreateTableKagabmsql(int Status, bool Online)
 		{
-			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._conExec ) : this._conOFF;
+			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._con ) : this._conOFF;
 			cmd.Connection = _conExec;
 			cmd.Parameters.Clear();
 
@@ -499,7 +499,7 @@ namespace DorraVo
 		/// </summary>
 		private bool CreateTableKagasqlFilter(int Status, bool Online)
 		{
-			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._conExec ) : this._conOFF;
+			_conExec = Online ? (bDB_extern_GA ? this._conEX : this._con ) : this._conOFF;
 			cmd.Connection = _conExec;
 			cmd.Parameters.Clear();
 
@@ -547,7 +547,7 @@ namespace DorraVo
 		{
 			// This table follows bDB_extern_KI instead of bDB_extern_GA, so it can be placed in a
 			// different database from the GA tables.
-			_conExec = Online ? (bDB_extern_KI ? this._conEX : this._conExec ) : this._conOFF;
+			_conExec = Online ? (bDB_extern_KI ? this._conEX : this._con ) : this._conOFF;
 			cmd.Connection = _conExec;
 			cmd.Parameters.Clear();
 
@@ -597,7 +597,7 @@ namespace DorraVo
 		private bool CreateTableDalnenor(int Status, bool Online)
 		{
 			// Both dalnenor and dalnenorfilter follow bDB_extern_LI.
-			_conExec = Online ? (bDB_extern_LI ? this._conEX : this._conExec ) : this._conOFF;
+			_conExec = Online ? (bDB_extern_LI ? this._conEX : this._con ) : this._conOFF;
 			cmd.Connection = _conExec;
 			cmd.Parameters.Clear();
 
@@ -647,7 +647,7 @@ namespace DorraVo
 		/// </summary>
 		private bool CreateTableDalnenorFilter(int Status, bool Online)
 		{
-			_conExec = Online ? (bDB_extern_LI ? this._conEX : this._conExec ) : this._conOFF;
+			_conExec = Online ? (bDB_extern_LI ? this._conEX : this._con ) : this._conOFF;
 			cmd.Connection = _conExec;
 			cmd.Parameters.Clear();
 
