@@ -95,5 +95,22 @@ namespace Kasse.Tests
                 Assert.Equal(new DateTime(2024, 12, 31), help.KassendatumDateTime);
             }
         }
+
+        [Fact]
+        public void BmfArtikelstammArtikelOhneEinkaufszeileHatAlleSpalten()
+        {
+            using (Kassenumgebung umgebung = new Kassenumgebung())
+            {
+                umgebung.Sql(umgebung.con, "INSERT INTO obrovik (arnr, arbez) VALUES (?, ?)", 10, "Bier");
+                umgebung.Sql(umgebung.con, "INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr) VALUES (?, ?, ?)", 10, 1, 5);
+                umgebung.Sql(umgebung.con, "INSERT INTO obrovik (arnr, arbez) VALUES (?, ?)", 11, "Wein");
+                clsKahelp help = umgebung.Kahelp("1");
+                Bedienung.Bedienen(() => help.Write_BMF_Journal("1", umgebung.Verzeichnis, 241216, 241216));
+                string[] zeilen = File.ReadAllLines(Path.Combine(umgebung.Verzeichnis, "BMF-ARTIKELSTAMM1.TXT"), System.Text.Encoding.GetEncoding(1252));
+                Assert.Equal(3, zeilen.Length);
+                Assert.Equal("05", zeilen[1].Split(';')[12]);
+                Assert.Equal(zeilen[1].Split(';').Length, zeilen[2].Split(';').Length);
+            }
+        }
     }
 }

@@ -67,6 +67,17 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void TischsperreHatNachAnderenSperrenDenselbenSchluessel()
+        {
+            clsKahelp theke = umgebung.Kahelp("001");
+            Assert.True(theke.kalock.Try_insert_lock("12", clsKalock.enumTabellen.Tisch, false));
+            Assert.True(theke.kalock.Try_insert_lock("4711", clsKalock.enumTabellen.Artikel, false));
+            theke.kalock.Delete_lock("12", clsKalock.enumTabellen.Tisch);
+            Assert.Equal(0L, Convert.ToInt64(umgebung.Sql(umgebung.con, "SELECT COUNT(*) FROM kalocksql WHERE locksqlkey LIKE ?", "TI%")));
+            Assert.Equal(1, AnzahlLocks(1));
+        }
+
+        [Fact]
         public void SperrenEinesBeendetenArbeitsplatzesWerdenEntfernt()
         {
             clsKahelp theke = umgebung.Kahelp("001");
