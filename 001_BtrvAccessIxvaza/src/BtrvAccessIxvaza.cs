@@ -662,7 +662,7 @@ namespace BtrvAccessIxvaza
                     dt_ixvazaAllg = m_ixvazaAllg.GetDataTable();
                 else
                 {
-                    FileInfo fi = new FileInfo(m_Datapath + "\\" + fileIxvaza);
+                    FileInfo fi = new FileInfo((string.IsNullOrEmpty(m_Datapath) ? Environment.CurrentDirectory + "\\psql" : m_Datapath) + "\\" + fileIxvaza);
                     if (vglDateTiAllg != fi.LastWriteTime)
                     {
                         vglDateTiAllg = fi.LastWriteTime;
@@ -884,7 +884,7 @@ namespace BtrvAccessIxvaza
                 if (!withoutSel)
                 {
                     
-                    FileInfo fi = new FileInfo(m_Datapath + "\\" + fileTiLabel);
+                    FileInfo fi = new FileInfo((string.IsNullOrEmpty(m_Datapath) ? Environment.CurrentDirectory + "\\psql" : m_Datapath) + "\\" + fileTiLabel);
                     if (vglDateLabel != fi.LastWriteTime)
                     {
                         vglDateLabel = fi.LastWriteTime;
@@ -1134,7 +1134,7 @@ namespace BtrvAccessIxvaza
         {
             try
             {
-                FileInfo fi = new FileInfo(m_Datapath + "\\" + fileTiRaum);
+                FileInfo fi = new FileInfo((string.IsNullOrEmpty(m_Datapath) ? Environment.CurrentDirectory + "\\psql" : m_Datapath) + "\\" + fileTiRaum);
 
                 // On the first call the table is only created. The write-time comparison starts on
                 // the second call and always differs from the default DateTime at first, so the
@@ -1767,7 +1767,7 @@ namespace BtrvAccessIxvaza
                     dt_kazi = m_kazi.GetDataTable();
                 else
                 {
-                    FileInfo fi = new FileInfo(m_Datapath + "\\" + fileZimmer);
+                    FileInfo fi = new FileInfo((string.IsNullOrEmpty(m_Datapath) ? Environment.CurrentDirectory + "\\psql" : m_Datapath) + "\\" + fileZimmer);
                     if (vglDateZimmer != fi.LastWriteTime)
                     {
                         vglDateZimmer = fi.LastWriteTime;
