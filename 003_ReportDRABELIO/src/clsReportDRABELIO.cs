@@ -186,6 +186,8 @@ namespace ReportDRABELIO
                             {
                                 rpt.Load(ReportName);
                                 dtListReports[iReportArrayIndex] = File.GetLastWriteTime(ReportName);
+                                dblListSeiteneinzugOrig[iReportArrayIndex] = rpt.Pages[0].Margins.Left;
+                                dblListSeiteneinzugLetzter[iReportArrayIndex] = 0;
                             }
                         }
                         else
@@ -264,6 +266,8 @@ namespace ReportDRABELIO
                             {
                                 rpt.Load(ReportName);
                                 dtListReports[iReportArrayIndexV] = File.GetLastWriteTime(ReportName);
+                                dblListSeiteneinzugOrig[iReportArrayIndexV] = rpt.Pages[0].Margins.Left;
+                                dblListSeiteneinzugLetzter[iReportArrayIndexV] = 0;
                             }
                         }
                         else
