@@ -202,7 +202,7 @@ namespace GALVONIA.OrdercardLibrary
         {
             try
             {
-                _serial.WriteLine("CMD_OC_OFF");
+                if (_serial.IsOpen) _serial.WriteLine("CMD_OC_OFF");
                 if (_serial.IsOpen) _serial.Close();
                 _ordercardTimer.Stop();
                 _ordercardTimer.Interval = _ordercardInterval;
