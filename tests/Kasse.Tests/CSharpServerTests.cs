@@ -298,6 +298,19 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void HS3_Belegung_ohne_Datum_gibt_Nullen()
+        {
+            Anmelden();
+            File.WriteAllText("belegung.xml", "<Occupations>" +
+                "<Occupation><objectnr>101</objectnr><occupationid>17</occupationid><name>Meier</name><from></from><to>2024-03-09</to><state>A</state></Occupation>" +
+                "<Occupation><objectnr>102</objectnr><occupationid>5</occupationid><name>Huber</name><from>2024-03-08</from><to></to><state>B</state></Occupation>" +
+                "</Occupations>");
+            Assert.Equal("0001|101|0017|Meier|000000|240309|000|0000| |/A|", server.GetHS3Occupations(101, 0, "belegung.xml"));
+            Assert.Equal("0002|101|0017|Meier|000000|240309|000|0000| |/A|", server.GetHS3Occupations(0, 0, "belegung.xml"));
+            Assert.Equal("0002|102|0005|Huber|240308|000000|000|0000| |/B|", server.GetHS3Occupations(0, 1, "belegung.xml"));
+        }
+
+        [Fact]
         public void Kassenladen_OPOS_Port_und_serielle_Schnittstelle()
         {
             Anmelden();
