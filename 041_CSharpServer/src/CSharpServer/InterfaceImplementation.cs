@@ -896,15 +896,11 @@ namespace CSharpServer
             int myport = 28001;
             try
             {
-                // The address is parsed only on the first call and kept. ip values passed on later
-                // calls are ignored, and myport keeps its initial value of 28001 on those calls.
-                if (adrUDP == null)
-                {
-                    string[] ips = ip.Split(':');
-                    adrUDP = IPAddress.Parse(ips[0]);
-                    myport = int.Parse(ips[1]);
-                    epUDP = new IPEndPoint(adrUDP, 28001);
-                }
+                // The address and port are read on every call.
+                string[] ips = ip.Split(':');
+                adrUDP = IPAddress.Parse(ips[0]);
+                myport = int.Parse(ips[1]);
+                epUDP = new IPEndPoint(adrUDP, myport);
 
 
 
@@ -1827,10 +1823,11 @@ namespace CSharpServer
             // different threads affect each other's retry count.
             errorCounter = 0;
             // A thrown exception repeats the whole request with a new message ID, up to four
-            // attempts in total. After that -1 is returned. A retry may therefore send a request
-            // that the server had already processed.
+            // attempts in total. After that -1 is returned. Once the redeem is sent it is not
+            // sent again.
             while (true)
             {
+            bool redeemSent = false;
             try
             {
                 RedemptionService incert = new RedemptionService();
@@ -2002,11 +1999,12 @@ namespace CSharpServer
             req_rv.PIN = string.Empty;
 
             // ****** Request send ********
+             redeemSent = true;
              RedeemVoucherResponseType resp_rv = incert.redeem_voucher(req_rv);
 
              bool brv = false;
              // An Item of neither type leaves brv false, and the error branch then throws on the
-             // cast, which leads to a retry.
+             // cast, which returns -1.
              if(resp_rv.Item is RedeemVoucherResponseTypeError)
              {
                  brv = false;
@@ -2127,7 +2125,7 @@ namespace CSharpServer
             {
                 errorCounter++;
                 WriteLogFile("Incert.log", e.Message + " IncerVoucher ");
-                if (errorCounter > 3)
+                if (errorCounter > 3 || redeemSent)
                 {
                     errorCounter = 0;
                     return -1;
@@ -2154,6 +2152,7 @@ namespace CSharpServer
 
             while (true)
             {
+            bool chargeSent = false;
             try
             {
                 RedemptionService incert = new RedemptionService();
@@ -2230,6 +2229,7 @@ namespace CSharpServer
                     
                 }
 
+                chargeSent = true;
                 ChargeGiftcardResponseType pResponseService = incert.charge_giftcard(m);
 
                 bool buchen = false;
@@ -2309,7 +2309,7 @@ namespace CSharpServer
             {
                 errorCounter++;
                 WriteLogFile("Incert.log", e.Message + " IncerVoucherVerkauf ");
-                if (errorCounter > 3)
+                if (errorCounter > 3 || chargeSent)
                 {
                     errorCounter = 0;
                     return -1;
