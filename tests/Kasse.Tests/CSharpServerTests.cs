@@ -388,5 +388,36 @@ namespace Kasse.Tests
             t.Join();
             listener.Stop();
         }
+
+        [Fact]
+        public void Gutschein_Einloesen_und_Aufladen_ohne_Antwort_wird_nicht_wiederholt()
+        {
+            Anmelden();
+            TcpListener frei = new TcpListener(IPAddress.Loopback, 0);
+            frei.Start();
+            int port = ((IPEndPoint)frei.LocalEndpoint).Port;
+            frei.Stop();
+            string url = "http://127.0.0.1:" + port + "/redemption.asmx";
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            const string ns = " xmlns=\"http://tempuri.org/\"";
+            int einloesen = 0, aufladen = 0;
+            Func<string, string> dienst = aktion =>
+            {
+                if (aktion.EndsWith("redeem_voucher")) { Interlocked.Increment(ref einloesen); return "<RedeemVoucherResponse" + ns + " />"; }
+                Interlocked.Increment(ref aufladen);
+                return "<ChargeGiftcardResponse" + ns + " />";
+            };
+            Thread t = new Thread(() => { try { while (true) Gutscheindienst(listener, "geheim", dienst); } catch (Exception) { } }) { IsBackground = true };
+            t.Start();
+
+            Assert.Equal(-1, server.IncertVoucher(2, "1", url, "T1", "geheim", "GS42", "EUR", 2000, "B2", ""));
+            Assert.Equal(1, einloesen);
+            Assert.Equal(-1, server.IncertVoucherVerkauf("1", url, "T1", "geheim", "K7", "EUR", 2000, "20", "Anna|Berg|a@b.de|Weg 1|Linz|4020|AT|0732", ""));
+            Assert.Equal(1, aufladen);
+            listener.Stop();
+            t.Join();
+        }
     }
 }
