@@ -268,6 +268,46 @@ namespace Kasse.Tests
             Assert.Equal(40L, Convert.ToInt64(Sql("SELECT tgtitinrv FROM katgtisql WHERE tgtinr = 3 AND tgtizeilennr = 1")));
             Assert.Equal(0, Sperren("3"));
         }
+
+        [Fact]
+        public void TischgruppeMitVergebenerNummerLaesstFremdeSperreStehen()
+        {
+            Sql("INSERT INTO katgsql (tgnr, tgbez) VALUES (?, ?)", 1, "Terrasse");
+            Assert.True(buero.kalock.Try_insert_lock("1", clsKalock.enumTabellen.katgsql, false));
+
+            KATGSQL.formKATGSQL frm = null;
+            Form details = null;
+            Bedienen(() => (frm = new KATGSQL.formKATGSQL(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
+                f =>
+                {
+                    if (f != frm) return false;
+                    Klick(f, "btnNeu");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is KATGSQL.formKATGSQLdetails)) return false;
+                    details = f;
+                    Setze(f, "xtbNr", "1", "tbBezeichnung", "Saal");
+                    Klick(f, "btnSpeichern");
+                    return true;
+                },
+                Meldung("Nummer bereits vergeben!", DialogResult.OK),
+                f =>
+                {
+                    if (f != details) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal(1, Sperren("1"));
+        }
     
         [Fact]
         public void ChipgruppenAnlegenBearbeitenBlaettern()
