@@ -498,7 +498,7 @@ namespace KasseElPayInterface
                     // after the last colon.
                     _uhrzeit = data.Substring(data.IndexOf(':') + 1);
                 }
-                if (data.Contains("Datum:"))
+                if (data.Contains("Datum:") && !data.Contains("Druckzeile"))
                 {
                     _datum = data.Substring(data.LastIndexOf(':') + 1);
                 }
