@@ -365,7 +365,13 @@ namespace AlmeDex
             }
             catch (Exception )
             {
-                serialPort.DiscardInBuffer();
+                try
+                {
+                    serialPort.DiscardInBuffer();
+                }
+                catch (Exception)
+                {
+                }
                 if (!isPollingStopped)
                     OnChipSipassNoChipEvent(this, new EventArgs());
                 return;
