@@ -70,6 +70,21 @@ namespace Kasse.Tests
         }
 
         /// <summary>
+        /// Ein Tisch ohne Saldo (Bediener "---") bleibt neben den anderen in der Liste und zählt nicht zum Saldo.
+        /// </summary>
+        [Fact]
+        public void BelegteTischeMitTischOhneSaldo()
+        {
+            File.WriteAllLines(Path.Combine(verzeichnis, "or1.txt"), new[] { "0012|1250|+|1999|Müller||0012", "---|0400|+|0000|Frei||" },
+                System.Text.Encoding.GetEncoding(1252));
+            Starte(Init + "?SHOW-DBOXORDISP\n100000|0012|0\n--\n");
+            DboxBelegteTische tische = Maske<DboxBelegteTische>(f => Bedienung.Feld<Label>(f, "lblSaldo").Text.Length > 0);
+            ListView liste = Bedienung.Feld<ListView>(tische, "lstTische");
+            Assert.Equal(2, (int)tische.Invoke(new Func<int>(() => liste.Items.Count)));
+            Assert.Equal("Saldo: " + clsHelpFunc.FormatDouble2(19.99), (string)tische.Invoke(new Func<string>(() => Bedienung.Feld<Label>(tische, "lblSaldo").Text)));
+        }
+
+        /// <summary>
         /// Die Korrektur zeigt die Liste der Kasse und bleibt nach der Wahl offen, bis die Kasse
         /// sie mit RETOURDATREDISP schließt.
         /// </summary>
