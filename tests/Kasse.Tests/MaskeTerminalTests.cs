@@ -96,6 +96,21 @@ namespace Kasse.Tests
         }
 
         /// <summary>
+        /// Belegzeilen mit Datum und Uhrzeit bleiben ganz im Beleg und ändern Datum und Uhrzeit der Zahlung nicht.
+        /// </summary>
+        [Fact]
+        public void ElPayBelegzeilenMitUhrzeit()
+        {
+            clsVariablen.elPayInterface = null;
+            Starte(ElPayInit + "?SHOW-DBOXCCTRX\n10|+|0001250|EUR|1234\n--\n");
+            ElPayTerminal("Fehlercode:0", "Beleg-Nr:42", "PAN:4111xxxx1111", "Verfalldatum:1228", "Datum:15.12.26",
+                "Uhrzeit:12:05:00", "Kartenart:5", "Karte:VISA", "Druckzeile1:Kundenbeleg", "Druckzeile2:Datum: 15.12.26 Uhrzeit: 12:05");
+            Klicke(Maske<frmShowDboxElPay>(f => Bedienung.Feld<Button>(f, "btnOK").Visible), "OK");
+            Assert.Equal("OK|0005|" + "VISA".PadRight(90) + "|" + "4111xxxx1111".PadRight(30) + "|1228|000000000042|151226|120500||0||||", Antworten(3)[2]);
+            Assert.Equal(new[] { "Kundenbeleg", "Datum: 15.12.26 Uhrzeit: 12:05" }, File.ReadAllLines(Path.Combine(verzeichnis, "CC", "beleg1_1.txt")));
+        }
+
+        /// <summary>
         /// Ein Fehlercode ohne Fehlertext: der Text kommt aus der Fehlertabelle des Terminals.
         /// </summary>
         [Fact]
