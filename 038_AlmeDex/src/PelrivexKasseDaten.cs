@@ -786,12 +786,15 @@ namespace AlmeDex
                         useHardColor = true;
                     else
                         useHardColor = false;
-                    if (ch_motorola[4] == '1')
+                    if (ch_motorola.GetLength(0) > 4)
                     {
-                        clsVariablen.isWeakProcessor = true;
+                        if (ch_motorola[4] == '1')
+                        {
+                            clsVariablen.isWeakProcessor = true;
+                        }
+                        else
+                            clsVariablen.isWeakProcessor = false;
                     }
-                    else
-                        clsVariablen.isWeakProcessor = false;
                 }
                 if (ch_motorola.GetLength(0) > 5)
                 {
@@ -847,8 +850,7 @@ namespace AlmeDex
                     else
                         clsVariablen.chipNurUidlesen = false;
                 }
-                // Once flag 11 exists, flags 12 to 15 are read too, so the flag string needs at
-                // least 16 characters.
+                // Flags 12 to 15 are read only when the flag string contains them.
                 if (ch_motorola.GetLength(0) > 11)
                 {
                     if (ch_motorola[11] == '1')
@@ -863,24 +865,36 @@ namespace AlmeDex
                         m_BonsortierungBegrenzung = 0;
                         m_Bonsortierung = false;
                     }
-                    if (ch_motorola[12] == '1')
+                    if (ch_motorola.GetLength(0) > 12)
                     {
-                        m_BonierzeilenGroß = true;
+                        if (ch_motorola[12] == '1')
+                        {
+                            m_BonierzeilenGroß = true;
+                        }
+                        else
+                            m_BonierzeilenGroß = false;
                     }
-                    else
-                        m_BonierzeilenGroß = false;
-                    if (ch_motorola[13] == '1')
-                        clsVariablen.BetriebsnummerPruefenArtikelsuche = true;
-                    else
-                        clsVariablen.BetriebsnummerPruefenArtikelsuche = false;
-                    if (ch_motorola[14] == '1')
-                        clsVariablen.LeseKaarLautBetrieb = true;
-                    else
-                        clsVariablen.LeseKaarLautBetrieb = false;
-                    if (ch_motorola[15] == '1')
-                        clsVariablen.MerkeKartenzuordnung = true;
-                    else
-                        clsVariablen.MerkeKartenzuordnung = false;
+                    if (ch_motorola.GetLength(0) > 13)
+                    {
+                        if (ch_motorola[13] == '1')
+                            clsVariablen.BetriebsnummerPruefenArtikelsuche = true;
+                        else
+                            clsVariablen.BetriebsnummerPruefenArtikelsuche = false;
+                    }
+                    if (ch_motorola.GetLength(0) > 14)
+                    {
+                        if (ch_motorola[14] == '1')
+                            clsVariablen.LeseKaarLautBetrieb = true;
+                        else
+                            clsVariablen.LeseKaarLautBetrieb = false;
+                    }
+                    if (ch_motorola.GetLength(0) > 15)
+                    {
+                        if (ch_motorola[15] == '1')
+                            clsVariablen.MerkeKartenzuordnung = true;
+                        else
+                            clsVariablen.MerkeKartenzuordnung = false;
+                    }
                 }
                 // Screen offsets are stored as a quarter of the configured value, with the sign
                 // taken from its own field: "-" and "400" give -100.
@@ -905,8 +919,10 @@ namespace AlmeDex
                     if (m_chipleser == "A")
                         m_chipleser = "E";
                     m_ChipLeserCom = data_inifile[11];
-                    m_ChipBaud = int.Parse(data_inifile[12]);
-                    m_ChipDatenBit = int.Parse(data_inifile[13]);
+                    if (data_inifile.GetUpperBound(0) > 11)
+                        m_ChipBaud = int.Parse(data_inifile[12]);
+                    if (data_inifile.GetUpperBound(0) > 12)
+                        m_ChipDatenBit = int.Parse(data_inifile[13]);
                     // Zero means unset and falls back to 9600 baud and 7 data bits.
                     if (m_ChipBaud == 0)
                         m_ChipBaud = 9600;
@@ -922,17 +938,20 @@ namespace AlmeDex
                 {
                     clsVariablen.ColorNumberKarten = int.Parse(data_inifile[19]);
                 }
-                // This block reads fields up to 25, even though the check only ensures that field
-                // 20 exists.
+                // This block reads fields up to 25; each field after 20 is read only when the line
+                // contains it.
                 if (data_inifile.GetUpperBound(0) > 19)
                 {
                     clsVariablen.ElPayClient = data_inifile[20];
-                    clsVariablen.IPCC = data_inifile[21];
-                    clsVariablen.ComCC = data_inifile[22];
+                    if (data_inifile.GetUpperBound(0) > 20)
+                        clsVariablen.IPCC = data_inifile[21];
+                    if (data_inifile.GetUpperBound(0) > 21)
+                        clsVariablen.ComCC = data_inifile[22];
                     // Leading zeros are dropped from the terminal type, so "007" becomes "7".
-                    clsVariablen.PepperTerminalTyp = data_inifile[23].TrimStart('0');
+                    if (data_inifile.GetUpperBound(0) > 22)
+                        clsVariablen.PepperTerminalTyp = data_inifile[23].TrimStart('0');
                     // An empty company-number field leaves the current value unchanged.
-                    if (!string.IsNullOrEmpty(data_inifile[25].Trim()))
+                    if (data_inifile.GetUpperBound(0) > 24 && !string.IsNullOrEmpty(data_inifile[25].Trim()))
                     {
                         clsVariablen.Betriebsnummer = int.Parse(data_inifile[25]);
                     }

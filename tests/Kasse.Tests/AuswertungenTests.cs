@@ -289,6 +289,27 @@ namespace Kasse.Tests
                 Assert.Matches(@"\n\s*3\s+0\s.*Tabak", sBericht);
             }
         }
+
+        /// <summary>
+        /// Pro Bediener auf einer Seite mit Vergleichszeitraum: jeder Zeitraum bleibt eine eigene Zeile des Bedieners
+        /// </summary>
+        [Fact]
+        public void Warengruppenstatistik_ProBedienerMitVergleichszeitraum()
+        {
+            ZENLAVIO.formZENLAVIO frmKapr = new ZENLAVIO.formZENLAVIO(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent);
+            using (KAPRWGSQL.formKAPRWGSQL frm = new KAPRWGSQL.formKAPRWGSQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent, frmKapr))
+            {
+                List<string> texte = Auswertungsumgebung.Fenster(() => frm.Show(), frm);
+                Assert.True(texte.Count == 0, string.Join(" | ", texte));
+                Auswertungsumgebung.Feld<RadioButton>(frm, "rbProBedienerEineSeite").Checked = true;
+                Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(frm, "ucbVglPeriode").Checked = true;
+                Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "udtDatumVon2").DateTime = new DateTime(2024, 12, 10);
+                Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "udtDatumBis2").DateTime = new DateTime(2024, 12, 10);
+                string sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
+                Assert.Matches(@"\n\s*7\s+Anna\s+1\s+29\s", sBericht);
+                Assert.Matches(@"\n\s*7\s+Anna\s+1\s+45\s", sBericht);
+            }
+        }
     
         [Fact]
         public void Artikelstatistik_MitVergleichszeitraum()
@@ -323,6 +344,26 @@ namespace Kasse.Tests
                 string sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
                 Assert.Matches(@"1\s+45\s+1\s+Saal\s+1\s", sBericht);
                 Assert.Matches(@"2\s+29\s+1\s+Saal\s+2\s+1\s+100\s+-16\s", sBericht);
+            }
+        }
+
+        /// <summary>
+        /// Eine Tischgruppe ohne Tischbereich (eben angelegt) stört die Statistik der anderen nicht
+        /// </summary>
+        [Fact]
+        public void Tischgruppenstatistik_GruppeOhneTischbereich()
+        {
+            u.Sql("INSERT INTO katgsql (tgnr, tgbez) VALUES (?, ?)", 1, "Saal");
+            u.Sql("INSERT INTO katgsql (tgnr, tgbez) VALUES (?, ?)", 2, "Bar");
+            u.Sql("INSERT INTO katgtisql (tgtinr, tgtitinrv, tgtitinrb) VALUES (?, ?, ?)", 1, 1, 6);
+            using (KAPRTGSQL.formKAPRTGSQL frm = new KAPRTGSQL.formKAPRTGSQL(u.umgebung.con, u.DataPath, u.umgebung.PRSTART, u.help, "1", u.parent))
+            {
+                List<string> texte = Auswertungsumgebung.Fenster(() => frm.Show(), frm);
+                Assert.True(texte.Count == 0, string.Join(" | ", texte));
+                Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "udtDatumVon1").DateTime = new DateTime(2024, 12, 10);
+                Auswertungsumgebung.Feld<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(frm, "udtDatumBis1").DateTime = new DateTime(2024, 12, 10);
+                string sBericht = string.Join("\n", Auswertungsumgebung.Klick(frm, "btnAusgabe"));
+                Assert.Matches(@"1\s+45\s+1\s+Saal\s+1\s", sBericht);
             }
         }
     

@@ -298,6 +298,19 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void HS3_Belegung_ohne_Datum_gibt_Nullen()
+        {
+            Anmelden();
+            File.WriteAllText("belegung.xml", "<Occupations>" +
+                "<Occupation><objectnr>101</objectnr><occupationid>17</occupationid><name>Meier</name><from></from><to>2024-03-09</to><state>A</state></Occupation>" +
+                "<Occupation><objectnr>102</objectnr><occupationid>5</occupationid><name>Huber</name><from>2024-03-08</from><to></to><state>B</state></Occupation>" +
+                "</Occupations>");
+            Assert.Equal("0001|101|0017|Meier|000000|240309|000|0000| |/A|", server.GetHS3Occupations(101, 0, "belegung.xml"));
+            Assert.Equal("0002|101|0017|Meier|000000|240309|000|0000| |/A|", server.GetHS3Occupations(0, 0, "belegung.xml"));
+            Assert.Equal("0002|102|0005|Huber|240308|000000|000|0000| |/B|", server.GetHS3Occupations(0, 1, "belegung.xml"));
+        }
+
+        [Fact]
         public void Kassenladen_OPOS_Port_und_serielle_Schnittstelle()
         {
             Anmelden();
@@ -374,6 +387,37 @@ namespace Kasse.Tests
             Assert.Equal("C1|0002000|3|1234|", File.ReadAllLines(@"C:\mfserver\incert1.txt", Encoding.GetEncoding(1252))[1]);
             t.Join();
             listener.Stop();
+        }
+
+        [Fact]
+        public void Gutschein_Einloesen_und_Aufladen_ohne_Antwort_wird_nicht_wiederholt()
+        {
+            Anmelden();
+            TcpListener frei = new TcpListener(IPAddress.Loopback, 0);
+            frei.Start();
+            int port = ((IPEndPoint)frei.LocalEndpoint).Port;
+            frei.Stop();
+            string url = "http://127.0.0.1:" + port + "/redemption.asmx";
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            const string ns = " xmlns=\"http://tempuri.org/\"";
+            int einloesen = 0, aufladen = 0;
+            Func<string, string> dienst = aktion =>
+            {
+                if (aktion.EndsWith("redeem_voucher")) { Interlocked.Increment(ref einloesen); return "<RedeemVoucherResponse" + ns + " />"; }
+                Interlocked.Increment(ref aufladen);
+                return "<ChargeGiftcardResponse" + ns + " />";
+            };
+            Thread t = new Thread(() => { try { while (true) Gutscheindienst(listener, "geheim", dienst); } catch (Exception) { } }) { IsBackground = true };
+            t.Start();
+
+            Assert.Equal(-1, server.IncertVoucher(2, "1", url, "T1", "geheim", "GS42", "EUR", 2000, "B2", ""));
+            Assert.Equal(1, einloesen);
+            Assert.Equal(-1, server.IncertVoucherVerkauf("1", url, "T1", "geheim", "K7", "EUR", 2000, "20", "Anna|Berg|a@b.de|Weg 1|Linz|4020|AT|0732", ""));
+            Assert.Equal(1, aufladen);
+            listener.Stop();
+            t.Join();
         }
     }
 }

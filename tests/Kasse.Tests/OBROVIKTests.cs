@@ -750,6 +750,36 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void MobileInventurOhneLagersatzBrichtAb()
+        {
+            Sql("UPDATE kafasql SET famobileinv = 1");
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlaistdatum, arlabestinkle, arlaistinkle, arladiffinkle, arlaeinheitengebinde) VALUES (20, 1, 50301, 10, 0, 0, 0)");
+            string sGeraet = Path.Combine(umgebung.Verzeichnis, "device", "Application", "MobileInventur");
+            Directory.CreateDirectory(sGeraet);
+            // Artikel 10 hat im Lager 1 keinen Lagersatz
+            File.WriteAllText(Path.Combine(sGeraet, "MobileInventur.txt"), "00020 01 000000007000\r\n00010 01 000000003000\r\n");
+            formOBROVIK.bStandardModus = false;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIKinventurLager)) return false;
+                    f.BeginInvoke(new Action(((Button)f.Controls["btnOK"]).PerformClick));
+                    return true;
+                },
+                Meldung("Istbestand laut Pocket PC importieren?", DialogResult.Yes),
+                Meldung("Aktion abgebrochen bei Artikel 00010, Lager 01", DialogResult.OK),
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+
+            Assert.Equal(7d, Convert.ToDouble(Sql("SELECT arlaistinkle FROM kaarlasql WHERE arlanr = 20 AND arlalagernr = 1")), 3);
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarlasql")));
+        }
+
+        [Fact]
         public void ArtikelAufNummernbereichKopieren()
         {
             formOBROVIK liste = null;
@@ -942,6 +972,50 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void AenderungsprogrammVerschiebtAlleBetriebszeilen()
+        {
+            Sql("INSERT INTO kaarbxsql (arbxnr, arbxbenr, arbxzeilennr, arbxrestmenge) VALUES (10, 0, 1, 5)");
+            Sql("INSERT INTO kaarbxsql (arbxnr, arbxbenr, arbxzeilennr, arbxrestmenge) VALUES (10, 0, 2, 7)");
+            Form programm = null;
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    f.BeginInvoke(new Action(Feld<ToolStripMenuItem>(f, "artikeländerungsprogrammToolStripMenuItem").PerformClick));
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKartaendprog)) return false;
+                    programm = f;
+                    Feld<TextBox>(f, "tbArtikel").Text = "10";
+                    f.BeginInvoke(new Action(() => Feld<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ucbArtikelNrAendern").Checked = true));
+                    return true;
+                },
+                Meldung("darf die Nummer nicht verändert werden", DialogResult.OK),
+                f =>
+                {
+                    if (f != programm) return false;
+                    Feld<XTextBox.XTextBox>(f, "xtbArtikelNrAendern").Text = "100";
+                    Klick(f, "btnStarten");
+                    return true;
+                },
+                Meldung("Vorgang beginnen", DialogResult.OK),
+                Meldung("Änderung erfolgreich!", DialogResult.OK),
+                f =>
+                {
+                    if (f != programm) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                ListeSchliessen);
+
+            Assert.Equal(7.0, Convert.ToDouble(Sql("SELECT arbxrestmenge FROM kaarbxsql WHERE arbxnr = 110 AND arbxzeilennr = 2")), 3);
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarbxsql WHERE arbxnr = 110")));
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarbxsql WHERE arbxnr = 10")));
+        }
+
+        [Fact]
         public void AusgabeArtikellisteAmBildschirm()
         {
             Sql("UPDATE obrovik SET arinaktiv = 1 WHERE arnr = 11");
@@ -1061,6 +1135,49 @@ namespace Kasse.Tests
             Assert.Equal("Happy Hour", Sql("SELECT RTRIM(arprbzbez) FROM kaarprbzsql WHERE arprbzfilnr = 2 AND arprbzprebene = 2"));
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarprbzsql WHERE arprbzfilnr = 2")));
             Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarprbzsql WHERE arprbzfilnr = 1")));
+        }
+
+        [Fact]
+        public void PreisebenenBezeichnungBearbeitenSpeichertDieGesperrteFiliale()
+        {
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez) VALUES (1, 'Nord')");
+            Sql("INSERT INTO kabesql (besqlnr, besqlbez) VALUES (2, 'Süd')");
+            Sql("INSERT INTO kaarprbzsql (arprbzfilnr, arprbzprebene, arprbzarnrvon, arprbzarnrbis, arprbzbez) VALUES (1, 2, 10, 19, 'Happy Hour')");
+            Sql("INSERT INTO kaarprbzsql (arprbzfilnr, arprbzprebene, arprbzarnrvon, arprbzarnrbis, arprbzbez) VALUES (2, 3, 10, 19, 'Alt')");
+            Bedienen(
+                f =>
+                {
+                    if (!(f is formOBROVIK)) return false;
+                    f.BeginInvoke(new Action(Feld<ToolStripMenuItem>(f, "preisebenenBezeichnungToolStripMenuItem").PerformClick));
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKprebenebez)) return false;
+                    Feld<UltraGrid>(f, "ultraGrid1").Rows[1].Activate();
+                    Klick(f, "btnZuBearbeiten");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKprebenebez) || Feld<Button>(f, "btnZuBearbeiten").Text != "Abbrechen") return false;
+                    // Beim Bearbeiten wird eine andere Filiale angeklickt
+                    Feld<UltraGrid>(f, "ultraGrid1").Rows[2].Activate();
+                    Feld<UltraGrid>(f, "ultraGrid2").Rows[0].Cells["Bezeichnung"].Value = "Mittag";
+                    Klick(f, "btnZuSpeichern");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is formOBROVIKprebenebez) || Feld<Button>(f, "btnZuBearbeiten").Text == "Abbrechen") return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                ListeSchliessen);
+
+            Assert.Equal("Mittag", Sql("SELECT RTRIM(arprbzbez) FROM kaarprbzsql WHERE arprbzfilnr = 1 AND arprbzprebene = 2"));
+            Assert.Equal("Alt", Sql("SELECT RTRIM(arprbzbez) FROM kaarprbzsql WHERE arprbzfilnr = 2 AND arprbzprebene = 3"));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM kaarprbzsql WHERE arprbzfilnr = 2")));
         }
 
         /// <summary>
