@@ -41,19 +41,19 @@ namespace OBROVIK
                     // Line layout used in both passes: characters 0–4 hold the article number and
                     // characters 6–7 the branch number. Lines shorter than 8 characters throw an
                     // exception.
-                    help.BtrvRec[(int)kahelp.clsKahelp.Table.arInf4]["arnr"] = sZeile.Substring(0, 5);
-                    if (help.BtrvRec[(int)kahelp.clsKahelp.Table.arInf4].Read(Operation.BTR_EQ_KEY) != 0)
+                    help.BtrvRec[kahelp.clsKahelp.Table.arInf4]["arnr"] = sZeile.Substring(0, 5);
+                    if (help.BtrvRec[kahelp.clsKahelp.Table.arInf4].Read(Operation.BTR_EQ_KEY) != 0)
                     {
-                        if (!iListFehlendeArtikel.Contains(Convert.ToInt32(help.BtrvRec[(int)kahelp.clsKahelp.Table.arInf4]["arnr"]))) iListFehlendeArtikel.Add(Convert.ToInt32(help.BtrvRec[(int)kahelp.clsKahelp.Table.arInf4]["arnr"]));
+                        if (!iListFehlendeArtikel.Contains(Convert.ToInt32(help.BtrvRec[kahelp.clsKahelp.Table.arInf4]["arnr"]))) iListFehlendeArtikel.Add(Convert.ToInt32(help.BtrvRec[kahelp.clsKahelp.Table.arInf4]["arnr"]));
                     }
 
-                    help.BtrvRec[(int)kahelp.clsKahelp.Table.arla]["arlanr"] = sZeile.Substring(0, 5);
-                    help.BtrvRec[(int)kahelp.clsKahelp.Table.arla]["arlalagernr"] = sZeile.Substring(6, 2);
+                    help.BtrvRec[kahelp.clsKahelp.Table.arla]["arlanr"] = sZeile.Substring(0, 5);
+                    help.BtrvRec[kahelp.clsKahelp.Table.arla]["arlalagernr"] = sZeile.Substring(6, 2);
                     // A branch record that exists but has an arlaistdatum of 0 is reported. A
                     // branch record that is missing is not reported here, and the second pass
                     // stops at it.
-                    if (help.BtrvRec[(int)kahelp.clsKahelp.Table.arla].Read(Operation.BTR_EQ_KEY) == 0 &&                       //Lagersatz vorhanden
-                        Convert.ToInt32(help.BtrvRec[(int)kahelp.clsKahelp.Table.arla]["arlaistdatum"]) == 0)                   //und kein Ist berechnet
+                    if (help.BtrvRec[kahelp.clsKahelp.Table.arla].Read(Operation.BTR_EQ_KEY) == 0 &&                       //Lagersatz vorhanden
+                        Convert.ToInt32(help.BtrvRec[kahelp.clsKahelp.Table.arla]["arlaistdatum"]) == 0)                   //und kein Ist berechnet
                     {
                         if (!iListFehlendeLager.Contains(int.Parse(sZeile.Substring(6, 2)))) iListFehlendeLager.Add(int.Parse(sZeile.Substring(6, 2)));
                     }
@@ -102,9 +102,9 @@ namespace OBROVIK
                     }
                     sGesperrterArtikel = sArtikel;
 
-                    help.BtrvRec[(int)kahelp.clsKahelp.Table.arla]["arlanr"] = sArtikel;
-                    help.BtrvRec[(int)kahelp.clsKahelp.Table.arla]["arlalagernr"] = sZeile.Substring(6, 2);
-                    if (help.BtrvRec[(int)kahelp.clsKahelp.Table.arla].Read(Operation.BTR_EQ_KEY) != 0)
+                    help.BtrvRec[kahelp.clsKahelp.Table.arla]["arlanr"] = sArtikel;
+                    help.BtrvRec[kahelp.clsKahelp.Table.arla]["arlalagernr"] = sZeile.Substring(6, 2);
+                    if (help.BtrvRec[kahelp.clsKahelp.Table.arla].Read(Operation.BTR_EQ_KEY) != 0)
                     {
                         help.kalock.Delete_lock(sArtikel, kalock.clsKalock.enumTabellen.arInf4);
                         sGesperrterArtikel = null;
@@ -125,18 +125,18 @@ namespace OBROVIK
                     {
                         // The decimal comma is replaced by a point because the record field
                         // expects a point as separator.
-                        help.BtrvRec[(int)kahelp.clsKahelp.Table.arla]["arlaistinkle"] = dcMengeNew.ToString().Replace(",", ".");
-                        help.BtrvRec[(int)kahelp.clsKahelp.Table.arla]["arladiffinkle"] = help.BtrvDoubleToString((help.BtrvStringToDouble(help.BtrvRec[(int)kahelp.clsKahelp.Table.arla]["arladiffinkle"].ToString()) + dcMengeNew));
+                        help.BtrvRec[kahelp.clsKahelp.Table.arla]["arlaistinkle"] = dcMengeNew.ToString().Replace(",", ".");
+                        help.BtrvRec[kahelp.clsKahelp.Table.arla]["arladiffinkle"] = help.BtrvDoubleToString((help.BtrvStringToDouble(help.BtrvRec[kahelp.clsKahelp.Table.arla]["arladiffinkle"].ToString()) + dcMengeNew));
                     }
                     else
                     {
                         // The difference has to be worked out before arlaistinkle is overwritten
                         // on the next line. Swapping the two lines would always produce a
                         // difference of 0.
-                        help.BtrvRec[(int)kahelp.clsKahelp.Table.arla]["arladiffinkle"] = help.BtrvDoubleToString((dcMengeNew - help.BtrvStringToDouble(help.BtrvRec[(int)kahelp.clsKahelp.Table.arla]["arlaistinkle"].ToString())));
-                        help.BtrvRec[(int)kahelp.clsKahelp.Table.arla]["arlaistinkle"] = dcMengeNew.ToString().Replace(",", ".");
+                        help.BtrvRec[kahelp.clsKahelp.Table.arla]["arladiffinkle"] = help.BtrvDoubleToString((dcMengeNew - help.BtrvStringToDouble(help.BtrvRec[kahelp.clsKahelp.Table.arla]["arlaistinkle"].ToString())));
+                        help.BtrvRec[kahelp.clsKahelp.Table.arla]["arlaistinkle"] = dcMengeNew.ToString().Replace(",", ".");
                     }
-                    help.BtrvRec[(int)kahelp.clsKahelp.Table.arla].Write(Operation.BTR_UPD_REC);
+                    help.BtrvRec[kahelp.clsKahelp.Table.arla].Write(Operation.BTR_UPD_REC);
 
                     help.kalock.Delete_lock(sArtikel, kalock.clsKalock.enumTabellen.arInf4);
                     sGesperrterArtikel = null;
