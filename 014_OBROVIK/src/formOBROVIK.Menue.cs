@@ -13,21 +13,21 @@ namespace OBROVIK
             // Each dialog gets this form as owner and is sized and placed relative to it before
             // opening modally.
             formOBROVIKscar fOBROVIKscar = new formOBROVIKscar(this);
-            help.SetWindowStateLocationSize(true, this, (Form)fOBROVIKscar);
+            help.SetWindowStateLocationSize(true, this, fOBROVIKscar);
             fOBROVIKscar.ShowDialog();
             }
         // =================================================================
         private void mixMatchToolStripMenuItem_Click(object sender, EventArgs e)
             {
             formOBROVIKmm fOBROVIKmm = new formOBROVIKmm(this);
-            help.SetWindowStateLocationSize(true, this, (Form)fOBROVIKmm);
+            help.SetWindowStateLocationSize(true, this, fOBROVIKmm);
             fOBROVIKmm.ShowDialog();
             }
         // =================================================================
         private void artikelgruppenToolStripMenuItem_Click(object sender, EventArgs e)
             {
             formOBROVIKgruppen gruppen = new formOBROVIKgruppen(this);
-            help.SetWindowStateLocationSize(true, this, (Form)gruppen);
+            help.SetWindowStateLocationSize(true, this, gruppen);
             gruppen.ShowDialog();
             Show();
             }
@@ -35,7 +35,7 @@ namespace OBROVIK
         private void preisebenenBezeichnungToolStripMenuItem_Click(object sender, EventArgs e)
             {
             formOBROVIKprebenebez fOBROVIKprebenebez = new formOBROVIKprebenebez(this);
-            help.SetWindowStateLocationSize(true, this, (Form)fOBROVIKprebenebez);
+            help.SetWindowStateLocationSize(true, this, fOBROVIKprebenebez);
             fOBROVIKprebenebez.ShowDialog();
             Show();
             }
@@ -43,7 +43,7 @@ namespace OBROVIK
         private void rezepturenToolStripMenuItem_Click(object sender, EventArgs e)
             {
             formOBROVIKrezepturen fOBROVIKrezepturen = new formOBROVIKrezepturen(this);
-            help.SetWindowStateLocationSize(true, this, (Form)fOBROVIKrezepturen);
+            help.SetWindowStateLocationSize(true, this, fOBROVIKrezepturen);
             fOBROVIKrezepturen.ShowDialog();
             }
         // =================================================================
@@ -61,7 +61,7 @@ namespace OBROVIK
             try
                 {
                 gruende = new formOBROVIKstornoGruende(this);
-                help.SetWindowStateLocationSize(true, this, (Form)gruende);
+                help.SetWindowStateLocationSize(true, this, gruende);
                 gruende.ShowDialog();
                 }
             finally
