@@ -90,12 +90,12 @@ namespace OBROVIK{
 							double dWert = 0;
 							List<double> lVal = new List<double>();
 							//wiege differenz bestand soll minimumbestand	
-							int safe_iEinhProGeb = int.Parse(tabCtrl_Best.Controls["xtbBestEinhGeb_" + lfd_Nummer].Text);
+							int iEinhProGebNeu = int.Parse(tabCtrl_Best.Controls["xtbBestEinhGeb_" + lfd_Nummer].Text);
 							//zuerst die Gebindebestände, dann die offenen
 							if(tabCtrl_Best.Controls["ulblBestDiffGeb_" + lfd_Nummer].Text != string.Empty){
 								dWert = OBROVIK.formOBROVIK.help.GebGanzeOffeneUmrechnenInKlEinheiten(double.Parse(tabCtrl_Best.Controls["ulblBestDiffGeb_" + lfd_Nummer].Text), double.Parse(tabCtrl_Best.Controls["ulblBestDiffEinh_" + lfd_Nummer].Text), double.Parse(tabCtrl_Best.Controls["ulblBestDiffOffen_" + lfd_Nummer].Text), uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), iEinhProGeb);
 								//Zurückrechnung der offenen Mengen in Gebinde, Ganze u. Offene einzelner Bereiche
-								lVal = OBROVIK.formOBROVIK.help.KlEinheitenUmrechnenInGebGanzeOffene(dWert, uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), safe_iEinhProGeb);
+								lVal = OBROVIK.formOBROVIK.help.KlEinheitenUmrechnenInGebGanzeOffene(dWert, uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), iEinhProGebNeu);
 								tabCtrl_Best.Controls["ulblBestDiffGeb_" + lfd_Nummer].Text = lVal[0].ToString();
 								tabCtrl_Best.Controls["ulblBestDiffEinh_" + lfd_Nummer].Text = lVal[1].ToString();
 								// Labels take a fixed three-decimal format such as "1,234.500",
@@ -105,7 +105,7 @@ namespace OBROVIK{
 							//wiege aktueller bestand
 							dWert = OBROVIK.formOBROVIK.help.GebGanzeOffeneUmrechnenInKlEinheiten(double.Parse(tabCtrl_Best.Controls["xtbBestGeb_" + lfd_Nummer].Text), double.Parse(tabCtrl_Best.Controls["xtbBestEinh_" + lfd_Nummer].Text), double.Parse(tabCtrl_Best.Controls["xtbBestOffen_" + lfd_Nummer].Text), uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), iEinhProGeb);
 							//Zurückrechnung der offenen Mengen in Gebinde, Ganze u. Offene einzelner Bereiche
-							lVal = OBROVIK.formOBROVIK.help.KlEinheitenUmrechnenInGebGanzeOffene(dWert, uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), safe_iEinhProGeb);
+							lVal = OBROVIK.formOBROVIK.help.KlEinheitenUmrechnenInGebGanzeOffene(dWert, uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), iEinhProGebNeu);
 							tabCtrl_Best.Controls["xtbBestGeb_" + lfd_Nummer].Text = lVal[0].ToString();
 							((XTextBox.XTextBox)tabCtrl_Best.Controls["xtbBestGeb_" + lfd_Nummer]).FormateXTextBox();
 							tabCtrl_Best.Controls["xtbBestEinh_" + lfd_Nummer].Text = lVal[1].ToString();
@@ -115,7 +115,7 @@ namespace OBROVIK{
 							//Minimumbestand soll (Neuberechnung, da ja die Einheiten pro Gebinde geändert wurden)
 							dWert = OBROVIK.formOBROVIK.help.GebGanzeOffeneUmrechnenInKlEinheiten(double.Parse(tabCtrl_Best.Controls["xtbBestMindGeb_" + lfd_Nummer].Text), double.Parse(tabCtrl_Best.Controls["xtbBestMindEinh_" + lfd_Nummer].Text), double.Parse(tabCtrl_Best.Controls["xtbBestMindOffen_" + lfd_Nummer].Text), uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), iEinhProGeb);
 							//Zurückrechnung der offenen Mengen in Gebinde, Ganze u. Offene einzelner Bereiche
-							lVal = OBROVIK.formOBROVIK.help.KlEinheitenUmrechnenInGebGanzeOffene(dWert, uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), safe_iEinhProGeb);
+							lVal = OBROVIK.formOBROVIK.help.KlEinheitenUmrechnenInGebGanzeOffene(dWert, uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), iEinhProGebNeu);
 							tabCtrl_Best.Controls["xtbBestMindGeb_" + lfd_Nummer].Text = lVal[0].ToString();
 							((XTextBox.XTextBox)tabCtrl_Best.Controls["xtbBestMindGeb_" + lfd_Nummer]).FormateXTextBox();
 							tabCtrl_Best.Controls["xtbBestMindEinh_" + lfd_Nummer].Text = lVal[1].ToString();
@@ -125,7 +125,7 @@ namespace OBROVIK{
 							//dito Sollbestand
 							dWert = OBROVIK.formOBROVIK.help.GebGanzeOffeneUmrechnenInKlEinheiten(double.Parse(tabCtrl_Best.Controls["xtbBestSollGeb_" + lfd_Nummer].Text), double.Parse(tabCtrl_Best.Controls["xtbBestSollEinh_" + lfd_Nummer].Text), 0, uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), iEinhProGeb);
 							//Zurückrechnung der offenen Mengen in Gebinde, Ganze u. Offene einzelner Bereiche
-							lVal = OBROVIK.formOBROVIK.help.KlEinheitenUmrechnenInGebGanzeOffene(dWert, uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), safe_iEinhProGeb);
+							lVal = OBROVIK.formOBROVIK.help.KlEinheitenUmrechnenInGebGanzeOffene(dWert, uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), iEinhProGebNeu);
 							tabCtrl_Best.Controls["xtbBestSollGeb_" + lfd_Nummer].Text = lVal[0].ToString();
 							((XTextBox.XTextBox)tabCtrl_Best.Controls["xtbBestSollGeb_" + lfd_Nummer]).FormateXTextBox();
 							tabCtrl_Best.Controls["xtbBestSollEinh_" + lfd_Nummer].Text = lVal[1].ToString();
@@ -136,7 +136,7 @@ namespace OBROVIK{
 								//Gesamtbestand Korrektur
 								dWert = OBROVIK.formOBROVIK.help.GebGanzeOffeneUmrechnenInKlEinheiten(double.Parse(tabCtrl_Korr.Controls["ulblKorrGespBestGeb_" + lfd_Nummer].Text), double.Parse(tabCtrl_Korr.Controls["ulblKorrGespBestEinh_" + lfd_Nummer].Text), double.Parse(tabCtrl_Korr.Controls["ulblKorrGespBestOffen_" + lfd_Nummer].Text), uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), iEinhProGeb);
 								//Zurückrechnung der offenen Mengen in Gebinde, Ganze u. Offene einzelner Bereiche
-								lVal = OBROVIK.formOBROVIK.help.KlEinheitenUmrechnenInGebGanzeOffene(dWert, uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), safe_iEinhProGeb);
+								lVal = OBROVIK.formOBROVIK.help.KlEinheitenUmrechnenInGebGanzeOffene(dWert, uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), iEinhProGebNeu);
 								tabCtrl_Korr.Controls["ulblKorrGespBestGeb_" + lfd_Nummer].Text = lVal[0].ToString();
 								tabCtrl_Korr.Controls["ulblKorrGespBestEinh_" + lfd_Nummer].Text = lVal[1].ToString();
 								tabCtrl_Korr.Controls["ulblKorrGespBestOffen_" + lfd_Nummer].Text = string.Format("{0:#,0.000}", lVal[2]);
@@ -144,7 +144,7 @@ namespace OBROVIK{
 							//wiege Istbestand Korrektur
 							dWert = OBROVIK.formOBROVIK.help.GebGanzeOffeneUmrechnenInKlEinheiten(double.Parse(tabCtrl_Korr.Controls["xtbKorrIstBestGeb_" + lfd_Nummer].Text), double.Parse(tabCtrl_Korr.Controls["xtbKorrIstBestEinh_" + lfd_Nummer].Text), double.Parse(tabCtrl_Korr.Controls["xtbKorrIstBestOffen_" + lfd_Nummer].Text), uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), iEinhProGeb);
 							//Zurückrechnung der offenen Mengen in Gebinde, Ganze u. Offene einzelner Bereiche	
-							lVal = OBROVIK.formOBROVIK.help.KlEinheitenUmrechnenInGebGanzeOffene(dWert, uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), safe_iEinhProGeb);
+							lVal = OBROVIK.formOBROVIK.help.KlEinheitenUmrechnenInGebGanzeOffene(dWert, uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), iEinhProGebNeu);
 							tabCtrl_Korr.Controls["xtbKorrIstBestGeb_" + lfd_Nummer].Text = lVal[0].ToString();
 							((XTextBox.XTextBox)tabCtrl_Korr.Controls["xtbKorrIstBestGeb_" + lfd_Nummer]).FormateXTextBox();
 							tabCtrl_Korr.Controls["xtbKorrIstBestEinh_" + lfd_Nummer].Text = lVal[1].ToString();
@@ -155,7 +155,7 @@ namespace OBROVIK{
 								//wiege differenz Korrektur	
 								dWert = OBROVIK.formOBROVIK.help.GebGanzeOffeneUmrechnenInKlEinheiten(double.Parse(tabCtrl_Korr.Controls["ulblKorrDiffGeb_" + lfd_Nummer].Text), double.Parse(tabCtrl_Korr.Controls["ulblKorrDiffEinh_" + lfd_Nummer].Text), double.Parse(tabCtrl_Korr.Controls["ulblKorrDiffOffen_" + lfd_Nummer].Text), uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), iEinhProGeb);
 								//Zurückrechnung der offenen Mengen in Gebinde, Ganze u. Offene einzelner Bereiche
-								lVal = OBROVIK.formOBROVIK.help.KlEinheitenUmrechnenInGebGanzeOffene(dWert, uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), safe_iEinhProGeb);
+								lVal = OBROVIK.formOBROVIK.help.KlEinheitenUmrechnenInGebGanzeOffene(dWert, uceInhalt.Value.ToString(), double.Parse(xtbInhalt.Text), uceOffeneAnzeigenAls.Value.ToString(), iEinhProGebNeu);
 								tabCtrl_Korr.Controls["ulblKorrDiffGeb_" + lfd_Nummer].Text = lVal[0].ToString();
 								tabCtrl_Korr.Controls["ulblKorrDiffEinh_" + lfd_Nummer].Text = lVal[1].ToString();
 								tabCtrl_Korr.Controls["ulblKorrDiffOffen_" + lfd_Nummer].Text = string.Format("{0:#,0.000}", lVal[2]);
