@@ -265,7 +265,7 @@ namespace LORVORO
         private void XTextBox_alle_formatieren()
         {
             foreach (Control c in Controls.Find("xtbNr", true)[0].Parent.Controls)
-                if (c is XTextBox.XTextBox && c.Text != string.Empty) ((XTextBox.XTextBox)c).Text = c.Text.Trim();
+                if (c is XTextBox.XTextBox && c.Text != string.Empty) c.Text = c.Text.Trim();
         }
 
         private void lblBediener_Text()
@@ -283,7 +283,7 @@ namespace LORVORO
             if (!int.TryParse(xtbNr.Text.Trim(), out iNr) || iNr <= 0)
             {
                 formLORVORO.help.log.Show_MessageBox(clsKalog.enumTabellen.LORVORO, "Bitte eine Bediener-Nr. eingeben", MessageBoxButtons.OK);
-                ((Control)xtbNr).Focus();
+                xtbNr.Focus();
                 return false;
             }
 
@@ -315,7 +315,7 @@ namespace LORVORO
                     if (Convert.ToInt32(cmd.ExecuteScalar()) > 0)
                     {
                         formLORVORO.help.log.Show_MessageBox(clsKalog.enumTabellen.LORVORO, "Bediener " + iNr + " ist bereits vorhanden", MessageBoxButtons.OK);
-                        ((Control)xtbNr).Focus();
+                        xtbNr.Focus();
                         return false;
                     }
                 }

@@ -279,7 +279,7 @@ namespace LORVORO
         }
         public System.Windows.Forms.DialogResult form_show(int BedNr)
         {
-            ((UltraTabControlBase)ultraTabControl1).Tabs[0].Selected = true;
+            ultraTabControl1.Tabs[0].Selected = true;
 
             // The selection lists are filled before any record is loaded, so Felder_fuellen can
             // select existing entries.
@@ -335,7 +335,7 @@ namespace LORVORO
             // The parent form stays hidden while this modal dialog is open.
             _form.Hide();
 
-            ((Control)xtbNr).Focus();
+            xtbNr.Focus();
         }
 
         #region Methoden
@@ -360,7 +360,7 @@ namespace LORVORO
             iBedNr = 0;
 
             this.Text = "Bediener - Neu";
-            ((Control)xtbNr).Enabled = true;
+            xtbNr.Enabled = true;
 
             btnNeu.Visible = false;
             btnZurueck.Visible = false;
@@ -382,7 +382,7 @@ namespace LORVORO
             uDropDownBtnInvListe_ClosedUp(uDropDownBtnInvListe, new EventArgs());
             uDropDownBtnWS_ClosedUp(uDropDownBtnWS, new EventArgs());
 
-            ((Control)xtbNr).Focus();
+            xtbNr.Focus();
         }
         private void SetToStatusBearbeiten(int Nr, bool ErsterAufruf)
         {
@@ -400,7 +400,7 @@ namespace LORVORO
 
             this.Text = "Bediener - Bearbeiten";
             btnNeu.Visible = true;
-            ((Control)xtbNr).Enabled = false;
+            xtbNr.Enabled = false;
 
             btnZurueck.Visible = true;
             btnVor.Visible = true;
