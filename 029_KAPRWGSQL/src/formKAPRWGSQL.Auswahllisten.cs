@@ -152,7 +152,7 @@ namespace KAPRWGSQL
 
         private void uDropDownBtnBed_ClosedUp(object sender, EventArgs e)
         {
-            string StrSubrahenAuswahl = String.Empty;
+            string sAuswahl = String.Empty;
             bool boAll = true;
             bool boNone = true;
             // Starts at 1 to leave out the "all" entry. With no items beyond it, the caption reads
@@ -161,7 +161,7 @@ namespace KAPRWGSQL
             {
                 if (ulvBed.Items[i].CheckState == System.Windows.Forms.CheckState.Checked)
                 {
-                    StrSubrahenAuswahl += ulvBed.Items[i].Key + ", ";
+                    sAuswahl += ulvBed.Items[i].Key + ", ";
                     boNone = false;
                 }
                 else
@@ -183,8 +183,8 @@ namespace KAPRWGSQL
                 {
                     // Strips the trailing ", ". This is safe here because boNone is false, so at
                     // least one key was appended.
-                    StrSubrahenAuswahl = StrSubrahenAuswahl.Remove(StrSubrahenAuswahl.Length - 2);
-                    uDropDownBtnBed.Text = "Bediener: " + StrSubrahenAuswahl;
+                    sAuswahl = sAuswahl.Remove(sAuswahl.Length - 2);
+                    uDropDownBtnBed.Text = "Bediener: " + sAuswahl;
                 }
             }
             // The caption can become long with many single selections, so the full text is also
@@ -226,7 +226,7 @@ namespace KAPRWGSQL
 
         private void uDropDownBtnBetriebe_ClosedUp(object sender, EventArgs e)
         {
-            string StrSubrahenAuswahl = String.Empty;
+            string sAuswahl = String.Empty;
             bool boAll = true;
             bool boNone = true;
             // Starts at 1 to leave out the "all" entry.
@@ -234,7 +234,7 @@ namespace KAPRWGSQL
             {
                 if (ulvBetriebe.Items[i].CheckState == System.Windows.Forms.CheckState.Checked)
                 {
-                    StrSubrahenAuswahl += ulvBetriebe.Items[i].Key + ", ";
+                    sAuswahl += ulvBetriebe.Items[i].Key + ", ";
                     boNone = false;
                 }
                 else
@@ -256,8 +256,8 @@ namespace KAPRWGSQL
                 {
                     // Strips the trailing ", ". At least one key was appended because boNone is
                     // false.
-                    StrSubrahenAuswahl = StrSubrahenAuswahl.Remove(StrSubrahenAuswahl.Length - 2);
-                    uDropDownBtnBetriebe.Text = "Betriebe: " + StrSubrahenAuswahl;
+                    sAuswahl = sAuswahl.Remove(sAuswahl.Length - 2);
+                    uDropDownBtnBetriebe.Text = "Betriebe: " + sAuswahl;
                 }
             }
             tooltipBetriebe.SetToolTip(uDropDownBtnBetriebe, uDropDownBtnBetriebe.Text);
