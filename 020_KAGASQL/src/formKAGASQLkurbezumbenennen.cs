@@ -145,35 +145,35 @@ namespace KAGASQL
 
 
 				// => kagamosql
-				int gase = 0;
+				int iZeilennr = 0;
 				formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGAMOSQL]["gamosqlkurz"] = this.sKurzbezAlt;
-				formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGAMOSQL]["gamosqlzeilennr"] = gase;
+				formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGAMOSQL]["gamosqlzeilennr"] = iZeilennr;
 
 				while (formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGAMOSQL].Read(Operation.GreaterOrEqual) == 0 && formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGAMOSQL]["gamosqlkurz"].ToString() == this.sKurzbezAlt)
 				{
 					formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGAMOSQL]["gamosqlkurz"] = this.sKurzbezNeu;
 					formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGAMOSQL].Write(Operation.Insert);
 					
-					gase = gase + 1;
+					iZeilennr = iZeilennr + 1;
 					// The insert left the new code in the buffer, so the old key and the next line
 					// number must be set again before the next read.
 					formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGAMOSQL]["gamosqlkurz"] = this.sKurzbezAlt;
-					formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGAMOSQL]["gamosqlzeilennr"] = gase;
+					formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGAMOSQL]["gamosqlzeilennr"] = iZeilennr;
 				}
 
 				// => kagarasql
-				gase = 0;
+				iZeilennr = 0;
 				formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGARASQL]["garasqlkurz"] = this.sKurzbezAlt;
-				formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGARASQL]["garasqlzeilennr"] = gase;
+				formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGARASQL]["garasqlzeilennr"] = iZeilennr;
 				
 				while (formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGARASQL].Read(Operation.GreaterOrEqual) == 0 && formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGARASQL]["garasqlkurz"].ToString() == this.sKurzbezAlt)
 				{
 					formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGARASQL]["garasqlkurz"] = this.sKurzbezNeu;
 					formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGARASQL].Write(Operation.Insert);
 					
-					gase = gase + 1;
+					iZeilennr = iZeilennr + 1;
 					formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGARASQL]["garasqlkurz"] = this.sKurzbezAlt;
-					formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGARASQL]["garasqlzeilennr"] = gase;
+					formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.tabKAGARASQL]["garasqlzeilennr"] = iZeilennr;
 				}
 
 
