@@ -268,21 +268,21 @@ namespace ZENLAVIO
 
         private void ulv_ClosedUp(UltraListView ulv, UltraDropDownButton btn, string Bezeichnung)
         {
-            string s = string.Empty;
-            bool b = true;
-            bool b_n = true;
+            string sAuswahl = string.Empty;
+            bool boAll = true;
+            bool boNone = true;
             for (int i = 1; ulv != null && i < ulv.Items.Count; i++)
             {
                 if (ulv.Items[i].CheckState == CheckState.Checked)
                 {
-                    s = s + ulv.Items[i].Key + ", ";
-                    b_n = false;
+                    sAuswahl = sAuswahl + ulv.Items[i].Key + ", ";
+                    boNone = false;
                 }
-                else b = false;
+                else boAll = false;
             }
-            if (b_n) btn.Text = Bezeichnung + ": Keine";
-            else if (b) btn.Text = Bezeichnung + ": Alle";
-            else btn.Text = Bezeichnung + ": " + s.Remove(s.Length - 2);
+            if (boNone) btn.Text = Bezeichnung + ": Keine";
+            else if (boAll) btn.Text = Bezeichnung + ": Alle";
+            else btn.Text = Bezeichnung + ": " + sAuswahl.Remove(sAuswahl.Length - 2);
             tooltipListen.SetToolTip(btn, btn.Text);
         }
 
