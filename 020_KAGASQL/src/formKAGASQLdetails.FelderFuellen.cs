@@ -21,11 +21,11 @@ namespace KAGASQL
 
             try
             {
-                ((Hashtable)formKAGASQL.help.BtrvRec[(int)kahelp.clsKahelp.Table.kagasql])["gasqlkurz"] = sKurzbez;
+                formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.kagasql]["gasqlkurz"] = sKurzbez;
                 // A non-zero status means the record was removed since the list was shown: the
                 // form switches to new-entry state and asks the list to refresh instead of loading
                 // stale data.
-                if (formKAGASQL.help.BtrvRec[(int)kahelp.clsKahelp.Table.kagasql].Read(BtLib.Operation.GetEqual) != 0)
+                if (formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.kagasql].Read(BtLib.Operation.GetEqual) != 0)
                 {
                     formKAGASQL.help.log.Show_MessageBox(kalog.clsKalog.enumTabellen.KAGASQL, "Datensatz ist nicht mehr vorhanden!", MessageBoxButtons.OK);
                     SetToStatusNeu(false);
@@ -380,8 +380,8 @@ namespace KAGASQL
             string Kurzbezeichnung = xtbKurzbez.Text;
             try
             {
-                ((Hashtable)formKAGASQL.help.BtrvRec[(int)kahelp.clsKahelp.Table.kagasql])["gasqlkurz"] = Kurzbezeichnung;
-                Int32 i = formKAGASQL.help.BtrvRec[(int)kahelp.clsKahelp.Table.kagasql].Read(BtLib.Operation.GetEqual);
+                formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.kagasql]["gasqlkurz"] = Kurzbezeichnung;
+                Int32 i = formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.kagasql].Read(BtLib.Operation.GetEqual);
                 // Status 0 means a record with this code exists, so the code is rejected and
                 // cleared.
                 if (i == 0)
@@ -555,14 +555,14 @@ namespace KAGASQL
                 // Compares the current code with the first and last keys to disable back and
                 // forward at the ends. These reads move the Btrieve position, and their status
                 // codes are not checked.
-                formKAGASQL.help.BtrvRec[(int)kahelp.clsKahelp.Table.kagasql].Read(BtLib.Operation.GetFirst);
-                if (sKurzbez == ((Hashtable)formKAGASQL.help.BtrvRec[(int)kahelp.clsKahelp.Table.kagasql])["gasqlkurz"].ToString())
+                formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.kagasql].Read(BtLib.Operation.GetFirst);
+                if (sKurzbez == formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.kagasql]["gasqlkurz"].ToString())
                     this.btnZurueck.Enabled = false;
                 else
                     this.btnZurueck.Enabled = true;
 
-                formKAGASQL.help.BtrvRec[(int)kahelp.clsKahelp.Table.kagasql].Read(BtLib.Operation.GetLast);
-                if (sKurzbez == ((Hashtable)formKAGASQL.help.BtrvRec[(int)kahelp.clsKahelp.Table.kagasql])["gasqlkurz"].ToString())
+                formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.kagasql].Read(BtLib.Operation.GetLast);
+                if (sKurzbez == formKAGASQL.help.BtrvRec[kahelp.clsKahelp.Table.kagasql]["gasqlkurz"].ToString())
                     this.btnVor.Enabled = false;
                 else
                     this.btnVor.Enabled = true;

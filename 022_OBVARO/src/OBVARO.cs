@@ -148,7 +148,7 @@ namespace OBVARO
             {
                 try
                 {
-                    ((Hashtable)formOBVARO.help.BtrvRec[clsKahelp.Table.KA])["kakurz"] = tbKurzbez.Text;
+                    formOBVARO.help.BtrvRec[clsKahelp.Table.KA]["kakurz"] = tbKurzbez.Text;
                     // GetEqual returns 0 only when a card with this short code is found, so 0
                     // means the code is taken and the dialog stays open.
                     short a = formOBVARO.help.BtrvRec[clsKahelp.Table.KA].Read(BtLib.Operation.GetEqual);
@@ -174,7 +174,7 @@ namespace OBVARO
                 if (sDuplizierenVonKurzbez != string.Empty)
                 {
                     // Lese Karte sDuplizierenVonKurzbez
-                    ((Hashtable)formOBVARO.help.BtrvRec[clsKahelp.Table.KA])["kakurz"] = sDuplizierenVonKurzbez;
+                    formOBVARO.help.BtrvRec[clsKahelp.Table.KA]["kakurz"] = sDuplizierenVonKurzbez;
                     // When duplicating, the source card is read again after the new code has been
                     // checked. If it is gone, sKurzbez is cleared and bRefresh is set for the
                     // caller.
