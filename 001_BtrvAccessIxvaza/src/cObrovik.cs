@@ -73,8 +73,8 @@ namespace BtrvAccessIxvaza
                 if (!m_kaar.IsOpen)
                     m_kaar.Open();                   // open it
 
-                m_kaar.IndexNumber = (short)0;
-                m_kaar["arnr"] = (int)0;
+                m_kaar.IndexNumber = 0;
+                m_kaar["arnr"] = 0;
                 // Positions on the first key at or above 0. Its status only sets sqlMode, so the
                 // table below is built whatever the read returned.
                 status = m_kaar.Read(Operation.GetGreaterOrEqual);
@@ -114,7 +114,7 @@ namespace BtrvAccessIxvaza
                 if (!m_kaar.IsOpen)
                     m_kaar.Open();                   // open it
 
-                m_kaar.IndexNumber = (short)0;
+                m_kaar.IndexNumber = 0;
                 // Paramobj must hold a boxed int; any other type throws here and the method
                 // returns an empty table.
                 m_kaar["arnr"] = (int)param.Paramobj;
