@@ -2049,8 +2049,8 @@ namespace CSharpServer
             if (result != (0x85)) rc = false;
 
             // Selects logical device 7, the GPIO block, before its base address is read.
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, (byte)0x07);
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_DATA, (byte)0x07);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, ITE_LDN_REGISTER);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_DATA, IT8785_LDN_GPIO);
 
             clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, (byte)0x62);
             result = clsPortControl.Inp32(X50V4_IT8785_ADDRESS_DATA);
@@ -2112,8 +2112,8 @@ namespace CSharpServer
             result = clsPortControl.Inp32(X50V4_IT8785_ADDRESS_DATA);
             if (result != (0x85)) rc = false;
 
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, (byte)0x07);
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_DATA, (byte)0x07);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, ITE_LDN_REGISTER);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_DATA, IT8785_LDN_GPIO);
 
             clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, (byte)0x62);
 

@@ -148,8 +148,8 @@ namespace Telvevex
             }
 
             //select logical device #7 (GPIO)
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, 0x07);     //0x07 ist LDN type.
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_DATA, 0x07);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, ITE_LDN_REGISTER);     //0x07 ist LDN type.
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_DATA, IT8785_LDN_GPIO);
 
 
             //read I/O address of GPIO in chip config space
