@@ -2032,10 +2032,10 @@ namespace CSharpServer
 
             // This sequence enters the chip's configuration mode. Every register access below
             // depends on it, and the last two writes leave the mode again.
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, (byte)0x87);
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, (byte)0x01);
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, (byte)0x55);
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, (byte)0xAA);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, 0x87);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, 0x01);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, 0x55);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, 0xAA);
 
             /* Check ITE IT8785 IO Chip (Chip ID) */
             clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, ITE_CHIP_ID_HIGH);
@@ -2052,13 +2052,13 @@ namespace CSharpServer
             clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, ITE_LDN_REGISTER);
             clsPortControl.Output(X50V4_IT8785_ADDRESS_DATA, IT8785_LDN_GPIO);
 
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, (byte)0x62);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, 0x62);
             result = clsPortControl.Inp32(X50V4_IT8785_ADDRESS_DATA);
             // Registers 0x62/0x63 hold the high and low byte of the GPIO base. For example, 0x0A
             // and 0x00 give 0x0A00.
             adr = result << 8;
 
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, (byte)0x63);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, 0x63);
             result = clsPortControl.Inp32(X50V4_IT8785_ADDRESS_DATA);
             adr = adr + result;
 
@@ -2098,10 +2098,10 @@ namespace CSharpServer
             int adr;
             int result = 0;
 
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, (byte)0x87);
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, (byte)0x01);
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, (byte)0x55);
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, (byte)0xAA);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, 0x87);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, 0x01);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, 0x55);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, 0xAA);
 
             /* Check ITE IT8785 IO Chip (Chip ID) */
             clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, ITE_CHIP_ID_HIGH);
@@ -2115,12 +2115,12 @@ namespace CSharpServer
             clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, ITE_LDN_REGISTER);
             clsPortControl.Output(X50V4_IT8785_ADDRESS_DATA, IT8785_LDN_GPIO);
 
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, (byte)0x62);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, 0x62);
 
             result = clsPortControl.Inp32(X50V4_IT8785_ADDRESS_DATA);
             adr = result << 8;
 
-            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, (byte)0x63);
+            clsPortControl.Output(X50V4_IT8785_ADDRESS_INDEX, 0x63);
 
             result = clsPortControl.Inp32(X50V4_IT8785_ADDRESS_DATA);
             adr = adr + result;
