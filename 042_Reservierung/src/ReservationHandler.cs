@@ -670,7 +670,7 @@ namespace Reservierung
                         {
                             return false;
                         }
-                        int x1 = cmd1.ExecuteNonQuery();
+                        cmd1.ExecuteNonQuery();
                         _kalock.Delete_lock("GESAMT", clsKalock.enumTabellen.Zimmer);
                     }
                     else return false;
@@ -706,7 +706,7 @@ namespace Reservierung
                         {
                             return false;
                         }
-                        int x1 = cmd1.ExecuteNonQuery();
+                        cmd1.ExecuteNonQuery();
                         _kalock.Delete_lock("GESAMT", clsKalock.enumTabellen.Zimmer);
                     }
                     else return false;
