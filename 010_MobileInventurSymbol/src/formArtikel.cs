@@ -239,7 +239,7 @@ namespace MobileInventurSymbol
                 // the column order set in formArtikel_Load must keep it first. If there is no row
                 // or the value cannot be converted, iArtikelNr keeps its previous value and the
                 // form stays open.
-                this.iArtikelNr = (int)Convert.ToInt32(this.dataGridArtikel[this.dataGridArtikel.CurrentCell.RowNumber, 0]);
+                this.iArtikelNr = Convert.ToInt32(this.dataGridArtikel[this.dataGridArtikel.CurrentCell.RowNumber, 0]);
             }
             catch
             {
