@@ -1017,7 +1017,7 @@ namespace kalock
             {
                 // The index is set back to 0 even after an exception, because every other read
                 // here finds locks by key through index 0.
-                _recKalockExec.IndexNumber = (short)0;
+                _recKalockExec.IndexNumber = 0;
             }
 
         }
