@@ -491,7 +491,7 @@ namespace Reservierung
                             dbiZimmer.Font = settings.FontTimeBarRes;
 
                             // Überprüfen ob diese schon besteht und wenn sie besteht dann eine Rückgabe als Zeiger
-                            bool debugged = false;
+                            bool bereitsVorhanden = false;
                             foreach (dbiScheduleItem category in dbiItem.Items)
                             {
                                 if (category.Tag != null && category.Tag is clsZimmer)
@@ -499,7 +499,7 @@ namespace Reservierung
                                     clsZimmer z_ret = category.Tag as clsZimmer;
                                     if (z_ret.Gastnummer == zimmer.Gastnummer)
                                     {
-                                        debugged = true;
+                                        bereitsVorhanden = true;
                                         // Zeigerübergabe
                                         dbiZimmer = category;
                                         break;
@@ -507,7 +507,7 @@ namespace Reservierung
                                 }
                             }
 
-                            if (!debugged)
+                            if (!bereitsVorhanden)
                                 dbiItem.Items.Add(dbiZimmer);
 
                             dbiTimeBarItem itemTimeBar = new dbiTimeBarItem();

@@ -56,7 +56,7 @@ namespace Reservierung
         /// </summary>
         private DataTable GetDatenResKarte(DataTable dt)
         {
-            DataTable ncdsg = CreateDataTableResKarte();
+            DataTable dtResKarte = CreateDataTableResKarte();
             ReservationData resData = null;
             DataRow newRow;
             foreach (DataRow row in dt.Rows)
@@ -68,7 +68,7 @@ namespace Reservierung
                     // arrival and departure dates are printed instead.
                     foreach (var item in resData._zimmerList)
                     {
-                        newRow = ncdsg.NewRow();
+                        newRow = dtResKarte.NewRow();
                         newRow["ID"] = resData.ID;
                         newRow["Status"] = resData.Status;
                         newRow["DateFrom"] = resData.DateFrom;
@@ -92,13 +92,13 @@ namespace Reservierung
                         // the zi* columns are typed string.
                         newRow["zianreise"] = item.AnreiseDatum.ToShortDateString();
                         newRow["ziabreise"] = item.AbreiseDatum.ToShortDateString();
-                        ncdsg.Rows.Add(newRow);
+                        dtResKarte.Rows.Add(newRow);
                     }
 
                 }
                 else
                 {
-                    newRow = ncdsg.NewRow();
+                    newRow = dtResKarte.NewRow();
                     newRow["ID"] = resData.ID;
                     newRow["Status"] = resData.Status;
                     newRow["DateFrom"] = resData.DateFrom;
@@ -120,11 +120,11 @@ namespace Reservierung
                     newRow["ziname"] = string.Empty;
                     newRow["zianreise"] = string.Empty;
                     newRow["ziabreise"] = string.Empty;
-                    ncdsg.Rows.Add(newRow);
+                    dtResKarte.Rows.Add(newRow);
                 }
                     
             }
-            return ncdsg;
+            return dtResKarte;
         }
         /// <summary>
         /// Column names and types must match the fields the "reskarte" table-card report expects.
@@ -278,7 +278,7 @@ namespace Reservierung
                 {
                     printer = true;
                 }
-                DataTable ncdsg = null;
+                DataTable dtReservierungen = null;
                 if (ulchkName.Checked)
                 {
                     name = ulTxtNachname.Text;
@@ -286,13 +286,13 @@ namespace Reservierung
                 // This must be set before fetching, so the report data is requested with the
                 // output-mode flag. The finally block resets it even when rendering fails.
                 _ausgabeclicked = true;
-                ncdsg = GetReservationData();
+                dtReservierungen = GetReservationData();
                 clsZimmer zi = null;
                 string zinummernamen = string.Empty;
                 string[] za;
                 // This repeats the room-name expansion that GetReservationData has already applied
                 // to these same rows.
-                foreach (DataRow row in ncdsg.Rows)
+                foreach (DataRow row in dtReservierungen.Rows)
                 {
                     if (!string.IsNullOrEmpty(row["hotelganr"].ToString().Trim()))
                     {
@@ -320,7 +320,7 @@ namespace Reservierung
                     {
                         stiTischKarteRes.Load("stiTischkarteres.drabelio");
                     }
-                    DataTable dtNew = GetDatenResKarte(ncdsg);
+                    DataTable dtNew = GetDatenResKarte(dtReservierungen);
                     _ausgabeclicked = false;
                     // The data name "reskarte" must match the data source name used inside the
                     // table-card layout.
@@ -340,7 +340,7 @@ namespace Reservierung
                     _ausgabeclicked = false;
                     // The data name "karessql" must match the data source name used inside the
                     // stiReport1 layout.
-                    stiReport1.RegData("karessql", ncdsg);
+                    stiReport1.RegData("karessql", dtReservierungen);
                     stiReport1.Render(false);
                     if (printer)
                     {
