@@ -187,7 +187,6 @@ namespace Reservierung
         public clsReservationSettings()
         {
             _roundTime = RoundType.QuaterHour;
-            int test = (int)_roundTime;
 
            
 
@@ -221,7 +220,6 @@ namespace Reservierung
             }
 
             _roundTime = RoundType.QuaterHour;
-            int test = (int)_roundTime;
             _ID = ID;
 
             _colorAktiv = Color.Red;
@@ -262,7 +260,6 @@ namespace Reservierung
                 pCon.Open();   
             
             _roundTime = RoundType.QuaterHour;
-            int test = (int)_roundTime;
             _ID = ID;
 
             _colorAktiv = Color.Red;
@@ -302,7 +299,6 @@ namespace Reservierung
             catch { }
 
             _roundTime = RoundType.QuaterHour;
-            int test = (int)_roundTime;
             _ID = ID;
 
             _colorAktiv = Color.Red;
