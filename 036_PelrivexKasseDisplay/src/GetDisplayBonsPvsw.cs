@@ -1439,13 +1439,13 @@ namespace Pelrivex.Kasse.Display
                             foreach (var beilage in bbon.Listbeil)
                             {
                                 Double menge = Double.Parse(beilage["timenge"].ToString());
-                                string budodl = string.Empty;
+                                string strBeilageMenge = string.Empty;
                                 // Side quantities of 1 or less are shown without a number. Larger
                                 // ones are formatted with up to two decimals, so 2.50 shows as
                                 // "2.5".
                                 if (menge > 1)
-                                    budodl = String.Format("{0:0.##}", menge);
-                                ListViewItem beilageLvItem = new ListViewItem(budodl);
+                                    strBeilageMenge = String.Format("{0:0.##}", menge);
+                                ListViewItem beilageLvItem = new ListViewItem(strBeilageMenge);
                                 beilageLvItem.SubItems.Add(beilage["tiarbez"].ToString());
                                 lvList.Add(beilageLvItem);
                             }

@@ -337,9 +337,9 @@ namespace Pelrivex.Kasse.Display
 		{
 			try
 			{
-				string sssval = input;
-				string[] ssvals;
-				char[] cszzch;
+				string wert = input;
+				string[] werte;
+				char[] trennzeichen;
 
 				if (input.Trim() == "[SQL]" && swRead == 0)
 				{
@@ -367,25 +367,25 @@ namespace Pelrivex.Kasse.Display
 					// "SQLDATENBANK=" requires '=' right after the name.
 					if (swRead == 1 && input.ToUpper().Contains("SQLDATENBANK="))
 					{
-						sssval = input.Substring(input.LastIndexOf('=') + 1);
-						cszzch = (";").ToCharArray();
+						wert = input.Substring(input.LastIndexOf('=') + 1);
+						trennzeichen = (";").ToCharArray();
 						// Anything after a ';' is dropped; for example, "db1; comment" gives
 						// "db1".
-						ssvals = sssval.Split(cszzch);
-						_sqlDatenbank = ssvals[0].Trim();
+						werte = wert.Split(trennzeichen);
+						_sqlDatenbank = werte[0].Trim();
 					}
 					if (swRead == 1 && input.ToUpper().Contains("SQLDATENBANKEXTERN="))
 					{
-						sssval = input.Substring(input.LastIndexOf('=') + 1);
-						cszzch = (";").ToCharArray();
-						ssvals = sssval.Split(cszzch);
-						_sqlDatenbankExtern = ssvals[0].Trim();
+						wert = input.Substring(input.LastIndexOf('=') + 1);
+						trennzeichen = (";").ToCharArray();
+						werte = wert.Split(trennzeichen);
+						_sqlDatenbankExtern = werte[0].Trim();
 					}
 					if (swRead == 1 && input.ToUpper().Contains("EXTERNAR="))
 					{
-						sssval = input.Substring(input.LastIndexOf('=') + 1);
+						wert = input.Substring(input.LastIndexOf('=') + 1);
 						// Only an exact "1" with no surrounding spaces enables UseAr.
-						if (sssval == "1")
+						if (wert == "1")
 						{
 							_useAr = true;
 						}
