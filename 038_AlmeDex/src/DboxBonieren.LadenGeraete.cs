@@ -745,8 +745,7 @@ namespace AlmeDex
                 pnView.Location = new Point(xMax, 64);
                 pnFunktionen.Location = new Point(xMax, 351);
                 pnInfo.Location = new Point(xMax, 309);
-                // KeyValueAlt keeps the article panel's vertical position in both layouts.
-                pnArtikel.Location = new System.Drawing.Point(2, KeyValueAlt);
+                pnArtikel.Location = new System.Drawing.Point(2, 164);
                 pnSparten.Location = new System.Drawing.Point(2, 3);
                 btnAbmelden.Location = new System.Drawing.Point(376, 10);
                 btnTi.Location = new System.Drawing.Point(281, 10);
@@ -761,7 +760,7 @@ namespace AlmeDex
                 pnView.Location = new Point(2, 64);
                 pnFunktionen.Location = new Point(2, 351);
                 pnInfo.Location = new Point(2, 309);
-                pnArtikel.Location = new System.Drawing.Point(479, KeyValueAlt);
+                pnArtikel.Location = new System.Drawing.Point(479, 164);
                 pnSparten.Location = new System.Drawing.Point(479, 3);
                 btnAbmelden.Location = new System.Drawing.Point(7, 10);
                 btnTi.Location = new System.Drawing.Point(91, 10);

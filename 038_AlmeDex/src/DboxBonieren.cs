@@ -109,10 +109,6 @@ namespace AlmeDex
         private bool isChipAktiv = false;
         private bool BonierteZeilenGroßegestellt = false;
 
-        /// <summary>
-        /// The value 164 is the Windows virtual-key code for the left Alt key.
-        /// </summary>
-        const int KeyValueAlt = 164;
         System.Drawing.Color KartenBackColor;
         System.Drawing.Color KartenForeColor;
         private System.Collections.Generic.List<int> listPositionenWidth = new System.Collections.Generic.List<int>();
