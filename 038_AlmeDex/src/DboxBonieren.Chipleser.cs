@@ -16,7 +16,7 @@ namespace AlmeDex
             // Reports the result of a chip write to the till through KassePelrivexFilePCOM: "OK"
             // on success, or "C" with a retry question. Several early exits leave without writing
             // anything, for example case "F" or an unlisted reader code.
-            string text = string.Empty;
+            string meldung = string.Empty;
             // The reader type code selects which reader object is used. "G", "B", "C" and "S" do
             // nothing here, so no answer file is written for them.
             switch (this._MKD.KasseDaten.Chipleser.Trim())
@@ -27,20 +27,20 @@ namespace AlmeDex
                         // is the new value, and for "Z" field 1 is the sign. uint.Parse throws on
                         // an empty, negative or non-numeric field, and a short array throws
                         // IndexOutOfRange. There is no catch in this method.
-                        string[] array = clsHelpFunc.SplittStringData(this._MKD.KasseDaten.Daten2);
-                        uint serialNumber = uint.Parse(array[0].Trim());
+                        string[] felder = clsHelpFunc.SplittStringData(this._MKD.KasseDaten.Daten2);
+                        uint serialNumber = uint.Parse(felder[0].Trim());
                         // The value is only written after the serial check passes, so it goes to
                         // the chip the till asked for and not to another chip that was placed on
                         // the reader.
                         if (clsVariablen.m_mprChipLeser.CheckSnr(serialNumber))
                         {
-                            uint num = uint.Parse(array[2].Trim());
+                            uint neuerWert = uint.Parse(felder[2].Trim());
                             // SetVend returning true is treated as a failure here. The same rule
                             // applies to ReadVend below.
-                            if (clsVariablen.m_mprChipLeser.SetVend(num))
+                            if (clsVariablen.m_mprChipLeser.SetVend(neuerWert))
                             {
-                                text = "Beim Abbuchen ist ein Fehler aufgetreten! Vorgang wiederholen?";
-                                KassePelrivexFilePCOM.WriteKasseFile("C", text, this._MKD.WS);
+                                meldung = "Beim Abbuchen ist ein Fehler aufgetreten! Vorgang wiederholen?";
+                                KassePelrivexFilePCOM.WriteKasseFile("C", meldung, this._MKD.WS);
                                 break;
                             }
                             // The chip is read back after the write so the stored value can be
@@ -48,28 +48,28 @@ namespace AlmeDex
                             // trusted alone.
                             if (clsVariablen.m_mprChipLeser.ReadVend())
                             {
-                                text = "Beim Lesen der Wertkarte ist ein Fehler aufgetreten. Vorgang wiederholen?";
-                                KassePelrivexFilePCOM.WriteKasseFile("C", text, this._MKD.WS);
+                                meldung = "Beim Lesen der Wertkarte ist ein Fehler aufgetreten. Vorgang wiederholen?";
+                                KassePelrivexFilePCOM.WriteKasseFile("C", meldung, this._MKD.WS);
                                 break;
                             }
                             // "OK" is sent only when the read-back value equals the requested
                             // absolute value exactly. Any difference asks the till to retry.
-                            if (num == clsVariablen.m_mprChipLeser.UIntValue)
+                            if (neuerWert == clsVariablen.m_mprChipLeser.UIntValue)
                             {
                                 this.lblGastname.Text = "Wert wurde erfolgreich verändert!";
                                 KassePelrivexFilePCOM.WriteKasseFile("OK", this._MKD.WS);
                             }
                             else
                             {
-                                text = "Der aktuelle Wert auf dem Chip " + clsVariablen.m_mprChipLeser.StrValue + " stimmt nicht mit dem neuen Wert überein. Vorgang wiederholen?";
-                                KassePelrivexFilePCOM.WriteKasseFile("C", text, this._MKD.WS);
+                                meldung = "Der aktuelle Wert auf dem Chip " + clsVariablen.m_mprChipLeser.StrValue + " stimmt nicht mit dem neuen Wert überein. Vorgang wiederholen?";
+                                KassePelrivexFilePCOM.WriteKasseFile("C", meldung, this._MKD.WS);
                                 break;
                             }
                         }
                         else
                         {
-                            text = "Ein Fehler ist aufgetreten: Wollen sie den Vorgang wiederholen?";
-                            KassePelrivexFilePCOM.WriteKasseFile("C", text, this._MKD.WS);
+                            meldung = "Ein Fehler ist aufgetreten: Wollen sie den Vorgang wiederholen?";
+                            KassePelrivexFilePCOM.WriteKasseFile("C", meldung, this._MKD.WS);
                         }
 
                         break;
@@ -88,39 +88,39 @@ namespace AlmeDex
                     {
                         // This branch follows the same steps as "M" with the m_ChipEvis reader,
                         // and it compares against Value instead of UIntValue.
-                        string[] array = clsHelpFunc.SplittStringData(this._MKD.KasseDaten.Daten2);
-                        uint serialNumber = uint.Parse(array[0].Trim());
+                        string[] felder = clsHelpFunc.SplittStringData(this._MKD.KasseDaten.Daten2);
+                        uint serialNumber = uint.Parse(felder[0].Trim());
                         if (clsVariablen.m_ChipEvis.CheckSnr(serialNumber))
                         {
-                            uint num = uint.Parse(array[2].Trim());
-                            if (clsVariablen.m_ChipEvis.SetVend(num))
+                            uint neuerWert = uint.Parse(felder[2].Trim());
+                            if (clsVariablen.m_ChipEvis.SetVend(neuerWert))
                             {
-                                text = "Beim Abbuchen ist ein Fehler aufgetreten! Vorgang wiederholen?";
-                                KassePelrivexFilePCOM.WriteKasseFile("C", text, this._MKD.WS);
+                                meldung = "Beim Abbuchen ist ein Fehler aufgetreten! Vorgang wiederholen?";
+                                KassePelrivexFilePCOM.WriteKasseFile("C", meldung, this._MKD.WS);
                                 break;
                             }
                             if (clsVariablen.m_ChipEvis.ReadVend())
                             {
-                                text = "Beim Lesen der Wertkarte ist ein Fehler aufgetreten. Vorgang wiederholen?";
-                                KassePelrivexFilePCOM.WriteKasseFile("C", text, this._MKD.WS);
+                                meldung = "Beim Lesen der Wertkarte ist ein Fehler aufgetreten. Vorgang wiederholen?";
+                                KassePelrivexFilePCOM.WriteKasseFile("C", meldung, this._MKD.WS);
                                 break;
                             }
-                            if (num == clsVariablen.m_ChipEvis.Value)
+                            if (neuerWert == clsVariablen.m_ChipEvis.Value)
                             {
                                 this.lblGastname.Text = "Wert wurde erfolgreich verändert!";
                                 KassePelrivexFilePCOM.WriteKasseFile("OK", this._MKD.WS);
                             }
                             else
                             {
-                                text = "Der aktuelle Wert auf dem Chip " + clsVariablen.m_ChipEvis.StrValue + " stimmt nicht mit dem neuen Wert überein. Vorgang wiederholen?";
-                                KassePelrivexFilePCOM.WriteKasseFile("C", text, this._MKD.WS);
+                                meldung = "Der aktuelle Wert auf dem Chip " + clsVariablen.m_ChipEvis.StrValue + " stimmt nicht mit dem neuen Wert überein. Vorgang wiederholen?";
+                                KassePelrivexFilePCOM.WriteKasseFile("C", meldung, this._MKD.WS);
                                 break;
                             }
                         }
                         else
                         {
-                            text = "Ein Fehler ist aufgetreten: Wollen sie den Vorgang wiederholen?";
-                            KassePelrivexFilePCOM.WriteKasseFile("C", text, this._MKD.WS);
+                            meldung = "Ein Fehler ist aufgetreten: Wollen sie den Vorgang wiederholen?";
+                            KassePelrivexFilePCOM.WriteKasseFile("C", meldung, this._MKD.WS);
                         }
 
                         break;
@@ -131,12 +131,12 @@ namespace AlmeDex
 
                 case "F":
                     {
-                        string[] array = clsHelpFunc.SplittStringData(this._MKD.KasseDaten.Daten2);
+                        string[] felder = clsHelpFunc.SplittStringData(this._MKD.KasseDaten.Daten2);
                         // The amount arrives as an integer number of cents and is divided by 100
                         // before it goes to the terminal. For example, "1250" becomes 12.50m.
                         // decimal.Parse uses the current culture.
-                        decimal d = decimal.Parse(array[2].Trim());
-                        decimal d2 = d / 100m;
+                        decimal betragCent = decimal.Parse(felder[2].Trim());
+                        decimal betrag = betragCent / 100m;
                         // If informACR89QOT is null, nothing is sent to the terminal and no answer
                         // file is written.
                         if (clsVariablen.informACR89QOT != null)
@@ -152,7 +152,7 @@ namespace AlmeDex
                             }
                             // The terminal result is not written to the till here. The modal
                             // frmInformACR with mode "A" follows the terminal step.
-                            clsVariablen.informACR89QOT.Abbuchung(d2);
+                            clsVariablen.informACR89QOT.Abbuchung(betrag);
 
                             this._frmInform = new AlmeDex.Forms.frmInformACR(this._MKD, "A");
                             this._frmInform.ShowDialog();
@@ -162,57 +162,57 @@ namespace AlmeDex
 
                 case "Z":
                     {
-                        string[] array = clsHelpFunc.SplittStringData(this._MKD.KasseDaten.Daten2);
+                        string[] felder = clsHelpFunc.SplittStringData(this._MKD.KasseDaten.Daten2);
                         // For "Z" the chip ID is parsed as int, not uint, because CheckSnr on
                         // m_ChipKaufmann takes an int.
-                        int id = int.Parse(array[0].Trim());
+                        int id = int.Parse(felder[0].Trim());
                         if (clsVariablen.m_ChipKaufmann.CheckSnr(id))
                         {
                             if (clsVariablen.isChipLogActivated)
                             {
                                 WriteLog.WriteLogFileOM("Vom Chip wird abgebucht: ChipID: " + id.ToString());
                             }
-                            bool flag = false;
+                            bool isGutschrift = false;
                             // Field 1 holds the sign. "-" means debit, and any other text,
                             // including an empty field, means credit.
-                            if (array[1].Trim() == "-")
+                            if (felder[1].Trim() == "-")
                             {
-                                flag = false;
+                                isGutschrift = false;
                             }
                             else
                             {
-                                flag = true;
+                                isGutschrift = true;
                             }
-                            int num = int.Parse(array[2].Trim());
-                            int num2 = 0;
-                            if (flag)
+                            int betrag = int.Parse(felder[2].Trim());
+                            int neuerWert = 0;
+                            if (isGutschrift)
                             {
-                                // num2 is the balance expected after the write. It is computed
+                                // neuerWert is the balance expected after the write. It is computed
                                 // from ChipValueRow as it was read before the write, so the
                                 // read-back can be checked against it. For example, a row value of
                                 // 5000 with "-" and amount 1200 gives 4800.
-                                num2 = clsVariablen.m_ChipKaufmann.ChipValueRow + num;
+                                neuerWert = clsVariablen.m_ChipKaufmann.ChipValueRow + betrag;
                             }
                             else
                             {
-                                num2 = clsVariablen.m_ChipKaufmann.ChipValueRow - num;
+                                neuerWert = clsVariablen.m_ChipKaufmann.ChipValueRow - betrag;
                             }
                             if (clsVariablen.isChipLogActivated)
                             {
-                                string text2 = "Vom Chip wird fehlerhaft abgebucht-> ChipID: " + id.ToString() + "ChipID: " + clsVariablen.m_ChipKaufmann.ChipUid.ToString() + " abgebuchter Wert: " + num.ToString() + " neuer Wert: " + num2.ToString();
-                                WriteLog.WriteLogFileOM(text2);
+                                string TextLog = "Vom Chip wird fehlerhaft abgebucht-> ChipID: " + id.ToString() + "ChipID: " + clsVariablen.m_ChipKaufmann.ChipUid.ToString() + " abgebuchter Wert: " + betrag.ToString() + " neuer Wert: " + neuerWert.ToString();
+                                WriteLog.WriteLogFileOM(TextLog);
                             }
                             // WriteValue gets the amount and the direction, not the new absolute
                             // value. Any non-zero return is treated as a failed write.
-                            if (0U != (uint)clsVariablen.m_ChipKaufmann.WriteValue(num, flag, clsVariablen.m_ChipKaufmann.ChipUid))
+                            if (0U != (uint)clsVariablen.m_ChipKaufmann.WriteValue(betrag, isGutschrift, clsVariablen.m_ChipKaufmann.ChipUid))
                             {
-                                text = "Beim Abbuchen ist ein Fehler aufgetreten! Vorgang wiederholen?";
+                                meldung = "Beim Abbuchen ist ein Fehler aufgetreten! Vorgang wiederholen?";
                                 if (clsVariablen.isChipLogActivated)
                                 {
-                                    string text2 = "Vom Chip wird fehlerhaft abgebucht-> ChipID: " + id.ToString() + "ChipID: " + clsVariablen.m_ChipKaufmann.ChipUid.ToString() + " abgebuchter Wert: " + num.ToString() + " neuer Wert: " + num2.ToString();
-                                    WriteLog.WriteLogFileOM(text2);
+                                    string TextLog = "Vom Chip wird fehlerhaft abgebucht-> ChipID: " + id.ToString() + "ChipID: " + clsVariablen.m_ChipKaufmann.ChipUid.ToString() + " abgebuchter Wert: " + betrag.ToString() + " neuer Wert: " + neuerWert.ToString();
+                                    WriteLog.WriteLogFileOM(TextLog);
                                 }
-                                KassePelrivexFilePCOM.WriteKasseFile("C", text, this._MKD.WS);
+                                KassePelrivexFilePCOM.WriteKasseFile("C", meldung, this._MKD.WS);
                                 break;
                             }
 
@@ -236,7 +236,7 @@ namespace AlmeDex
 
                                 if (clsVariablen.isChipLogActivated == true)
                                 {
-                                    string TextLog = "Chip lesen nicht OK! Nochmal lesen ->thispoint<- Fehler beim Lesen -> ChipID: " + id.ToString() + "ChipID: " + clsVariablen.m_ChipKaufmann.ChipUid.ToString() + " abgebuchter Wert: " + num.ToString() + " neuer Wert: " + num2.ToString();
+                                    string TextLog = "Chip lesen nicht OK! Nochmal lesen ->thispoint<- Fehler beim Lesen -> ChipID: " + id.ToString() + "ChipID: " + clsVariablen.m_ChipKaufmann.ChipUid.ToString() + " abgebuchter Wert: " + betrag.ToString() + " neuer Wert: " + neuerWert.ToString();
                                     WriteLog.WriteLogFileOM(TextLog);
                                 }
                             }
@@ -246,25 +246,25 @@ namespace AlmeDex
                             // twice.
                             if (!isGelesen)
                             {
-                                text = "Brechen sie den Vorgang mit Abbrechen ab, wenn sie wiederholen drücken kann es sein, dass die Wertkarte doppelt abgebucht wird!";
-                                KassePelrivexFilePCOM.WriteKasseFile("C", text, this._MKD.WS);
+                                meldung = "Brechen sie den Vorgang mit Abbrechen ab, wenn sie wiederholen drücken kann es sein, dass die Wertkarte doppelt abgebucht wird!";
+                                KassePelrivexFilePCOM.WriteKasseFile("C", meldung, this._MKD.WS);
                                 if (clsVariablen.isChipLogActivated)
                                 {
-                                    string TextLog = "Chip nochmal lesen nicht OK! Fehler beim Lesen -> ChipID: " + id.ToString() + "ChipID: " + clsVariablen.m_ChipKaufmann.ChipUid.ToString() + " abgebuchter Wert: " + num.ToString() + " neuer Wert: " + num2.ToString() + " " + text;
+                                    string TextLog = "Chip nochmal lesen nicht OK! Fehler beim Lesen -> ChipID: " + id.ToString() + "ChipID: " + clsVariablen.m_ChipKaufmann.ChipUid.ToString() + " abgebuchter Wert: " + betrag.ToString() + " neuer Wert: " + neuerWert.ToString() + " " + meldung;
                                     WriteLog.WriteLogFileOM(TextLog);
                                 }
                                 break;
                             }
 
                             // Success is only reported when the value read back equals the
-                            // expected balance num2. On a mismatch the till gets "C" with the
+                            // expected balance neuerWert. On a mismatch the till gets "C" with the
                             // value actually on the chip.
-                            if (num2 == clsVariablen.m_ChipKaufmann.ChipValueRow)
+                            if (neuerWert == clsVariablen.m_ChipKaufmann.ChipValueRow)
                             {
                                 this.lblGastname.Text = "Wert wurde erfolgreich verändert!";
                                 if (clsVariablen.isChipLogActivated == true)
                                 {
-                                    string TextLog = "Vom Chip wurde korrekt abgebucht-> ChipID: " + id.ToString() + "ChipID: " + clsVariablen.m_ChipKaufmann.ChipUid.ToString() + " abgebuchter Wert: " + num.ToString() + " neuer Wert: " + num2.ToString();
+                                    string TextLog = "Vom Chip wurde korrekt abgebucht-> ChipID: " + id.ToString() + "ChipID: " + clsVariablen.m_ChipKaufmann.ChipUid.ToString() + " abgebuchter Wert: " + betrag.ToString() + " neuer Wert: " + neuerWert.ToString();
                                     WriteLog.WriteLogFileOM(TextLog);
                                 }
 
@@ -272,14 +272,14 @@ namespace AlmeDex
                                 break;
                             }
 
-                            text = "Der aktuelle Wert auf dem Chip " + clsVariablen.m_ChipKaufmann.ChipValue.ToString() + " stimmt nicht mit dem neuen Wert überein. Vorgang wiederholen?";
-                            KassePelrivexFilePCOM.WriteKasseFile("C", text, this._MKD.WS);
+                            meldung = "Der aktuelle Wert auf dem Chip " + clsVariablen.m_ChipKaufmann.ChipValue.ToString() + " stimmt nicht mit dem neuen Wert überein. Vorgang wiederholen?";
+                            KassePelrivexFilePCOM.WriteKasseFile("C", meldung, this._MKD.WS);
                         }
 
                         else
                         {
-                            text = "Ein Fehler ist aufgetreten: Wollen sie den Vorgang wiederholen?";
-                            KassePelrivexFilePCOM.WriteKasseFile("C", text, this._MKD.WS);
+                            meldung = "Ein Fehler ist aufgetreten: Wollen sie den Vorgang wiederholen?";
+                            KassePelrivexFilePCOM.WriteKasseFile("C", meldung, this._MKD.WS);
                         }
 
                         break;
@@ -419,18 +419,18 @@ namespace AlmeDex
                 return;
             }
             this.lockReadChip = true;
-            double num = 0.0;
+            double tisumme = 0.0;
 
             try
             {
                 // The table total shown on the label is the amount compared with the balance. A
                 // label that cannot be parsed counts as 0, and a total of 0 always counts as
                 // covered. double.Parse uses the current culture.
-                num = double.Parse(this.lblSuTisch.Text);
+                tisumme = double.Parse(this.lblSuTisch.Text);
             }
             catch
             {
-                num = 0.0;
+                tisumme = 0.0;
             }
             try
             {
@@ -571,7 +571,7 @@ namespace AlmeDex
                                     }
                                     if (checkResult == 2)
                                     {
-                                        if (num > this.chipValue)
+                                        if (tisumme > this.chipValue)
                                         {
                                             this.isChipButtonDisabledValueTooSmall = true;
                                             this.btnZwBon.Enabled = false;
@@ -673,7 +673,7 @@ namespace AlmeDex
                                 // against a table total that may have changed is repeated.
                                 if (this.vglchipbenutzer == clsVariablen.m_ChipEvis.BenutzerNr)
                                 {
-                                    this.CheckChipValueTooSmall(num, this.chipValue, this.vglChipChecking, chipDetails);
+                                    this.CheckChipValueTooSmall(tisumme, this.chipValue, this.vglChipChecking, chipDetails);
                                     this.lockReadChip = false;
                                     return;
                                 }
@@ -737,7 +737,7 @@ namespace AlmeDex
                                     }
                                     return;
                                 }
-                                this.CheckChipValueTooSmall(num, this.chipValue, this.vglChipChecking, chipDetails);
+                                this.CheckChipValueTooSmall(tisumme, this.chipValue, this.vglChipChecking, chipDetails);
                                 break;
                             }
 
@@ -821,7 +821,7 @@ namespace AlmeDex
                                 if (this.vglchipbenutzer == clsVariablen.m_ChipKaufmann.UserNumber)
                                 {
                                     chipDetails = this.GetChipDetails(clsVariablen.m_ChipKaufmann.UserNumber);
-                                    this.CheckChipValueTooSmall(num, this.chipValue, this.vglChipChecking, chipDetails);
+                                    this.CheckChipValueTooSmall(tisumme, this.chipValue, this.vglChipChecking, chipDetails);
                                     this.lockReadChip = false;
                                     return;
                                 }
@@ -886,7 +886,7 @@ namespace AlmeDex
                                     }
                                     return;
                                 }
-                                this.CheckChipValueTooSmall(num, this.chipValue, this.vglChipChecking, chipDetails);
+                                this.CheckChipValueTooSmall(tisumme, this.chipValue, this.vglChipChecking, chipDetails);
                                 break;
                             }
                     }
