@@ -981,7 +981,6 @@ namespace AlmeDex
 
         private void btnZwBon_EnabledChanged(object sender, EventArgs e)
         {
-            string text = "TEST";
         }
 
         private void sbButton1_Click(object sender, EventArgs e)
