@@ -344,7 +344,7 @@ namespace Kasse.Tests
         [Fact]
         public void HauptmaskeZweimalMitDemBeispielskript()
         {
-            List<string> beispiel = File.ReadAllLines(Path.Combine(KAGASQLTests.Quelle(), "038_AlmeDex", "kassa-beispiel.txt")).ToList();
+            List<string> beispiel = File.ReadAllLines(Path.Combine(KAGASQLTests.Quelle(), "AlmeDex", "kassa-beispiel.txt")).ToList();
             string hauptmaske = "SHOW-DBOXHAUPTMASKE\n" + beispiel[beispiel.IndexOf("SHOW-DBOXHAUPTMASKE") + 1] + "\n--\n";
             Starte(Init + Datenbank + "?" + hauptmaske + hauptmaske + "?SHOW-DBOXPASSWORT\n--\n");
             Klicke(Maske<AlmeDex.Forms.frmHauptmaske>(), "Passwort");

@@ -21,11 +21,11 @@ namespace Kasse.Tests
         /// </summary>
         private void StarteZimmer(string schalter)
         {
-            File.Copy(Path.Combine(KAGASQLTests.Quelle(), "038_AlmeDex", "PARAM.INI"), Path.Combine(verzeichnis, "PARAM.INI"), true);
+            File.Copy(Path.Combine(KAGASQLTests.Quelle(), "AlmeDex", "PARAM.INI"), Path.Combine(verzeichnis, "PARAM.INI"), true);
             foreach (string ordner in new[] { "Reports", "WS1" })
             {
                 Directory.CreateDirectory(Path.Combine(verzeichnis, ordner));
-                foreach (string datei in Directory.GetFiles(Path.Combine(KAGASQLTests.Quelle(), "038_AlmeDex", ordner)))
+                foreach (string datei in Directory.GetFiles(Path.Combine(KAGASQLTests.Quelle(), "AlmeDex", ordner)))
                     File.Copy(datei, Path.Combine(verzeichnis, ordner, Path.GetFileName(datei)));
             }
             Starte(Init + "?INIT-DORRAVO\n1\n--\n?OPEN-PSQL\n1\n--\n?SHOW-DBOXCODE\n" + Anmeldung + "\n--\n?SHOW-DBOXZIDISP\n" + schalter + "\n--\n");
@@ -181,7 +181,7 @@ namespace Kasse.Tests
         public void BerichtAufDenBildschirmMitDaten()
         {
             Directory.CreateDirectory(Path.Combine(verzeichnis, "REPORTS"));
-            File.Copy(Path.Combine(KAGASQLTests.Quelle(), "038_AlmeDex", "REPORTS", "TAGES.DRABELIO"), Path.Combine(verzeichnis, "REPORTS", "TAGES.DRABELIO"));
+            File.Copy(Path.Combine(KAGASQLTests.Quelle(), "AlmeDex", "REPORTS", "TAGES.DRABELIO"), Path.Combine(verzeichnis, "REPORTS", "TAGES.DRABELIO"));
             Directory.CreateDirectory(Path.Combine(verzeichnis, "C:", "mfserver"));
             Directory.CreateDirectory(Path.Combine(verzeichnis, "c:", "mfserver"));
             File.WriteAllText(Path.Combine(verzeichnis, "C:", "mfserver", "DRABELIO1.BEW"), "000815;4711;Weißbier;2\r\n", System.Text.Encoding.GetEncoding(1252));
