@@ -347,7 +347,8 @@ namespace Kasse.Tests
                 return true;
             }, f =>
             {
-                if (RaumKnopf(0).Text != "Garten") return false;
+                // Der Plan zeigt den Raum schon, während OK ihn noch einmal zur Bearbeitung öffnet (DoEvents)
+                if (RaumKnopf(0).Text != "Garten" || Feld<Control>(plan, "uGroupBoxRaumBearb").Visible) return false;
                 Assert.Equal(2, Zahl("SELECT raumnummer FROM katpsqlraum WHERE raumbezeichnung = 'Saal'"));
                 Assert.Equal(1, Zahl("SELECT raum FROM katpsqltipl WHERE tischnummer = 21"));
                 Assert.Equal(2, Zahl("SELECT raum FROM katpsqllabel WHERE id = 1"));
