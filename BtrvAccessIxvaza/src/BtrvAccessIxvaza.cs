@@ -456,6 +456,11 @@ namespace BtrvAccessIxvaza
             return localkapr;
         }
         private string m_Datapath;
+        /// <summary>Der Datenordner: der gesetzte Pfad, sonst "psql" im Arbeitsverzeichnis, wie beim Öffnen.</summary>
+        private string Datenordner()
+        {
+            return string.IsNullOrEmpty(m_Datapath) ? Environment.CurrentDirectory + "\\psql" : m_Datapath;
+        }
         public void SetDataPath()
         {
             string datapath;
@@ -536,7 +541,7 @@ namespace BtrvAccessIxvaza
 
             // The cache per room is dropped whenever the table-plan file's last write time
             // changes, so edits made by other workstations are picked up on the next call.
-            FileInfo fi = new FileInfo((string.IsNullOrEmpty(m_Datapath) ? Environment.CurrentDirectory + "\\psql" : m_Datapath) + "\\" + fileIxvaza);
+            FileInfo fi = new FileInfo(Datenordner() + "\\" + fileIxvaza);
             if (vglDateTi != fi.LastWriteTime)
             {
                 vglDateTi = fi.LastWriteTime;
@@ -662,7 +667,7 @@ namespace BtrvAccessIxvaza
                     dt_ixvazaAllg = m_ixvazaAllg.GetDataTable();
                 else
                 {
-                    FileInfo fi = new FileInfo((string.IsNullOrEmpty(m_Datapath) ? Environment.CurrentDirectory + "\\psql" : m_Datapath) + "\\" + fileIxvaza);
+                    FileInfo fi = new FileInfo(Datenordner() + "\\" + fileIxvaza);
                     if (vglDateTiAllg != fi.LastWriteTime)
                     {
                         vglDateTiAllg = fi.LastWriteTime;
@@ -884,7 +889,7 @@ namespace BtrvAccessIxvaza
                 if (!withoutSel)
                 {
                     
-                    FileInfo fi = new FileInfo((string.IsNullOrEmpty(m_Datapath) ? Environment.CurrentDirectory + "\\psql" : m_Datapath) + "\\" + fileTiLabel);
+                    FileInfo fi = new FileInfo(Datenordner() + "\\" + fileTiLabel);
                     if (vglDateLabel != fi.LastWriteTime)
                     {
                         vglDateLabel = fi.LastWriteTime;
@@ -1134,7 +1139,7 @@ namespace BtrvAccessIxvaza
         {
             try
             {
-                FileInfo fi = new FileInfo((string.IsNullOrEmpty(m_Datapath) ? Environment.CurrentDirectory + "\\psql" : m_Datapath) + "\\" + fileTiRaum);
+                FileInfo fi = new FileInfo(Datenordner() + "\\" + fileTiRaum);
 
                 // On the first call the table is only created. The write-time comparison starts on
                 // the second call and always differs from the default DateTime at first, so the
@@ -1767,7 +1772,7 @@ namespace BtrvAccessIxvaza
                     dt_kazi = m_kazi.GetDataTable();
                 else
                 {
-                    FileInfo fi = new FileInfo((string.IsNullOrEmpty(m_Datapath) ? Environment.CurrentDirectory + "\\psql" : m_Datapath) + "\\" + fileZimmer);
+                    FileInfo fi = new FileInfo(Datenordner() + "\\" + fileZimmer);
                     if (vglDateZimmer != fi.LastWriteTime)
                     {
                         vglDateZimmer = fi.LastWriteTime;
