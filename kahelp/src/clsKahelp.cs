@@ -665,15 +665,11 @@ namespace kahelp
             }
         }
 
-        /// <summary>
-        /// This returns the same result as HeuteBereitsBoniert because it calls the same refresh
-        /// method.
-        /// </summary>
         public bool HeuteBereitsRgAbgeschlossen
         {
             get
             {
-                return Refresh_HeuteBereitsBoniert();
+                return Refresh_HeuteBereitsRgAbgeschlossen();
             }
         }
 

@@ -97,6 +97,22 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void HeuteBereitsBoniertUndRechnungenAbgeschlossen()
+        {
+            using (Kassenumgebung umgebung = new Kassenumgebung())
+            {
+                umgebung.Sql(umgebung.con, "UPDATE kafasql SET fadatum = ? WHERE fakey = ?", 241216, "FA");
+                umgebung.Sql(umgebung.con, "INSERT INTO zenlavio (prdatum) VALUES (?)", 241216);
+                clsKahelp help = umgebung.Kahelp("1");
+                Assert.True(help.HeuteBereitsBoniert);
+                Assert.False(help.HeuteBereitsRgAbgeschlossen);
+
+                umgebung.Sql(umgebung.con, "INSERT INTO karzsql (rzdatum, rzrenr) VALUES (?, ?)", 241216, 1);
+                Assert.True(help.HeuteBereitsRgAbgeschlossen);
+            }
+        }
+
+        [Fact]
         public void BmfArtikelstammArtikelOhneEinkaufszeileHatAlleSpalten()
         {
             using (Kassenumgebung umgebung = new Kassenumgebung())
