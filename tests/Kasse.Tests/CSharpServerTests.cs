@@ -225,17 +225,22 @@ namespace Kasse.Tests
         public void Netz_UDP_und_TCP_ueber_loopback()
         {
             Anmelden();
+            for (int i = 1; i <= 2; i++)
             using (UdpClient udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
             {
                 int port = ((IPEndPoint)udp.Client.LocalEndPoint).Port;
                 Thread antwort = new Thread(() =>
                 {
                     IPEndPoint von = null;
-                    byte[] daten = udp.Receive(ref von);
-                    udp.Send(Encoding.ASCII.GetBytes("OK " + Encoding.ASCII.GetString(daten)), daten.Length + 3, von);
-                });
+                    try
+                    {
+                        byte[] daten = udp.Receive(ref von);
+                        udp.Send(Encoding.ASCII.GetBytes("OK " + Encoding.ASCII.GetString(daten)), daten.Length + 3, von);
+                    }
+                    catch (Exception) { }
+                }) { IsBackground = true };
                 antwort.Start();
-                Assert.Equal("OK BON1", server.SendDataUDPPort("127.0.0.1:" + port, 200, "BON1"));
+                Assert.Equal("OK BON" + i, server.SendDataUDPPort("127.0.0.1:" + port, 200, "BON" + i));
                 antwort.Join();
             }
 

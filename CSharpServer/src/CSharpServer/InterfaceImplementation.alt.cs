@@ -922,8 +922,7 @@ namespace CSharpServer
 
                 if (timeout > 0)
                 {
-                    // Receive replaces epUDP with the sender of the reply, and the cached endpoint
-                    // is reused on the next call.
+                    // Receive replaces epUDP with the sender of the reply.
                     byte[] rResult = sender.Receive(ref epUDP);
                     retVal = Encoding.ASCII.GetString(rResult);
                 }

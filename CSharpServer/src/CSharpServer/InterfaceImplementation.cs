@@ -926,8 +926,7 @@ namespace CSharpServer
             int port = 0;
 
             int status = 0;
-            // The TCP methods share adrUDP with the UDP method, so opening TCP also clears the
-            // cached UDP target.
+            // The TCP methods share adrUDP with the UDP method, which sets it anew on every call.
             this.adrUDP = null;
 
             try
