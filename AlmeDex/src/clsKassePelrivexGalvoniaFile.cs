@@ -162,7 +162,7 @@ namespace AlmeDex
 
     /// <summary>
     /// Waits for any pending code-maske file to go away (about 10 seconds, pumping UI messages),
-    /// then for the target file to go away; that second wait has no limit.
+    /// then for the target file to go away (about 10 seconds, then it is overwritten).
     /// </summary>
     public static void WriteKasseFile(string text, string ws)
     {
@@ -204,8 +204,14 @@ namespace AlmeDex
         // chosen directory.
         string filename = pathfile + "maske-code"  + webHwd + ws.Trim() + ".txt";
         
+        now = DateTime.Now;
         while (File.Exists(filename))
         {
+            if ((DateTime.Now - now).TotalSeconds > 10)
+            {
+                WriteLog.WriteLogFileOM("Timeout bei WriteKasseFile: " + filename);
+                break;
+            }
             Thread.Sleep(10);
         }
         
@@ -277,8 +283,14 @@ namespace AlmeDex
        
         string filename = pathfile + "maske-code" + webHwd + ws.Trim() + ".txt";
 
+        now = DateTime.Now;
         while (File.Exists(filename))
         {
+            if ((DateTime.Now - now).TotalSeconds > 10)
+            {
+                WriteLog.WriteLogFileOM("Timeout bei WriteKasseFile: " + filename);
+                break;
+            }
             Thread.Sleep(10);
         }
 
@@ -350,10 +362,16 @@ namespace AlmeDex
 
         string filename = clsVariablen.GetPath + "maske-code" + webHwd + ws.Trim() + ".txt";
         
-        // Waits for as long as the file exists, with no time limit, logging once.
+        // Waits while the file exists, logging once; after about 10 seconds it is overwritten.
         bool existsLogged = false;
+        now = DateTime.Now;
         while (File.Exists(filename))
         {
+            if ((DateTime.Now - now).TotalSeconds > 10)
+            {
+                WriteLog.WriteLogFileOM("Timeout bei WriteKasseFile: " + filename);
+                break;
+            }
             Thread.Sleep(10);
             if (!existsLogged)
             {

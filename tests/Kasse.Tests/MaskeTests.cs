@@ -152,6 +152,22 @@ namespace Kasse.Tests
             Assert.Equal("Gasthof Beispiel", KasseDaten().Faname);
         }
 
+        /// <summary>
+        /// Eine alte Antwortdatei, die die Kasse nie abholt (leer), hält die Maske nicht an: nach
+        /// etwa zehn Sekunden überschreibt sie sie mit ihrer Antwort.
+        /// </summary>
+        [Fact]
+        public void AlteAntwortdateiHaeltDieMaskeNichtAn()
+        {
+            string alt = Path.Combine(verzeichnis, "maske-code1.txt");
+            File.WriteAllText(alt, "");
+            Starte(Init);
+            List<string> antworten = Antworten(1);
+            // hinge die Maske noch, ließe sie sonst das Aufräumen des Tests nicht zu
+            File.Delete(alt);
+            Assert.Equal(new[] { "OK" }, antworten);
+        }
+
         [Fact]
         public void DatenbankUndBtrieveOeffnen()
         {
