@@ -30,7 +30,8 @@ namespace AlmeDex
         public bool IsPrinted;
 
         /// <summary>
-        /// Lädt die belegten Tische, bis die Datei ohne IoError gelesen ist; die Daten der Kasse
+        /// Lädt die belegten Tische, bis die Datei ohne IoError gelesen ist, etwa 10 Sekunden lang
+        /// (bleibt der Fehler, bricht Load die Liste ab); die Daten der Kasse
         /// sind Anzeigen|Bediener|Tischnummer.
         /// </summary>
         public DboxBelegteTische(PelrivexKasseDevice mkd)
@@ -84,7 +85,8 @@ namespace AlmeDex
             this.Load += new EventHandler(DboxBelegteTische_Load);
 
             bool error = true;
-            while (error)
+            DateTime start = DateTime.Now;
+            while (error && (DateTime.Now - start).TotalSeconds <= 10)
             {
                 belegteTische = new clsBelegteTischeDaten(mkd);
                 error = belegteTische.IoError;
@@ -108,6 +110,7 @@ namespace AlmeDex
         {
             try
             {
+                if (belegteTische.IoError) throw new System.IO.IOException("Belegte Tische nicht lesbar");
                 if (_MKD.KasseDaten.Vollbild) this.WindowState = FormWindowState.Maximized;
                 string[] moeglicheAnzeigen = _MKD.KasseDaten.Daten.Split('|');
                 vglke = moeglicheAnzeigen[1];

@@ -168,6 +168,20 @@ namespace Kasse.Tests
             Assert.Equal(new[] { "OK" }, antworten);
         }
 
+        /// <summary>
+        /// Bleibt or1.txt gesperrt, bricht die Liste der belegten Tische nach etwa zehn Sekunden mit C ab.
+        /// </summary>
+        [Fact]
+        public void BelegteTischeMitGesperrterDatei()
+        {
+            File.WriteAllText(Path.Combine(verzeichnis, "or1.txt"), "0012|1250|+|1999|Müller||0012");
+            using (new FileStream(Path.Combine(verzeichnis, "or1.txt"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+                Starte(Init + "?SHOW-DBOXORDISP\n100000|0012|0\n--\n");
+                Assert.Equal(new[] { "OK", "C" }, Antworten(2));
+            }
+        }
+
         [Fact]
         public void DatenbankUndBtrieveOeffnen()
         {

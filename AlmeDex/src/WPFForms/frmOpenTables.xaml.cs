@@ -45,10 +45,13 @@ namespace AlmeDex.WPFForms
                 this.Left = _mkd.KasseDaten.Xpos;
                 this.Top = _mkd.KasseDaten.Ypos;
                 bool Error = true;
-                // Repeats the load until clsBelegteTischeDaten reports no IoError. There is no
-                // attempt limit, so the constructor does not return while the error persists.
+                // Repeats the load while clsBelegteTischeDaten reports an IoError, for about 10
+                // seconds; an error that persists then cancels the window like any other.
+                DateTime start = DateTime.Now;
                 while (Error)
                 {
+                    if ((DateTime.Now - start).TotalSeconds > 10)
+                        throw new System.IO.IOException("Belegte Tische nicht lesbar");
                     belegteTische = new clsBelegteTischeDaten(_mkd);
                     Error = belegteTische.IoError;
                 }
