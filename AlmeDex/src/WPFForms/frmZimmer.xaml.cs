@@ -764,7 +764,7 @@ namespace AlmeDex.WPFForms
 
 
                 if (_con.State == ConnectionState.Closed) _con.Open();
-
+                _kalock = clsVariablen.sqlHandler.help.kalock;
 
 
                 string sql1 = "SELECT * FROM " + clsVariablen.sqlHandler.help.DB_NameEX_ZI + "kazisql WHERE ";
