@@ -187,8 +187,6 @@ namespace AlmeDex
                             // is shown anyway, even though the lock did not open.
                             if (MessageBox.Show("Wollen sie das Kellnerschloss deaktivieren?", "Meldung", MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK)
                             {
-                                // On the WPF path SchlossDeactivated is not set, and after the
-                                // manual login closes, execution continues to the key-lock dialog.
                                 if (clsVariablen.isWpfForms)
                                 {
 #if WPF
@@ -208,15 +206,14 @@ namespace AlmeDex
                                     mkd.KasseDaten.Tagedatum = daten.Tagesdatum;
                                     mkd.KasseDaten.DataAnmeldung = daten;
                                     this.DBoxCode.ShowDialog();
-                                    // Set only after the dialog closes. The return skips the
-                                    // key-lock dialog below.
-                                    clsVariablen.SchlossDeactivated = true;
-                                    return;
                                 }
+                                // Set only after the manual login closes, on either path. The
+                                // return skips the key-lock dialog below.
+                                clsVariablen.SchlossDeactivated = true;
+                                return;
                             }
                         }
-                        // Reached when the lock opened, when the user cancelled, or after the WPF
-                        // manual login.
+                        // Reached when the lock opened or when the user cancelled.
                         dboxSchluessel.BringToFront();
                         dboxSchluessel.ShowDialog();
                     }
