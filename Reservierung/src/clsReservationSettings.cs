@@ -419,16 +419,16 @@ namespace Reservierung
 
         /// <summary>
         /// Persists the current property values. It updates the row when one exists for _ID and
-        /// inserts one otherwise, so callers can use it for both cases.
+        /// inserts one otherwise, so callers can use it for both cases. Returns false when the
+        /// statement fails.
         /// </summary>
-        public void SetSettings()
+        public bool SetSettings()
         {
             try
             {
                 if (GetID() == 1)
                 {
-                    UpdateSettings();
-                    return;
+                    return UpdateSettings();
                 }
 
 
@@ -547,20 +547,21 @@ namespace Reservierung
                 pCmd.Parameters.Add(ppMailEnableSSL);
 
                 pCmd.ExecuteNonQuery();
+                return true;
             }
             catch (PsqlException ex)
             {
-                // The error code and number are captured only into locals, so a failed insert
-                // leaves no trace for the caller.
+                // A failed insert is reported to the caller as false.
                 Int32 Fehler = ex.ErrorCode;
                 Int32 nummer = ex.Number;
+                return false;
             }
         }
 
         /// <summary>
         /// Overwrites every settings column of the row for _ID except ID itself and the timestamp.
         /// </summary>
-        private void UpdateSettings()
+        private bool UpdateSettings()
         {
             
             
@@ -704,9 +705,11 @@ namespace Reservierung
 
               
                 pCmd.ExecuteNonQuery();
+                return true;
             }
             catch (PsqlException)
             {
+                return false;
             }
         }
 

@@ -236,8 +236,8 @@ namespace Reservierung
         #region Events
 
         /// <summary>
-        /// Writes every control back into _settings, persists it, then closes. The button's
-        /// DialogResult is OK.
+        /// Writes every control back into _settings, persists it, then closes; a failed save is
+        /// reported in a message. The button's DialogResult is OK.
         /// </summary>
         private void btnStatusOK_Click(object sender, EventArgs e)
         {
@@ -286,7 +286,8 @@ namespace Reservierung
                 _settings.MailPw = ulTxtPassword.Text;
             } 
 
-            _settings.SetSettings();
+            if (!_settings.SetSettings())
+                MessageBox.Show("Die Einstellungen konnten nicht gespeichert werden");
             this.Close();  
         }
 

@@ -420,6 +420,20 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void Einstellungen_melden_wenn_Aendern_oder_Anlegen_des_Satzes_scheitert()
+        {
+            Starten();
+            // Eine Einstellungstabelle ohne die Spalte mailenablessl: das Ändern des Satzes scheitert, ohne Satz sein Anlegen
+            Sql("ALTER TABLE karessqlsettings RENAME COLUMN mailenablessl TO mailssl");
+            Action speichern = () => Bedienen(() => Werkzeug("Einstellungen"),
+                f => f is frmSettings && Knopf(f, "btnStatusOK"),
+                Meldung("Die Einstellungen konnten nicht gespeichert werden", DialogResult.OK));
+            speichern();
+            Sql("DELETE FROM karessqlsettings");
+            speichern();
+        }
+
+        [Fact]
         public void Kundenkartei_speichert_einen_Gast_und_das_Hauptfenster_kommt_wieder()
         {
             // Firma FA und Arbeitsplatz 1 schreibt die Kasse bei ihrer Einrichtung (TillHost.exe 0); die Gästekartei liest sie
