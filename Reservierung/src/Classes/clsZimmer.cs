@@ -241,12 +241,11 @@ namespace Reservierung.Classes
         /// Konstruktor1 Zimmer
         /// </summary>
         /// <param name="reader"></param>
-        public clsZimmer(PsqlDataReader reader)
+        public clsZimmer(PsqlDataReader reader, PsqlConnection pCon)
         {
-            // Constructor 1 never sets _pCon, so GetZiNotiz runs without a connection. GetGastinfo
-            // catches the resulting failure and returns the "keine Info" text.
             try
             {
+                _pCon = pCon;
                 _zimmernummer = reader.GetInt32(0);
                 _name = reader.GetString(1);
                 _tischnummer = reader.GetInt32(2);
