@@ -824,9 +824,10 @@ namespace OBDALIN
 
                 help.BtrvRec[kahelp.clsKahelp.Table.FAP]["fapvollbild"] = Convert.ToInt32(ucbDivVollbild.Checked);
 
-                //Pw 
+                //Pw: one field for both, 0 with the box off, else the level from the text box (1 while it holds none)
                 help.BtrvRec[kahelp.clsKahelp.Table.FAP]["fappasswvorgabe"] = Convert.ToInt32(ucbDivPwVorg.Checked);
-                help.BtrvRec[kahelp.clsKahelp.Table.FAP]["fappasswvorgabe"] = xtbDivPwVorg.Text;
+                if (ucbDivPwVorg.Checked && xtbDivPwVorg.Text != string.Empty && xtbDivPwVorg.Text != "0")
+                    help.BtrvRec[kahelp.clsKahelp.Table.FAP]["fappasswvorgabe"] = xtbDivPwVorg.Text;
 
                 help.BtrvRec[kahelp.clsKahelp.Table.FAP]["fapbenr"] = uceDivBetriebe.Value;
 

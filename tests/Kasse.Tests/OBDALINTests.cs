@@ -87,9 +87,11 @@ namespace Kasse.Tests
                         Bedienung.Feld<TextBox>(f, "tbWS_Name").Text = "Theke 2";
                         Bedienung.Setze(f, "xtbBedButtons", "1/3/12");
                         ((RadioButton)Seite(f, "Preise", "ctrlPr")["uGroupBoxPreiseFix"].Controls["rbPreiseEbene_2"]).Checked = true;
+                        // Password level at start switched on; the level field still shows 0
+                        Bedienung.Feld<UltraCheckEditor>(f, "ucbDivPwVorg").Checked = true;
                     }),
                     QUANERIXTests.Klick("btnSchliessen"));
-                Assert.Equal("Theke 2|1/3/12|2", k.Sql("SELECT RTRIM(fapbez) || '|' || RTRIM(fapbdbuttons) || '|' || fapprebene FROM kafapsql WHERE fapwsnr = 1"));
+                Assert.Equal("Theke 2|1/3/12|2|1", k.Sql("SELECT RTRIM(fapbez) || '|' || RTRIM(fapbdbuttons) || '|' || fapprebene || '|' || fappasswvorgabe FROM kafapsql WHERE fapwsnr = 1"));
             }
         }
 
