@@ -158,6 +158,8 @@ namespace XTextBox
         public XTextBox()
         {
             _InsertMode = enumInsertMode.Alphanumeric;
+            // As DigitsPredecimal allows: at least one integer digit.
+            iPredecimalDigits = 1;
             bSuppress_0 = false;
             bShowGroupSep = true;
 

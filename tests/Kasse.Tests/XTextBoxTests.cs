@@ -66,6 +66,12 @@ namespace Kasse.Tests
             xtb.Text = string.Empty;
             Tippen(xtb, ",5");
             Assert.Equal("0,5", xtb.Text);
+
+            // Created in code with the mode alone, the box takes one integer digit.
+            XTextBox.XTextBox xtbVorgabe = new XTextBox.XTextBox();
+            xtbVorgabe.InsertMode = XTextBox.XTextBox.enumInsertMode.Numeric;
+            Tippen(xtbVorgabe, "57");
+            Assert.Equal("5", xtbVorgabe.Text);
         }
 
         [Fact]
