@@ -43,8 +43,7 @@ namespace ZENLAVIO
             {
                 cmd.CommandText = sSQL;
                 cmd.Parameters.Clear();
-                // If an exception is thrown while reading, the reader is not closed here, because
-                // Close sits inside the try.
+                // If an exception is thrown while reading, the finally below closes the reader.
                 _dr = cmd.ExecuteReader();
                 while (_dr.Read())
                 {
@@ -54,6 +53,7 @@ namespace ZENLAVIO
             }
             catch (PsqlException ex) { help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
             catch (System.Exception ex) { help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
+            finally { if (_dr != null && !_dr.IsClosed) _dr.Close(); }
             #endregion
             #region Warengruppenhauptnummern
             uceWgHaupt.ValueList.DisplayStyle = ValueListDisplayStyle.DisplayTextAndPicture;
@@ -72,6 +72,7 @@ namespace ZENLAVIO
             }
             catch (PsqlException ex) { help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
             catch (System.Exception ex) { help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
+            finally { if (_dr != null && !_dr.IsClosed) _dr.Close(); }
             #endregion
             #region Warengruppen
             uceWG.ValueList.DisplayStyle = ValueListDisplayStyle.DisplayTextAndPicture;
@@ -92,6 +93,7 @@ namespace ZENLAVIO
             }
             catch (PsqlException ex) { help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
             catch (System.Exception ex) { help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
+            finally { if (_dr != null && !_dr.IsClosed) _dr.Close(); }
             #endregion
             #region Betriebe
             uceBetriebe.ValueList.DisplayStyle = ValueListDisplayStyle.DisplayTextAndPicture;
@@ -111,6 +113,7 @@ namespace ZENLAVIO
             }
             catch (PsqlException ex) { help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
             catch (System.Exception ex) { help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
+            finally { if (_dr != null && !_dr.IsClosed) _dr.Close(); }
             #endregion
             #region Lagerorte
             uceLagerVon.ValueList.DisplayStyle = ValueListDisplayStyle.DisplayTextAndPicture;
@@ -143,6 +146,7 @@ namespace ZENLAVIO
             }
             catch (PsqlException ex) { help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
             catch (System.Exception ex) { help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
+            finally { if (_dr != null && !_dr.IsClosed) _dr.Close(); }
             #endregion
             #region Inventurkonten
             // The popup list is built and wired up only on the first call. A later call only
@@ -229,6 +233,7 @@ namespace ZENLAVIO
             }
             catch (PsqlException ex) { help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
             catch (System.Exception ex) { help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
+            finally { if (_dr != null && !_dr.IsClosed) _dr.Close(); }
             // The popup is attached even when the query failed. In that case it holds only "Alle /
             // keine" and none of the added standard accounts.
             this.upccIK.PopupControl = ulvIK;
@@ -317,6 +322,7 @@ namespace ZENLAVIO
             }
             catch (PsqlException ex) { help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
             catch (System.Exception ex) { help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
+            finally { if (_dr != null && !_dr.IsClosed) _dr.Close(); }
             this.upccMotive.PopupControl = ulvMotive;
             uDropDownBtnMotive.PopupItemProvider = upccMotive;
             #endregion
@@ -360,6 +366,7 @@ namespace ZENLAVIO
             }
             catch (PsqlException ex) { help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
             catch (System.Exception ex) { help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
+            finally { if (_dr != null && !_dr.IsClosed) _dr.Close(); }
             this.upccZA.PopupControl = ulvZA;
             uDropDownBtnZA.PopupItemProvider = upccZA;
             #endregion
@@ -382,6 +389,7 @@ namespace ZENLAVIO
             }
             catch (PsqlException ex) { help.log.Show_MessageBox_PSQLException(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
             catch (System.Exception ex) { help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.T00_GENERAL, ex, MessageBoxButtons.OK); }
+            finally { if (_dr != null && !_dr.IsClosed) _dr.Close(); }
             #endregion
             #endregion
         }
