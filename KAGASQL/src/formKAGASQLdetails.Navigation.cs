@@ -34,8 +34,8 @@ namespace KAGASQL
             string sNeuerSammeltisch = string.Empty;
 
             // The new record is locked before the old one is released, so this form never holds no
-            // lock while one is shown; if the lock fails, the return leaves the current record,
-            // its lock and sKurzbez unchanged.
+            // lock while one is shown; if a read or the lock fails, the return leaves the current
+            // record, its lock and sKurzbez unchanged.
             try
             {
                 // Aktuellen Satz aus Kagatmp holen
@@ -50,12 +50,12 @@ namespace KAGASQL
             catch (BtLib.Exception BtrExp)
             {
                 formKAGASQL.help.log.Show_MessageBox_BtrieveException(clsKalog.enumTabellen.Kagatmp, BtrExp, MessageBoxButtons.OK);
+                return;
             }
             catch (System.Exception Exp)
             {
-                // If either read throws, sNeuerSammeltisch stays empty, and the lock attempt below
-                // runs with an empty code.
                 formKAGASQL.help.log.Show_MessageBox_Exception(clsKalog.enumTabellen.Kagatmp, Exp, MessageBoxButtons.OK);
+                return;
             }
             // fremden Datensatz locken
             if (!formKAGASQL.help.kalock.Try_insert_lock(sNeuerSammeltisch, clsKalock.enumTabellen.Kagatmp, true)) return;
@@ -89,10 +89,12 @@ namespace KAGASQL
             catch (BtLib.Exception BtrExp)
             {
                 formKAGASQL.help.log.Show_MessageBox_BtrieveException(clsKalog.enumTabellen.Kagatmp, BtrExp, MessageBoxButtons.OK);
+                return;
             }
             catch (System.Exception Exp)
             {
                 formKAGASQL.help.log.Show_MessageBox_Exception(clsKalog.enumTabellen.Kagatmp, Exp, MessageBoxButtons.OK);
+                return;
             }
             // fremden Datensatz locken
             if (!formKAGASQL.help.kalock.Try_insert_lock(sNeuerSammeltisch, clsKalock.enumTabellen.Kagatmp, true)) return;
