@@ -227,6 +227,7 @@ namespace TELDANIA
                             string sArt = rbUmbuIntern.Checked ? "U" : "R";
 
                             bool bInventurKorrErfolgt = false;
+                            List<int> lInventurKorrArtikel = new List<int>();
                             //Eine Umbuchung auf einen anderen Betrieb mindert den Bestand (-1), Wareneingang ist +1
                             int iBewegungsart = rbUmbuExtern.Checked ? -1 : 1;
 
@@ -283,7 +284,7 @@ namespace TELDANIA
 
                             // Checks each article for a manual inventory correction. For internal
                             // transfers such a correction aborts the save before any write.
-                            // Otherwise the flag later decides whether the stock level is changed.
+                            // Otherwise the stock level of each booking article found is left unchanged later.
                             foreach (UltraGridRow row in ultraGrid1.Rows)
                             {
                                 iArtikelNr = System.Convert.ToInt32(row.Cells["ArtikelNr"].Value);
@@ -296,6 +297,7 @@ namespace TELDANIA
                                 {
                                     return;
                                 }
+                                if (bInventurKorrErfolgt) lInventurKorrArtikel.Add(iEKArtikelNr_Buchung);
                             }
 
                             //Initialize LDAT
@@ -861,7 +863,7 @@ namespace TELDANIA
                                     KALK_durchaendern(iArtikelNr, iLagernr, iKALKsort, false);
 
                                     //LAGER ändern
-                                    if (!bInventurKorrErfolgt)
+                                    if (!lInventurKorrArtikel.Contains(iEKArtikelNr_Buchung))
                                     {
                                         LagerbestandAendern(iEKArtikelNr_Buchung, iLagernr, System.Convert.ToDouble(row.Cells["KlEinheiten"].Value) * iBewegungsart);
                                     }

@@ -291,6 +291,32 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void WareneingangAendertNurDenBestandUnkorrigierterArtikel()
+        {
+            string sHeute = DateTime.Today.ToString("yyMMdd");
+            Sql("INSERT INTO obrovik (arnr, arbez, areinheit, areinheitoffen, arinhalt, arme, areinkauf, arinaktiv, arwearnr, arean_a) VALUES (11, 'Wein', 'ST', 'ST', 1, 'Kiste', 1, 0, 0, '0')");
+            Sql("INSERT INTO kaarxsql (arxnr, arxzeilennr, arxwgnr, arxlinr, arxliarnr, arxliekp) VALUES (11, 1, 1, 1, 'W-11', 2.5)");
+            Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle) VALUES (10, 0, 6), (11, 0, 6)");
+            // Der Bestand von Artikel 11 wurde heute manuell korrigiert, der von Artikel 10 nicht
+            Sql("INSERT INTO kalksql (lkdatum, lksortierung, lkekarnr, lksort, lkart1, lkekarnr1, lkdatum1, lksort1, lklagernrnum2, lkekarnr2, lkdatum2, lksort2, lkekarnr3, lklagernrnum3, lkdatum3, lksortierung3, lksort3, lkgrund, lkdatensatznichtverw, lkbestandaltinkle, lkbestandneuinkle) " +
+                "VALUES (?, 1, 11, 1, 4, 11, ?, 1, 0, 11, ?, 1, 11, 0, ?, 1, 1, 'M', 0, 6, 6)", sHeute, sHeute, sHeute, sHeute);
+            List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(Erfassen("4"));
+            Schritte.AddRange(Erfassen("4", 11).Skip(2));
+            Schritte.Add(f =>
+            {
+                if (Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 2) return false;
+                Klick(f, "btnWE_Neu");
+                return true;
+            });
+            Schritte.Add(Meldung("manuell korrigiert", DialogResult.Yes));
+            Schritte.Add(Schliessen(f => Feld<Button>(f, "btnWE_Neu").Text == "Neuer Wareneingang"));
+            Bedienen(true, Schritte.ToArray());
+
+            Assert.Equal(10.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 0")), 3);
+            Assert.Equal(6.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 11 AND arlalagernr = 0")), 3);
+        }
+
+        [Fact]
         public void UnbekannterLieferantWirdGemeldet()
         {
             Bedienen(true,
