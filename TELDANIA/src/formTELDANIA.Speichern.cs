@@ -1233,6 +1233,7 @@ namespace TELDANIA
 
                     #region Speichern Button Bestellung
 
+                    bool bTransaktionOffen = false;
                     try
                     {
                         this.Enabled = false;
@@ -1241,9 +1242,10 @@ namespace TELDANIA
                         groupBoxProgressBar.Visible = true;
                         System.Windows.Forms.Application.DoEvents(); //Darstellung erzwingen.
 
-                        // The order save runs inside a Btrieve transaction. Any exception ends the
-                        // method before BtLib.Transaction.End is reached.
+                        // The order save runs inside a Btrieve transaction. An exception before
+                        // BtLib.Transaction.End aborts it in the catch blocks.
                         BtLib.Transaction.BeginConCurrent();
+                        bTransaktionOffen = true;
 
                         #region WGessrunden Hearder belegen
 
@@ -1409,6 +1411,7 @@ namespace TELDANIA
                         // Commits the header and all positions together. Printing and the reset
                         // follow only after the commit.
                         BtLib.Transaction.End();
+                        bTransaktionOffen = false;
 
                         if (ucbSpeichernAusgabe.Checked)
                         {
@@ -1420,16 +1423,19 @@ namespace TELDANIA
                     }
                     catch (BtLib.Exception ex)
                     {
+                        if (bTransaktionOffen) BtLib.Transaction.Abort();
                         help.log.Show_MessageBox_BtrieveException(clsKalog.enumTabellen.kawzsql, ex, MessageBoxButtons.OK);
                         return;
                     }
                     catch (PsqlException sqlE)
                     {
+                        if (bTransaktionOffen) BtLib.Transaction.Abort();
                         help.log.Show_MessageBox_PSQLException(clsKalog.enumTabellen.kawzsql, sqlE, MessageBoxButtons.OK);
                         return;
                     }
                     catch (System.Exception ex)
                     {
+                        if (bTransaktionOffen) BtLib.Transaction.Abort();
                         help.log.Show_MessageBox_Exception(clsKalog.enumTabellen.kawzsql, ex, MessageBoxButtons.OK);
                         return;
                     }

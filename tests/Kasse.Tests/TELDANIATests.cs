@@ -264,6 +264,35 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void BestellungMitSchreibfehlerWirdVerworfenUndDanachGespeichert()
+        {
+            // Die Datenbank nimmt keine Bestellposition an
+            Sql("CREATE TRIGGER voll BEFORE INSERT ON kawpsql BEGIN SELECT RAISE(ABORT, 'Platte voll'); END");
+            List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>(Erfassen("4"));
+            Schritte.Add(f =>
+            {
+                if (Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
+                Klick(f, "btnWE_Neu");
+                return true;
+            });
+            Schritte.Add(Meldung("Platte voll", DialogResult.OK));
+            // Der Kopf ist mit verworfen; ein zweites Speichern geht durch
+            Schritte.Add(f =>
+            {
+                if (!(f is formTELDANIA) || !f.Enabled) return false;
+                Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawzsql")));
+                Sql("DROP TRIGGER voll");
+                Klick(f, "btnWE_Neu");
+                return true;
+            });
+            Schritte.Add(Schliessen(f => Feld<Button>(f, "btnWE_Neu").Text == "Neue Bestellung"));
+            Bedienen(false, Schritte.ToArray());
+
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawzsql WHERE wzart = 'B' AND wzbelegnr = 80001")));
+            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawpsql WHERE wpart = 'B' AND wpbelegnr = 80001")));
+        }
+
+        [Fact]
         public void WareneingangBuchtBelegHistorieUndBestand()
         {
             Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde) VALUES (10, 0, 6, 0, 0, 0)");
