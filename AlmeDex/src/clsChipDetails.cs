@@ -188,12 +188,12 @@ namespace AlmeDex
                             // setting, either "." or ",". Parsing uses the current culture.
                             _saldo = double.Parse(r["cdsaldo"].ToString().Replace(",", "."));
                             // The balance is converted to whole cents by rounding to the nearest cent.
-                            // For example, 12.34 gives 1234. A negative balance makes the ToUInt32
-                            // conversion throw.
+                            // For example, 12.34 gives 1234. A negative balance gives an unsigned
+                            // balance of 0.
                             int iAufwertung = (int)Math.Round(_saldo * 100);
                             _lsaldo = Convert.ToInt64(iAufwertung);
                             _iSaldo = Convert.ToInt32(iAufwertung);
-                            _uSaldo = Convert.ToUInt32(iAufwertung);
+                            _uSaldo = Convert.ToUInt32(Math.Max(iAufwertung, 0));
                             _formatedSaldo = string.Format("{0:F2}", _saldo);
                         }
                         else
@@ -202,7 +202,7 @@ namespace AlmeDex
                             int iAufwertung = (int)Math.Round(_saldo * 100);
                             _lsaldo = Convert.ToInt64(iAufwertung);
                             _iSaldo = Convert.ToInt32(iAufwertung);
-                            _uSaldo = Convert.ToUInt32(iAufwertung);
+                            _uSaldo = Convert.ToUInt32(Math.Max(iAufwertung, 0));
                             _formatedSaldo = string.Format("{0:F2}", _saldo);
                         }
 

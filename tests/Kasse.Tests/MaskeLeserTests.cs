@@ -199,5 +199,20 @@ namespace Kasse.Tests
             Assert.StartsWith("CHIPSTATUS|", Antworten(8)[7]);
             Assert.Equal("Chip nicht vorhanden oder gesperrt", (string)bon.Invoke(new Func<string>(() => Bedienung.Feld<Label>(bon, "lblChip").Text)));
         }
+
+        /// <summary>
+        /// Ein Chip, der über das Chipkonto abbucht (3), mit negativem Saldo am Evis-Leser: die Kasse
+        /// bekommt den Saldo des Kontos (kein Guthaben), nicht den Wert auf dem Chip.
+        /// </summary>
+        [Fact]
+        public void ChipkontoMitNegativemSaldoAmEvisLeser()
+        {
+            Artikeldateien();
+            clsEvisDll.ChipAuflegen(4711, 1, 2, 3, 5000, 10000);
+            Starte(LeserInit("E|1") + MitChipkonto + "?REFRESH-ARBUTTONS-PREISE\n1250|980\n--\n");
+            Chipkonto("4711, 'Anna', '0', '3', -20");
+            BonierenBereit();
+            Assert.Equal("CHIPSTATUS|1|4711              |001|002|003|000000000000004711|000000000|999999999||0|", Antworten(8)[7]);
+        }
     }
 }

@@ -484,7 +484,7 @@ namespace AlmeDex.Forms
                                     // transfer string is built. The register then sees the account
                                     // balance instead of the chip value.
                                     clsVariablen.m_mprChipLeser.Maxvalue = 999999999;
-                                    clsVariablen.m_mprChipLeser.Value = Convert.ToUInt64(cd.Lsaldo);
+                                    clsVariablen.m_mprChipLeser.Value = Convert.ToUInt64(Math.Max(cd.Lsaldo, 0));
                                     KassePelrivexFilePCOM.WriteKasseFile("OK", clsVariablen.m_mprChipLeser.GetUebergabeString(), _MKD.WS);
                                     Close();
                                 }
