@@ -109,7 +109,9 @@ namespace AlmeDex
 
         /// <summary>
         /// Keys are found with Contains, not an exact match, so a line can set several fields. For
-        /// example, "Title" also matches inside a longer key. Most values take the text after the
+        /// example, "Title" also matches inside a longer key. The number keys Left, Top, Width,
+        /// Height and Style count only at the start of a line, so a formula that names one is not
+        /// read as a number. Most values take the text after the
         /// last '='. SelectionFormula and Formulas take the text after the first '=', so an '='
         /// inside the formula is kept. Int16.Parse throws on a value that is not a number or falls
         /// outside -32768..32767.
@@ -140,23 +142,23 @@ namespace AlmeDex
                     {
                         SelectionFormula = sLine.Substring(sLine.IndexOf('=') + 1);
                     }
-                    if (sLine.Contains("Left"))
+                    if (sLine.StartsWith("Left"))
                     {
                         left = Int16.Parse(sLine.Substring(sLine.LastIndexOf('=') + 1));
                     }
-                    if (sLine.Contains("Top"))
+                    if (sLine.StartsWith("Top"))
                     {
                         top = Int16.Parse(sLine.Substring(sLine.LastIndexOf('=') + 1));
                     }
-                    if (sLine.Contains("Width"))
+                    if (sLine.StartsWith("Width"))
                     {
                         width = Int16.Parse(sLine.Substring(sLine.LastIndexOf('=') + 1));
                     }
-                    if (sLine.Contains("Height"))
+                    if (sLine.StartsWith("Height"))
                     {
                         height = Int16.Parse(sLine.Substring(sLine.LastIndexOf('=') + 1));
                     }
-                    if (sLine.Contains("Style"))
+                    if (sLine.StartsWith("Style"))
                     {
                         style = int.Parse(sLine.Substring(sLine.LastIndexOf('=') + 1));
                     }

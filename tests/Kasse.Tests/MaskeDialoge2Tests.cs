@@ -131,5 +131,24 @@ namespace Kasse.Tests
             meldung.Invoke(new Action(() => mausklick.Invoke(ok, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) })));
             Assert.Equal(new[] { "OK", "OK" }, Antworten(2));
         }
+
+        /// <summary>
+        /// Ohne Daten zeigt die Druck-Engine den Bericht aus vbdru1.bew auch, wenn eine Formel Left aufruft:
+        /// das ist Text der Formel, keine Lage des Fensters.
+        /// </summary>
+        [Fact]
+        public void BerichtMitFormelLeftUeberDieDruckEngine()
+        {
+            Directory.CreateDirectory(Path.Combine(verzeichnis, "Reports"));
+            File.WriteAllText(Path.Combine(verzeichnis, "Reports", "RECHNUNG.RPT"), "Rechnung");
+            File.WriteAllLines(Path.Combine(verzeichnis, "vbdru1.bew"), new[] { "ReportFileName=Reports\\RECHNUNG.RPT", "Left=0", "Top=0", "Width=800",
+                "Height=600", "Style=0", "Formulas=Kurz=Left({kaar.arbez}, 3)" });
+            System.Reflection.FieldInfo jobnum = typeof(frmMaskenMain).Assembly.GetType("AlmeDex.clsCrwOutPutToWindows").GetField("jobnum",
+                System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+            jobnum.SetValue(null, 0);
+            Starte(Init + "SHOW-REPORT\n--\n" + Init);
+            Antworten(2);
+            Assert.NotEqual(0, (int)jobnum.GetValue(null));
+        }
     }
 }
