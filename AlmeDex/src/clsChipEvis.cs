@@ -266,9 +266,8 @@ namespace AlmeDex
         #endregion
 
         /// <summary>
-        /// Returns true when the reader is not open, the first synchronisation fails or an exception
-        /// occurs. All other read failures after that still return false and reset errorStatus
-        /// to 0, so callers cannot tell a failed read from a good one by either value.
+        /// Returns true when the reader is not open, the first synchronisation fails, a read still
+        /// fails after all retries (errorStatus keeps its error) or an exception occurs.
         /// </summary>
         public bool ReadVend()
         {
@@ -293,8 +292,8 @@ namespace AlmeDex
                 }
 
                 // Each failed step restarts the whole loop from the category read, and one counter
-                // is shared by both steps. After 100 retries the error is logged and the loop
-                // continues with whatever values were last written into the fields.
+                // is shared by both steps. After 100 retries the error is logged and the read
+                // fails.
                 while (true)
                 {
                     errNr = clsEvisDll.TXRX_KategorieLesen(_objEvis, ref _abteilung, ref _benutzerKat, ref _preisKat, ref _benutzerNr);
@@ -309,6 +308,7 @@ namespace AlmeDex
                             continue;
                         }
                         WriteErrorToLog(errNr);
+                        return true;
                     }
                     // This result is overwritten at once by the amount read and is never checked.
                     errNr = clsEvisDll.TXRX_Synchronisieren(_objEvis, ref l);
@@ -322,6 +322,7 @@ namespace AlmeDex
                             continue;
                         }
                         WriteErrorToLog(errNr);
+                        return true;
                     }
                     break;
                 }

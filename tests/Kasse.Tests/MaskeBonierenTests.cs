@@ -264,7 +264,8 @@ namespace Kasse.Tests
 
         /// <summary>
         /// Evis-Leser (E): CHIPWERTAENDERN (Benutzer|Vorzeichen|neuer Wert) prüft den aufgelegten Chip,
-        /// schreibt den Wert und meldet OK, wenn er zurückgelesen stimmt; ein anderer Chip gibt C.
+        /// schreibt den Wert und meldet OK, wenn er zurückgelesen stimmt; ein anderer Chip gibt C. Ohne
+        /// Chip misslingt das Lesen auch nach allen Versuchen.
         /// </summary>
         [Fact]
         public void ChipAbbuchenMitDemEvisLeser()
@@ -274,6 +275,8 @@ namespace Kasse.Tests
             Starte(Init.Replace("Kasse\n", "Kasse|E|1|9600|8\n") + Bonieren + "?CHIPWERTAENDERN\n4712|-|3800\n--\n?CHIPWERTAENDERN\n4711|-|3800\n--\n");
             Assert.Equal(new[] { "C|Ein Fehler ist aufgetreten: Wollen sie den Vorgang wiederholen?|", "OK" }, Antworten(8).Skip(6));
             Assert.Equal(3800u, clsVariablen.m_ChipEvis.Value);
+            clsEvisDll.ChipAuflegen(0, 0, 0, 0, 0, 0);
+            Assert.True(clsVariablen.m_ChipEvis.ReadVend());
         }
 
         /// <summary>
