@@ -381,7 +381,7 @@ namespace AlmeDex
 	    	{
 		    get
 			    {
-				return String.Format("{0:F}",double.Parse(tipreis));
+				return String.Format("{0:F}",double.Parse(tipreis)/100);
 			    } 
 	    	}
 		public string FBonDruck
