@@ -503,10 +503,12 @@ namespace KAZASQL
             catch (BtLib.Exception ex)
             {
                 formKAZASQL.help.log.Show_MessageBox_BtrieveException(kalog.clsKalog.enumTabellen.kazasql, ex, MessageBoxButtons.OK);
+                return;
             }
             catch (System.Exception ex)
             {
                 formKAZASQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.kazasql, ex, MessageBoxButtons.OK);
+                return;
             }
             //== locken und Felder füllen ===
             if (!formKAZASQL.help.kalock.Try_insert_lock(sKey, kalock.clsKalock.enumTabellen.kazasql, true)) return;
@@ -537,10 +539,12 @@ namespace KAZASQL
             catch (BtLib.Exception ex)
             {
                 formKAZASQL.help.log.Show_MessageBox_BtrieveException(kalog.clsKalog.enumTabellen.kazasql, ex, MessageBoxButtons.OK);
+                return;
             }
             catch (System.Exception ex)
             {
                 formKAZASQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.kazasql, ex, MessageBoxButtons.OK);
+                return;
             }
             //== locken und Felder füllen ===
             if (!formKAZASQL.help.kalock.Try_insert_lock(sKey, kalock.clsKalock.enumTabellen.kazasql, true)) return;

@@ -604,6 +604,46 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void ZahlungsartenBlaetternNachLesefehlerBleibtAufDerKarte()
+        {
+            Sql("INSERT INTO kazasql (zakurz, zabez) VALUES ('BA', 'Bar'), ('GS', 'Gutschein')");
+
+            KAZASQL.formKAZASQL frm = null;
+            Bedienen(() => (frm = new KAZASQL.formKAZASQL(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
+                f =>
+                {
+                    if (f != frm) return false;
+                    Zeile(frm.ultraGrid1, 1);
+                    Klick(f, "btnBearbeiten");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is KAZASQL.formKAZASQLdetails)) return false;
+                    // die Zahlungsarten sind nicht zu lesen: Zurück meldet den Fehler und bleibt auf GS
+                    Sql("ALTER TABLE kazasql RENAME TO kazasqlweg");
+                    Klick(f, "btnZurueck");
+                    return true;
+                },
+                Meldung("no such table: kazasql", DialogResult.OK),
+                f =>
+                {
+                    if (!(f is KAZASQL.formKAZASQLdetails)) return false;
+                    Sql("ALTER TABLE kazasqlweg RENAME TO kazasql");
+                    Assert.Equal("Gutschein", Feld<TextBox>(f, "tbBezeichnung").Text);
+                    Assert.Equal(1, Sperren("GS"));
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+        }
+
+        [Fact]
         public void LieferantenUeberFilterzeileFiltern()
         {
             Sql("INSERT INTO dalnenor (lisqlnr, lisqlname) VALUES (1, 'Brauerei'), (2, 'Metzger'), (3, 'Brennerei')");
