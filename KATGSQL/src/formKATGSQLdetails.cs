@@ -361,10 +361,12 @@ namespace KATGSQL
             catch (BtLib.Exception ex)
             {
                 formKATGSQL.help.log.Show_MessageBox_BtrieveException(kalog.clsKalog.enumTabellen.katgsql, ex, MessageBoxButtons.OK);
+                return;
             }
             catch (System.Exception ex)
             {
                 formKATGSQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.katgsql, ex, MessageBoxButtons.OK);
+                return;
             }  
             #endregion
 
@@ -408,10 +410,12 @@ namespace KATGSQL
             catch (BtLib.Exception ex)
             {
                 formKATGSQL.help.log.Show_MessageBox_BtrieveException(kalog.clsKalog.enumTabellen.katgsql, ex, MessageBoxButtons.OK);
+                return;
             }
             catch (System.Exception ex)
             {
                 formKATGSQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.katgsql, ex, MessageBoxButtons.OK);
+                return;
             }  
             #endregion
 

@@ -308,6 +308,46 @@ namespace Kasse.Tests
 
             Assert.Equal(1, Sperren("1"));
         }
+
+        [Fact]
+        public void TischgruppenBlaetternNachLesefehlerBleibtAufDerKarte()
+        {
+            Sql("INSERT INTO katgsql (tgnr, tgbez) VALUES (1, 'Terrasse'), (3, 'Bar')");
+
+            KATGSQL.formKATGSQL frm = null;
+            Bedienen(() => (frm = new KATGSQL.formKATGSQL(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
+                f =>
+                {
+                    if (f != frm) return false;
+                    Zeile(frm.ultraGrid1, 1);
+                    Klick(f, "btnBearbeiten");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is KATGSQL.formKATGSQLdetails)) return false;
+                    // die Tischgruppen sind nicht zu lesen: Zurück meldet den Fehler und bleibt auf 3
+                    Sql("ALTER TABLE katgsql RENAME TO katgsqlweg");
+                    Klick(f, "btnZurueck");
+                    return true;
+                },
+                Meldung("no such table: katgsql", DialogResult.OK),
+                f =>
+                {
+                    if (!(f is KATGSQL.formKATGSQLdetails)) return false;
+                    Sql("ALTER TABLE katgsqlweg RENAME TO katgsql");
+                    Assert.Equal("Bar", Feld<TextBox>(f, "tbBezeichnung").Text);
+                    Assert.Equal(1, Sperren("3"));
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+        }
     
         [Fact]
         public void ChipgruppenAnlegenBearbeitenBlaettern()
