@@ -280,10 +280,12 @@ namespace KACGSQL
             catch (BtLib.Exception ex)
             {
                 formKACGSQL.help.log.Show_MessageBox_BtrieveException(kalog.clsKalog.enumTabellen.kacgsql, ex, MessageBoxButtons.OK);
+                return;
             }
             catch (System.Exception ex)
             {
                 formKACGSQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.kacgsql, ex, MessageBoxButtons.OK);
+                return;
             }
 
             // 'Wenn gesetzt, dann darf diese Kategorie zB. noch nicht bearbeitet / gelöscht werden
@@ -320,10 +322,12 @@ namespace KACGSQL
             catch (BtLib.Exception ex)
             {
                 formKACGSQL.help.log.Show_MessageBox_BtrieveException(kalog.clsKalog.enumTabellen.kacgsql, ex, MessageBoxButtons.OK);
+                return;
             }
             catch (System.Exception ex)
             {
                 formKACGSQL.help.log.Show_MessageBox_Exception(kalog.clsKalog.enumTabellen.kacgsql, ex, MessageBoxButtons.OK);
+                return;
             }
 
             // 'Übergebene Chipgr.-Nr. darf nicht gesperrt sein

@@ -428,6 +428,46 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void ChipgruppenBlaetternNachLesefehlerBleibtAufDerKarte()
+        {
+            Sql("INSERT INTO kacgsql (cgnr, cgname, cgpreiskat, cgbenutzerkat, cgkostenstellennr) VALUES (10, 'Personal', 1, 0, 0), (20, 'Gäste', 2, 0, 0)");
+
+            KACGSQL.formKACGSQL frm = null;
+            Bedienen(() => (frm = new KACGSQL.formKACGSQL(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
+                f =>
+                {
+                    if (f != frm) return false;
+                    Zeile(frm.ultraGrid1, 1);
+                    Klick(f, "btnBearbeiten");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is KACGSQL.formKACGSQLdetails)) return false;
+                    // die Chipgruppen sind nicht zu lesen: Zurück meldet den Fehler und bleibt auf 20
+                    Sql("ALTER TABLE kacgsql RENAME TO kacgsqlweg");
+                    Klick(f, "btnZurueck");
+                    return true;
+                },
+                Meldung("no such table: kacgsql", DialogResult.OK),
+                f =>
+                {
+                    if (!(f is KACGSQL.formKACGSQLdetails)) return false;
+                    Sql("ALTER TABLE kacgsqlweg RENAME TO kacgsql");
+                    Assert.Equal("Gäste", Feld<TextBox>(f, "tbBezeichnung").Text);
+                    Assert.Equal(1, Sperren("20"));
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+        }
+
+        [Fact]
         public void ChipdetailsKopierenUndBereichLoeschen()
         {
             Sql("INSERT INTO kacdsql (cdnr, cdchipgrnr, cdnachname, cdvorname, cdsaldo, cdletztekonsumguth) VALUES (100, 10, 'Huber', 'Anna', 25.5, 5)");
