@@ -413,10 +413,12 @@ namespace DALNENOR
             catch (BtLib.Exception be)
             {
                 formDALNENOR.help.log.Show_MessageBox_BtrieveException(clsKalog.enumTabellen.dalnenor, be, MessageBoxButtons.OK);
+                return;
             }
             catch (Exception err)
             {
                 formDALNENOR.help.log.Show_MessageBox_Exception(clsKalog.enumTabellen.dalnenor, err, MessageBoxButtons.OK);
+                return;
             }
 
             // The target record is locked before the current lock is released. If that lock fails,
@@ -452,10 +454,12 @@ namespace DALNENOR
             catch (BtLib.Exception be)
             {
                 formDALNENOR.help.log.Show_MessageBox_BtrieveException(clsKalog.enumTabellen.dalnenor, be, MessageBoxButtons.OK);
+                return;
             }
             catch (Exception err)
             {
                 formDALNENOR.help.log.Show_MessageBox_Exception(clsKalog.enumTabellen.dalnenor, err, MessageBoxButtons.OK);
+                return;
             }
 
             if (formDALNENOR.help.kalock.Try_insert_lock(sGelesen, clsKalock.enumTabellen.dalnenor, true) == false)

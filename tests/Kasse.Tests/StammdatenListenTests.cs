@@ -923,5 +923,45 @@ namespace Kasse.Tests
             Assert.Equal("Bäcker", Sql("SELECT RTRIM(lisqlname) FROM dalnenor WHERE lisqlnr = 3"));
             Assert.Equal(0, Sperren("2"));
         }
+
+        [Fact]
+        public void LieferantenBlaetternNachLesefehlerBleibtAufDerKarte()
+        {
+            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname) VALUES (1, 'Brauerei'), (2, 'Metzger')");
+
+            DALNENOR.formDALNENOR frm = null;
+            Bedienen(() => (frm = new DALNENOR.formDALNENOR(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
+                f =>
+                {
+                    if (f != frm) return false;
+                    Zeile(frm.ultraGrid1, 1);
+                    Klick(f, "btnBearbeiten");
+                    return true;
+                },
+                f =>
+                {
+                    if (!(f is DALNENOR.formDALNENORdetails)) return false;
+                    // die Lieferanten sind nicht zu lesen: Zurück meldet den Fehler und bleibt auf 2
+                    Sql("ALTER TABLE dalnenor RENAME TO dalnenorweg");
+                    Klick(f, "btnZurueck");
+                    return true;
+                },
+                Meldung("no such table: dalnenor", DialogResult.OK),
+                f =>
+                {
+                    if (!(f is DALNENOR.formDALNENORdetails)) return false;
+                    Sql("ALTER TABLE dalnenorweg RENAME TO dalnenor");
+                    Assert.Equal("Metzger", Feld<TextBox>(f, "tbLiefName").Text);
+                    Assert.Equal(1, Sperren("2"));
+                    Klick(f, "btnSchliessen");
+                    return true;
+                },
+                f =>
+                {
+                    if (f != frm) return false;
+                    Klick(f, "btnSchliessen");
+                    return true;
+                });
+        }
     }
 }
