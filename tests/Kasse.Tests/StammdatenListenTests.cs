@@ -308,46 +308,6 @@ namespace Kasse.Tests
 
             Assert.Equal(1, Sperren("1"));
         }
-
-        [Fact]
-        public void TischgruppenBlaetternNachLesefehlerBleibtAufDerKarte()
-        {
-            Sql("INSERT INTO katgsql (tgnr, tgbez) VALUES (1, 'Terrasse'), (3, 'Bar')");
-
-            KATGSQL.formKATGSQL frm = null;
-            Bedienen(() => (frm = new KATGSQL.formKATGSQL(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
-                f =>
-                {
-                    if (f != frm) return false;
-                    Zeile(frm.ultraGrid1, 1);
-                    Klick(f, "btnBearbeiten");
-                    return true;
-                },
-                f =>
-                {
-                    if (!(f is KATGSQL.formKATGSQLdetails)) return false;
-                    // die Tischgruppen sind nicht zu lesen: Zurück meldet den Fehler und bleibt auf 3
-                    Sql("ALTER TABLE katgsql RENAME TO katgsqlweg");
-                    Klick(f, "btnZurueck");
-                    return true;
-                },
-                Meldung("no such table: katgsql", DialogResult.OK),
-                f =>
-                {
-                    if (!(f is KATGSQL.formKATGSQLdetails)) return false;
-                    Sql("ALTER TABLE katgsqlweg RENAME TO katgsql");
-                    Assert.Equal("Bar", Feld<TextBox>(f, "tbBezeichnung").Text);
-                    Assert.Equal(1, Sperren("3"));
-                    Klick(f, "btnSchliessen");
-                    return true;
-                },
-                f =>
-                {
-                    if (f != frm) return false;
-                    Klick(f, "btnSchliessen");
-                    return true;
-                });
-        }
     
         [Fact]
         public void ChipgruppenAnlegenBearbeitenBlaettern()
@@ -425,46 +385,6 @@ namespace Kasse.Tests
 
             Assert.Equal(3L, Convert.ToInt64(Sql("SELECT cgpreiskat FROM kacgsql WHERE cgnr = 30")));
             Assert.Equal(0, Sperren("30"));
-        }
-
-        [Fact]
-        public void ChipgruppenBlaetternNachLesefehlerBleibtAufDerKarte()
-        {
-            Sql("INSERT INTO kacgsql (cgnr, cgname, cgpreiskat, cgbenutzerkat, cgkostenstellennr) VALUES (10, 'Personal', 1, 0, 0), (20, 'Gäste', 2, 0, 0)");
-
-            KACGSQL.formKACGSQL frm = null;
-            Bedienen(() => (frm = new KACGSQL.formKACGSQL(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
-                f =>
-                {
-                    if (f != frm) return false;
-                    Zeile(frm.ultraGrid1, 1);
-                    Klick(f, "btnBearbeiten");
-                    return true;
-                },
-                f =>
-                {
-                    if (!(f is KACGSQL.formKACGSQLdetails)) return false;
-                    // die Chipgruppen sind nicht zu lesen: Zurück meldet den Fehler und bleibt auf 20
-                    Sql("ALTER TABLE kacgsql RENAME TO kacgsqlweg");
-                    Klick(f, "btnZurueck");
-                    return true;
-                },
-                Meldung("no such table: kacgsql", DialogResult.OK),
-                f =>
-                {
-                    if (!(f is KACGSQL.formKACGSQLdetails)) return false;
-                    Sql("ALTER TABLE kacgsqlweg RENAME TO kacgsql");
-                    Assert.Equal("Gäste", Feld<TextBox>(f, "tbBezeichnung").Text);
-                    Assert.Equal(1, Sperren("20"));
-                    Klick(f, "btnSchliessen");
-                    return true;
-                },
-                f =>
-                {
-                    if (f != frm) return false;
-                    Klick(f, "btnSchliessen");
-                    return true;
-                });
         }
 
         [Fact]
@@ -684,46 +604,6 @@ namespace Kasse.Tests
         }
 
         [Fact]
-        public void ZahlungsartenBlaetternNachLesefehlerBleibtAufDerKarte()
-        {
-            Sql("INSERT INTO kazasql (zakurz, zabez) VALUES ('BA', 'Bar'), ('GS', 'Gutschein')");
-
-            KAZASQL.formKAZASQL frm = null;
-            Bedienen(() => (frm = new KAZASQL.formKAZASQL(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
-                f =>
-                {
-                    if (f != frm) return false;
-                    Zeile(frm.ultraGrid1, 1);
-                    Klick(f, "btnBearbeiten");
-                    return true;
-                },
-                f =>
-                {
-                    if (!(f is KAZASQL.formKAZASQLdetails)) return false;
-                    // die Zahlungsarten sind nicht zu lesen: Zurück meldet den Fehler und bleibt auf GS
-                    Sql("ALTER TABLE kazasql RENAME TO kazasqlweg");
-                    Klick(f, "btnZurueck");
-                    return true;
-                },
-                Meldung("no such table: kazasql", DialogResult.OK),
-                f =>
-                {
-                    if (!(f is KAZASQL.formKAZASQLdetails)) return false;
-                    Sql("ALTER TABLE kazasqlweg RENAME TO kazasql");
-                    Assert.Equal("Gutschein", Feld<TextBox>(f, "tbBezeichnung").Text);
-                    Assert.Equal(1, Sperren("GS"));
-                    Klick(f, "btnSchliessen");
-                    return true;
-                },
-                f =>
-                {
-                    if (f != frm) return false;
-                    Klick(f, "btnSchliessen");
-                    return true;
-                });
-        }
-
-        [Fact]
         public void LieferantenUeberFilterzeileFiltern()
         {
             Sql("INSERT INTO dalnenor (lisqlnr, lisqlname) VALUES (1, 'Brauerei'), (2, 'Metzger'), (3, 'Brennerei')");
@@ -924,35 +804,39 @@ namespace Kasse.Tests
             Assert.Equal(0, Sperren("2"));
         }
 
-        [Fact]
-        public void LieferantenBlaetternNachLesefehlerBleibtAufDerKarte()
+        [Theory]
+        [InlineData(typeof(KATGSQL.formKATGSQL), "INSERT INTO katgsql (tgnr, tgbez) VALUES (1, 'Terrasse'), (3, 'Bar')", "katgsql", "tbBezeichnung", "Bar", "3")]
+        [InlineData(typeof(KACGSQL.formKACGSQL), "INSERT INTO kacgsql (cgnr, cgname, cgpreiskat, cgbenutzerkat, cgkostenstellennr) VALUES (10, 'Personal', 1, 0, 0), (20, 'Gäste', 2, 0, 0)", "kacgsql", "tbBezeichnung", "Gäste", "20")]
+        [InlineData(typeof(KAZASQL.formKAZASQL), "INSERT INTO kazasql (zakurz, zabez) VALUES ('BA', 'Bar'), ('GS', 'Gutschein')", "kazasql", "tbBezeichnung", "Gutschein", "GS")]
+        [InlineData(typeof(DALNENOR.formDALNENOR), "INSERT INTO dalnenor (lisqlnr, lisqlname) VALUES (1, 'Brauerei'), (2, 'Metzger')", "dalnenor", "tbLiefName", "Metzger", "2")]
+        public void BlaetternNachLesefehlerBleibtAufDerKarte(Type Liste, string sDaten, string sTabelle, string sFeld, string sText, string sSchluessel)
         {
-            Sql("INSERT INTO dalnenor (lisqlnr, lisqlname) VALUES (1, 'Brauerei'), (2, 'Metzger')");
+            Sql(sDaten);
 
-            DALNENOR.formDALNENOR frm = null;
-            Bedienen(() => (frm = new DALNENOR.formDALNENOR(umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
+            Form frm = null;
+            Bedienen(() => (frm = (Form)Activator.CreateInstance(Liste, umgebung.con, umgebung.DataPath, umgebung.PRSTART, help, "001", parent)).ShowDialog(),
                 f =>
                 {
                     if (f != frm) return false;
-                    Zeile(frm.ultraGrid1, 1);
+                    Zeile(Feld<UltraGrid>(f, "ultraGrid1"), 1);
                     Klick(f, "btnBearbeiten");
                     return true;
                 },
                 f =>
                 {
-                    if (!(f is DALNENOR.formDALNENORdetails)) return false;
-                    // die Lieferanten sind nicht zu lesen: Zurück meldet den Fehler und bleibt auf 2
-                    Sql("ALTER TABLE dalnenor RENAME TO dalnenorweg");
+                    if (f.GetType().Name != Liste.Name + "details") return false;
+                    // die Tabelle ist nicht zu lesen: Zurück meldet den Fehler und bleibt auf dem zweiten Satz
+                    Sql("ALTER TABLE " + sTabelle + " RENAME TO " + sTabelle + "weg");
                     Klick(f, "btnZurueck");
                     return true;
                 },
-                Meldung("no such table: dalnenor", DialogResult.OK),
+                Meldung("no such table: " + sTabelle, DialogResult.OK),
                 f =>
                 {
-                    if (!(f is DALNENOR.formDALNENORdetails)) return false;
-                    Sql("ALTER TABLE dalnenorweg RENAME TO dalnenor");
-                    Assert.Equal("Metzger", Feld<TextBox>(f, "tbLiefName").Text);
-                    Assert.Equal(1, Sperren("2"));
+                    if (f.GetType().Name != Liste.Name + "details") return false;
+                    Sql("ALTER TABLE " + sTabelle + "weg RENAME TO " + sTabelle);
+                    Assert.Equal(sText, Feld<TextBox>(f, sFeld).Text);
+                    Assert.Equal(1, Sperren(sSchluessel));
                     Klick(f, "btnSchliessen");
                     return true;
                 },
