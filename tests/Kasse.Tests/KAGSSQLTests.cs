@@ -276,11 +276,14 @@ namespace Kasse.Tests
                     Bedienung.Klick(f, "btnOK");
                     return true;
                 },
-                Liste(f =>
+                f =>
                 {
-                    Assert.Equal(50m, Convert.ToDecimal(Zelle(f, "GS5", "Restwert")));
+                    // die Liste lädt neu, wenn der Kopierdialog zurückgekehrt ist
+                    if (!(f is formKAGSSQL) || Zelle((formKAGSSQL)f, "GS5", "Restwert") == null) return false;
+                    Assert.Equal(50m, Convert.ToDecimal(Zelle((formKAGSSQL)f, "GS5", "Restwert")));
                     f.Close();
-                }));
+                    return true;
+                });
             Assert.Equal(2L, Anzahl("gsnr = 'GS5'"));
         }
 
