@@ -482,8 +482,7 @@ namespace AlmeDex
 
         /// <summary>
         /// Runs the terminal transaction on the worker thread started by backgroundWorker1_DoWork.
-        /// Every outcome ends in TrxSuccess or TrxUnSuccess, except a successful call in the
-        /// available state.
+        /// Every outcome ends in TrxSuccess or TrxUnSuccess.
         /// </summary>
         private void StartAbbuchung()
         {
@@ -494,8 +493,8 @@ namespace AlmeDex
                     if (clsVariablen.pepperHandler.EftTreiberOK && clsVariablen.pepperHandler.IseftOpen)
                     {
                         var st = clsVariablen.pepperHandler.EftUtilityState();
-                        // The requested transaction is started only when the terminal reports
-                        // idle. Any state other than idle or available is reported as a failure.
+                        // The requested transaction is started when the terminal reports idle or
+                        // available. Any other state is reported as a failure.
                         if (st == EftStateMachine.EFT_STATE_IDLE)
                         {
                             if (clsVariablen.pepperHandler.EftTrx(this.betrag, this.waehrung, this.trackpresence, this.trxRefNbrIn, this.trxType, this.cardinformation))
@@ -527,17 +526,24 @@ namespace AlmeDex
                         else if (st == EftStateMachine.EFT_STATE_AVAILABLE)
                         {
                             // In the available state a transaction of amount "0" and type 0 is
-                            // sent instead of the requested one. The currency is CHF when
+                            // sent before the requested one. Its currency is CHF when
                             // clsVariablen.schweiz is set and EUR otherwise, regardless of
-                            // waehrung. On success nothing is reported, so neither trxOK nor
-                            // trxNotOK is set and OK writes no transaction result.
+                            // waehrung.
                             string currency = "EUR";
                             if (clsVariablen.schweiz)
                                 currency = "CHF";
                             if (clsVariablen.pepperHandler.EftTrx("0", currency, this.trackpresence,
-                                    this.trxRefNbrIn, 0, this.cardinformation))
+                                    this.trxRefNbrIn, 0, this.cardinformation)
+                                && clsVariablen.pepperHandler.EftTrx(this.betrag, this.waehrung, this.trackpresence, this.trxRefNbrIn, this.trxType, this.cardinformation))
                             {
-                                // Fine
+                                if (this.InvokeRequired)
+                                {
+                                    this.BeginInvoke(new PepperTrxSuccessDelegate(this.TrxSuccess));
+                                }
+                                else
+                                {
+                                    this.TrxSuccess();
+                                }
                             }
                             else
                             {
