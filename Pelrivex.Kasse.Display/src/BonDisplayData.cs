@@ -384,8 +384,8 @@ namespace Pelrivex.Kasse.Display
 
         /// <summary>
         /// Parses one pipe-separated till line. Field 0 is the date as yyMMdd, field 1 the time as
-        /// HHmm, field 2 the sign, and field 3 the quantity in thousandths. Any parse error is only
-        /// shown in a message box, so the object can be left half filled.
+        /// HHmm, field 2 the sign, and field 3 the quantity in thousandths. Any parse error is
+        /// shown in a message box and passed on to the caller.
         /// </summary>
         public BonDisplayData(string data)
         {
@@ -481,7 +481,7 @@ namespace Pelrivex.Kasse.Display
                 tischgruppenbez = spalten[15];
 
                 // Fields 16 to 20 exist only in the newer line format. Reading them from an older
-                // line throws an index error, which the catch swallows.
+                // line throws an index error, which the catch shows and passes on.
                 if (Variablen.IsVersion1601)
                 {
                     if (spalten[16].Trim() == "1") _vipBon = true; else _vipBon = false;
@@ -560,6 +560,7 @@ namespace Pelrivex.Kasse.Display
             catch(Exception e)
             {
                 MessageBox.Show(e.Message);
+                throw;
             }
         }
 

@@ -85,7 +85,10 @@ namespace Pelrivex.Kasse.Display
                         continue;
                     // Mit KONTROLLLOG=1 in KDISP.INI steht jede abgeholte Zeile in Kontrolle_Bons.log
                     ClsWriteLog.WriteLogFile("KASSE" + ws + ": " + zeile);
-                    BonDisplayData data = new BonDisplayData(zeile);
+                    BonDisplayData data;
+                    // Eine Zeile, die sich nicht lesen laesst, hat der Konstruktor schon gemeldet; sie wird uebersprungen
+                    try { data = new BonDisplayData(zeile); }
+                    catch (Exception) { continue; }
                     if (data.Storno)
                         _insertBons.GetStornoBon(data);
                     _insertBons.InsertIntoDatabase(data);

@@ -108,6 +108,21 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void Kurze_Kassenzeile_wird_gemeldet_und_nicht_als_Bon_gezaehlt()
+        {
+            // Die mittlere Zeile endet nach der Bonnummer
+            BonDatei(Zeile("+", 1, "0520", "SCHNITZEL", 12, 4711), Zeile("+", 1, "0530", "SALAT", 12, 4711).Substring(0, 59), Zeile("+", 1, "0540", "SUPPE", 12, 4711));
+            frmKasseDisplay display = new frmKasseDisplay(new[] { "001" }, 60000);
+            display.Show();
+            int anzahl = 0;
+
+            Bedienung.Bedienen(() => anzahl = display.ImportBons(), Bedienung.Meldung("outside the bounds", DialogResult.OK));
+
+            Assert.Equal(2, anzahl);
+            Assert.Equal(new[] { "SCHNITZEL", "SUPPE" }, new GetDisplayBonsPvsw().GetOpenBons(false, true, false).Select(b => b.ArBez));
+        }
+
+        [Fact]
         public void Fertiger_Bon_geloescht_kommt_ins_Archiv_und_das_Ticket_geht_weg()
         {
             frmKasseDisplay display = Display(Zeile("+", 1, "0520", "SCHNITZEL", 12, 4711));
