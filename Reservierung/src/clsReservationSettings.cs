@@ -203,8 +203,8 @@ namespace Reservierung
         }
 
         /// <summary>
-        /// Opens a connection from a server name and a DSN. If the open fails, the exception is
-        /// dropped here, and the lookup below then runs against that connection as it stands.
+        /// Opens a connection from a server name and a DSN. If the open fails, the exception goes
+        /// on to the caller.
         /// </summary>
         public clsReservationSettings(string server, string database,int ID)
         {
@@ -217,6 +217,7 @@ namespace Reservierung
             }
             catch (Exception)
             {
+                throw;
             }
 
             _roundTime = RoundType.QuaterHour;
@@ -296,7 +297,7 @@ namespace Reservierung
 
                 pCon.Open();
             }
-            catch { }
+            catch { throw; }
 
             _roundTime = RoundType.QuaterHour;
             _ID = ID;

@@ -434,6 +434,13 @@ namespace Kasse.Tests
         }
 
         [Fact]
+        public void Einstellungen_geben_den_Fehler_beim_Oeffnen_einer_fehlenden_Datenbank_weiter()
+        {
+            // Ohne Datenbank zum DSN scheitert schon das Öffnen, nicht erst die Abfrage auf der geschlossenen Verbindung
+            Assert.Throws<PsqlException>(() => new clsReservationSettings("localhost", "GIBTESNICHT", 1));
+        }
+
+        [Fact]
         public void Kundenkartei_speichert_einen_Gast_und_das_Hauptfenster_kommt_wieder()
         {
             // Firma FA und Arbeitsplatz 1 schreibt die Kasse bei ihrer Einrichtung (TillHost.exe 0); die Gästekartei liest sie
