@@ -1,6 +1,7 @@
 // Stand-in für OposCashDrawer_1_7_Lib (OPOS-Steuerobjekt einer Kassenlade, COM). Nicht der Code
-// des Herstellers. Jeder Gerätename ist eine angeschlossene, ruhende Lade: OpenDrawer öffnet sie,
-// DrawerOpened meldet ihren Zustand, bis Close gerufen wird; zu schließen ist sie nur von Hand.
+// des Herstellers. Jeder Gerätename ist eine angeschlossene, ruhende Lade, die ein Objekt zur Zeit
+// beansprucht (ClaimDevice, frei mit Close): ist es aktiv (DeviceEnabled), öffnet OpenDrawer sie und
+// DrawerOpened meldet ihren Zustand; zu schließen ist sie nur von Hand.
 using System.Collections.Generic;
 
 namespace OposCashDrawer_1_7_Lib
@@ -8,6 +9,8 @@ namespace OposCashDrawer_1_7_Lib
     public interface IOPOSCashDrawer
     {
         int Open(string DeviceName);
+        int ClaimDevice(int Timeout);
+        bool DeviceEnabled { get; set; }
         int OpenDrawer();
         bool DrawerOpened { get; }
         int Close();
@@ -17,10 +20,15 @@ namespace OposCashDrawer_1_7_Lib
     {
         private const int OPOS_SUCCESS = 0;
         private const int OPOS_E_CLOSED = 101;
+        private const int OPOS_E_CLAIMED = 102;
+        private const int OPOS_E_DISABLED = 105;
 
         // Zustand der Laden je Gerätename, über die Objekte hinweg
         private static readonly Dictionary<string, bool> offen = new Dictionary<string, bool>();
+        // Gerätename und das Objekt, das die Lade beansprucht
+        private static readonly Dictionary<string, OPOSCashDrawer> belegt = new Dictionary<string, OPOSCashDrawer>();
         private string sGeraet;
+        private bool bAktiv;
 
         public int Open(string DeviceName)
         {
@@ -29,21 +37,41 @@ namespace OposCashDrawer_1_7_Lib
             return OPOS_SUCCESS;
         }
 
+        public int ClaimDevice(int Timeout)
+        {
+            if (sGeraet == null) return OPOS_E_CLOSED;
+            lock (offen)
+            {
+                if (belegt.TryGetValue(sGeraet, out OPOSCashDrawer besitzer) && besitzer != this) return OPOS_E_CLAIMED;
+                belegt[sGeraet] = this;
+            }
+            return OPOS_SUCCESS;
+        }
+
+        public bool DeviceEnabled
+        {
+            get { return bAktiv; }
+            set { lock (offen) bAktiv = value && sGeraet != null && belegt.TryGetValue(sGeraet, out OPOSCashDrawer besitzer) && besitzer == this; }
+        }
+
         public int OpenDrawer()
         {
             if (sGeraet == null) return OPOS_E_CLOSED;
+            if (!bAktiv) return OPOS_E_DISABLED;
             lock (offen) offen[sGeraet] = true;
             return OPOS_SUCCESS;
         }
 
         public bool DrawerOpened
         {
-            get { lock (offen) return sGeraet != null && offen[sGeraet]; }
+            get { lock (offen) return sGeraet != null && bAktiv && offen[sGeraet]; }
         }
 
         public int Close()
         {
             if (sGeraet == null) return OPOS_E_CLOSED;
+            lock (offen) if (belegt.TryGetValue(sGeraet, out OPOSCashDrawer besitzer) && besitzer == this) belegt.Remove(sGeraet);
+            bAktiv = false;
             sGeraet = null;
             return OPOS_SUCCESS;
         }

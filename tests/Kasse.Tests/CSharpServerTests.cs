@@ -323,6 +323,7 @@ namespace Kasse.Tests
             Assert.Equal(0, server.CashDrawerOPOS(1, "Lade1"));
             Assert.Equal(0, server.CashDrawerOPOS(2, ""));
             Assert.Equal(1, server.CashDrawerOPOS(3, "Lade1"));
+            Assert.Equal(0, server.CashDrawerOPOS(2, ""));
             Assert.Equal(0, server.CashDrawerOPOS(4, ""));
             Assert.Equal(-1, new InterfaceImplementation().CashDrawerOPOS(2, ""));
 

@@ -1654,9 +1654,10 @@ namespace CSharpServer
 
 
         /// <summary>
-        /// mode 1 creates and opens the OPOS device and returns its result code. 2 opens the
-        /// drawer, 3 opens the device again and returns 1 if the drawer is open or 2 if closed, and
-        /// 4 closes it. Other modes return 0, and -1 means an exception, which is logged.
+        /// mode 1 closes the previous OPOS device, creates, opens, claims and enables a new one and
+        /// returns the first failing result code. 2 opens the drawer, 3 does the same as 1 again and
+        /// returns 1 if the drawer is open or 2 if closed, and 4 closes it. Other modes return 0,
+        /// and -1 means an exception, which is logged.
         /// </summary>
         public long CashDrawerOPOS(int mode, string port)
         {
@@ -1667,9 +1668,12 @@ namespace CSharpServer
                 {
 
                     case 1:
+                        if (_cashDrawer != null) _cashDrawer.Close();
                         _cashDrawer = new OPOSCashDrawerClass();
 
                         int retVal = _cashDrawer.Open(port);
+                        if (retVal == 0) retVal = _cashDrawer.ClaimDevice(1000);
+                        if (retVal == 0) _cashDrawer.DeviceEnabled = true;
                             
                         return retVal;
                     case 2:
@@ -1681,9 +1685,12 @@ namespace CSharpServer
 
                     case 3:
 
+                        if (_cashDrawer != null) _cashDrawer.Close();
                         _cashDrawer = new OPOSCashDrawerClass();
 
                         _cashDrawer.Open(port);
+                        _cashDrawer.ClaimDevice(1000);
+                        _cashDrawer.DeviceEnabled = true;
 
                         if (_cashDrawer.DrawerOpened)
                         {

@@ -1743,9 +1743,9 @@ namespace CSharpServer
 
         #region CashDrawer
         /// <summary>
-        /// Mode 1 creates and opens the drawer, 2 opens it, 3 creates it again and reports 1 for
-        /// open or 2 for closed, and 4 closes it. Modes 2 and 4 need an earlier mode 1 or 3;
-        /// otherwise they fail with -1.
+        /// Mode 1 closes the previous device, creates, opens, claims and enables the drawer, 2 opens
+        /// it, 3 does the same as 1 again and reports 1 for open or 2 for closed, and 4 closes it.
+        /// Modes 2 and 4 need an earlier mode 1 or 3; otherwise they fail with -1.
         /// </summary>
         public System.Int64 CashDrawerOPOS(int mode, string port)
         {
@@ -1755,14 +1755,20 @@ namespace CSharpServer
                 switch (mode)
                 {
                     case 1: //**Open()
+                        if (_cashDrawer != null) _cashDrawer.Close();
                         _cashDrawer = new OPOSCashDrawer();
                         result = _cashDrawer.Open(port);
+                        if (result == 0) result = _cashDrawer.ClaimDevice(1000);
+                        if (result == 0) _cashDrawer.DeviceEnabled = true;
                         return result;
                     case 2: //**OpenDrawer()
                         return _cashDrawer.OpenDrawer();
                     case 3:
+                        if (_cashDrawer != null) _cashDrawer.Close();
                         _cashDrawer = new OPOSCashDrawer();
                         _cashDrawer.Open(port);
+                        _cashDrawer.ClaimDevice(1000);
+                        _cashDrawer.DeviceEnabled = true;
                         if (_cashDrawer.DrawerOpened)
                         {
                             return 1;
