@@ -330,6 +330,7 @@ namespace Kasse.Tests
             Assert.Equal(0, server.CashDrawerIO(2, 1292, 7));
             Assert.Equal(0, server.CashDrawerIO(3, 1292, 0));
             Assert.Equal(-1, server.AdsPcCashControl(1, 99, 9600));
+            Assert.Equal(-1, server.AdsPcCashControl(1, 99, 9600));
             Assert.Equal(0, server.CashDrawerGTDT105U(1, 99, 9600));
             Assert.Equal(-1, server.CashDrawerGTDT105U(2, 99, 9600));
         }

@@ -1734,7 +1734,7 @@ namespace CSharpServer
 
                         string myCom = "COM" + com.ToString();
 
-                        if (_serialPortLade == null)
+                        if (_serialPortLade == null || !_serialPortLade.IsOpen)
                         {
 
                             _serialPortLade = new SerialPort(myCom, baud);

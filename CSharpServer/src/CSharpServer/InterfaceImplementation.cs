@@ -1917,9 +1917,9 @@ namespace CSharpServer
                     case 1: //**open
                         
                         coms = "COM" + com.ToString();
-                        // The port is opened only once. A second mode 1 call keeps the existing
+                        // The port is opened only once. A second mode 1 call keeps the open
                         // port, even if the COM number or baud rate differs.
-                        if (_serialPortLade == null)
+                        if (_serialPortLade == null || !_serialPortLade.IsOpen)
                         {
                             _serialPortLade = new System.IO.Ports.SerialPort(coms, baud);
                             _serialPortLade.Open();
