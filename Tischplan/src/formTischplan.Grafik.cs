@@ -26,7 +26,8 @@ namespace Tischplan
             // No tooltip is shown when reservations are off or the table has none.
             if (!bTischreservierung || ((clsTischButton)sender).Reservierungen.Count == 0) return;
 
-            ToolTip ttReservierung = new ToolTip();
+            // One tooltip serves every table; it is made on the first hover and released with the form.
+            if (ttReservierung == null) ttReservierung = new ToolTip(components);
             ttReservierung.IsBalloon = true;
             ttReservierung.InitialDelay = 0;
             ttReservierung.ToolTipIcon = ToolTipIcon.Info;

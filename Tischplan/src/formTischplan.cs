@@ -190,6 +190,7 @@ namespace Tischplan {
     /// </summary>
     public static Pen pen;
     private bool bTischreservierung;
+    private ToolTip ttReservierung;
     private enumRaumMenuStatus RaumMenuStatus;
     private enumTischMenuStatus TischMenuStatus;
     private enumGrafikMenuStatus GrafikMenuStatus;

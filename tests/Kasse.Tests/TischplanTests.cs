@@ -285,6 +285,14 @@ namespace Kasse.Tests
                 if (f != plan) return false;
                 Assert.Equal(1, ((System.Collections.ICollection)Wert(Tische()[12], "Reservierungen")).Count);
                 Assert.Empty((System.Collections.ICollection)Wert(Tische()[14], "Reservierungen"));
+                // Jedes Darüberfahren setzt den Text am selben Tooltip, statt dem Tisch einen weiteren anzuhängen
+                Button t12 = Tische()[12];
+                for (int n = 0; n < 3; n++) typeof(Control).GetMethod("OnMouseHover", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(t12, new object[] { EventArgs.Empty });
+                List<ToolTip> tips = new List<ToolTip>();
+                foreach (Delegate d in ((System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component).GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(t12))[typeof(Control).GetField("MouseEnterEvent", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)].GetInvocationList())
+                    if (d.Target is ToolTip) tips.Add((ToolTip)d.Target);
+                Assert.Single(tips);
+                Assert.Contains("Frau Eva Meier", tips[0].GetToolTip(t12));
                 Knopf(plan, "btnResInfo");
                 return true;
             }, f =>
