@@ -328,7 +328,8 @@ namespace TELDANIA
                                         // branch pair, this document's files go into the first
                                         // free subdirectory TMPKASSE001..TMPKASSE999, so the
                                         // earlier files are not overwritten. Once all 999 exist,
-                                        // the user can retry after they have been processed.
+                                        // the user can retry after they have been processed, or
+                                        // cancel, which stops the save before anything is written.
                                         if ((System.IO.File.Exists((sFilVerwPfad + "\\" + sDateiname).Replace('\\', System.IO.Path.DirectorySeparatorChar))) ||
                                                (System.IO.File.Exists((sFilVerwPfad + "\\" + sDateiname1).Replace('\\', System.IO.Path.DirectorySeparatorChar))))
                                         {
@@ -351,6 +352,7 @@ namespace TELDANIA
                                                         {
                                                             bWiederholen = true;
                                                         }
+                                                        else return;
                                                     }
                                             }
                                         }

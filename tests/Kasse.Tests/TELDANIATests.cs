@@ -577,18 +577,18 @@ namespace Kasse.Tests
                 });
         }
 
-        [Fact]
-        public void UmbuchungAufAndereFilialeSchreibtDateienInDenFilialordnerUndWirdGedruckt()
+        /// <summary>
+        /// Filialbetrieb 1 mit Betrieb 2 (Lieferant 902): beginnt eine Umbuchung auf Betrieb 2 und trägt 4 Kisten ein
+        /// </summary>
+        private List<Func<Form, bool>> UmbuchungAufBetrieb2()
         {
-            Formulare();
             Sql("UPDATE kafasql SET fabetriebsart = 2");
             Sql("UPDATE kafapsql SET fapbenr = 1");
             Sql("INSERT INTO kabesql (besqlnr, besqlbez) VALUES (1, 'Stadt')");
             Sql("INSERT INTO kabesql (besqlnr, besqlbez) VALUES (2, 'Land')");
             Sql("INSERT INTO dalnenor (lisqlnr, lisqlname, lisqlziel, lisqldrnetto, lisqlimportpfeiffer, lisqlzastandard, lisqlrgtext) VALUES (902, 'Filiale Land', '0', 0, 0, 'BA', '')");
             Sql("INSERT INTO kaarlasql (arlanr, arlalagernr, arlabestinkle, arlamindinkle, arlasollinkle, arlaeinheitengebinde) VALUES (10, 0, 6, 0, 0, 0)");
-            string sFiliale = Path.Combine(umgebung.Verzeichnis, "filverw");
-            Directory.CreateDirectory(sFiliale);
+            Directory.CreateDirectory(Path.Combine(umgebung.Verzeichnis, "filverw"));
             List<Func<Form, bool>> Schritte = new List<Func<Form, bool>>();
             Schritte.Add(f =>
             {
@@ -599,6 +599,15 @@ namespace Kasse.Tests
                 return true;
             });
             Schritte.AddRange(Erfassen("4").Skip(2));
+            return Schritte;
+        }
+
+        [Fact]
+        public void UmbuchungAufAndereFilialeSchreibtDateienInDenFilialordnerUndWirdGedruckt()
+        {
+            Formulare();
+            List<Func<Form, bool>> Schritte = UmbuchungAufBetrieb2();
+            string sFiliale = Path.Combine(umgebung.Verzeichnis, "filverw");
             // Umbuchungen auf einen anderen Betrieb druckt das Formular des Wareneingangs
             Schritte.Add(SpeichernMitAusgabe(1));
             Schritte.Add(Vorschau("Wareneingang", "100001"));
@@ -610,6 +619,33 @@ namespace Kasse.Tests
             string[] Position = File.ReadAllLines(Path.Combine(sFiliale, "KAWPSQL-U.F01-02"))[0].Split('|');
             Assert.Equal(new[] { "00010", "+", "00004000" }, new[] { Position[4], Position[10], Position[11] });
             Assert.Equal(2.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 0")), 3);
+        }
+
+        [Fact]
+        public void UmbuchungAufAndereFilialeBeiVollenTemporaerenVerzeichnissenAbbrechen()
+        {
+            List<Func<Form, bool>> Schritte = UmbuchungAufBetrieb2();
+            // Die Dateien der letzten Umbuchung sind noch nicht verarbeitet, TMPKASSE001 bis 999 sind belegt
+            string sFiliale = Path.Combine(umgebung.Verzeichnis, "filverw");
+            File.WriteAllText(Path.Combine(sFiliale, "KAWZSQL-U.F01-02"), "Kopf\n");
+            File.WriteAllText(Path.Combine(sFiliale, "KAWPSQL-U.F01-02"), "Position\n");
+            for (int i = 1; i <= 999; i++) Directory.CreateDirectory(Path.Combine(sFiliale, "TMPKASSE" + i.ToString("000")));
+            Schritte.Add(f =>
+            {
+                if (!(f is formTELDANIA) || Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count != 1) return false;
+                Klick(f, "btnWE_Neu");
+                return true;
+            });
+            Schritte.Add(Meldung("999 temporäre Verzeichnisse", DialogResult.Cancel));
+            // Der Beleg bleibt ungespeichert im Formular
+            Schritte.Add(Schliessen(f => Feld<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "ultraGrid1").Rows.Count == 1));
+            Schritte.Add(Meldung("Wollen Sie abbrechen?", DialogResult.Yes));
+            Bedienen(true, Schritte.ToArray());
+
+            Assert.Equal("Kopf\n", File.ReadAllText(Path.Combine(sFiliale, "KAWZSQL-U.F01-02")));
+            Assert.Equal("Position\n", File.ReadAllText(Path.Combine(sFiliale, "KAWPSQL-U.F01-02")));
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM kawzsql")));
+            Assert.Equal(6.0, Convert.ToDouble(Sql("SELECT arlabestinkle FROM kaarlasql WHERE arlanr = 10 AND arlalagernr = 0")), 3);
         }
 
         [Fact]
