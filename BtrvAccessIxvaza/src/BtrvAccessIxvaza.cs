@@ -165,6 +165,7 @@ namespace BtrvAccessIxvaza
                 string tablenamecd = "kacdsql";
                 string tablenamepr = "zenlavio";
                 string tablenameprbo = "kaprbosql";
+                string tablenameprzl = "kaprzlsql";
                 string tablenamebd = "lorvoro";
                 string tablenamear = "obrovik";
                 string tablenamearpr = "kaarprsql";
@@ -255,6 +256,10 @@ namespace BtrvAccessIxvaza
                         m_kaprbo = m_BtrvDatenbank.GetRecord(tablenameprbo);
                         m_kaprbo.IndexNumber = 0;
                         status = m_kaprbo.Open();
+
+                        m_kaprzl = m_BtrvDatenbank.GetRecord(tablenameprzl);
+                        m_kaprzl.IndexNumber = 0;
+                        status = m_kaprzl.Open();
 
                         m_kabd = m_BtrvDatenbank.GetRecord(tablenamebd);
                         m_kabd.IndexNumber = 0;
@@ -494,6 +499,7 @@ namespace BtrvAccessIxvaza
                 m_kacd.Close();
                 m_kapr.Close();
                 m_kaprbo.Close();
+                m_kaprzl.Close();
                 m_kabd.Close();
                 m_kabd2.Close();
                 m_kagasql.Close();

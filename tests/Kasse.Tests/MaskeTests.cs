@@ -191,6 +191,21 @@ namespace Kasse.Tests
             Assert.NotNull(clsVariablen.btrvAccess);
         }
 
+        /// <summary>
+        /// Aus dem Datenordner geöffnet (OPEN-BTRIEVE) zeigt das Protokoll mit Rechnungen die Rechnung mit ihrem Betrag aus kaprzlsql.
+        /// </summary>
+        [Fact]
+        public void ProtokollMitRechnungNachOeffnenAusDemDatenordner()
+        {
+            Starte(Init + Datenbank.Replace("?OPEN-PSQL\n0\n--\n", "?OPEN-PSQL\n1\n--\n"));
+            Assert.Equal(new[] { "OK", "OK", "OK", "OK" }, Antworten(4));
+            Sql("INSERT INTO zenlavio (prguid, prdatum, prsort, prart, prsatzart, prke2, prwsnr, pruhrz, prtinr) VALUES (?, ?, 1, 2, 2, 5, 1, 1030, 12)", "r1", "261215");
+            Sql("INSERT INTO kaprzlsql (przlguid, przlreart, przlrebetr, przlanzg) VALUES (?, '', ?, 1)", "r1", "12.5");
+            int sort = 0;
+            System.Data.DataTable protokoll = clsVariablen.btrvAccess.GetBTAlleBons(false, "261215", "261216", 0, false, false, "", 0, false, -1, -1, true, ref sort);
+            Assert.Equal(new[] { "Rechnung 12,5" }, protokoll.Rows.Cast<System.Data.DataRow>().Select(r => r["prbobez"] + " " + r["prbopreis"]));
+        }
+
         [Fact]
         public void CodeAnmeldungMitFalschemCode()
         {
